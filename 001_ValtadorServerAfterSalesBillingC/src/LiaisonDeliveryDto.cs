@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace Valtador.Server.AfterSales.Billing.Contracts.Dtos
+{
+    /// <summary>
+    /// DataTransfert object for LiaissonDeliveryDto class
+    /// </summary>
+    [DataContract]
+    public class LiaisonDeliveryDto : BillDto
+    {
+    }
+}

@@ -1,0 +1,27 @@
+using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
+using System.Runtime.Serialization;
+
+namespace Valtador.Server.Printing.Contracts.Dtos
+{
+    /// <summary>
+    /// Cash deposit printout; the nullable amounts may be left out when they are unknown.
+    /// </summary>
+    [DataContract]
+    public class PrintingParameterCashDepositDto : PrintingParameterDto
+    {
+        [DataMember]
+        public decimal? BalanceBeforeDiscount { get; set; }
+
+        [DataMember]
+        public decimal? WithdrawnAmount { get; set; }
+
+        [DataMember]
+        public decimal? BalanceAfterDiscount { get; set; }
+
+        /// <summary>
+        /// Bank transfer details printed with the deposit.
+        /// </summary>
+        [DataMember]
+        public ExportParameterTransferBankDto TransferBank { get; set; }
+    }
+}

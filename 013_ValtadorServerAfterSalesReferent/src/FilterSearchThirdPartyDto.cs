@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace Valtador.Server.AfterSales.Referential.Contracts.Dtos
+{
+    /// <summary>
+    /// Adds no criteria; the type alone marks a third-party search.
+    /// </summary>
+    [DataContract]
+    public class FilterSearchThirdPartyDto : FilterSearchClientDto
+    {
+        
+    }
+}

@@ -1,0 +1,29 @@
+using System.Runtime.Serialization;
+
+namespace Valtador.Server.PublicOrchestrator.Contracts.Dto
+{
+    /// <summary>
+    /// Quote breakdown; each amount carries its own currency.
+    /// </summary>
+    [DataContract]
+    public class QuoteRequestDto
+    {
+        [DataMember]
+        public AmountCurrencyDto LaborCost { get; set; }
+
+        [DataMember]
+        public AmountCurrencyDto SparePartsCost { get; set; }
+
+        [DataMember]
+        public AmountCurrencyDto TravelCost { get; set; }
+
+        [DataMember]
+        public AmountCurrencyDto TotalAmountExclVAT { get; set; }
+
+        [DataMember]
+        public AmountCurrencyDto TotalAmountInclVAT { get; set; }
+
+        [DataMember]
+        public AmountCurrencyDto SupportAmount { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using System.Collections.Generic;
+
+namespace Valtador.Server.PublicOrchestrator.Contracts.Dto
+{
+    [DataContract]
+    public class SYVOZORequestsResponse : AbstractResponse
+    {
+        /// <summary>
+        /// May be null or empty.
+        /// </summary>
+        [DataMember]
+        public List<SYVOZORequestLight> SYVOZORequests { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace DORRITIX.Software.SystemTools
+{
+    /// <summary>
+    /// System Tools Namespace.
+    /// </summary>
+    class NamespaceDoc
+    {
+    }
+}

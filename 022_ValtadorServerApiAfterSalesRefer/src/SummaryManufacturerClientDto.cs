@@ -1,0 +1,12 @@
+using System.Text.Json.Serialization;
+
+namespace Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos
+{
+    /// <summary>
+    /// Class-name discriminator; adds no fields.
+    /// </summary>
+    [JsonPolymorphic()]
+    [JsonDerivedType(typeof(SummaryManufacturerClientDto), typeDiscriminator: nameof(SummaryManufacturerClientDto))]
+    public class SummaryManufacturerClientDto : SummaryClientDto
+    { }
+}

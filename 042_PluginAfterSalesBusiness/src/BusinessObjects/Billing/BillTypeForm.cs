@@ -1,0 +1,14 @@
+using Valtador.ClientServer.Framework.Enums;
+using Valtador.ClientServer.Framework.Helpers;
+
+namespace PluginAfterSales.Business.BusinessObjects.Billing
+{
+    /// <summary>
+    /// A bill type with the label shown for it.
+    /// </summary>
+    public class BillTypeForm
+    {
+        public BillType BillType { get; set; }
+        public string Label { get; set; }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using AfterSales.StockContracts.Operations;
+using AfterSales.StockContracts.Dtos.Operations;
+using System.Runtime.CompilerServices;
+using TelteRix.Helper;
+using AfterSales.ReferentialContractsDtos.Common;
+using TelteRix.TransformResult;
+using MemoryManager = Microsoft.Practices.ServiceLocation;
+using AfterSales.Server.Referential.Contracts.Common;
+using Valtador.Client.Common.Session;
+using Valtador.ClientServer.Framework.Exceptions;
+using ResourceExpert.Framework.Core;
+
+namespace PluginAfterSales.Business.BusinessObjects.Billing
+{
+    /// <summary>
+    /// Bank transfer export parameters, identified by AtsCode and BankId, carrying the account
+    /// references used for the transfer.
+    /// </summary>
+    public class ExportParameterTransferBank : AbstractBusinessObject
+    {
+        #region Properties
+
+        public string AtsCode { get; set; }
+        public int BankId { get; set; }
+        public string Label { get; set; }
+
+        public string LogCode { get; set; }
+
+        public string AccountNumber { get; set; }
+
+        public string BankClientAccount { get; set; }
+
+        public string BankCenter { get; set; }
+
+        public string Iban { get; set; }
+
+        #endregion
+
+        #region Methods
+
+        public override string ToString()
+        {
+            return base.ToString();
+        }
+
+        /// <summary>
+        /// Load Rule
+        /// </summary>
+        public void LoadRule()
+        {
+            try
+            {
+                // Only rules in the Client category are checked, and any validation failure
+                // reaches the caller.
+                ValidateProperties(ValidationCategory.Client);
+            }
+            catch (Exception e)
+            {
+                // Rethrowing with "throw e" resets the exception's stack trace to this method, so
+                // the caller sees the failure as starting here.
+                throw e;
+            }
+
+        }
+        #endregion
+    }
+}

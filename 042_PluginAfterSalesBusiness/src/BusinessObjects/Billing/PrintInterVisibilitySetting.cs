@@ -1,0 +1,33 @@
+using Valtador.ClientServer.Framework.Tools;
+using TelteRix.Helper;
+using AfterSales.ReferentialContractsDtos.Operations;
+using AfterSales.Server.Referential.Contracts.Operations;
+using Agora.Mandate.Contracts;
+using Microsoft.Practices.ServiceLocation;
+using Valtador.Client.Common.Business;
+using Valtador.Client.Common.Session;
+using Valtador.ClientServer.Framework.Exceptions;
+using Valtador.ClientServer.Framework.ServiceContracts.Security;
+using Solmis.Common.Framework.Localization;
+
+namespace PluginAfterSales.Business.BusinessObjects.Billing
+{
+    #region class : PrintInterVisibilitySetting
+
+    /// <summary>
+    /// Holds one print visibility flag: Key names the setting, Value says whether it shows, and
+    /// Label is the text offered for it. The flag is tied to the record identified by ATSCode.
+    /// </summary>
+    public class PrintInterVisibilitySetting : AbstractBusinessObject
+    {
+        #region Properties
+
+        public string ATSCode { get; set; }
+        public string Key { get; set; }
+        public bool Value { get; set; }
+        public string Label { get; set; } 
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,19 @@
+using System;
+using Valtador.ClientServer.Framework.Enums;
+using TelteRix.Helper;
+using ZenraRa.Localization;
+using PluginAfterSales.Business.Properties;
+using Valtador.ClientServer.Framework.Enums.AfterSales;
+
+namespace PluginAfterSales.Business.BusinessObjects.Billing
+{
+    /// <summary>
+    /// Supplier order row: the shared bill columns plus a countermark reference.
+    /// </summary>
+    public class SummarySupplierOrder : SummaryBill
+    {
+        // Attribute
+
+        public string Countermark { get; set; }
+    }
+}

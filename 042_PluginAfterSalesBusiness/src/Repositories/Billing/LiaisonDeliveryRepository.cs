@@ -1,0 +1,55 @@
+using PluginAfterSales.Business.Repositories.Common;
+using PluginAfterSales.Business.BusinessObjects.SearchBusinessObjects;
+using PluginAfterSales.Business.Repositories.Billing.Assemblers;
+using PluginAfterSales.Business.BusinessObjects.Billing;
+using PluginAfterSales.Business.BusinessObjects.EditableBusinessObjects.Assemblers;
+using PluginAfterSales.Business.BusinessObjects.EditableBusinessObjects.Intervention;
+using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
+using Valtador.Server.AfterSales.Intervention.Contracts.Dtos.Interventions;
+using System.Collections.Generic;
+using System.Linq;
+using PluginAfterSales.Business.Repositories.Intervention.Assemblers;
+using Valtador.Server.AfterSales.Billing.Contracts.DataTransferObjects;
+using Valtador.Client.Common.Business.Localization;
+using Valtador.Server.AfterSales.Referential.Contracts.Dtos;
+using Valtador.Server.AfterSales.Referential.Contracts.DataTransferObjects;
+using Valtador.Client.Common;
+using TelteRix.Common.Reference;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
+
+namespace PluginAfterSales.Business.Repositories.Billing
+{
+  /// <summary>
+  /// Liaison delivery repository
+  /// </summary>
+  public class LiaisonDeliveryRepository : AbstractAfterSalesRepository
+  {
+    #region Business Update Methods
+
+    /// <summary>
+    /// Method to save a liaison delivery return bill identifier
+    /// </summary>
+    /// <param name="interventionIds"></param>
+    /// <param name="atsCode"></param>
+    /// <returns></returns>
+    public BillDto SaveLiaisonDelivery(IEnumerable<int> interventionIds, string atsCode)
+    {
+      // Builds one liaison delivery from the given interventions and returns its bill.
+      return this.Client.SaveLiaisonDelivery(interventionIds, atsCode);
+    }
+
+
+    /// <summary>
+    /// Returns null when the service returns null.
+    /// </summary>
+    public IEnumerable<LiaisonDeliveryInfosBo> GetLiaisonDeliveryInfos(string atsCode, string originNumber)
+    {
+      // Select is lazy, so conversion runs only when the caller enumerates the result.
+      IEnumerable<LiaisonDeliveryInfosBo> result = this.Client.GetLiaisonDelivery(atsCode, originNumber)?.Select(c => c.ToBusinessObject());
+
+      return result;
+    }
+
+    #endregion Business Update Methods
+  }
+}

@@ -1,0 +1,26 @@
+using Telerik.Windows.Controls;
+using System.Windows;
+using System.Windows.Controls;
+using Telerik.Windows.Data;
+
+
+
+
+namespace PluginOrder.View
+{
+    /// <summary>
+    /// Interaction logic for OrderPartsDetailsView.xaml
+    /// </summary>
+    public partial class OrderPartsDetailsView : UserControl
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML; no handlers are wired here.
+        /// </summary>
+        public OrderPartsDetailsView()
+        {
+            InitializeComponent();
+            
+        }
+
+    }
+}

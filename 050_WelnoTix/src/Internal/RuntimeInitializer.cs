@@ -1,0 +1,11 @@
+namespace WelnoTix.Internal
+{
+    class RuntimeInitializer
+    {
+        static bool initialized;
+
+        internal static void Initialize()
+        {
+        }
+    }
+}

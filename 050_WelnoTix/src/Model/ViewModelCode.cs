@@ -1,0 +1,8 @@
+namespace WelnoTix.Model
+{
+    public enum ViewModelCode
+	{
+	    NewClaim,
+	    ClaimList
+	}
+}

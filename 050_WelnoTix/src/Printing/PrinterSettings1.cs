@@ -1,0 +1,9 @@
+namespace WelnoTix.Printing
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class PrinterSettings1
+    {
+    }
+}

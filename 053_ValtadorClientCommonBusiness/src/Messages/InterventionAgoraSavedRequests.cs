@@ -1,0 +1,17 @@
+using Valtador.MaterialDesign.ManageFilter.Business;
+
+namespace Valtador.Client.Common.Business.Messages
+{
+    /// <summary>
+    /// Only this type distinguishes it from the other saved-filter messages.
+    /// </summary>
+    public class InterventionAgoraSavedRequests
+    {
+        public AbstractFilter AbstractFilter { get; set; }
+
+        public InterventionAgoraSavedRequests(AbstractFilter abstractFilter) 
+        {
+            AbstractFilter = abstractFilter;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Valtador.MaterialDesign.ManageFilter.Business;
+
+namespace Valtador.Client.Common.Business.Messages
+{
+    /// <summary>
+    /// Only this type distinguishes it from the other saved-filter messages.
+    /// </summary>
+    public class RCAAgoraSavedRequests
+    {
+        public AbstractFilter AbstractFilter { get; set; }
+
+        public RCAAgoraSavedRequests(AbstractFilter abstractFilter) 
+        {
+            AbstractFilter = abstractFilter;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+
+namespace Valtador.Server.Security.Contracts.Dto
+{
+    /// <summary>
+    /// Not marked DataContract, so WCF serializes every public property by name; renaming one
+    /// changes the wire contract.
+    /// </summary>
+    public class UserSessionDto
+    {
+        public int UserSessionid { get; set; }
+        public int? Lng_Id { get; set; }
+        public DateTime? DateCreate { get; set; }
+        public string CountryCode { get; set; }
+        public bool? AllCountry { get; set; }
+        public int? User_id { get; set; }
+        public DateTime? LastActiveDate { get; set; }
+        public string AuthoCode { get; set; }
+        public int? ManufactRestrited { get; set; }
+        public string UserCode { get; set; }
+        public string Filters { get; set; }
+        public string ExcludeFilters { get; set; }
+        public string ManufacturersWithVisibleDocumentation { get; set; }
+        public bool IsWithInternationalPacks { get; set; }
+    }
+}

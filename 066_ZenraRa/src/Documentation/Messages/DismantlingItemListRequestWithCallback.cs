@@ -1,0 +1,13 @@
+using WelnoTix.Messaging;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
+
+namespace ZenraRa.Documentation.Messages;
+
+/// <summary>
+/// Setters are private, so these values cannot be assigned from outside the class.
+/// </summary>
+public class DismantlingItemListRequestWithCallback : MessageWithCallback<DismantlingItemListResponseMessage>
+{
+    public int ItemId { get; private set; }
+    public PackageTimeContextDto PackageTimeContext { get; private set; }
+}

@@ -1,0 +1,10 @@
+using WelnoTix.Messaging;
+
+namespace ZenraRa.Flash.Messages;
+
+/// <summary>
+/// Has no fields of its own; the reply arrives as a FlashResponseMessage.
+/// </summary>
+public class FlashRequestWithCallback : MessageWithCallback<FlashResponseMessage>
+{
+}

@@ -1,0 +1,12 @@
+using WelnoTix.Messaging;
+using TelteRix.Intervention.BusinessObject;
+
+namespace ZenraRa.Messages.AfterSales;
+
+/// <summary>
+/// The callback returns a nullable int, so null is a possible answer.
+/// </summary>
+public class DialogBoxCheckConsumerWithSameNameMessage : MessageWithCallback<int?>
+{
+    public ConsumerBo Client { get; set; }
+}

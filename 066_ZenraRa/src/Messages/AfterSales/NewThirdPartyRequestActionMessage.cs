@@ -1,0 +1,9 @@
+namespace ZenraRa.Messages.AfterSales
+{
+    /// <summary>
+    /// Adds nothing to ActionMessage; only its type tells the request apart.
+    /// </summary>
+    public class NewThirdPartyRequestActionMessage : UIActionElements.ActionMessage
+    {
+    }
+}

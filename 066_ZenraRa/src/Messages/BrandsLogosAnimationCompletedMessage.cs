@@ -1,0 +1,9 @@
+namespace ZenraRa.Messages
+{
+  /// <summary>
+  /// Carries no data; its type alone is the signal to subscribers.
+  /// </summary>
+  public class BrandsLogosAnimationCompletedMessage
+  {
+  }
+}

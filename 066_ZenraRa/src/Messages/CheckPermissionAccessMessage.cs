@@ -1,0 +1,15 @@
+#region
+
+using WelnoTix.Messaging;
+
+#endregion
+
+namespace ZenraRa.Messages;
+
+/// <summary>
+/// Asks about the named permission; the callback answers with a bool.
+/// </summary>
+public class CheckPermissionAccessMessage : MessageWithCallback<bool>
+{
+    public string Permission { get; set; }
+}

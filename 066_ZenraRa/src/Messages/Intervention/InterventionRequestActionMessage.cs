@@ -1,0 +1,14 @@
+using ZenraRa.Client.Models.Intervention;
+using ZenraRa.Client.ViewModel.Intervention;
+using ZenraRa.Messages.UIActionElements;
+
+namespace ZenraRa.Messages.Intervention
+{
+    /// <summary>
+    /// Adds no members; only the type tells receivers the action concerns interventions.
+    /// </summary>
+    public class InterventionRequestActionMessage : ActionMessage
+    {
+        
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenraRa.Messages.UIActionElements
+{
+    public class ResetUIApplicationElementStateMessage
+    {
+        public ResetUIApplicationElementStateMessage()
+        {
+
+        }
+    }
+}

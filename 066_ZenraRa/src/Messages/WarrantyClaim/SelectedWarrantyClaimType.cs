@@ -1,0 +1,10 @@
+namespace ZenraRa.Messages.WarrantyClaim;
+
+/// <summary>
+/// ISG is zero, so it is the default value of this enum.
+/// </summary>
+public enum SelectedWarrantyClaimType
+{
+    ISG,
+    CSG
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Data;
+using System.Windows;
+using System.Globalization;
+using TelteRix.Services;
+
+namespace ZenraRa.Presentation.Converters
+{
+    public class NullOrEmptyToBoolConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // A non-string value counts as empty and gives false. Whitespace such as " " gives
+            // true.
+            return !string.IsNullOrEmpty(value as string);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return null;
+        }
+    }
+
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Data;
+using System.Windows;
+using System.Globalization;
+using TelteRix.Services;
+
+namespace ZenraRa.Presentation.Converters
+{
+    public class NullToBoolConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            // Any non-null value gives true, including "", 0 and false.
+            return value != null;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return null;
+        }
+    }
+
+}

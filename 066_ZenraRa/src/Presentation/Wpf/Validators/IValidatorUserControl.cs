@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Windows.Controls;
+using System.Windows.Media;
+using TelteRix.Validation.Client;
+
+namespace ZenraRa.Presentation.Wpf.Validators;
+
+/// <summary>
+/// Lets validation drive a user control: border brush, hint, required flag, read-only state and the
+/// property validation summaries.
+/// </summary>
+public interface IValidatorUserControl
+{
+    bool ValidatorIsProgress { get; set; }
+    string Hint { get; set; }
+    StackPanel GetInfoStackPanel();
+    void SetBorderBrush(Brush brush);
+    void SetIsRequired(bool value);
+    string PropertyValidationInfoKey { get; set; }
+    IEnumerable<PropertyValidationInfoSummary> PropertyValidationInfoSummaries { get; set; }
+    bool IsLockedValidateOnError { get; set; }
+    bool? IsReadOnly { get; set; }
+}

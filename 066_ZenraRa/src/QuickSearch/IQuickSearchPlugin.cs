@@ -1,0 +1,19 @@
+#region
+
+using System.Collections.Generic;
+using ZenraRa.QuickSearch;
+using ZenraRa.ViewModel;
+
+#endregion
+
+namespace ZenraRa.QuickSearch;
+
+/// <summary>
+/// A quick-search provider exposes its current choice and its list of available choices.
+/// </summary>
+public interface IQuickSearchPlugin
+{
+    QuickSearchChoice QuickSearchChoice { get; }
+    List<QuickSearchChoice> QuickSearchChoiceList { get; }
+    bool InitializeQuickSearchBase();
+}

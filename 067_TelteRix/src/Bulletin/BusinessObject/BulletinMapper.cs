@@ -1,0 +1,24 @@
+using TelteRix.AutoMapper.AutorMapperExtension;
+using AutoMapper;
+using TelteRix.Bulletin.BusinessObject;
+using Valtador.Server.Common.Contracts.DataContracts;
+using Valtador.Server.Common.Contracts.Resource;
+using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
+using TelteRix.Mapping;
+
+namespace TelteRix.Bulletin.BusinessObject
+{
+	public static class BulletinMapper
+	{
+		/// <summary>
+		/// Adds no maps, so any bulletin mapping still has to be registered elsewhere in the
+		/// configuration.
+		/// </summary>
+		public static void Configure(IMapperConfigurationExpression cfg)
+		{			
+
+
+
+		}
+	}
+}

@@ -1,0 +1,326 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using Valtador.Server.Api.Security.Contracts.Dto;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
+using Valtador.Server.Warranty.Contracts.Dtos;
+using TelteRix.Security.BusinessObject;
+using TelteRix.Warranty.BusinessObject;
+
+namespace TelteRix.Communication
+{
+    public class UserInformation
+    {
+        private string userCode;
+
+        private string _countryCode;
+
+        private string atsCode;
+
+        private List<ClaimBillingBo> _billingDtos;
+
+        private UserBo user;
+
+        private AtsDto ats;
+
+        private ObservableCollection<ClientDto> clientDtos;
+
+        private InfoStudioDto infoStudioDto;
+
+        private ObservableCollection<int> manufacturerIdsForAts;
+
+        private AgoraContextDto agoraContextDto;
+
+        private string adminAccountType;
+
+        private string atsCurrencyCode;
+
+        private bool searchAllCountry;
+
+        private SyvoZoAccessPermissionsBo syvoZoAccessPermissions;
+
+        private ObservableCollection<CheckClaimBo> currentClaimsDto;
+
+        private ClaimStatus currentClaimStatus;
+
+        private List<CheckInterventionDto> currentInterventionsDto;
+
+        private InterventionStatus currentInterventionStatus;
+
+        private List<CheckWarrantyClaimDto> currentWarrantyClaimsDto;
+
+        private WarrantyClaimStatus currentWarrantyClaimStatus;
+
+        /// <summary>
+        /// Auto-property with its own storage; the private adminAccountType field above is not used
+        /// by it.
+        /// </summary>
+        public string AdminAccountType
+        {
+            get;
+            set;
+        }
+
+        public string AtsCurrencyCode
+        {
+            get;
+            set;
+        }
+
+        public void SetCurrencySymbolCulture()
+        {
+        }
+
+        public List<ClaimBillingBo> BillingDtos
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Reads the private userCode field, which no shown member assigns, so this stays null.
+        /// </summary>
+        public string UserCode => userCode;
+
+        /// <summary>
+        /// Same as UserCode: reads atsCode, which nothing here sets, so it stays null.
+        /// </summary>
+        public string AtsCode => atsCode;
+
+        public UserBo User
+        {
+            get;
+            set;
+        }
+
+        public AtsDto Ats
+        {
+            get;
+            set;
+        }
+
+        public ObservableCollection<ClientDto> ClientDtos
+        {
+            get;
+            set;
+        }
+
+        public InfoStudioDto InfoStudioDto
+        {
+            get;
+            set;
+        }
+
+        public ObservableCollection<int> ManufacturerIdsForAts
+        {
+            get;
+            set;
+        }
+
+        public AgoraContextDto AgoraContext
+        {
+            get;
+            set;
+        }
+
+        public string AdminCountryCode
+        {
+            get;
+            set;
+        }
+
+        public string DefaultCountryCode
+        {
+            get;
+            set;
+        }
+
+        public bool SearchAllCountry
+        {
+            get;
+            set;
+        }
+
+        public SyvoZoAccessPermissionsBo SyvoZoAccessPermissions
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Always true, whatever the permissions object holds, so callers gating access on it never
+        /// refuse.
+        /// </summary>
+        public bool SyvoZoAccessAllowed => true;
+
+        /// <summary>
+        /// The arguments are not stored, so User, Ats, ClientDtos and AgoraContext stay null until
+        /// assigned through their setters.
+        /// </summary>
+        public UserInformation(UserBo userDto, AtsDto atsDto, ObservableCollection<ClientDto> clientDtos, AgoraContextDto agoraContext)
+        {
+        }
+
+        private void Initialize()
+        {
+        }
+
+        public void AddDefaultBilling()
+        {
+        }
+
+        private void GetBillingDto()
+        {
+        }
+
+        private void GetAdminAccountsInfo()
+        {
+        }
+
+        /// <summary>
+        /// Always returns null; callers must handle a null country code.
+        /// </summary>
+        public string GetAtsCountryCode()
+        {
+            return null;
+        }
+
+        private void GetSyvoZoAccessPermissions()
+        {
+        }
+
+        private void GetAdminAccountType()
+        {
+        }
+
+        /// <summary>
+        /// The four Has...Allowed checks ignore manufacturerId and always return true, so any
+        /// manufacturer id passes, known or not.
+        /// </summary>
+        public bool HasDeliveryAllowed(int manufacturerId) => true;
+
+        public bool HasRefundAllowed(int manufacturerId) => true;
+
+        public bool HasWarrantyAllowed(int manufacturerId) => true;
+
+        public bool HasOrderAllowed(int manufacturerId) => true;
+
+        /// <summary>
+        /// Always returns null for any manufacturerId, including one listed in
+        /// ManufacturerIdsForAts.
+        /// </summary>
+        public ClientDto GetClientDto(int manufacturerId)
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Returns null for any input, including a null manufacturerId.
+        /// </summary>
+        public string GetDefaultCountryByManufacturerId(int? manufacturerId)
+        {
+            return null;
+        }
+
+        public ObservableCollection<CheckClaimBo> CurrentClaimDtos
+        {
+            get;
+            set;
+        }
+
+        public ClaimStatus CurrentClaimStatus
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Leaves CurrentClaimDtos unchanged; the passed list is not read.
+        /// </summary>
+        public void UpdateCurrentClaims(List<ClaimBo> claimDtos)
+        {
+        }
+
+        /// <summary>
+        /// Leaves CurrentClaimStatus unchanged whatever string is passed.
+        /// </summary>
+        public void UpdateCurrentClaimStatus(string claimsStatus)
+        {
+        }
+
+        public List<CheckInterventionDto> CurrentInterventionDtos
+        {
+            get;
+            set;
+        }
+
+        public InterventionStatus CurrentInterventionStatus
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Leaves CurrentInterventionDtos unchanged; the passed list is not read.
+        /// </summary>
+        public void UpdateCurrentInterventions(List<InterventionDto> interventionDtos)
+        {
+        }
+
+        public List<CheckWarrantyClaimDto> CurrentWarrantyClaimDtos
+        {
+            get;
+            set;
+        }
+
+        public WarrantyClaimStatus CurrentWarrantyClaimStatus
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Leaves CurrentWarrantyClaimDtos unchanged; the passed list is not read.
+        /// </summary>
+        public void UpdateCurrentWarrantyClaims(List<WarrantyClaimDto> warrantyClaimDtos)
+        {
+        }
+
+        public void UpdateCurrentWarrantyClaimStatus(string warrantyClaimsStatus)
+        {
+        }
+
+        private void InitCulture()
+        {
+        }
+
+        /// <summary>
+        /// Accepts every culture, so any filter built on it keeps the full list.
+        /// </summary>
+        private bool CultureFilter(CultureInfo x)
+        {
+            return true;
+        }
+
+        private void GetAtsClients()
+        {
+        }
+
+        private void GetAdminInformations()
+        {
+        }
+
+        private void GetInfoStudio()
+        {
+        }
+
+        private void GetManufacturerIdsForAts()
+        {
+        }
+
+        private void GetAgoraContext()
+        {
+        }
+    }
+}

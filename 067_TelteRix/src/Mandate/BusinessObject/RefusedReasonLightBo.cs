@@ -1,0 +1,11 @@
+using TelteRix.Helper;
+
+namespace TelteRix.Mandate.BusinessObject
+{
+    public class RefusedReasonLightBo : AbstractValidationObject
+    {
+        public string RefusedReasonCode { get; set; }
+
+        public string Label { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using WelnoTix.Messaging;
+
+namespace TelteRix.Order.BusinessObject.Messages
+{
+    /// <summary>
+    /// The callback type is the message itself, so the receiver answers by returning the same
+    /// instance with Result updated.
+    /// </summary>
+    public class UpdateAvailabilityNotificationMessage : MessageWithCallback<UpdateAvailabilityNotificationMessage>
+    {
+        #region Properties
+
+        public string Code { get; set; }
+        public string Stock { get; set; }
+        public int ManufacturerId { get; set; }
+        public string UserCode { get; set; }
+        /// <summary>
+        /// Defaults to adding; set false for the opposite operation.
+        /// </summary>
+        public bool Add { get; set; } = true;
+
+        /// <summary>
+        /// Starts true, so a handler that never sets it reports success.
+        /// </summary>
+        public bool Result { get; set; } = true;
+
+        #endregion
+    }
+}

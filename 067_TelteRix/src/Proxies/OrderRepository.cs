@@ -1,0 +1,873 @@
+namespace TelteRix.Proxies
+{
+    using Valtador.Server.Common.Contracts;
+    using Valtador.Server.Common.Contracts.DataTransferObjects;
+    using Valtador.Server.Common.Contracts.MessageContracts;
+    using Valtador.Server.Order.Contracts;
+    using Valtador.Server.Order.Contracts.DataTransferObjects;
+    using Valtador.Server.Order.Contracts.MessageContracts;
+    using TelteRix.Common.BusinessObject;
+    using TelteRix.Order.BusinessObject;
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.ServiceModel;
+    using System.ServiceModel.Description;
+    
+    
+    /// <summary>
+    /// Static gateway for the order service, so every member is called on the type and no instance
+    /// state is kept between calls. Each method here returns a fixed value and never throws, so
+    /// callers get the same result whatever arguments they pass, including null contexts, empty
+    /// collections or zero ids.
+    /// </summary>
+    public static class OrderRepository
+    {
+        
+        /// <summary>
+        /// NoInlining keeps each gateway method a separate call that the JIT cannot merge into its
+        /// caller, so a call to it stays visible as its own frame. The same attribute is kept on
+        /// every member below for that reason.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ServiceEndpoint GetEndpoint()
+        {
+            // Always null, so callers that build a channel from this endpoint must handle a
+            // missing endpoint.
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns nothing and has no effect, so a caller cannot tell whether any basket line was
+        /// stored. A null isOtherBasket is accepted as well as true or false.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void BasketDetailInsert(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
+        {
+        }
+        
+        /// <summary>
+        /// Same shape as BasketDetailInsert with an extra package time context, and likewise
+        /// returns nothing to confirm the insert.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void BasketDetailInsertFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
+        {
+        }
+        
+        /// <summary>
+        /// Takes no context object, unlike the other basket inserts, so only the ats code and the
+        /// lines reach it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void BasketDetailInsertFromWS(ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
+        {
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and callers must
+        /// move to BatchTransformInterventionsToOrdersByParam.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("Please use BatchTransformInterventionsToOrdersByParam instead.", true)]
+        public static BatchTransformInterventionsToOrdersReportBo BatchTransformInterventionsToOrders(string userCode, System.Collections.Generic.List<int> interventionsIds, int lng_Id)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null instead of a report, so callers must not read counts or errors from the
+        /// result without a null check.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static BatchTransformInterventionsToOrdersReportBo BatchTransformInterventionsToOrdersByParam(TransformInterventionsToOrdersParametersBo transformInterventionsToOrdersParameters)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null, so no price is produced for any quantity, including zero or negative ones.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPriceBo CalculateItemPrice(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId, int quantity)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Wholesaler variant with the same parameters as CalculateItemPrice, and it also returns
+        /// null.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPriceBo CalculateItemPrice_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId, int quantity)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always true, so an empty or null basketDetailIdsList is reported as registrable too.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool CanRegisterOrder(int basketId, List<int> basketDetailIdsList)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Returns null instead of an answer, so callers must treat a missing result as unknown
+        /// rather than as a refusal.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static CanUserOrderPartBo CanUserOrderPart(AgoraContextDto agoraContextDto, string userCode, int itemId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always true, so a status change reports success even for a null history entry.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool ChangeOrderStatus(OrderStatusHistoryBo orderstatusparam)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Returns null for any file, including an empty byte array, so no import result is
+        /// produced.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ImportOrderFileBo CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string filename, byte[] file)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always true, so every client order number, including a duplicate or empty one, is
+        /// reported as unique.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool CheckOrderNbClientIsUnique(AgoraContextDto agoraContextDto, string orderNbClient, int manufacturerId, string clientCode)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Returns null, so no count is given for any reference, whether the search is exact or
+        /// approximate.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static SearchPartResultCountBo CountSearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, bool isApproxiamtiveSearch)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always true, so deleting a line reports success even when the line does not exist.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool DeleteBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailBo basketResultDetailDto)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Always true for any collection, including an empty one.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool DeleteListBasketDetail(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDtos)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Always true whatever the code, stock, manufacturer or user given.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool DeletePartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Returns null rather than an empty collection, so export loops must check for null before
+        /// enumerating.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderEdifactBo> FindOrdersForEdifactExport(int manufacturerId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null, so a basket list is never available from here.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<BasketResultBo> GetAtsBasket(AgoraContextDto agoraContextDto, string atsCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null, so any counter read from the result needs a null check.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static BasketResultBo GetAtsBasketCounter(AgoraContextDto agoraContextDto, string atsCode, int ManufacturerId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// The four basket detail reads below share the same first six parameters. Each returns
+        /// null, so callers cannot enumerate the result without a check.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetails(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetails_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetailsMobile(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetailsWithUserCode(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetailsWithUserCode_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null rather than an empty list of manufacturer ids.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static List<int> GetAtsManufacturerIdsForOrder(string atsCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null for any filter, including a null filter object.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<GetOrdersByFiltersResultBo> GetATSOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersBo orderFiltersDto, int lngId, string atsCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Takes no context object and returns null.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderBo> GetATSOrdersByFiltersFromWS(OrderFiltersBo orderFiltersDto, string atsCode, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static BasketResultDetailBo GetBasketDetail(AgoraContextDto agoraContextDto, int basketDetailId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ShippingToPartyBo> GetCustomerInquiryInfos(CustomerInquiryParametersBo customerParameters)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always 0, so a zero count does not mean the ats code has no orders.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static int GetGlobalManufacturerOrdersCount(string atsCode)
+        {
+            return 0;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<InfoTrakingOfWebStoreBo> GetInfoTrackingOfWebStore(int OrderIdWebStore, int manufacturerId, string clientCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null for any item parameters.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemAvailabilityBo GetItemAvailability(ItemsParamBo itemsParamDto)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Base price lookups in standard and wholesaler variants. Both return null.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPriceBo GetItemBasePrice(AgoraContextDto agoraContextDto, int itemId, string currencyCode, int manufacturerId, string clientCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPriceBo GetItemBasePrice_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string currencyCode, int manufacturerId, string clientCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// The price lookups from here to GetItemsPricesFromFile_Wholesaler all return null,
+        /// whether for one item, a list of items or per-manufacturer items.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPricesBo GetItemPrices(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPricesBo GetItemPrices_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPricesBo GetItemPricesFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, int itemId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ItemPricesBo GetItemPricesFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, int itemId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPriceIncludingWholesalersBo> GetItemPricesIncludingWholesalers(AgoraContextDto agoraContextDto, int itemId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPricesBo> GetItemsPrices(AgoraContextDto agoraContextDto, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPricesBo> GetItemsPrices_Wholesaler(AgoraContextDto agoraContextDto, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Keys and values of the dictionary are both ints. The result is null whatever entries are
+        /// passed.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPricesBo> GetItemsPricesFromAfterSale(Dictionary<int, int> itemsWithManufacturerId, string atsCode, string currencyCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPricesBo> GetItemsPricesFromAfterSale_Wholesaler(Dictionary<int, int> itemsWithManufacturerId, string atsCode, string currencyCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPricesBo> GetItemsPricesFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPricesBo> GetItemsPricesFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ManufacturerCountrySettingsBo> GetManufacturerCountrySettingsByManufacturer(int manufacturerId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and the same call
+        /// must go through the referential service.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("Use Referencial Service instead to call same method", true)]
+        public static Dictionary<string, string> getManufacturerSettingsByCountry(int manufacturerId, string countryCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static GetMinimalValueForBillingBo GetMinimalValueForBilling(int manufacturerId, string countryCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderAttachmentFilesBo> GetOrderAttachmentFiles(AgoraContextDto agoraContextDto, int orderId, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static OrderBo GetOrderByOrderId(AgoraContextDto agoraContextDto, int orderId, int lngId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Always 0 for every manufacturer, and IncrementOrderCounter has no effect, so the counter
+        /// read here never moves.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static long GetOrderCounter(int manufacturerId)
+        {
+            return 0L;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderDetailBo> GetOrderDetailByStatus(AgoraContextDto agoraContextDto, string atsCode, OrderDetailStatus orderDetailStatus)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderDetailDeliveryBo> GetOrderDetailDeliveries(AgoraContextDto agoraContextDto, int orderDetailId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderDetailBo> GetOrderDetails(AgoraContextDto agoraContextDto, int orderId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderDetailStatusCountBo> GetOrderDetailStatusCount(AgoraContextDto agoraContextDto, string atsCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderInquiryBo> GetOrderInquiry(OrderInquiryParametersBo orderInquiryParameters)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderInquiryDetailsBo> GetOrderInquiryDetails(OrderInquiryParametersBo orderInquiryParameters)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static OrderQuotationBo GetOrderQuotation(OrderProcessParametersBo orderQuotationParameters)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderBo> GetOrders(AgoraContextDto agoraContextDto, string atsCode, OrderStatus orderStatus, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<GetOrdersByFiltersResultBo> GetOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersBo orderFiltersDto, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderDetailBo> GetOrdersDetailsByFilters(AgoraContextDto agoraContextDto, DetailFiltersBo detailFiltersDto, int lngId, string atsCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderStatusFiltersWithManufacturersBo> GetOrdersStatusFilterWithManufacturers(string atsCode, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderStatusCountBo> GetOrderStatusCount(AgoraContextDto agoraContextDto, string atsCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set. Callers must use the plural
+        /// GetOrdersStatusFilterWithManufacturers, which returns a different element type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("Use GetOrdersStatusFilterWithManufacturers instead", true)]
+        public static ObservableCollection<OrderStatusFilterWithManufacturerBo> GetOrderStatusFilterWithManufacturer(string atsCode, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<OrderStatusHistoryBo> GetOrderStatusHistory(int orderId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// itemId may be null, with partRef passed alongside it. The result is null either way.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static PartAvailabilityBo GetPartAvailability(AgoraContextDto agoraContextDto, Nullable<int> itemId, string partRef, int manufacturerId, string atsCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static PartAvailabilityBo GetPartAvailabilityWithUser(AgoraContextDto agoraContextDto, Nullable<int> itemId, string partRef, int manufacturerId, string atsCode, string userCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and callers must
+        /// use GetPartPricesWithParam.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("GetPartPrices is Obsolete, please use GetPartPricesWithParam instead.", true)]
+        public static ObservableCollection<ItemPriceIncludingWholesalersBo> GetPartPrices(AgoraContextDto agoraContextDto, int itemId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ItemPriceIncludingWholesalersBo> GetPartPricesWithParam(AgoraContextDto agoraContextDto, GetPriceByParamBo getPriceByParamDto)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and callers must
+        /// use GetPartsAvailabilityAndLogisticsWithParam.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("GetPartsAvailabilityAndLogistics is Obsolete, please use GetPartsAvailabilityAndLogisticsWithParam instead.", true)]
+        public static ObservableCollection<PartsAvailabilityAndLogisticsBo> GetPartsAvailabilityAndLogistics(AgoraContextDto agoraContextDto, int[] itemIds, string userCode, int lng_Id)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<PartsAvailabilityAndLogisticsBo> GetPartsAvailabilityAndLogisticsWithParam(AgoraContextDto agoraContextDto, GetPartsAvailabilityParamBo getPartsAvailabilityParamDto)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<ReasonReturnBo> GetReasonReturn(int manufacturerId, int lngid)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static OrderFromInterventionStateBo GetStateOfOrderFromIntervention(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SupplierPDRBo> GetSuppliersPDR(string atsCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<QuantityReturnResultBo> GetTotalQuantityReturnByItemId(int originOrderId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null, so callers cannot read a version number from it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ServiceVersionBo GetVersion()
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Has no effect, so GetOrderCounter keeps returning 0 after any number of calls.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void IncrementOrderCounter(int manufacturerId)
+        {
+        }
+        
+        /// <summary>
+        /// Always true, even when the same notification is inserted twice.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool InsertPartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
+        {
+            return true;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void LogNewPDRSearch(TelteRix.Order.BusinessObject.PDRSearchBo pdrSearch)
+        {
+        }
+        
+        /// <summary>
+        /// Has no effect, so orders passed here are not marked as exported by this call.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void MarkOrderAsExportedForEdifactExport(int manufacturerId, IList<int> orderIds)
+        {
+        }
+        
+        /// <summary>
+        /// Always true, so it reports the service as reachable without contacting anything.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool Ping()
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Returns null for any search text and any countMax, including zero.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<QuickSearchResultDto> QuickSearchOrders(AgoraContextDto agoraContextDto, string usercode, string searchText, int countMax, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<GetOrdersByFiltersResultBo> QuickSearchOrdersForAdmin(int manufacturerId, string userCode, string searchText, int lngId)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and registration
+        /// must go through RegisterOrderNew.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("Nouveau traitement d\'enregistrement de commandes \'RegisterOrderNew\'", true)]
+        public static bool RegisterOrder(AgoraContextDto agoraContextDto, OrderBo order, int basketId, List<int> basketDetailIdsList, bool basketMustBeDeleted, string clientCode)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Always true, so a registration reports success whatever parameter object is passed.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool RegisterOrderNew(RegisterOrderParamBo registerOrderParamDto)
+        {
+            return true;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and callers must
+        /// use RegisterOrderReturnOrderIdNew.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("Nouveau traitement d\'enregistrement de commandes \'RegisterOrderReturnOrderIdNew\'", true)]
+        public static Nullable<int> RegisterOrderReturnOrderId(AgoraContextDto agoraContextDto, OrderBo order, int basketId, List<int> basketDetailIdsList, bool basketMustBeDeleted, string clientCode)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns a null order id, so callers cannot take a null result to mean that registration
+        /// failed.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static Nullable<int> RegisterOrderReturnOrderIdNew(RegisterOrderParamBo registerOrderParamDto)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Obsolete with the error flag set, so any call to it fails compilation and callers must
+        /// use RegisterOrderWithoutBasketNew.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Obsolete("Nouveau traitement d\'enregistrement de commandes \'RegisterOrderWithoutBasketNew\'", true)]
+        public static Nullable<int> RegisterOrderWithoutBasket(AgoraContextDto agoraContextDto, OrderBo order, string clientCode, bool handleSubstitutionByProductOrPart)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns a null order id whatever parameter object is passed.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static Nullable<int> RegisterOrderWithoutBasketNew(RegisterOrderParamBo registerOrderParamDto)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null for any filters and user parameters.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<GetOrdersByFiltersResultBo> SearchOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersBo orderFiltersDto, ObservableCollection<UserAccountParametersBo> userParametersDto)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// The multi-replace searches from here to
+        /// SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler all return null. They
+        /// differ only in their lookup key, file context, user code or wholesaler id.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplace(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplace_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplaceWithUser(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultBo> SearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultBo> SearchPartByRefFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultBo> SearchPartByRefFromFileWithUser(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplace(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplace_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, Nullable<int> manuWhosesalerId)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceFromFileWithUser(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceFromFileWithUser_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, Nullable<int> manuWhosesalerId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceWithUser(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, string userCode)
+        {
+            return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo> SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, bool searchExact, int lngId, string userCode, ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo> searchPartByRefResultMultiReplaceParamDto)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Returns null, so no placement result is produced.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static OrderPlacementBo SendOrderPlacement(OrderProcessParametersBo orderQuotationParameters)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Has no effect for any intervention.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void SendRCA(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
+        {
+        }
+        
+        /// <summary>
+        /// Always true, so an update reports success even for a null line.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool UpdateBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailBo basketResultDetailDto)
+        {
+            return true;
+        }
+    }
+}

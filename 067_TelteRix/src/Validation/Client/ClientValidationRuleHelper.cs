@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Resources;
+using TelteRix.Validation.Client.Rules;
+using TelteRix.Validation.Helper;
+using TelteRix.Common.BusinessObject;
+
+namespace TelteRix.Validation.Client
+{
+    /// <summary>
+    ///     Client validation rule helper
+    /// </summary>
+    public static class ClientValidationRuleHelper
+    {
+        #region <Methods>
+        #region <Processing>
+        /// <summary>
+        ///     Get validation rule.
+        /// </summary>
+        /// <returns> Validation rule </returns>
+        /// /// <param name="validationTypeCode">Value of <see cref="ClientValidationType" /> to determine the rule.</param>
+        public static IValidationRule GetValidationRule(ClientValidationType validationTypeCode)
+        {
+            // Every type currently yields null, so the caller must handle a null rule before
+            // calling Validate.
+            return null;
+        }
+
+        /// <summary>
+        ///     Get the debug error message
+        /// </summary>
+        /// <param name="validationTypeCode">Value of <see cref="ClientValidationType"/>.to determione the rule</param>
+        /// <returns>error message under the format : message missing for {0}</returns>
+        public static string GetErrorMessage(ClientValidationType validationTypeCode)
+        {
+            // The documented format, message missing for {0}, is the debug text expected for a
+            // code that has no resource message.
+            return null;
+        }
+
+        /// <summary>
+        /// Get the debug error message with parameters
+        /// </summary>
+        /// <param name="validationTypeCode"> Value of <see cref="ClientValidationType"/>.to determione the rule </param>
+        /// <param name="parameters"> List of missing things
+        /// (each parameter is a programmatic property name,
+        /// excepted the SentenceType parameter, special case because SentenceType is a complexe object).</param>
+        /// <returns> The error message with parameters</returns>
+        public static string GetErrorMessage(ClientValidationType validationTypeCode, List<object> parameters)
+        {
+            // Parameters are property names, except for the SentenceType entry, which is a complex
+            // object and has to be handled on its own.
+            return null;
+        }
+
+        /// <summary>
+        /// Check if the zipCode and the city is found
+        /// </summary>
+        /// <param name="hexapostes">The list of zipCodeAndCity</param>
+        /// <param name="zip">The ZipCode</param>
+        /// <param name="city">The City</param>
+        /// <returns>True if there is an entry. Otherwise, false</returns>
+        public static bool IsZipCodeAndCityExist(ObservableCollection<HexaposteBo> hexapostes, string zip, string city)
+        {
+            // As written this reports a match for any input, including a null or empty collection.
+            return true;
+        }
+        #endregion
+        #endregion
+    }
+
+}

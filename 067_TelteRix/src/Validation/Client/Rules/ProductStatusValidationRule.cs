@@ -1,0 +1,29 @@
+using TelteRix.Common.Private.Client.Rules;
+using System;
+using System.Collections.Generic;
+
+namespace TelteRix.Validation.Client.Rules
+{
+    /// <summary>
+    /// Rule to validate status 
+    /// </summary>
+    public class ProductStatusValidationRule : IValidationRule
+    {
+        #region IValidationRule Members
+
+        /// <summary>
+        /// Validate the current ObjectValidationObject using the specified parameters
+        /// </summary>
+        /// <param name="currentObject">The current object</param>
+        /// <param name="value">The value to numeric</param>
+        /// <param name="parameters">Boolean indicating if the current object is in newItem or editItem state</param> 
+        /// <returns>ValidationResult</returns>
+        public bool Validate(object currentObject, object value, List<object> parameters)
+        {
+            // Always true for any product status.
+            return true;
+        }
+
+        #endregion
+    }
+}

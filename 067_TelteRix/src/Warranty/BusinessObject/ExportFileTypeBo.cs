@@ -1,0 +1,15 @@
+using TelteRix.Helper;
+using DORRITIX.Foundations.SmartClient.Framework;
+using Valtador.ClientServer.Framework;
+
+namespace TelteRix.Warranty.BusinessObject
+{
+    /// <summary>
+    /// One selectable export file type, an id paired with its name.
+    /// </summary>
+    public class ExportFileTypeBo : AbstractValidationObject
+    {
+        public int FileTypeId { get; set; }
+		public string FileType { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using Telerik.Windows.Data;
+using System.ServiceModel;
+using DORRITIX.EnterpriseArchitecture.WelnoTix.Exceptions;
+using DORRITIX.EnterpriseArchitecture.ResourceFramework2;
+using Valtador.ClientServer.Framework;
+using Valtador.Server.Warranty.Contracts.DataContracts;
+using Valtador.Server.Warranty.Contracts.DataContracts.Dtos;
+using Valtador.Server.Warranty.Contracts.OperationContracts;
+using DORRITIX.Common.SmartClientFramework.Services;
+using System.Windows;
+using System.Windows.Controls;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
+using Telerik.Windows.Data;
+using TelteRix.Helper;
+
+namespace TelteRix.Warranty.BusinessObject;
+
+public class SyvoZoAgreementTypeBo : AbstractValidationObject
+{
+    public string AgreementTypeCode { get; set; }
+    /// <summary>
+    /// This is an int, so an unset marker reads 0 and cannot be told apart from an explicit 0.
+    /// </summary>
+    public int AgreementManufacturerMarker { get; set; }
+    public string AgreementTypeLabel { get; set; }
+
+}
