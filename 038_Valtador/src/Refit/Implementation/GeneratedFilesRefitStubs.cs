@@ -7,7 +7,7 @@ namespace Refit.Implementation
     [global::System.Reflection.Obfuscation(Exclude=true)]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::Valtador.Server.Api.Log.ContractsRefitInternalGenerated.Preserve]
-    static class Generated
+    static class GeneratedValtador_Server_Api_Log_Contracts
     {
         /// <inheritdoc />
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]

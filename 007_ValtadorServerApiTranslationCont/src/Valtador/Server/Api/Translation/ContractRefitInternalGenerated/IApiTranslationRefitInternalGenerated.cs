@@ -53,7 +53,7 @@ namespace Refit.Implementation {
     [Preserve]
     [Obfuscation(Exclude=true)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    static class Generated
+    static class GeneratedValtador_Server_Api_Translation_Contract
     {
         /// <summary>
         /// Refit proxy for IApiTranslation: every method packs its arguments into an object array
