@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.Server.Common.Contracts.Dtos;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
 
 namespace Valtador.Server.AfterSales.Billing.Contracts.Dtos
 {

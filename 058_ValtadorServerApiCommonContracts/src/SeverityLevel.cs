@@ -11,6 +11,11 @@ namespace Valtador.Server.Api.Common.Contracts.DataTransferObjects
 		/// </summary>
 		Error = 0,
 		Warning = 1,
-		Information = 2
+		Information = 2,
+
+		/// <summary>
+		/// No issue : the property is valid
+		/// </summary>
+		OK = 3
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using Valtador.Server.Common.Contracts.Validation;
 
 namespace Valtador.Server.Common.Contracts.DataTransferObjects
 {

@@ -1,4 +1,3 @@
-using Valtador.ClientServer.Framework.DataContracts;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,5 @@
 using Valtador.Server.Common.Contracts.DataTransferObjects;
+using CommentsDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.CommentsDto;
 using System.Collections.Generic;
 
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
+using AuthenticationState = Valtador.Server.Api.Security.Contracts.Dto.AuthenticationState;
 
 namespace Valtador.Server.Security.Contracts.Dto
 {

@@ -37,7 +37,7 @@ namespace DORRITIX.Software.SystemTools.Log
                 {
                     // Only severities above Warning go to the error stream. Warning itself and
                     // lower go to standard output.
-                    if (logItem.Severity.CompareTo(Logger.SeverityLevel.Warning) > 0)
+                    if (logItem.Severity.CompareTo(SeverityLevel.Warning) > 0)
                     {
                         Console.Error.WriteLine(this.LogItemToString(ref logItem));
                     }

@@ -154,7 +154,7 @@ namespace DORRITIX.Software.SystemTools.Log
             // The same MailAddress instance is assigned to both properties; FromModel copies From
             // and Sender separately, so changing one does not change the other.
             modelMessage.Sender = modelMessage.From = defaultFromAddress;
-            this.MinimalSeverity = Logger.SeverityLevel.Error;
+            this.MinimalSeverity = SeverityLevel.Error;
             this.ShowDate = false;
             this.ShowTime = false;
             this.ShowContextInfo = false;

@@ -2,6 +2,7 @@ namespace WelnoTix.Collection
 {
     using System;
     using System.Collections.Generic;
+    using System.Collections.ObjectModel;
     using System.Diagnostics;
 
     /// <summary>

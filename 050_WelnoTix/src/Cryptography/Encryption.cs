@@ -101,7 +101,7 @@ namespace WelnoTix.Cryptography
         private ICryptoTransform GetDecryptProvider(string passphrase)
         {
             System.Security.Cryptography.ICryptoTransform symProvider = null;
-            if (encryptionMode == EncryptionMode.TripleDES)
+            if (encryptionMode == EncryptionMode.TripleDes)
             {
                 symProvider =
                     this.CreateTripleDESEncryptionProvider(passphrase).CreateDecryptor();
@@ -123,7 +123,7 @@ namespace WelnoTix.Cryptography
         private ICryptoTransform GetSymmetricProvider(string passphrase)
         {
             System.Security.Cryptography.ICryptoTransform symProvider = null;
-            if (encryptionMode == EncryptionMode.TripleDES)
+            if (encryptionMode == EncryptionMode.TripleDes)
             {
                 symProvider =
                     this.CreateTripleDESEncryptionProvider(passphrase).CreateEncryptor();

@@ -62,7 +62,7 @@ namespace WelnoTix.ImportFile
             string[] lines;
             // Todas las líneas terminar en \r\n o \n.
             // Algunos clientes usan \n
-            if( aux.IndexOf(NewLineCRLF) != -1 )
+            if( Regex.IsMatch(aux, NewLineCRLF) )
             {
                 lines = Regex.Split(aux, NewLineCRLF);
             }

@@ -65,7 +65,7 @@ namespace WelnoTix.Model
                 // The first value set while the record is Unchanged and both texts are empty
                 // becomes the baseline, so loading the description does not mark the record
                 // Modified.
-                if (State == PersistenceState.Unchanged && String.IsNullOrEmpty(_originalDescription) && String.IsNullOrEmpty(_description))
+                if (State == PersistenceState.Normal && String.IsNullOrEmpty(_originalDescription) && String.IsNullOrEmpty(_description))
                     _originalDescription = _description = value;
 
                 if (_description != value)
@@ -74,8 +74,8 @@ namespace WelnoTix.Model
                 // New and Deleted records keep their state; otherwise State follows whether the
                 // text differs from the baseline, so restoring the original text or setting null
                 // returns to Unchanged.
-                if(State != PersistenceState.New && State != PersistenceState.Deleted)
-                    State = _description != null && !_description.Equals(_originalDescription) ? PersistenceState.Modified : PersistenceState.Unchanged;
+                if(State != PersistenceState.New && State != PersistenceState.Delete)
+                    State = _description != null && !_description.Equals(_originalDescription) ? PersistenceState.Dirty : PersistenceState.Normal;
 
                 OnPropertyChanged("Description");
             }
@@ -139,8 +139,8 @@ namespace WelnoTix.Model
                 _fileTypeCode = value;
                 // Any assignment, even of the same code, marks an unchanged record Modified; New,
                 // Deleted and Modified are left as they are.
-                if (State == PersistenceState.Unchanged)
-                    State = PersistenceState.Modified;
+                if (State == PersistenceState.Normal)
+                    State = PersistenceState.Dirty;
                 OnPropertyChanged("FileTypeCode");
             }
         }
@@ -169,7 +169,7 @@ namespace WelnoTix.Model
         {
             // Unlike the Description setter, this also overrides New and Deleted, setting
             // Unchanged whenever the text matches the baseline or is null.
-            State = Description != null && !Description.Equals(_originalDescription) ? PersistenceState.Modified : PersistenceState.Unchanged;
+            State = Description != null && !Description.Equals(_originalDescription) ? PersistenceState.Dirty : PersistenceState.Normal;
         }
 
         public string StreamId 

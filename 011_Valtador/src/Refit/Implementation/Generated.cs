@@ -10,7 +10,7 @@ namespace Refit.Implementation
     [global::Valtador.Server.Api.Notification.ContractsRefitInternalGenerated.Preserve]
     [global::System.Reflection.Obfuscation(Exclude=true)]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal static class Generated
+    internal static class GeneratedValtador_Server_Api_Notification_Contracts
     {
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         [global::System.Diagnostics.DebuggerNonUserCode]

@@ -15,7 +15,7 @@ namespace Refit.Implementation
     [Obfuscation(Exclude = true)]
     [EditorBrowsable(EditorBrowsableState.Never)]
 #pragma warning restore
-    internal static class Generated
+    internal static class GeneratedValtador_Server_Api_Flash_Contracts
     {
         /// <inheritdoc />
         [ExcludeFromCodeCoverage]

@@ -17,7 +17,7 @@ namespace Refit.Implementation
     [global::Valtador.Server.Api.Bulletin.ContractsRefitInternalGenerated.Preserve]
     [global::System.Reflection.Obfuscation(Exclude=true)]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal static class Generated
+    internal static class GeneratedValtador_Server_Api_Bulletin_Contracts
     {
         /// <summary>
         /// Implements IApiBulletin by turning each method into an HTTP call. Each interface method

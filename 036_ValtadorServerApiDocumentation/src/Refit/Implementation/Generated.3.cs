@@ -2,7 +2,7 @@ namespace Refit.Implementation
 {
 #pragma warning disable 1591
 
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_Documentation_Contracts
     {
         partial class ValtadorServerApiDocumentationContractsIApiDocumentation : global::Valtador.Server.Api.Documentation.Contracts.IApiDocumentation
         {

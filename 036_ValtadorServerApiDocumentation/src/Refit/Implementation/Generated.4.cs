@@ -13,7 +13,7 @@ namespace Refit.Implementation {
     using global::Refit;
 
 
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_Documentation_Contracts
     {
         partial class ValtadorServerApiDocumentationContractsIApiDocumentation : global::Valtador.Server.Api.Documentation.Contracts.IApiDocumentation
         {

@@ -18,7 +18,7 @@ namespace Refit.Implementation
     [global::Valtador.Server.Api.Documentation.ContractsRefitInternalGenerated.Preserve]
     [Obfuscation(Exclude=true)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_Documentation_Contracts
     {
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]

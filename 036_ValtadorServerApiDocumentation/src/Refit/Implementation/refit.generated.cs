@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 
     /// <inheritdoc />
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Documentation_Contracts
     {
         /// <inheritdoc />
         private partial class ValtadorServerApiDocumentationContractsIApiDocumentation

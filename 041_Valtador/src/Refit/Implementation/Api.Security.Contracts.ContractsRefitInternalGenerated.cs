@@ -7,7 +7,7 @@ namespace Refit.Implementation
     using System.Net.Http;
     using System.Threading.Tasks;
     
-    partial class Generated
+    partial class GeneratedValtador_Server_Api_Security_Contracts
     {
         partial class ValtadorServerApiSecurityContractsIApiSecurity : Valtador.Server.Api.Security.Contracts.IApiSecurity
         {

@@ -2,7 +2,7 @@
 namespace Refit.Implementation
 {
     #pragma warning disable
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Security_Contracts
     {
         partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity
         {

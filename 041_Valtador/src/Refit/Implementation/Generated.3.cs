@@ -8,7 +8,7 @@ using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Security_Contracts
     {
         partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity
         {

@@ -12,7 +12,7 @@ using Valtador.Server.Api.Security.Contracts;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 
-internal static partial class Generated
+internal static partial class GeneratedValtador_Server_Api_Security_Contracts
 {
     private partial class ValtadorServerApiSecurityContractsIApiSecurity : IApiSecurity
     {

@@ -3,7 +3,7 @@ namespace Refit.Implementation {
 #pragma warning disable 1591
 #pragma warning disable 612
 
-internal static partial class Generated
+internal static partial class GeneratedValtador_Server_Api_Security_Contracts
 {
     private partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity
     {

@@ -1,7 +1,7 @@
 #nullable enable
 #pragma warning disable 1573
 namespace Refit.Implementation {
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Security_Contracts
     {
     private partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity
     {

@@ -9,7 +9,7 @@ using Refit;
 namespace Refit.Implementation {
 using Refit;
 
-internal static partial class Generated {
+internal static partial class GeneratedValtador_Server_Api_Security_Contracts {
     partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity
     {
         /// <inheritdoc />

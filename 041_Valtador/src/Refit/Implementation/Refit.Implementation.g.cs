@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Refit.Implementation
 {
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_Security_Contracts
     {
         partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity
         {

@@ -4,7 +4,7 @@ namespace Refit.Implementation
 
 	partial class
 #nullable restore
-	Generated
+	GeneratedValtador_Server_Api_Security_Contracts
 	{
 		partial class ValtadorServerApiSecurityContractsIApiSecurity
 		: global::Valtador.Server.Api.Security.Contracts.IApiSecurity

@@ -20,7 +20,7 @@ namespace Refit.Implementation
     [global::Valtador.Server.Api.Security.ContractsRefitInternalGenerated.Preserve]
     [global::System.Reflection.Obfuscation(Exclude=true)]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    partial class Generated
+    partial class GeneratedValtador_Server_Api_Security_Contracts
     {
         /// <inheritdoc />
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]

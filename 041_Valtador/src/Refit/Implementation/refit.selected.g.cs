@@ -7,7 +7,7 @@ using Valtador.Server.Api.Security.Contracts.Dto;
 
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Security_Contracts
     {
     /// <inheritdoc />
     private partial class ValtadorServerApiSecurityContractsIApiSecurity : global::Valtador.Server.Api.Security.Contracts.IApiSecurity

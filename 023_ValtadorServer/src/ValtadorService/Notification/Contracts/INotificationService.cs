@@ -4,7 +4,7 @@ using System.ServiceModel;
 
 using Valtador.ClientServer.Framework.Enums;
 
-using Valtador.Server.Common.Contracts.Dto;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System;
 using Valtador.Server.Notification.Contracts.Dto;
 using System.IO;

@@ -70,7 +70,7 @@ namespace Valtador.Server.ValtadorService.Notification.Contracts
         /// </summary>
         public ClientServer.Framework.Enums.FailureSendEmail SendNotificationMailParametersDto(SendNotificationParameterDto param)
         {
-            return ClientServer.Framework.Enums.FailureSendEmail.Success;
+            return ClientServer.Framework.Enums.FailureSendEmail.NoProblem;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Valtador.Server.ValtadorService.Notification.Contracts
         /// </summary>
         public ClientServer.Framework.Enums.FailureSendEmail SendNotificationMailForConsumer(SendNotificationParameterDto param, MemoryStream barcode)
         {
-            return ClientServer.Framework.Enums.FailureSendEmail.Success;
+            return ClientServer.Framework.Enums.FailureSendEmail.NoProblem;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Valtador.Server.ValtadorService.Notification.Contracts
 
         public ClientServer.Framework.Enums.FailureSendEmail GenericSendMailWithoutAttachment(string mailTo, string from, string subject, string body, string messageType)
         {
-            return ClientServer.Framework.Enums.FailureSendEmail.Success;
+            return ClientServer.Framework.Enums.FailureSendEmail.NoProblem;
         }
 
         /// <summary>
@@ -101,12 +101,12 @@ namespace Valtador.Server.ValtadorService.Notification.Contracts
         /// </summary>
         public ClientServer.Framework.Enums.FailureSendEmail SendNotificationMail(NotificationDto notification, SettingsMailDto settingMail, string mailTo, string subject, string body, byte[] logo, MemoryStream attachedItem, string atsCode, string userCode)
         {
-            return ClientServer.Framework.Enums.FailureSendEmail.Success;
+            return ClientServer.Framework.Enums.FailureSendEmail.NoProblem;
         }
 
         public ClientServer.Framework.Enums.FailureSendEmail SendNotificationMailWithBcc(NotificationDto notification, SettingsMailDto settingMail, string mailTo, string bccEMailAddresses, string subject, string body, byte[] logo, MemoryStream attachedItem, string atsCode, string userCode)
         {
-            return ClientServer.Framework.Enums.FailureSendEmail.Success;
+            return ClientServer.Framework.Enums.FailureSendEmail.NoProblem;
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Valtador.Server.ValtadorService.Notification.Contracts
         /// </summary>
         public ClientServer.Framework.Enums.FailureSendEmail SendNotificationMailWithManyAttachment(NotificationDto notification, SettingsMailDto settingMail, string mailTo, string subject, string body, byte[] logo, Dictionary<string, MemoryStream> dicoSMsAttachment, string atsCode, string userCode)
         {
-            return ClientServer.Framework.Enums.FailureSendEmail.Success;
+            return ClientServer.Framework.Enums.FailureSendEmail.NoProblem;
         }
 
         /// <summary>

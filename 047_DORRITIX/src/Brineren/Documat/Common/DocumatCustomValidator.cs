@@ -59,28 +59,28 @@ namespace DORRITIX.Brineren.Documat.Common
                     // original message through.
                     switch (e.Type)
                     {
-                        case DORRITIXSecurityDocumatException.ExceptionType.AccountIsDisabled:
+                        case DORRITIXSecurityDocumatException.ExceptionType.AccountDisabled:
                             throw new SecurityTokenException("The account is disabled");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.AccountIsExpired:
+                        case DORRITIXSecurityDocumatException.ExceptionType.AccountTimeOut:
                             throw new SecurityTokenException("The account is expired");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.BadCredential:
+                        case DORRITIXSecurityDocumatException.ExceptionType.LoginPasswordUnknow:
                             throw new SecurityTokenException("Unknown Username or Incorrect Password");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.PasswordIsDisabled:
+                        case DORRITIXSecurityDocumatException.ExceptionType.PasswordDisabled:
                             throw new SecurityTokenException("The password is disabled");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.PasswordMustBeChange:
+                        case DORRITIXSecurityDocumatException.ExceptionType.PasswordMustBeChanged:
                             throw new SecurityTokenException("The password must be change");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.PasswordIsExpired:
+                        case DORRITIXSecurityDocumatException.ExceptionType.PasswordTimeOut:
                             throw new SecurityTokenException("The password is expired");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.TooManyTryBeforeLocked:
+                        case DORRITIXSecurityDocumatException.ExceptionType.TooManyTry:
                             throw new SecurityTokenException("Too many try");
 
-                        case DORRITIXSecurityDocumatException.ExceptionType.UserIsAlreadyConnected:
+                        case DORRITIXSecurityDocumatException.ExceptionType.UserAlreadyConnected:
                             throw new SecurityTokenException("User already connected");
 
                         default:

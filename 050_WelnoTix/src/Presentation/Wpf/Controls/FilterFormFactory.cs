@@ -24,7 +24,7 @@ namespace WelnoTix.Presentation.Wpf.Controls
             // created above.
             switch (kind)
             {
-                case TypeKind.DateTime:
+                case TypeKind.DateTimeType:
                     fe = CreateDateTimeFormEditor();
                     break;
                 case TypeKind.Bool:

@@ -1,7 +1,3 @@
-using WelnoTix.Entities.BingMaps;
-using WelnoTix.Presentation.Server.ViewModel;
-using WelnoTix.Presentation.Wpf.Services.Dialog;
-using WelnoTix.Presentation.Wpf.Services.Navigation;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using System.Windows;
 using System.Windows.Controls;

@@ -12,9 +12,6 @@ using System.Windows.Documents;
 using System.Text.RegularExpressions;
 using System.IO;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using WelnoTix.Presentation.Wpf.Services.Dialog;
-using WelnoTix.Presentation.Wpf.Services;
-using WelnoTix.Presentation.Wpf.Services.Navigation;
 using WelnoTix.Log.Server;
 
 namespace WelnoTix.Presentation.Wpf.UserControls

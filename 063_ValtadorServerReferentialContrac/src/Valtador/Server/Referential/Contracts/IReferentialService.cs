@@ -4,6 +4,13 @@ using System.ServiceModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System.Diagnostics.CodeAnalysis;
 using Valtador.Server.Referential.Contracts.DataTransferObjects;
+using ClientAuthorizationDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ClientAuthorizationDto;
+using ClientCategoryDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ClientCategoryDto;
+using ClientInfoSuppDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ClientInfoSuppDto;
+using ClientTypeGroupDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ClientTypeGroupDto;
+using CountriesOfSubsidiariesDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.CountriesOfSubsidiariesDto;
+using ManufacturerFileTypesDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerFileTypesDto;
+using PartsStockForManufacturerParameterDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PartsStockForManufacturerParameterDto;
 
 namespace Valtador.Server.Referential.Contracts
 {

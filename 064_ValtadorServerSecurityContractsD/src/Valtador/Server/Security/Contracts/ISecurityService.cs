@@ -4,6 +4,8 @@ using System.ServiceModel;
 using Valtador.Server.Common.Contracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Security.Contracts.Dto;
+using IncreaseTimeTypeEnumDto = Valtador.Server.Api.Security.Contracts.Dto.IncreaseTimeTypeEnumDto;
+using PacksAdresseFacturesDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PacksAdresseFacturesDto;
 
 namespace Valtador.Server.Security.Contracts
 {

@@ -1,0 +1,9 @@
+namespace Valtador.Server.Api.Notification.Contracts.Dto
+{
+    /// <summary>
+    /// The mail that GenericSendMail sends.
+    /// </summary>
+    public class GenericSendMailParameterDto
+    {
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for Telerik UI for WPF: ToolBarCommand (Telerik.Windows.Controls.ConversationalUI).
+using System.Windows.Input;
+
+namespace Telerik.Windows.Controls.ConversationalUI
+{
+    /// <summary>
+    /// Command of the tool bar of a chat.
+    /// </summary>
+    public class ToolBarCommand
+    {
+        public string Text { get; set; }
+
+        public ICommand Command { get; set; }
+    }
+}
