@@ -1,5 +1,3 @@
-using Valtador.ClientServer.Framework.Attributes;
-
 namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Valtador.ClientServer.Framework.DataAction;
 
 namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Valtador.ClientServer.Framework.DataAction;
 
 namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
 {

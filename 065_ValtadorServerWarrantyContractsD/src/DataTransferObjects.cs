@@ -3,9 +3,7 @@ namespace Valtador.Server.Warranty.Contracts.Dtos
     using System;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using Valtador.ClientServer.Framework.Contracts;
     using System.ServiceModel;
-    using Valtador.Server.Common.Contracts.Dtos;
 
     #region WarrantyClaimFiltersDto
 

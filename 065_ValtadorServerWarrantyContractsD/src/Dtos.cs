@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.ClientServer.Framework.Communication;
 
 namespace Valtador.Server.Warranty.Contracts.Dtos
 {

@@ -1,4 +1,3 @@
-using Valtador.Server.Warranty.Contracts.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;

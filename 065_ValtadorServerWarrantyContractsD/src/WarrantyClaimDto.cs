@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using WelnoTix.Exceptions;
 
 namespace Valtador.Server.Warranty.Contracts.Dtos
 {

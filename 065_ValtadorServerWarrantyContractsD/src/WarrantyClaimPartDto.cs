@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using WelnoTix.Exceptions;
 
 namespace Valtador.Server.Warranty.Contracts.Dtos
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using WelnoTix.Exceptions;
 
 namespace Valtador.Server.Warranty.Contracts.Dtos
 {
