@@ -14,7 +14,7 @@ namespace Refit.Implementation {
     [Valtador.Server.Api.Planning.ContractsRefitInternalGenerated.Preserve]
     [System.Reflection.Obfuscation(Exclude=true)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    internal static class Generated
+    internal static class GeneratedValtador_Server_Api_Planning_Contracts
     {
         /// <summary>
         /// Implements IApiPlanning by forwarding every call to the request builder. Each method
