@@ -18,7 +18,7 @@ namespace Refit.Implementation
     using global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.Dtos.Referential;
     using global::Valtador.Server.Api.AfterSales.Orchestrator.ContractsRefitInternalGenerated;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts
     {
         partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator
         {

@@ -16,7 +16,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Net.Http;
 using System.Threading.Tasks;
 namespace Refit.Implementation {
-    static partial class Generated 
+    static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts 
     {
         
         partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator

@@ -1,11 +1,11 @@
 namespace Refit.Implementation
 {
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts
     {
         partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator
         {
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Intervention.Contracts.Dtos.ReconditionDetailTimeTrackingDto>> GetDetailTimeTrackingByReconditionId(string tokenBearer, int reconditionId, string aTSCode, int lngId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionDetailTimeTrackingDto>> GetDetailTimeTrackingByReconditionId(string tokenBearer, int reconditionId, string aTSCode, int lngId)
             {
                 // Values are bound by position, so this order must match both the method's
                 // parameters and the type array on the next line. Swapping reconditionId and lngId
@@ -19,7 +19,7 @@ namespace Refit.Implementation
                 // The delegate returns the task as object, so it is cast back to the declared
                 // result type. Changing the interface return type without changing this cast leads
                 // to an invalid cast at run time.
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Intervention.Contracts.Dtos.ReconditionDetailTimeTrackingDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionDetailTimeTrackingDto>>)func(Client, arguments);
             }
             /// <inheritdoc />
             public global::System.Threading.Tasks.Task<decimal?> GetEndAmountBreakDownCashDesk(string tokenBearer, string atsCode)

@@ -16,7 +16,7 @@ namespace Refit.Implementation
     using global::System.Threading.Tasks;
     using Refit;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts
     {
         private partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator
         {

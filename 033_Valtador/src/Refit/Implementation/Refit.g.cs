@@ -1,5 +1,5 @@
 namespace Refit.Implementation {
-    internal static partial class Generated {
+    internal static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts {
         partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator {
 
             public global::System.Threading.Tasks.Task InsertUpdateItemPrices(string tokenBearer, string atsCode, string userCode, global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockLightDto> itemPrices) {

@@ -13,7 +13,7 @@ using Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos;
 using Valtador.Server.Api.AfterSales.Intervention.Contracts.Dtos;
 using Valtador.Server.Api.Mandate.Contracts;
 using Valtador.Server.Api.Mandate.Contracts.Dto;
-using Valtador.Server.Api.AfterSales.Statistic.Contracts.Dtos;
+using Valtador.Server.Api.AfterSales.Statistic.Contracts;
 using Valtador.Server.Intervention.Contracts;
 
 namespace Refit.Implementation
@@ -28,7 +28,7 @@ namespace Refit.Implementation
     [global::Valtador.Server.Api.AfterSales.Orchestrator.ContractsRefitInternalGenerated.Preserve]
     [System.Reflection.Obfuscation(Exclude=true)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts
     {
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
     [System.Diagnostics.DebuggerNonUserCode]

@@ -5,7 +5,7 @@ namespace Refit.Implementation {
 using System;
 using System.Net.Http;
 
-    internal static partial class Generated {
+    internal static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts {
 
     partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator
     {
@@ -86,11 +86,11 @@ using System.Net.Http;
             return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ServicePartnerDto>>)func(Client, arguments);
         }
 
-        public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Intervention.Contracts.Dtos.ReconditionStatusHistoryDto>> GetStatusHistoryByReconditionId(string tokenBearer, int reconditionId, int lngId)
+        public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionStatusHistoryDto>> GetStatusHistoryByReconditionId(string tokenBearer, int reconditionId, int lngId)
         {
             var arguments = new object[] { tokenBearer, reconditionId, lngId };
             var func = requestBuilder.BuildRestResultFuncForMethod("GetStatusHistoryByReconditionId", new global::System.Type[] { typeof(string), typeof(int), typeof(int) }        );
-            return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Intervention.Contracts.Dtos.ReconditionStatusHistoryDto>>)func(Client, arguments);
+            return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionStatusHistoryDto>>)func(Client, arguments);
         }
 
         public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockDto>> GetStock(string tokenBearer, int[] itemIds, string atsCode)

@@ -6,7 +6,7 @@ using System.Net.Http;
 
 namespace Refit.Implementation
 {
-    static partial class Generated 
+    static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts 
     {
         partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator
         {

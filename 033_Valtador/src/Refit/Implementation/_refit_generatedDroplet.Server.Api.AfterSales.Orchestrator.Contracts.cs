@@ -4,7 +4,7 @@ namespace Refit.Implementation
     using global::System.Net.Http;
     using global::System.Collections.Generic;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_AfterSales_Orchestrator_Contracts
     {
         partial class ValtadorServerApiAfterSalesOrchestratorContractsIApiAfterSalesOrchestrator : global::Valtador.Server.Api.AfterSales.Orchestrator.Contracts.IApiAfterSalesOrchestrator
         {

@@ -20,6 +20,14 @@ namespace Valtador.Server.Api.AfterSales.Orchestrator.Contracts
 	using System.Collections.Generic;
 	using System.Threading.Tasks;
 	using ProductDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ProductDto;
+	using ClientDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ClientDto;
+	using ManufacturerDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ManufacturerDto;
+	using BrandDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.BrandDto;
+	using ConsumerDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ConsumerDto;
+	using ResellerDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ResellerDto;
+	using StockDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockDto;
+	using ReconditionDetailTimeTrackingDto = Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionDetailTimeTrackingDto;
+	using ReconditionStatusHistoryDto = Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionStatusHistoryDto;
 
 	/// <summary>
 	/// Refit contract in which each method is an authenticated POST to the route in its attribute,

@@ -1,6 +1,5 @@
 using Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos;
 using Valtador.Server.Api.AfterSales.Common.Contracts;
-using Valtador.Server.Api.AfterSales.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.AfterSales.Intervention.Contracts.Dtos;
 using Valtador.Server.Api.AfterSales.Orchestrator.Contracts.Dtos.Billing;
 using Valtador.Server.Api.AfterSales.Orchestrator.Contracts.Dtos.Intervention;
@@ -15,11 +14,18 @@ using Valtador.Server.Api.Mandate.Contracts.Dto;
 using Valtador.Server.Api.Notification.Contracts.Dto;
 using System;
 using System.Collections.Generic;
-using Valtador.Server.Api.AfterSales.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Warranty.Contracts.Query.DataTransferObjects;
+using Valtador.Server.Warranty.Contracts.Dtos;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.AfterSales.Statistic.Contracts;
 using ProductDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ProductDto;
+using ClientDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ClientDto;
+using ManufacturerDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ManufacturerDto;
+using BrandDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.BrandDto;
+using ConsumerDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ConsumerDto;
+using ResellerDto = Valtador.Server.Api.AfterSales.Referential.Contracts.Dtos.ResellerDto;
+using StockDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockDto;
+using ReconditionDetailTimeTrackingDto = Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionDetailTimeTrackingDto;
+using ReconditionStatusHistoryDto = Valtador.Server.AfterSales.Intervention.Contracts.Dtos.ReconditionStatusHistoryDto;
 
 namespace Valtador.Server.Api.AfterSales.Orchestrator.Contracts
 {
@@ -503,10 +509,10 @@ namespace Valtador.Server.Api.AfterSales.Orchestrator.Contracts
         List<PaymentLineSummaryDto> GetPaymentLines(BillingPaymentSearchFilterDto filter);
 
         /// <summary>
-        /// updateMode defaults to PaymentLineUpdateMode.Default, so callers that leave it out keep
+        /// updateMode defaults to PaymentLineUpdateMode.Check, so callers that leave it out keep
         /// the default update behaviour and existing call sites stay valid when the enum grows.
         /// </summary>
-        bool UpdatePaymentLine(string atsCode, List<PaymentLineSummaryDto> paymentLineSummaries, PaymentLineUpdateMode updateMode = PaymentLineUpdateMode.Default);
+        bool UpdatePaymentLine(string atsCode, List<PaymentLineSummaryDto> paymentLineSummaries, PaymentLineUpdateMode updateMode = PaymentLineUpdateMode.Check);
 
         #endregion
 
