@@ -4,6 +4,7 @@ using Valtador.Server.Api.Documentation.Contracts.Dtos;
 using System.Collections.Generic;
 using System;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
+using System.Web.Http;
 
 namespace Valtador.Server.Api.Documentation.Contracts
 {

@@ -1,12 +1,12 @@
 #pragma warning disable
 namespace Refit.Implementation
 {
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_Referential_Contracts
     {
         partial class ValtadorServerApiReferentialContractsIApiReferential : Valtador.Server.Api.Referential.Contracts.IApiReferential
         {
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>> GetDeliveryCodesForClientCodeAllManufacturers(string atsCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>> GetDeliveryCodesForClientCodeAllManufacturers(string atsCode)
             {
                 // Each element of this array is matched by position to a parameter of the
                 // interface method, so its order must match the parameter list and the type array
@@ -19,11 +19,11 @@ namespace Refit.Implementation
                 // The cast must name the same task type as the interface's return type. The
                 // delegate builds a task for that declared type, so a mismatch would throw an
                 // invalid cast here.
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesForIntervention(int lngId, int manufacturerId, string countryCode, string clientCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesForIntervention(int lngId, int manufacturerId, string countryCode, string clientCode)
             {
                 // The four values are boxed in declaration order. The two ints always carry a
                 // value, while either string may be null and is passed on as null.
@@ -31,11 +31,11 @@ namespace Refit.Implementation
                 // The type array repeats the parameter types in order. It is what tells this
                 // overload apart from any other interface method with the same name.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryModesForIntervention", new global::System.Type[] { typeof(int), typeof(int), typeof(string), typeof(string) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesWithClientCode(int lngId, int manufacturerId, string countryCode, string clientCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesWithClientCode(int lngId, int manufacturerId, string countryCode, string clientCode)
             {
                 // This has the same argument shape as GetDeliveryModesForIntervention, so only the
                 // method name string on the next line routes the call to a different endpoint.
@@ -45,31 +45,31 @@ namespace Refit.Implementation
                 // wrong endpoint with no compile-time warning, because both signatures are
                 // identical.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryModesWithClientCode", new global::System.Type[] { typeof(int), typeof(int), typeof(string), typeof(string) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesWithClientCodeAndManufacturerId(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.GetDeliveryModesParamDto deliveryModesParamDto)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesWithClientCodeAndManufacturerId(global::Valtador.Server.Referential.Contracts.DataTransferObjects.GetDeliveryModesParamDto deliveryModesParamDto)
             {
                 // A single DTO argument is passed as one element. How it is serialized, as body or
                 // query, is decided by the attribute on the interface method, not here.
                 var arguments = new object[] { deliveryModesParamDto };
-                var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryModesWithClientCodeAndManufacturerId", new global::System.Type[] { typeof(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.GetDeliveryModesParamDto) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
+                var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryModesWithClientCodeAndManufacturerId", new global::System.Type[] { typeof(global::Valtador.Server.Referential.Contracts.DataTransferObjects.GetDeliveryModesParamDto) });
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesWithoutTranslation(int manufacturerId, string countryCode, int deliveryModeCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>> GetDeliveryModesWithoutTranslation(int manufacturerId, string countryCode, int deliveryModeCode)
             {
                 // The order here is int, string, int, unlike the other delivery-mode calls. The
                 // type array below must follow that same order.
                 var arguments = new object[] { manufacturerId, countryCode, deliveryModeCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryModesWithoutTranslation", new global::System.Type[] { typeof(int), typeof(string), typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DepartmentDto>> GetDepartments()
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DepartmentDto>> GetDepartments()
             {
                 // There are no parameters, so both arrays are empty. They must still be empty
                 // arrays rather than null, because the request builder matches on the parameter
@@ -78,7 +78,7 @@ namespace Refit.Implementation
                 // The empty type array selects the parameterless interface method named
                 // GetDepartments.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDepartments", new global::System.Type[] {  });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DepartmentDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DepartmentDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
@@ -92,32 +92,32 @@ namespace Refit.Implementation
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpacesDto> GetDocumentSpace(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto p)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpacesDto> GetDocumentSpace(global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto p)
             {
                 // The argument DTO type is shared with GetDocumentSpaceSqlServer, but the two
                 // calls return different shapes: one DTO here, a list there.
                 var arguments = new object[] { p };
-                var func = requestBuilder.BuildRestResultFuncForMethod("GetDocumentSpace", new global::System.Type[] { typeof(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto) });
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpacesDto>)func(Client, arguments);
+                var func = requestBuilder.BuildRestResultFuncForMethod("GetDocumentSpace", new global::System.Type[] { typeof(global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto) });
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpacesDto>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceParametersDto>> GetDocumentSpaceParameters(int lngId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceParametersDto>> GetDocumentSpaceParameters(int lngId)
             {
                 // lngId is passed through unchanged and no range is checked on this side.
                 var arguments = new object[] { lngId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDocumentSpaceParameters", new global::System.Type[] { typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceParametersDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceParametersDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceDto>> GetDocumentSpaceSqlServer(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto p)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceDto>> GetDocumentSpaceSqlServer(global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto p)
             {
                 // The same argument type as GetDocumentSpace is sent, but this call expects a
                 // list. Only the name string and the cast below separate the two.
                 var arguments = new object[] { p };
-                var func = requestBuilder.BuildRestResultFuncForMethod("GetDocumentSpaceSqlServer", new global::System.Type[] { typeof(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceDto>>)func(Client, arguments);
+                var func = requestBuilder.BuildRestResultFuncForMethod("GetDocumentSpaceSqlServer", new global::System.Type[] { typeof(global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto) });
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
@@ -131,13 +131,13 @@ namespace Refit.Implementation
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoGetContractorsByAtsDto>> GetContractorsByAtsCode(string atsCode, int manufacturerId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoGetContractorsByAtsDto>> GetContractorsByAtsCode(string atsCode, int manufacturerId)
             {
                 // The string comes first and the int second. Swapping them here without swapping
                 // the type array would break the method lookup.
                 var arguments = new object[] { atsCode, manufacturerId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetContractorsByAtsCode", new global::System.Type[] { typeof(string), typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoGetContractorsByAtsDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoGetContractorsByAtsDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
@@ -161,13 +161,13 @@ namespace Refit.Implementation
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto> GetFailure(int failureId, int langId)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto> GetFailure(int failureId, int langId)
             {
                 // The names differ from other calls: langId here, lngId elsewhere. Only position
                 // and type matter to the lookup, not the parameter name.
                 var arguments = new object[] { failureId, langId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetFailure", new global::System.Type[] { typeof(int), typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>)func(Client, arguments);
             }
             
             /// <inheritdoc />
@@ -181,18 +181,18 @@ namespace Refit.Implementation
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>> GetFailuresByProductType(int manufacturerId, int productTypeId, int langId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>> GetFailuresByProductType(int manufacturerId, int productTypeId, int langId)
             {
                 // All three parameters are ints, so the type array cannot catch a swap of
                 // manufacturerId, productTypeId and langId. Only the argument order protects
                 // against it.
                 var arguments = new object[] { manufacturerId, productTypeId, langId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetFailuresByProductType", new global::System.Type[] { typeof(int), typeof(int), typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>> GetFailuresByProductTypeCheckDate(int manufacturerId, int productTypeId, int langId, global::System.DateTime? checkDate)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>> GetFailuresByProductTypeCheckDate(int manufacturerId, int productTypeId, int langId, global::System.DateTime? checkDate)
             {
                 // A null checkDate boxes to a null element in the array. The type array still
                 // declares DateTime? so the nullable overload is selected.
@@ -200,7 +200,7 @@ namespace Refit.Implementation
                 // typeof(DateTime?) is a different type from typeof(DateTime). Using the
                 // non-nullable type here would fail to match the interface method.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetFailuresByProductTypeCheckDate", new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::System.DateTime?) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
@@ -224,13 +224,13 @@ namespace Refit.Implementation
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.FrequencyDto>> GetFrequencyList(int lngId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.FrequencyDto>> GetFrequencyList(int lngId)
             {
                 // This has the single-int shape used by several calls here. The method name string
                 // alone selects the endpoint.
                 var arguments = new object[] { lngId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetFrequencyList", new global::System.Type[] { typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.FrequencyDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.FrequencyDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
@@ -358,32 +358,32 @@ namespace Refit.Implementation
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.LanguageMappingAlvolixDto>> GetLanguageMappingAlvolix(string atsCode, string userCode, int lngId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.LanguageMappingAlvolixDto>> GetLanguageMappingAlvolix(string atsCode, string userCode, int lngId)
             {
                 // The two strings come before the int. Swapping them would still compile but would
                 // send the values to the wrong parameters.
                 var arguments = new object[] { atsCode, userCode, lngId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetLanguageMappingAlvolix", new global::System.Type[] { typeof(string), typeof(string), typeof(int) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.LanguageMappingAlvolixDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.LanguageMappingAlvolixDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.LanguageDto>> GetLanguages()
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.LanguageDto>> GetLanguages()
             {
                 // This has no parameters. Both arrays must stay empty for the lookup to match the
                 // parameterless interface method.
                 var arguments = new object[] {  };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetLanguages", new global::System.Type[] {  });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.LanguageDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.LanguageDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.LanguageDto>> GetLngIdsForBillingEdition(string userCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.LanguageDto>> GetLngIdsForBillingEdition(string userCode)
             {
                 // userCode is the only input, and it is sent unchanged.
                 var arguments = new object[] { userCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetLngIdsForBillingEdition", new global::System.Type[] { typeof(string) });
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.LanguageDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.LanguageDto>>)func(Client, arguments);
             }
             
             /// <inheritdoc />

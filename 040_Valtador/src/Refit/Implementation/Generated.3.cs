@@ -15,7 +15,7 @@ namespace Refit.Implementation
     using global::System.Xml.Serialization;
     using global::Refit;
 
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Referential_Contracts
     {
         partial class ValtadorServerApiReferentialContractsIApiReferential : global::Valtador.Server.Api.Referential.Contracts.IApiReferential
         {
@@ -41,14 +41,14 @@ namespace Refit.Implementation
             /// <summary>
             /// Returns the administrator email entries for a manufacturer in one country.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerAdminDto>> GetManufacturersEmailAdminByCountry(int manufacturerIds,string countryCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.ManufacturerAdminDto>> GetManufacturersEmailAdminByCountry(int manufacturerIds,string countryCode)
             {
                 // The parameter is named manufacturerIds but is a single int, and the type array
                 // says typeof(int). A list cannot be passed here without changing the interface as
                 // well.
                 var arguments = new object[] { manufacturerIds, countryCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetManufacturersEmailAdminByCountry", new global::System.Type[] { typeof(int), typeof(string) }                );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerAdminDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.ManufacturerAdminDto>>)func(Client, arguments);
             }
 
             /// <summary>
@@ -210,11 +210,11 @@ namespace Refit.Implementation
             /// <summary>
             /// Returns the delivery codes alone for a client code and manufacturer.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>> GetOnlyDeliveryCodesForClientCode(string clientCode,int manufacturerId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>> GetOnlyDeliveryCodesForClientCode(string clientCode,int manufacturerId)
             {
                 var arguments = new object[] { clientCode, manufacturerId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetOnlyDeliveryCodesForClientCode", new global::System.Type[] { typeof(string), typeof(int) }                );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>)func(Client, arguments);
             }
 
             /// <summary>
@@ -299,67 +299,67 @@ namespace Refit.Implementation
             /// <summary>
             /// Returns one product type of a manufacturer, with texts in langId.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeDto> GetProductType(int manufacturerId,int productTypeId,int langId)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeDto> GetProductType(int manufacturerId,int productTypeId,int langId)
             {
                 var arguments = new object[] { manufacturerId, productTypeId, langId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetProductType", new global::System.Type[] { typeof(int), typeof(int), typeof(int) }                );
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeDto>)func(Client, arguments);
             }
 
             /// <summary>
             /// Finds a product type from a product code within one brand.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeByBrandProductCodeDto> GetProductTypeByBrandProductCode(int brandId,string productCode)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeByBrandProductCodeDto> GetProductTypeByBrandProductCode(int brandId,string productCode)
             {
                 var arguments = new object[] { brandId, productCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetProductTypeByBrandProductCode", new global::System.Type[] { typeof(int), typeof(string) }                );
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeByBrandProductCodeDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeByBrandProductCodeDto>)func(Client, arguments);
             }
 
             /// <summary>
             /// Finds a product type from a product code alone, with no brand.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeByProductCodeDto> GetProductTypeByProductCode(string productCode)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeByProductCodeDto> GetProductTypeByProductCode(string productCode)
             {
                 var arguments = new object[] { productCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetProductTypeByProductCode", new global::System.Type[] { typeof(string) }                );
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeByProductCodeDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeByProductCodeDto>)func(Client, arguments);
             }
 
             /// <summary>
             /// Lists product types for an ATS code, in the requested language, and optionally for
             /// one brand.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeDto>> GetProductTypes(string atsCode,int? brandId,int langId,int manufacturerId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeDto>> GetProductTypes(string atsCode,int? brandId,int langId,int manufacturerId)
             {
                 // brandId is the only optional filter here. Note the order: langId comes before
                 // manufacturerId, which is unlike the other product type calls.
                 var arguments = new object[] { atsCode, brandId, langId, manufacturerId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetProductTypes", new global::System.Type[] { typeof(string), typeof(int?), typeof(int), typeof(int) }                );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeDto>>)func(Client, arguments);
             }
 
             /// <summary>
             /// Lists product types for an ATS code with no other filter.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>> GetProductTypesByAts(string atsCode)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>> GetProductTypesByAts(string atsCode)
             {
                 var arguments = new object[] { atsCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetProductTypesByAts", new global::System.Type[] { typeof(string) }                );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>>)func(Client, arguments);
             }
 
             /// <summary>
             /// The method name is spelled "Filterd". It is looked up by that exact string, so
             /// renaming only one side breaks the call.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>> GetProductTypesByAtsFilterd(string atsCode,int? manufacturerId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>> GetProductTypesByAtsFilterd(string atsCode,int? manufacturerId)
             {
                 // A null manufacturerId is passed through as a null reference, which leaves the
                 // manufacturer filter open.
                 var arguments = new object[] { atsCode, manufacturerId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetProductTypesByAtsFilterd", new global::System.Type[] { typeof(string), typeof(int?) }                );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>>)func(Client, arguments);
             }
 
             /// <summary>
@@ -397,11 +397,11 @@ namespace Refit.Implementation
             /// <summary>
             /// Returns the general details of a repairer by ATS code.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto> GetRepairerGeneralInformation(string aTSCode)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto> GetRepairerGeneralInformation(string aTSCode)
             {
                 var arguments = new object[] { aTSCode };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetRepairerGeneralInformation", new global::System.Type[] { typeof(string) }                );
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto>)func(Client, arguments);
             }
 
             /// <summary>
@@ -429,13 +429,13 @@ namespace Refit.Implementation
             /// Lists repairers inside a map rectangle, optionally narrowed by product type and
             /// brand.
             /// </summary>
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairerDto>> GetRepairersByLocation(int? productTypeId,int? brandId,decimal? northEastLatitude,decimal? northEastLongitude,decimal? southWestLatitude,decimal? southWestLongitude)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.RepairerDto>> GetRepairersByLocation(int? productTypeId,int? brandId,decimal? northEastLatitude,decimal? northEastLongitude,decimal? southWestLatitude,decimal? southWestLongitude)
             {
                 // Each of the six filters may be null. The four decimals are the north-east and
                 // south-west corners of the map area searched, kept in that order.
                 var arguments = new object[] { productTypeId, brandId, northEastLatitude, northEastLongitude, southWestLatitude, southWestLongitude };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetRepairersByLocation", new global::System.Type[] { typeof(int?), typeof(int?), typeof(decimal?), typeof(decimal?), typeof(decimal?), typeof(decimal?) }                );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairerDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.RepairerDto>>)func(Client, arguments);
             }
 
             public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairersDirProductTypeDto>> GetRepairersDirProductTypes(string aTSCode)

@@ -10,11 +10,13 @@ using System.Net.Http.Headers;
 using Valtador.Server.Api.Common.Contracts;
 using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
+using DeliveryCodeDto = Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto;
+using EcoValidRepairCentersDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoValidRepairCentersDto;
 
 #pragma warning disable
 
 namespace Refit.Implementation {
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Referential_Contracts
     {
         partial class ValtadorServerApiReferentialContractsIApiReferential : Valtador.Server.Api.Referential.Contracts.IApiReferential
         {

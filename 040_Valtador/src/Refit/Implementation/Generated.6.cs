@@ -9,7 +9,7 @@ namespace Refit.Implementation {
     using global::Refit;
     
 
-    static partial class Generated
+    static partial class GeneratedValtador_Server_Api_Referential_Contracts
     {
         partial class ValtadorServerApiReferentialContractsIApiReferential : global::Valtador.Server.Api.Referential.Contracts.IApiReferential
         {
@@ -287,12 +287,12 @@ namespace Refit.Implementation {
             }
 
             /// <inheritdoc />
-            System.Threading.Tasks.Task<bool> global::Valtador.Server.Api.Referential.Contracts.IApiReferential.UpdateDeliveryCodeRef(System.Collections.Generic.List<Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto> deliveryAdresses, string clientCode)
+            System.Threading.Tasks.Task<bool> global::Valtador.Server.Api.Referential.Contracts.IApiReferential.UpdateDeliveryCodeRef(System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto> deliveryAdresses, string clientCode)
             {
                 // The list comes first and clientCode second. The type array must keep that order
                 // for the lookup to resolve.
                 var arguments = new object[] { deliveryAdresses, clientCode };
-                var resultFunc = requestBuilder.BuildRestResultFuncForMethod("UpdateDeliveryCodeRef", new Type[] { typeof(System.Collections.Generic.List<Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>), typeof(string) });
+                var resultFunc = requestBuilder.BuildRestResultFuncForMethod("UpdateDeliveryCodeRef", new Type[] { typeof(System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>), typeof(string) });
                 return (System.Threading.Tasks.Task<bool>)resultFunc(Client, arguments);
             }
 
@@ -345,10 +345,10 @@ namespace Refit.Implementation {
             }
 
             /// <inheritdoc />
-            System.Threading.Tasks.Task<Valtador.Server.Api.Common.Contracts.DataTransferObjects.GeocodingStatus> global::Valtador.Server.Api.Referential.Contracts.IApiReferential.UpdateRepairerGeneralInformation(Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto repairerGeneralInformation)
+            System.Threading.Tasks.Task<Valtador.Server.Api.Common.Contracts.DataTransferObjects.GeocodingStatus> global::Valtador.Server.Api.Referential.Contracts.IApiReferential.UpdateRepairerGeneralInformation(Valtador.Server.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto repairerGeneralInformation)
             {
                 var arguments = new object[] { repairerGeneralInformation };
-                var resultFunc = requestBuilder.BuildRestResultFuncForMethod("UpdateRepairerGeneralInformation", new Type[] { typeof(Valtador.Server.Api.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto) });
+                var resultFunc = requestBuilder.BuildRestResultFuncForMethod("UpdateRepairerGeneralInformation", new Type[] { typeof(Valtador.Server.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto) });
                 // The result is a GeocodingStatus value built from the response, so callers should
                 // inspect it rather than treat completion as success.
                 return (System.Threading.Tasks.Task<Valtador.Server.Api.Common.Contracts.DataTransferObjects.GeocodingStatus>)resultFunc(Client, arguments);

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 using Refit;
 namespace Refit.Implementation {
 #pragma warning disable
-    internal static partial class Generated {
+    internal static partial class GeneratedValtador_Server_Api_Referential_Contracts {
         private partial class ValtadorServerApiReferentialContractsIApiReferential : global::Valtador.Server.Api.Referential.Contracts.IApiReferential {
             /// <summary>
             /// Explicit interface implementation: the call only resolves through an IApiReferential

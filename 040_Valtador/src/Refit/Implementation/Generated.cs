@@ -3,7 +3,7 @@
 
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Referential_Contracts
     {
         private partial class ValtadorServerApiReferentialContractsIApiReferential : global::Valtador.Server.Api.Referential.Contracts.IApiReferential
         {
@@ -61,18 +61,18 @@ namespace Refit.Implementation
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandDto>GetBrand(int brandId)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto>GetBrand(int brandId)
             {
                 var arguments = new object[] { brandId };
                 // The function is rebuilt on every call here. Repeated calls pay the lookup cost
                 // each time, because this class keeps no copy of its own.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetBrand", new global::System.Type[] { typeof(int), }
                 );
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto>)func(Client, arguments);
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandDto>>GetBrands()
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto>>GetBrands()
             {
                 // For a method with no parameters the argument array is empty, but it is still
                 // passed so the built function keeps one calling shape.
@@ -81,11 +81,11 @@ namespace Refit.Implementation
                 // parameterless overload of GetBrands.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetBrands", global::System.Array.Empty<global::System.Type>()
                 );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto>>)func(Client, arguments);
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandDto>>GetBrandsFiltred(global::System.Nullable<int> manufacturerId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto>>GetBrandsFiltred(global::System.Nullable<int> manufacturerId)
             {
                 // A null manufacturerId becomes a null element here. The result then depends on
                 // how the endpoint treats a missing filter, not on any default applied on the
@@ -93,18 +93,18 @@ namespace Refit.Implementation
                 var arguments = new object[] { manufacturerId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetBrandsFiltred", new global::System.Type[] { typeof(global::System.Nullable<int>), }
                 );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto>>)func(Client, arguments);
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandsByAtsDto>>GetBrandsByAtsCode(string atsCode, int manufacturerId, int langId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoBrandsByAtsDto>>GetBrandsByAtsCode(string atsCode, int manufacturerId, int langId)
             {
                 // atsCode is followed by manufacturerId and then langId, both ints. Their order
                 // cannot be checked by type.
                 var arguments = new object[] { atsCode, manufacturerId, langId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetBrandsByAtsCode", new global::System.Type[] { typeof(string), typeof(int), typeof(int), }
                 );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcoBrandsByAtsDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.EcoBrandsByAtsDto>>)func(Client, arguments);
             }
 
             /// <inheritdoc />
@@ -411,14 +411,14 @@ namespace Refit.Implementation
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.Currency>>GetCurrencyCodes()
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.Currency>>GetCurrencyCodes()
             {
                 // Same empty-argument pattern as GetBrands. The shared empty Type array selects
                 // the parameterless GetCurrencyCodes.
                 var arguments = new object[] {  };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetCurrencyCodes", global::System.Array.Empty<global::System.Type>()
                 );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.Currency>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.Currency>>)func(Client, arguments);
             }
 
             /// <inheritdoc />
@@ -444,23 +444,23 @@ namespace Refit.Implementation
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DelayDto>>GetDelay(int lngId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DelayDto>>GetDelay(int lngId)
             {
                 var arguments = new object[] { lngId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDelay", new global::System.Type[] { typeof(int), }
                 );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DelayDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DelayDto>>)func(Client, arguments);
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>GetDeliveryCodeById(int deliveryCodeId)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>GetDeliveryCodeById(int deliveryCodeId)
             {
                 // Returns one DTO for an id. What an unknown id yields depends on the service
                 // response.
                 var arguments = new object[] { deliveryCodeId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryCodeById", new global::System.Type[] { typeof(int), }
                 );
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>)func(Client, arguments);
             }
 
             /// <inheritdoc />
@@ -477,14 +477,14 @@ namespace Refit.Implementation
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>GetDeliveryCodesForClientCode(string clientCode, int manufacturerId)
+            public global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>GetDeliveryCodesForClientCode(string clientCode, int manufacturerId)
             {
                 // clientCode is followed by manufacturerId, the same order as the other client
                 // lookups in this class.
                 var arguments = new object[] { clientCode, manufacturerId };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetDeliveryCodesForClientCode", new global::System.Type[] { typeof(string), typeof(int), }
                 );
-                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>)func(Client, arguments);
+                return (global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<global::Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto>>)func(Client, arguments);
             }
         }
     }

@@ -6,7 +6,7 @@ namespace Refit.Implementation
     [global::Valtador.Server.Api.Referential.ContractsRefitInternalGenerated.Preserve]
     [global::System.Reflection.Obfuscation(Exclude = true)]
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    internal static partial class Generated
+    internal static partial class GeneratedValtador_Server_Api_Referential_Contracts
     {
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         [global::System.Diagnostics.DebuggerNonUserCode]
@@ -315,11 +315,11 @@ namespace Refit.Implementation
             }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpacesDto> GetAdminDocumentSpace(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto p)
+            public global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpacesDto> GetAdminDocumentSpace(global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto p)
             {
                 var ____arguments = new object[] { p };
-                var ____func = requestBuilder.BuildRestResultFuncForMethod("GetAdminDocumentSpace", new global::System.Type[] { typeof(global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto) });
-                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Api.Common.Contracts.DataTransferObjects.DocumentSpacesDto>)____func(Client, ____arguments);
+                var ____func = requestBuilder.BuildRestResultFuncForMethod("GetAdminDocumentSpace", new global::System.Type[] { typeof(global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto) });
+                return (global::System.Threading.Tasks.Task<global::Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpacesDto>)____func(Client, ____arguments);
             }
 
             /// <inheritdoc />

@@ -5,6 +5,35 @@ using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using DeliveryCodeDto = Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryCodeDto;
+using DeliveryModeDto = Valtador.Server.Common.Contracts.DataTransferObjects.DeliveryModeDto;
+using LanguageDto = Valtador.Server.Common.Contracts.DataTransferObjects.LanguageDto;
+using EcoSymptomDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoSymptomDto;
+using DocumentSpaceArgumentDto = Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceArgumentDto;
+using RepairerGeneralInformationDto = Valtador.Server.Common.Contracts.DataTransferObjects.RepairerGeneralInformationDto;
+using EcoSupportDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoSupportDto;
+using EcoProductTypesByAtsDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto;
+using DocumentSpacesDto = Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpacesDto;
+using EcoValidRepairCentersDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoValidRepairCentersDto;
+using RepairerDto = Valtador.Server.Common.Contracts.DataTransferObjects.RepairerDto;
+using FrequencyDto = Valtador.Server.Common.Contracts.DataTransferObjects.FrequencyDto;
+using EcoGetContractorsByAtsDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoGetContractorsByAtsDto;
+using EcoBrandsByAtsDto = Valtador.Server.Common.Contracts.DataTransferObjects.EcoBrandsByAtsDto;
+using DocumentSpaceParametersDto = Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceParametersDto;
+using DocumentSpaceDto = Valtador.Server.Common.Contracts.DataTransferObjects.DocumentSpaceDto;
+using DepartmentDto = Valtador.Server.Common.Contracts.DataTransferObjects.DepartmentDto;
+using DelayDto = Valtador.Server.Common.Contracts.DataTransferObjects.DelayDto;
+using Currency = Valtador.Server.Common.Contracts.DataTransferObjects.Currency;
+using EcoFailuresByProductTypeDto = Valtador.Server.Referential.Contracts.DataTransferObjects.EcoFailuresByProductTypeDto;
+using EcoBrandDto = Valtador.Server.Referential.Contracts.DataTransferObjects.EcoBrandDto;
+using EcoProductTypeDto = Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeDto;
+using ServicePartnerDto = Valtador.Server.Referential.Contracts.DataTransferObjects.ServicePartnerDto;
+using ManufacturerAdminDto = Valtador.Server.Referential.Contracts.DataTransferObjects.ManufacturerAdminDto;
+using LanguageMappingAlvolixDto = Valtador.Server.Referential.Contracts.DataTransferObjects.LanguageMappingAlvolixDto;
+using GetDeliveryModesParamDto = Valtador.Server.Referential.Contracts.DataTransferObjects.GetDeliveryModesParamDto;
+using EcoRepairCenterDto = Valtador.Server.Referential.Contracts.DataTransferObjects.EcoRepairCenterDto;
+using EcoProductTypeByProductCodeDto = Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeByProductCodeDto;
+using EcoProductTypeByBrandProductCodeDto = Valtador.Server.Referential.Contracts.DataTransferObjects.EcoProductTypeByBrandProductCodeDto;
 
 namespace Valtador.Server.Api.Referential.Contracts
 {
