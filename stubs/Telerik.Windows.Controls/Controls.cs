@@ -54,7 +54,8 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// Date picker; <see cref="SelectedValue"/> follows <see cref="DatePicker.SelectedDate"/>.
+    /// Date picker; <see cref="SelectedValue"/> follows <see cref="DatePicker.SelectedDate"/>, and a text set in
+    /// <see cref="DateTimeText"/> is parsed into it.
     /// </summary>
     public class RadDatePicker : DatePicker
     {
@@ -62,7 +63,7 @@ namespace Telerik.Windows.Controls
             DependencyProperty.Register("SelectedValue", typeof(DateTime?), typeof(RadDatePicker), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, OnSelectedValueChanged));
 
         public static readonly DependencyProperty DateTimeTextProperty =
-            DependencyProperty.Register("DateTimeText", typeof(string), typeof(RadDatePicker), new PropertyMetadata(null));
+            DependencyProperty.Register("DateTimeText", typeof(string), typeof(RadDatePicker), new PropertyMetadata(null, OnDateTimeTextChanged));
 
         static RadDatePicker()
         {
@@ -70,7 +71,8 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>
-        /// Raised to parse the typed text; a handler sets <see cref="ParseDateTimeEventArgs.Result"/>.
+        /// Raised to parse a text; a handler that sets <see cref="ParseDateTimeEventArgs.IsParsingSuccessful"/> gives
+        /// the date in <see cref="ParseDateTimeEventArgs.Result"/>.
         /// </summary>
         public event EventHandler<ParseDateTimeEventArgs> ParseDateTimeValue;
 
@@ -87,9 +89,10 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>
-        /// Parses <paramref name="text"/> through <see cref="ParseDateTimeValue"/>, then the current culture.
+        /// Parses <paramref name="text"/> through <see cref="ParseDateTimeValue"/>, else in the current culture; null
+        /// when neither gives a date.
         /// </summary>
-        protected virtual DateTime? ParseDateTime(string text)
+        private DateTime? ParseDateTime(string text)
         {
             var args = new ParseDateTimeEventArgs(text);
             this.ParseDateTimeValue?.Invoke(this, args);
@@ -102,12 +105,21 @@ namespace Telerik.Windows.Controls
             return DateTime.TryParse(text, out parsed) ? parsed : (DateTime?)null;
         }
 
-        protected override void OnLostFocus(RoutedEventArgs e)
+        private static void OnDateTimeTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            base.OnLostFocus(e);
-            if (this.DateTimeText != null)
+            var picker = (RadDatePicker)d;
+            string text = (string)e.NewValue;
+            if (string.IsNullOrEmpty(text))
             {
-                this.SelectedValue = string.IsNullOrEmpty(this.DateTimeText) ? null : this.ParseDateTime(this.DateTimeText);
+                picker.SelectedValue = null;
+                return;
+            }
+
+            // A text that gives no date leaves the selected value as it was.
+            DateTime? parsed = picker.ParseDateTime(text);
+            if (parsed.HasValue && !Equals(picker.SelectedValue, parsed))
+            {
+                picker.SelectedValue = parsed;
             }
         }
 

@@ -1,6 +1,4 @@
 // Stand-in for Telerik UI for WPF: ToolBarCommand (Telerik.Windows.Controls.ConversationalUI).
-using System.Windows.Input;
-
 namespace Telerik.Windows.Controls.ConversationalUI
 {
     /// <summary>
@@ -9,7 +7,5 @@ namespace Telerik.Windows.Controls.ConversationalUI
     public class ToolBarCommand
     {
         public string Text { get; set; }
-
-        public ICommand Command { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using ZenraRa.Diagnostics.Network;
+using Dorritix.SmartClient.Framework.Network;
 
 namespace Dorritix.SmartClient.Framework.Network
 {

@@ -34,10 +34,7 @@ namespace Telerik.Windows.Data
         /// </summary>
         public event EventHandler<ItemChangedEventArgs<T>> ItemChanged;
 
-        /// <summary>
-        /// Gets whether collection change notifications are raised.
-        /// </summary>
-        public bool NotificationsSuspended
+        private bool NotificationsSuspended
         {
             get { return this.suspendCount > 0; }
         }

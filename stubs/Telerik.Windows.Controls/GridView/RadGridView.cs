@@ -91,7 +91,7 @@ namespace Telerik.Windows.Controls
         public void Export(Stream stream, GridViewExportOptions options)
         {
             var visibleColumns = this.Columns.Where(c => c.IsVisible).OrderBy(c => c.DisplayIndex).ToList();
-            var writer = new StreamWriter(stream, options.Encoding ?? Encoding.UTF8);
+            var writer = new StreamWriter(stream, Encoding.UTF8);
             if (options.ShowColumnHeaders)
             {
                 writer.WriteLine(string.Join("\t", visibleColumns.Select(c => Convert.ToString(c.Header))));
@@ -357,8 +357,6 @@ namespace Telerik.Windows.Controls
     public class GridViewExportOptions
     {
         public ExportFormat Format { get; set; }
-
-        public Encoding Encoding { get; set; }
 
         public bool ShowColumnHeaders { get; set; }
 

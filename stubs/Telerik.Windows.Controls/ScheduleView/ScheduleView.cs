@@ -111,8 +111,6 @@ namespace Telerik.Windows.Controls
 
         public string DisplayName { get; set; }
 
-        public bool AllowMultipleSelection { get; set; }
-
         public ResourceCollection Resources
         {
             get { return this.resources; }
@@ -131,10 +129,6 @@ namespace Telerik.Windows.Controls
 
     public class TimeMarker : ITimeMarker
     {
-        public TimeMarker()
-        {
-        }
-
         public TimeMarker(string timeMarkerName, Brush timeMarkerBrush)
         {
             this.TimeMarkerName = timeMarkerName;
@@ -157,8 +151,6 @@ namespace Telerik.Windows.Controls
 
         string Subject { get; set; }
 
-        bool IsAllDayEvent { get; set; }
-
         IList Resources { get; }
 
         IAppointment Copy();
@@ -177,7 +169,6 @@ namespace Telerik.Windows.Controls
         private string subject;
         private string body;
         private string location;
-        private bool isAllDayEvent;
         private Importance importance;
         private ITimeMarker timeMarker;
 
@@ -218,12 +209,6 @@ namespace Telerik.Windows.Controls
         {
             get { return this.location; }
             set { this.location = value; this.OnPropertyChanged(); }
-        }
-
-        public bool IsAllDayEvent
-        {
-            get { return this.isAllDayEvent; }
-            set { this.isAllDayEvent = value; this.OnPropertyChanged(); }
         }
 
         public Importance Importance
@@ -268,7 +253,6 @@ namespace Telerik.Windows.Controls
             this.Start = other.Start;
             this.End = other.End;
             this.Subject = other.Subject;
-            this.IsAllDayEvent = other.IsAllDayEvent;
             var appointment = other as Appointment;
             if (appointment != null)
             {
@@ -297,18 +281,6 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// One showing of an appointment.
-    /// </summary>
-    public class Occurrence
-    {
-        public IAppointment Appointment { get; set; }
-
-        public DateTime Start { get; set; }
-
-        public DateTime End { get; set; }
-    }
-
-    /// <summary>
     /// Span of time of a schedule view, for some resources or for all.
     /// </summary>
     public class Slot
@@ -329,8 +301,6 @@ namespace Telerik.Windows.Controls
 
         public DateTime End { get; set; }
 
-        public bool IsReadOnly { get; set; }
-
         public ResourceCollection Resources
         {
             get { return this.resources; }
@@ -342,13 +312,12 @@ namespace Telerik.Windows.Controls
     /// </summary>
     public struct DateTimeInterval
     {
-        public DateTimeInterval(int minutes, int hours, int days, int months, int years)
+        public DateTimeInterval(int minutes, int hours, int days, int months)
         {
             this.Minutes = minutes;
             this.Hours = hours;
             this.Days = days;
             this.Months = months;
-            this.Years = years;
         }
 
         public int Minutes { get; private set; }
@@ -359,12 +328,50 @@ namespace Telerik.Windows.Controls
 
         public int Months { get; private set; }
 
-        public int Years { get; private set; }
-
         public static DateTimeInterval FromDays(int days)
         {
-            return new DateTimeInterval(0, 0, days, 0, 0);
+            return new DateTimeInterval(0, 0, days, 0);
         }
+    }
+
+    /// <summary>
+    /// Gives the length of the ticks of a schedule view.
+    /// </summary>
+    public interface ITickProvider
+    {
+    }
+
+    /// <summary>
+    /// Ticks of one fixed length.
+    /// </summary>
+    public class FixedTickProvider : ITickProvider
+    {
+        public FixedTickProvider(DateTimeInterval interval)
+        {
+            this.Interval = interval;
+        }
+
+        public DateTimeInterval Interval { get; set; }
+    }
+
+    /// <summary>
+    /// Content of the dialogs of a schedule view.
+    /// </summary>
+    public class SchedulerDialog : HeaderedContentControl
+    {
+    }
+
+    /// <summary>
+    /// Arguments of the AppointmentEdited event of a schedule view.
+    /// </summary>
+    public class AppointmentEditedEventArgs : RoutedEventArgs
+    {
+        public AppointmentEditedEventArgs(IAppointment appointment)
+        {
+            this.Appointment = appointment;
+        }
+
+        public IAppointment Appointment { get; private set; }
     }
 
     /// <summary>
@@ -491,7 +498,6 @@ namespace Telerik.Windows.Controls
     /// </summary>
     public class WindowClosedEventArgs : EventArgs
     {
-        public bool? DialogResult { get; set; }
     }
 }
 
@@ -502,6 +508,14 @@ namespace Telerik.Windows.Controls.ScheduleView
         None,
         Low,
         High
+    }
+
+    /// <summary>
+    /// One showing of an appointment.
+    /// </summary>
+    public class Occurrence
+    {
+        public IAppointment Appointment { get; set; }
     }
 
     /// <summary>
@@ -541,6 +555,34 @@ namespace Telerik.Windows.Controls.ScheduleView
     /// </summary>
     public class OrientedTimeRulerItemStyleSelector : ScheduleViewStyleSelector
     {
+    }
+
+    /// <summary>
+    /// Tick line of the time ruler.
+    /// </summary>
+    public class TimeRulerLine : Control
+    {
+    }
+
+    /// <summary>
+    /// One tick of the time ruler, within the ticks of its date.
+    /// </summary>
+    public class TickData
+    {
+        public DateData DateData { get; set; }
+    }
+
+    /// <summary>
+    /// Ticks of one date of the time ruler.
+    /// </summary>
+    public class DateData
+    {
+        private readonly List<TickData> ticks = new List<TickData>();
+
+        public IList<TickData> Ticks
+        {
+            get { return this.ticks; }
+        }
     }
 
     /// <summary>

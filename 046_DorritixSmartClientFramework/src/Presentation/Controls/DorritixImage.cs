@@ -12,8 +12,6 @@ namespace Dorritix.SmartClient.Framework.Presentation.Controls
 	using System.Windows.Resources;
 	using log4net;
 
-	using FluidKit.Controls;
-
 	/// <summary>
 	/// Extension for image control
 	/// </summary>

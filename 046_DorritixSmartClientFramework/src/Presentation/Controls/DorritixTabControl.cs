@@ -1,6 +1,6 @@
 namespace Dorritix.SmartClient.Framework.Presentation.Controls
 {
-    using Microsoft.Practices.Unity;
+    using Unity;
     using WelnoTix.Presentation.Wpf.ViewModel;
     using System;
     using System.Collections.Generic;
@@ -446,7 +446,7 @@ namespace Dorritix.SmartClient.Framework.Presentation.Controls
                 {
                     TabItem item = element as TabItem;
                     object objItem = item.Content;
-                    if (((ViewModelBase)objItem).DisplayName == ((ViewModelBase)data).DisplayName)
+                    if (((WorkspaceViewModel)objItem).DisplayName == ((WorkspaceViewModel)data).DisplayName)
                     {
                         return contentPresenter;
                     }

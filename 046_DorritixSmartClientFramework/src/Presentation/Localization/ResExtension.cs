@@ -10,7 +10,6 @@ using System.Windows.Input;
 using System.Windows.Markup;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using FluidKit.Controls;
 using System.Linq;
 
 namespace Dorritix.SmartClient.Framework.Presentation.Localization

@@ -1,0 +1,7 @@
+namespace Dorritix.SmartClient.Framework.Threading
+{
+    /// <summary>
+    /// Receives the outcome of an asynchronous call.
+    /// </summary>
+    public delegate void AsyncCompletedResultHandler<TResult>(AsyncCompletedResult<TResult> result);
+}
