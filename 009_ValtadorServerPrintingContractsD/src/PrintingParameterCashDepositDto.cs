@@ -1,4 +1,5 @@
 using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
+using ExportParameterTransferBankDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.ExportParameterTransferBankDto;
 using System.Runtime.Serialization;
 
 namespace Valtador.Server.Printing.Contracts.Dtos

@@ -2,6 +2,8 @@ using Valtador.Server.AfterSales.Referential.Contracts.Dtos;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.Server.Warranty.Contracts.Dtos;
+using ConsumerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ConsumerDto;
+using ResellerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ResellerDto;
 using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 

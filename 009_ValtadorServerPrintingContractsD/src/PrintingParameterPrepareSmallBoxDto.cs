@@ -1,4 +1,5 @@
 using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
+using PrepareSmallBoxParams = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxParams;
 using System.Runtime.Serialization;
 
 namespace Valtador.Server.Printing.Contracts.Dtos

@@ -3,6 +3,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Billing
     using System.Runtime.Serialization;
     using Server.AfterSales.Billing.Contracts.Dtos;
     using Server.Common.Contracts.DataTransferObjects;
+    using SaleValidParameterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.SaleValidParameterDto;
 
     /// <summary>
     /// Sale validation parameters together with print and output options.

@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using Dorritix.SmartClient.Core.Interface;
 
 namespace Dorritix.SmartClient.Documentation.Core.Interface
 {

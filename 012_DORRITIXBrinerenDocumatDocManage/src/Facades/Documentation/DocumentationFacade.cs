@@ -1,5 +1,4 @@
 using DORRITIX.Brineren.Documat.DocManagement.Business.DataModel;
-using DORRITIX.Brineren.Documat.DocManagement.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

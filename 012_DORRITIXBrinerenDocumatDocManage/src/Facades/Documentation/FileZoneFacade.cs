@@ -1,6 +1,5 @@
 using DORRITIX.Brineren.Documat.Common;
 using DORRITIX.Brineren.Documat.DocManagement.Business.DataModel;
-using DORRITIX.Brineren.Documat.DocManagement.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;

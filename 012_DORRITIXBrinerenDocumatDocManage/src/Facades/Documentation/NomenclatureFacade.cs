@@ -6,7 +6,6 @@ using WelnoTix.Log.Server;
 using DORRITIX.Brineren.Documat.Common;
 using DORRITIX.Brineren.Documat.DocManagement.Business.DataModel;
 using System.Reflection;
-using DORRITIX.Brineren.Documat.DocManagement.Business.Entities.Documentation;
 
 namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facades.Documentation
 {

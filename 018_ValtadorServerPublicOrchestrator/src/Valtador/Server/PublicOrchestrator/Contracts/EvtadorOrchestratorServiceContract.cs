@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using Valtador.Server.AfterSales.Referential.Contracts.Dtos;
 using Valtador.Server.PublicOrchestrator.Contracts.Dto;
+using ServiceVersionDto = Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto;
 
 namespace Valtador.Server.PublicOrchestrator.Contracts
 {

@@ -1,21 +1,18 @@
 using Valtador.Server.PublicOrchestrator.Contracts.Dto;
+using ServiceVersionDto = Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto;
+using Resume = Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume;
+using WarrantyClaim = Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaim;
 using Valtador.Server.Common.Contracts;
-using Valtador.Server.Common.Contracts.ServiceModels;
 using System.ServiceModel;
-using Documat.DocManagement.Contracts.ServiceModels;
-using Valtador.Server.Common.Contracts.Dto;
 using Valtador.Server.Api.Mandate.Contracts.Dto;
 using Valtador.Server.Referential.Contracts.DataTransferObjects;
 using System;
 using System.Collections.Generic;
-using Documat.DocManagement.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Warranty.Contracts.Dtos.WebAPI;
 using Valtador.Server.Warranty.Contracts.Dtos;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
-using Valtador.Server.Referential.Contracts.Enum;
 using System.Diagnostics.Contracts;
-using Valtador.Server.PublicOrchestrator.Contracts.Dto.WebAPI.SYVOZO;
 
 namespace Valtador.Server.PublicOrchestrator.Contracts
 {

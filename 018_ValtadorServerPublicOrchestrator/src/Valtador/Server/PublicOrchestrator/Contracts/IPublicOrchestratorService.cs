@@ -1,9 +1,8 @@
 using Valtador.Server.PublicOrchestrator.Contracts.Dto;
+using ServiceVersionDto = Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto;
 using Valtador.Server.Common.Contracts;
-using Valtador.Server.Common.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System.ServiceModel;
-using Documat.DocManagement.Contracts.ServiceModels;
 using Valtador.Server.Api.Mandate.Contracts.Dto;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using System;

@@ -5,29 +5,15 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 	using System.Diagnostics.Contracts;
 	using System.Linq;
 	using System.ServiceModel;
-	using DORRITIX.Brineren.Documat.DocManagement.Contracts.Dto;
 	using Valtador.Server.Api.Mandate.Contracts.Dto;
-	using Valtador.Server.Api.Mandate.Contracts.Dto.Params;
 	using Valtador.Server.Common.Contracts.DataTransferObjects;
-    using Valtador.Server.Common.Contracts.Dto.Params;
-	using Valtador.Server.DocumentManagement.Contracts.Dto;
-	using Valtador.Server.Intervention.Contracts.Dtos;
-	using Valtador.Server.Intervention.Contracts.Dtos.Params;
-	using Valtador.Server.Mandate.Contracts.Dtos;
-    using Valtador.Server.Mandate.Contracts.Dtos.Params;
-    using Valtador.Server.Messaging.Contracts.Dto;
-    using Valtador.Server.Messaging.Contracts.Dto.Params;
-	using Valtador.Server.Order.Contracts.Dtos;
-    using Valtador.Server.Order.Contracts.Dtos.Params;
     using Valtador.Server.PublicOrchestrator.Contracts.Dto;
-    using Valtador.Server.Referential.Contracts.Dtos;
-    using Valtador.Server.Referential.Contracts.Dtos.Params;
+    using ServiceVersionDto = Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto;
+    using Resume = Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume;
+    using WarrantyClaim = Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaim;
     using Valtador.Server.Warranty.Contracts.Dtos;
-    using Valtador.Server.Warranty.Contracts.Dtos.Params;
 	using Valtador.Server.Warranty.Contracts.Dtos.WebAPI;
 	using Valtador.Server.ZASR.Contracts.Dtos;
-    using Valtador.Server.ZASR.Contracts.Dtos.Params;
-    using AfterSales.ReferentialContractsDtos;
 
 	public abstract class ManufacturerOrchestratorServiceContract : IManufacturerOrchestratorService
 	{
@@ -73,7 +59,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 	        // Ensures clauses are postconditions checked on the value returned by this method, so
 	        // they describe what callers may rely on rather than what the caller must supply.
 	        Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-	        Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+	        Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
 	        Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
 	        // Only ErrorCode and IsValid are set here; every other Resume member keeps its
@@ -92,7 +78,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
         {
             Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
             Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-            Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+            Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
             Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
             return new Resume
@@ -117,7 +103,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 			Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
 			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorCode != null, "repairresponse resume.ErrorCode cannot be null");
-			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorDescription != null, "repairresponse resume.ErrorDescription cannot be null");
+			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorMessage != null, "repairresponse resume.ErrorDescription cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.IsValid != null, "repairresponse resume.IsValid cannot be null");
 
 			// The failure lives inside the nested Resume, not on RepairResponse itself. Callers
@@ -140,7 +126,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 			Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
 			Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorCode != null, "repairresponse resume.ErrorCode cannot be null");
-			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorDescription != null, "repairresponse resume.ErrorDescription cannot be null");
+			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorMessage != null, "repairresponse resume.ErrorDescription cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.IsValid != null, "repairresponse resume.IsValid cannot be null");
 
 			var returnRepair = new RepairResponse();
@@ -159,7 +145,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 			Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
 			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 			Contract.Ensures(Contract.Result<UpdateRepairResponse>().ErrorCode != null, "ErrorCode cannot be null");
-			Contract.Ensures(Contract.Result<UpdateRepairResponse>().ErrorDescription != null, "ErrorDescription cannot be null");
+			Contract.Ensures(Contract.Result<UpdateRepairResponse>().ErrorMessage != null, "ErrorDescription cannot be null");
 			Contract.Ensures(Contract.Result<UpdateRepairResponse>().IsValid != null, "IsValid cannot be null");
 
 			// Unlike the create calls, UpdateRepairResponse carries Status, ErrorCode and IsValid
@@ -209,7 +195,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		{
 		    Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-		    Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+		    Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
 		    return new Resume
@@ -246,7 +232,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		{
 		    Contract.Requires<ArgumentNullException>(premandate != null, "premandate cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-		    Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+		    Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
 		    return new Resume
@@ -261,7 +247,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		    // Only null is rejected here; an empty ordermission string still passes.
 		    Contract.Requires<ArgumentNullException>(ordermission != null, "ordermission cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-		    Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+		    Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
 		    return new Resume
@@ -384,7 +370,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		{
 		    Contract.Requires<ArgumentNullException>(manufacturerMessages != null, "manufacturerMessages cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-		    Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+		    Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
 		    Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
 		    // This is the only Resume member that reports success: ErrorCode "0" with IsValid
@@ -400,7 +386,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
         {
             Contract.Requires<ArgumentNullException>(claimResponses != null, "Claim responses cannot be null");
             Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-            Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+            Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
             Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
             // Claim responses get the generic failed Resume whatever the array holds.
@@ -432,7 +418,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
             Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(preInvoiceNumber), "Pre invoice number cannot be null");
             Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(customerInvoiceNumber), "Customer invoice number cannot be null");
             Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-            Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+            Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
             Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
             return new Resume
@@ -459,7 +445,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
             }
 
             Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
-            Contract.Ensures(Contract.Result<Resume>().ErrorDescription != null, "resume.ErrorDescription cannot be null");
+            Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
             Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
 
             return new Resume

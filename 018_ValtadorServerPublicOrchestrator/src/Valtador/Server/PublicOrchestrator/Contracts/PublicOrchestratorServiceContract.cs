@@ -6,6 +6,7 @@ using Valtador.Server.Api.Mandate.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using Valtador.Server.PublicOrchestrator.Contracts.Dto;
+using ServiceVersionDto = Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto;
 
 
 namespace Valtador.Server.PublicOrchestrator.Contracts

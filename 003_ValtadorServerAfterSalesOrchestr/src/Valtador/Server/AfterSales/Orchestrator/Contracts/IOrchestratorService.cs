@@ -7,13 +7,42 @@ using Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Referential;
 using Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Stock;
 using Valtador.Server.AfterSales.Intervention.Contracts.Dtos;
 using Valtador.Server.AfterSales.Referential.Contracts.Dtos;
-using Valtador.Server.AfterSales.Statistic.Contracts;
+using Valtador.Server.Api.AfterSales.Statistic.Contracts;
 using Valtador.Server.AfterSales.Stock.Contracts.Dtos;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using System;
 using System.Collections.Generic;
+using BillStateWorkflowDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.BillStateWorkflowDto;
+using CashDeskCheckDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskCheckDto;
+using CashDeskPrintsDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto;
+using CashDeskPrintsOptionDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto;
+using ExportParameterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.ExportParameterDto;
+using PaymentModeDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PaymentModeDto;
+using PrepareSmallBoxDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxDto;
+using PrepareSmallBoxParams = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxParams;
+using PrintInterSettingVisibilityDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintInterSettingVisibilityDto;
+using PrintSettingDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingDto;
+using PrintSettingVisibilityDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingVisibilityDto;
+using PrintTemplateDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto;
+using PrintingTemplateDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto;
+using PurchaseOrderFilterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderFilterDto;
+using PurchaseOrderPartLineDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineDto;
+using PurchaseOrderPartLineFilterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineFilterDto;
+using QuickSearchBillResultDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.QuickSearchBillResultDto;
+using StockMovementDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementDto;
+using StockMovementFilterDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementFilterDto;
+using StockMovementParamsDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementParamsDto;
+using TransfertOrderDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.TransfertOrderDto;
+using BrandDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.BrandDto;
+using ClientDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ClientDto;
+using ConsumerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ConsumerDto;
+using ManufacturerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ManufacturerDto;
+using ProductDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ProductDto;
+using ResellerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ResellerDto;
+using StockDto = Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockDto;
+using ServiceVersionDto = Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.ServiceVersionDto;
 using System.ServiceModel;
 
 namespace Valtador.Server.AfterSales.Orchestrator.Contracts
@@ -1083,7 +1112,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
         /// metadata must pass the mode itself.
         /// </summary>
         [OperationContract]
-        bool UpdatePaymentLine(string atsCode, IEnumerable<PaymentLineSummaryDto> paymentLineSummaries, PaymentLineUpdateMode updateMode = PaymentLineUpdateMode.All);
+        bool UpdatePaymentLine(string atsCode, IEnumerable<PaymentLineSummaryDto> paymentLineSummaries, PaymentLineUpdateMode updateMode = PaymentLineUpdateMode.Check);
         #endregion
 
         /// <summary>

@@ -7,12 +7,41 @@ using Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Intervention;
 using Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Referential;
 using Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Stock;
 using Valtador.Server.AfterSales.Referential.Contracts.Dtos;
-using Valtador.Server.AfterSales.Statistic.Contracts;
+using Valtador.Server.Api.AfterSales.Statistic.Contracts;
 using Valtador.Server.AfterSales.Stock.Contracts.Dtos;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.ValtadorService.Notification.Contracts.Dto;
 using System;
 using System.Collections.Generic;
+using BillStateWorkflowDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.BillStateWorkflowDto;
+using CashDeskCheckDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskCheckDto;
+using CashDeskPrintsDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto;
+using CashDeskPrintsOptionDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto;
+using ExportParameterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.ExportParameterDto;
+using PaymentModeDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PaymentModeDto;
+using PrepareSmallBoxDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxDto;
+using PrepareSmallBoxParams = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxParams;
+using PrintInterSettingVisibilityDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintInterSettingVisibilityDto;
+using PrintSettingDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingDto;
+using PrintSettingVisibilityDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingVisibilityDto;
+using PrintTemplateDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto;
+using PrintingTemplateDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto;
+using PurchaseOrderFilterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderFilterDto;
+using PurchaseOrderPartLineDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineDto;
+using PurchaseOrderPartLineFilterDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineFilterDto;
+using QuickSearchBillResultDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.QuickSearchBillResultDto;
+using StockMovementDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementDto;
+using StockMovementFilterDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementFilterDto;
+using StockMovementParamsDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementParamsDto;
+using TransfertOrderDto = Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.TransfertOrderDto;
+using BrandDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.BrandDto;
+using ClientDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ClientDto;
+using ConsumerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ConsumerDto;
+using ManufacturerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ManufacturerDto;
+using ProductDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ProductDto;
+using ResellerDto = Valtador.Server.AfterSales.Referential.Contracts.Dtos.ResellerDto;
+using StockDto = Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockDto;
+using ServiceVersionDto = Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.ServiceVersionDto;
 using System.Linq;
 using System.Collections;
 using Valtador.ClientServer.Framework.Enums;
@@ -1686,7 +1715,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
       return null;
     }
 
-    public bool UpdatePaymentLine(string atsCode, IEnumerable<PaymentLineSummaryDto> paymentLineSummaries, PaymentLineUpdateMode updateMode = PaymentLineUpdateMode.ApproveOrCancel)
+    public bool UpdatePaymentLine(string atsCode, IEnumerable<PaymentLineSummaryDto> paymentLineSummaries, PaymentLineUpdateMode updateMode = PaymentLineUpdateMode.Check)
     {
       // Only atsCode is checked. paymentLineSummaries may be null. When updateMode is omitted it
       // defaults to ApproveOrCancel.

@@ -1,0 +1,27 @@
+namespace Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Billing
+{
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using Server.AfterSales.Billing.Contracts.Dtos;
+    using Server.AfterSales.Referential.Contracts.Dtos;
+    using Server.AfterSales.Stock.Contracts.Dtos;
+
+    /// <summary>
+    /// Supplier order wrapper, with its clients and stock, usable through IBillWrapDto.
+    /// </summary>
+    [DataContract]
+    public class SupplierOrderWrapDto : IBillWrapDto
+    {
+        [DataMember]
+        public BillDto Bill { get; set; }
+
+        [DataMember]
+        public ClientDto Client { get; set; }
+
+        [DataMember]
+        public ClientDto PayerClient { get; set; }
+
+        [DataMember]
+        public IEnumerable<StockDto> Stock { get; set; }
+    }
+}
