@@ -32,6 +32,8 @@ namespace Dorritix.SmartClient.Documentation.Core.Interface
         ObservableCollection<IItemPartList> itemPartLists,
         IEnumerable<IItemReplacement> itemReplacements)
         {
+            this.itemPartLists = itemPartLists;
+            this.itemReplacements = itemReplacements;
         }
 
         /// <summary>

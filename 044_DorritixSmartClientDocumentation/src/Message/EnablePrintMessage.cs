@@ -13,8 +13,9 @@ namespace Dorritix.SmartClient.Documentation.Core.Message
         /// </summary>
         public bool IsEnable { get; private set; }
 
-        public EnablePrintMessage(object sender, bool isEnable)
+        public EnablePrintMessage(object sender, bool isEnable) : base(sender)
         {
+            IsEnable = isEnable;
         }
     }
 }

@@ -11,6 +11,8 @@ namespace Dorritix.SmartClient.Documentation.Core.Message
     {
         public ReplaceItemListLoadedMessage(int ownerItemId, ObservableCollection<IItemReplace> itemReplaces)
         {
+            OwnerItemId = ownerItemId;
+            ItemReplaces = itemReplaces;
         }
 
         /// <summary>

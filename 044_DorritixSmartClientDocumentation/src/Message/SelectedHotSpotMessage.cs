@@ -10,8 +10,9 @@ namespace Dorritix.SmartClient.Documentation.Core.Message
         /// </summary>
         public IItemFileZone Zone { get; private set; }
 
-        public SelectedHotSpotMessage(object sender, IItemFileZone zone)
+        public SelectedHotSpotMessage(object sender, IItemFileZone zone) : base(sender)
         {
+            Zone = zone;
         }
     }
 }

@@ -5,8 +5,9 @@ namespace Dorritix.SmartClient.Documentation.Core.Message
 {
     public class SelectedItemMessage : MessageBase
     {
-        public SelectedItemMessage(object sender, IItem item)
+        public SelectedItemMessage(object sender, IItem item) : base(sender)
         {
+            Item = item;
         }
 
         /// <summary>
