@@ -23,6 +23,11 @@ namespace Dorritix.SmartClient.Framework.Threading
         public TResult Result { get; set; }
 
         /// <summary>
+        /// True when the asynchronous method was cancelled.
+        /// </summary>
+        public bool Cancelled { get; set; }
+
+        /// <summary>
         /// This overload leaves Result at default(TResult), for completions that carry only an
         /// error or no value.
         /// </summary>
@@ -37,6 +42,18 @@ namespace Dorritix.SmartClient.Framework.Threading
             this.Result = result;
             this.Error = error;
             this.UserState = userState;
+        }
+
+        public AsyncCompletedResult(Exception error, bool cancelled, object userState)
+            : this(error, userState)
+        {
+            this.Cancelled = cancelled;
+        }
+
+        public AsyncCompletedResult(TResult result, Exception error, bool cancelled, object userState)
+            : this(result, error, userState)
+        {
+            this.Cancelled = cancelled;
         }
     }
 }

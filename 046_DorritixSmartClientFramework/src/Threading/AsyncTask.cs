@@ -60,7 +60,7 @@ namespace Dorritix.SmartClient.Framework.Threading
 
         protected virtual void EndTask(AsyncCompletedResult<TResult> result)
         {
-            callback.Invoke(result);
+            callback.Invoke(this, result);
         }
 
     }
