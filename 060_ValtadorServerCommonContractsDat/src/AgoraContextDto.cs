@@ -26,6 +26,12 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
         public string MachineKey { get; set; }
 
         /// <summary>
+        /// Agora id of the user's language; null when not known.
+        /// </summary>
+        [DataMember]
+        public int? LanguageAgoraId { get; set; }
+
+        /// <summary>
         /// The machine key comes first in this text, before the account.
         /// </summary>
         public override string ToString()

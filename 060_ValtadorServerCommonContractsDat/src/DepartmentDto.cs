@@ -23,6 +23,12 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
         public string Name { get; set; }
 
         /// <summary>
+        /// Code of the country of the department.
+        /// </summary>
+        [DataMember()]
+        public string CountryCode { get; set; }
+
+        /// <summary>
         /// Gets the name of the label display.
         /// </summary>
         /// <value>

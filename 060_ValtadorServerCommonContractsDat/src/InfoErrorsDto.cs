@@ -24,6 +24,30 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
 		[DataMember]
         public IDictionary<string, string> AdditionalColumnsErrorInfo { get; set; }
 
+        /// <summary>
+        /// False once a client validation rule has failed.
+        /// </summary>
+		[DataMember]
+        public bool Status { get; set; }
+
+        /// <summary>
+        /// Result of the last client validation of a property.
+        /// </summary>
+		[DataMember]
+        public List<PropertyValidationInfo> PropertyValidationInfo { get; set; }
+
+        /// <summary>
+        /// 0 when the server found no error.
+        /// </summary>
+		[DataMember]
+        public int StatusCode { get; set; }
+
+        /// <summary>
+        /// The regular expressions that the Regex checks name.
+        /// </summary>
+		[DataMember]
+        public List<RegularExpressionInfo> RegularExpressions { get; set; }
+
         public bool AddErrorInformation(string propertyName, string validationRuleCode,
             string additionalErrorInformation)
         {
@@ -84,5 +108,16 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
 
             return additionalInformation;
         }
+    }
+
+    [DataContract]
+    [Serializable]
+    public class RegularExpressionInfo
+    {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string RegularExpression { get; set; }
     }
 }

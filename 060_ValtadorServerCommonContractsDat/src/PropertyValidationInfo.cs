@@ -35,6 +35,24 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
         public string ValidationMessageKey { get; set; }
 
         /// <summary>
+        /// Code of the client validation rule that gave this result.
+        /// </summary>
+        [DataMember]
+        public string ErrorTypeCode { get; set; }
+
+        /// <summary>
+        /// Name of the validated property.
+        /// </summary>
+        [DataMember]
+        public string PropertyName { get; set; }
+
+        /// <summary>
+        /// True when the property passed the rule.
+        /// </summary>
+        [DataMember]
+        public bool Status { get; set; }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="PropertyValidationInfo" /> class.
         /// </summary>
         public PropertyValidationInfo() { }

@@ -1,6 +1,5 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Valtador.Server.Api.Bulletin.Contracts;
-using Valtador.Server.Api.Common.Contracts.Communication;
 using Valtador.Server.Api.File.Contracts;
 using Valtador.Server.Api.Flash.Contracts;
 using Valtador.Server.Api.Log.Contracts;
@@ -24,9 +23,6 @@ using Valtador.Server.PublicOrchestrator.Contracts;
 using Valtador.Server.ZASR.Contracts;
 using TelteRix.ZASR;
 using Valtador.Server.Api.Documentation.Contracts;
-using Valtador.Server.Billing.Contracts.DataContracts;
-using Valtador.Server.Billing.Contracts.ServiceContracts;
-using Valtador.ClientServer.Framework.ServiceModel;
 
 namespace TelteRix
 {

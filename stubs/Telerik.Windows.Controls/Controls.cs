@@ -325,5 +325,13 @@ namespace Telerik.Windows.Controls
                 }
             }
         }
+
+        /// <summary>
+        /// The first visual descendant of type T, or null.
+        /// </summary>
+        public static T FindChildByType<T>(this DependencyObject element) where T : DependencyObject
+        {
+            return element.ChildrenOfType<T>().FirstOrDefault();
+        }
     }
 }

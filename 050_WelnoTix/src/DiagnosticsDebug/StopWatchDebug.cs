@@ -11,7 +11,7 @@ namespace WelnoTix.DiagnosticsDebug
     /// Use instance of this class as a stopwatch in debug
     /// in order to infer execution time of a particular job or execution.
     /// </summary>
-    public class StopWatchDebug
+    public class StopWatchDebug : IDisposable
     {
         /// <summary>
         /// A lock object to synchronizing file access.
@@ -124,6 +124,15 @@ namespace WelnoTix.DiagnosticsDebug
         /// <param name="step">
         /// Specific step of the methode the stopwatch is watching in.
         /// </param>
+        /// <summary>
+        /// Starts watching at once; disposing stops and saves the measure.
+        /// </summary>
+        public StopWatchDebug(string watchName)
+            : this(watchName, null)
+        {
+            Start();
+        }
+
         public StopWatchDebug(string className, string methodeName, string step)
             : this(className, methodeName)
         {
@@ -135,6 +144,12 @@ namespace WelnoTix.DiagnosticsDebug
         /// </summary>
         public void Start()
         {
+            watcher = Stopwatch.StartNew();
+        }
+
+        public void Dispose()
+        {
+            Stop();
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 namespace TelteRix.Cache
 {
@@ -64,6 +65,34 @@ namespace TelteRix.Cache
             this.policy = policy;
             this.itemKey = itemKey;
             this.item = item;
+        }
+
+        public CacheEntry(string itemKey, object item, CacheItemPolicy policy)
+            : this(policy, itemKey, item)
+        {
+        }
+
+        /// <summary>
+        /// Time of the last read, in UTC.
+        /// </summary>
+        private DateTime lastAccess = DateTime.UtcNow;
+
+        public string Key => ItemKey;
+
+        public object Value => Item;
+
+        /// <summary>
+        /// Time in UTC at which the entry expires: the last read plus the sliding expiration of the
+        /// policy, or DateTime.MaxValue without one.
+        /// </summary>
+        public DateTime Timeout => Policy != null && Policy.SlidingExpiration != TimeSpan.Zero ? lastAccess + Policy.SlidingExpiration : DateTime.MaxValue;
+
+        /// <summary>
+        /// Marks the entry as read now, which restarts its sliding expiration.
+        /// </summary>
+        public void Touch()
+        {
+            lastAccess = DateTime.UtcNow;
         }
     }
 }

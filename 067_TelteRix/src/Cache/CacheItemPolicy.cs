@@ -30,5 +30,11 @@ namespace TelteRix.Cache
         }
 
         public CacheItemPolicy() { }
+
+        /// <summary>
+        /// Time in UTC at which an entry stored now expires by its sliding expiration; null without
+        /// one.
+        /// </summary>
+        public DateTime? Timeout => slidingExpiration != TimeSpan.Zero ? DateTime.UtcNow + slidingExpiration : (DateTime?)null;
     }
 }

@@ -1,48 +1,25 @@
-using Agora.Mandate.Contracts.Datacontracts;
-using AfterSales.StockContracts.Dtos;
-using ElasticSearchHelpers.SolmisModel.categories;
 using WelnoTix.Collection;
 using WelnoTix.Model;
-using Valtador.ClientServer.Framework.Client;
 using Valtador.Server.Api.File.Contracts;
 using Valtador.Server.Api.Mandate.Contracts;
-using Valtador.Server.Api.Mandate.Contracts.Dtos;
-using Valtador.Server.Api.Planning.Contracts.Dtos;
-using Valtador.Server.Api.Printing.Contracts.DataContracts;
 using Valtador.Server.Api.Security.Contracts;
-using Valtador.Server.Api.Security.Contracts.Dtos;
 using Valtador.Server.Billing.Contracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Intervention.Contracts.Dtos;
-using Valtador.Server.Mailbox.Contracts;
-using Valtador.Server.Mailbox.Contracts.Dtos;
 using Valtador.Server.Order.Contracts;
-using Valtador.Server.Referential.Contracts.DataContracts;
-using Valtador.Server.Referential.Contracts.DataContracts.DeliveryConfiguration;
-using Valtador.Server.Referential.Contracts.DataContracts.Exports.EnumeratedLists.Dtos;
 using Valtador.Server.Warranty.Contracts;
 using Valtador.Server.ZASR.Contracts;
-using TelteRix.After_Sales.BusinessObject.Orders;
-using TelteRix.Billing.BusinessObject;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Common.BusinessObject.Extended;
-using TelteRix.Common.BusinessObject.Exports.EnumeratedLists;
 using TelteRix.Common.Constants;
 using TelteRix.Intervention.BusinessObject;
-using TelteRix.Mailbox.BusinessObject;
 using TelteRix.Order.BusinessObject;
 using TelteRix.Security.BusinessObject;
 using TelteRix.Warranty.BusinessObject;
-using TelteRix.Zasr.BusinessObject;
 using Valtador.ClientServer.Framework;
-using Solmis.SmartClient.Resources;
 using TelteRix.Cache.Event;
 using TelteRix.Common;
 using TelteRix.Communication;
-using TelteRix.Documentations;
-using TelteRix.Framework;
-using TelteRix.ServiceLocator;
-using TelteRix.Settings;
+using TelteRix.ElasticSearch;
 using TelteRix.Translation;
 using TelteRix.Warranty;
 using System;
@@ -54,7 +31,6 @@ using System.Windows;
 using Common = Valtador.Server.Common.Contracts;
 using Api = Valtador.Server.Api;
 using ManufacturerSettingBo = TelteRix.Common.BusinessObject.Extended.ManufacturerSettingBo;
-using Valtador.Server.Api.Support.Contract.Dtos.CarrierService;
 
 namespace TelteRix.Cache
 {
@@ -73,7 +49,7 @@ namespace TelteRix.Cache
         private bool _isManufacturersLoaded;
         private Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto _agoraContext;
         private UserInformation _userInformation;
-        private readonly IDictionary<RequestTypeManufacturer, WelnoTix.Collection.ReadOnlyDictionary<string, Visibility>> _columnsVisibilitiesByManufacturerByRequestType;
+        private readonly IDictionary<RequestTypeManufacturer, System.Collections.ObjectModel.ReadOnlyDictionary<string, Visibility>> _columnsVisibilitiesByManufacturerByRequestType;
         private System.Collections.Generic.IEnumerable<ManufacturerSettingBo> _allManufacturerSettings;
         private System.Collections.Generic.IDictionary<string, string> _atsParameters;
         private int _lngId;
@@ -159,7 +135,7 @@ namespace TelteRix.Cache
 
         #region Public
 
-        public IDictionary<RequestTypeManufacturer, WelnoTix.Collection.ReadOnlyDictionary<string, Visibility>> ColumnsVisibilityByManufacturer
+        public IDictionary<RequestTypeManufacturer, System.Collections.ObjectModel.ReadOnlyDictionary<string, Visibility>> ColumnsVisibilityByManufacturer
         {
             get => _columnsVisibilitiesByManufacturerByRequestType;
         }
@@ -196,7 +172,7 @@ namespace TelteRix.Cache
 
         public CacheManager()
         {
-            _columnsVisibilitiesByManufacturerByRequestType = new Dictionary<RequestTypeManufacturer, WelnoTix.Collection.ReadOnlyDictionary<string, Visibility>>();
+            _columnsVisibilitiesByManufacturerByRequestType = new Dictionary<RequestTypeManufacturer, System.Collections.ObjectModel.ReadOnlyDictionary<string, Visibility>>();
         }
 
         #endregion Constructor
@@ -260,7 +236,7 @@ namespace TelteRix.Cache
         {
             // Removes the catch-all universe entry so only real countries are listed. Returns null
             // while the list is unloaded.
-            return _countryBoList?.Where(c => c.Code != ApplicationConstants.UNIVERSE_ALL_ID_STRING).ToList();
+            return _countryBoList?.Where(c => c.CountryCode != ApplicationConstants.UNIVERSE_ALL_ID_STRING).ToList();
         }
 
         public void GetCountriesAsync()
@@ -325,7 +301,7 @@ namespace TelteRix.Cache
             {
                 City = p.cityLocale,
                 CountryCode = p.countryCode,
-                PostCode = p.postalCode,
+                Zip = p.postalCode,
             })?.ToList();
         }
 
@@ -452,7 +428,7 @@ namespace TelteRix.Cache
         {
             // This returns null when no settings exist for the manufacturer. It throws if the
             // settings collection itself is null.
-            return _allManufacturerSettings.FirstOrDefault(m => m.MngManufacturerId == manufacturerId)?.AllSettings;
+            return _allManufacturerSettings.FirstOrDefault(m => m.ManufacturerId == manufacturerId)?.AllSettings;
         }
 
         public System.Collections.Generic.IEnumerable<ManufacturerSettingBo> AllManufacturerSettings => _allManufacturerSettings;
@@ -489,11 +465,11 @@ namespace TelteRix.Cache
         {
         }
 
-        public bool TryGetColumnsVisibilityByManufacturer(int manufacturerId, EnumRequestTypeCode requestTypeCode, out WelnoTix.Collection.ReadOnlyDictionary<string, Visibility> columnsVisibilities)
+        public bool TryGetColumnsVisibilityByManufacturer(int manufacturerId, EnumRequestTypeCode requestTypeCode, out System.Collections.ObjectModel.ReadOnlyDictionary<string, Visibility> columnsVisibilities)
         {
             // The lookup key is the pair of manufacturer and request type, so each request type
             // keeps its own visibility set.
-            var key = new RequestTypeManufacturer(manufacturerId, requestTypeCode);
+            var key = new RequestTypeManufacturer(manufacturerId, requestTypeCode.ToString());
             return _columnsVisibilitiesByManufacturerByRequestType.TryGetValue(key, out columnsVisibilities);
         }
 

@@ -1,4 +1,3 @@
-using Dorritix.SmartClient.Framework.Services;
 using Dorritix.SmartClient.Framework.Threading;
 using TelteRix.Threading;
 using System;

@@ -94,7 +94,7 @@ namespace TelteRix.Cache
         /// Try pattern: returns false when no visibility set is cached for this manufacturer and
         /// request type, leaving the out value unusable.
         /// </summary>
-        bool TryGetColumnsVisibilityByManufacturer(int manufacturerId, WelnoTix.Model.EnumRequestTypeCode requestTypeCode, out WelnoTix.Collection.ReadOnlyDictionary<string, Visibility> columnsVisibilities);
+        bool TryGetColumnsVisibilityByManufacturer(int manufacturerId, WelnoTix.Model.EnumRequestTypeCode requestTypeCode, out System.Collections.ObjectModel.ReadOnlyDictionary<string, Visibility> columnsVisibilities);
         void ClearColumnsVisibility();
 
         /// <summary>

@@ -1,4 +1,3 @@
-using Solmis.Common.Service.BusinessObject.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -29,9 +29,9 @@ namespace TelteRix.Common
             // The mapping pairs MediaId with AttachedFileId and carries file bytes as base64 text,
             // so a 3-byte payload becomes a 4-character string.
             a.CreateMap<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto, AttachedFile>()
-                .ForMember(opt => opt.AttachedFileId, mo => mo.MapFrom(src => src.MediaId))
-                .ForMember(opt => opt.DataBinary, mo => mo.MapFrom(src => Convert.ToBase64String(src.Data)))
-                .ReverseMap().ForMember(opt => opt.Data, mo => mo.MapFrom(src => Convert.FromBase64String(src.DataBinary)));
+                .ForMember(opt => opt.AttachedFileId, mo => mo.MapFrom(src => src.FileId))
+                .ForMember(opt => opt.DataBinary, mo => mo.MapFrom(src => Convert.ToBase64String(src.ContentFile)))
+                .ReverseMap().ForMember(opt => opt.ContentFile, mo => mo.MapFrom(src => Convert.FromBase64String(src.DataBinary)));
             #endregion
         }
 
@@ -66,7 +66,7 @@ namespace TelteRix.Common
 
         #region Method Use to map apiDto & dto 
 
-        public static Valtador.Server.Common.Contracts.DataTransferObjects.InfoStudioDto ToInfoStudioDto(this Valtador.Server.Api.Common.Contracts.DataTransferObjects.InfoStudioDto apiInfoStudioDto)
+        public static Valtador.Server.Common.Contracts.DataTransferObjects.InfoStudioDto ToInfoStudioDto(this Valtador.Server.Api.Security.Contracts.Dto.InfoStudioDto apiInfoStudioDto)
         {
             return null;
         }

@@ -7,6 +7,7 @@ using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.Server.Warranty.Contracts.Dtos;
 using TelteRix.Security.BusinessObject;
 using TelteRix.Warranty.BusinessObject;
+using InfoStudioDto = Valtador.Server.Common.Contracts.DataTransferObjects.InfoStudioDto;
 
 namespace TelteRix.Communication
 {

@@ -9,7 +9,6 @@ using GalaSoft.MvvmLight;
 using TelteRix.Validation.Helper;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 
-using Client.Server.Shared;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using TelteRix.Validation.Client;
 
@@ -19,7 +18,7 @@ namespace TelteRix.Helper
     /// Base for client-side business objects: change notification, IDataErrorInfo, reflection-based
     /// cloning and persistence state.
     /// </summary>
-    public abstract class AbstractBusinessObject : QuickSearchResultDto, INotifyPropertyChanged, IDataErrorInfo, ICloneable
+    public abstract class AbstractBusinessObject : Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto, INotifyPropertyChanged, IDataErrorInfo, ICloneable
     {
         #region field
 
@@ -154,6 +153,25 @@ namespace TelteRix.Helper
 
         #endregion
 
+        #region Identification
+
+        /// <summary>
+        /// Identifier of the object.
+        /// </summary>
+        public int Id { get; set; }
+
+        /// <summary>
+        /// Code of the object.
+        /// </summary>
+        public string Code { get; set; }
+
+        /// <summary>
+        /// Label of the code.
+        /// </summary>
+        public string CodeLabel { get; set; }
+
+        #endregion
+
         #region ToString
 
         public override string ToString()
@@ -256,7 +274,7 @@ namespace TelteRix.Helper
         {
             // A new object stays Insert on edit; any other state becomes Dirty so it is sent as an
             // update.
-            this.State = State == PersistenceState.Insert ? PersistenceState.Insert : PersistenceState.Dirty;
+            this.State = State == PersistenceState.New ? PersistenceState.New : PersistenceState.Dirty;
             this.OnPropertyChanged(GetPropertyName(expression));
         }
         #endregion

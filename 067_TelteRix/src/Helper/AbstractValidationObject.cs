@@ -4,9 +4,9 @@ using GalaSoft.MvvmLight.Messaging;
 using ResourceFramework;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Referential.Contracts.DataTransferObjects.Messages;
 using TelteRix.Validation.Client;
 using TelteRix.Validation.Helper;
+using WelnoTix.Helper;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -24,7 +24,7 @@ namespace TelteRix.Helper
     /// by string.It’s also a drop-in solution for any application.
     /// </summary>
     [Serializable]
-    public abstract class AbstractValidationObject : ValidationObjectDto, INotifyPropertyChanged, IDataErrorInfo, ICloneable
+    public abstract partial class AbstractValidationObject : ValidationObjectDto, INotifyPropertyChanged, IDataErrorInfo, ICloneable
     {
         /// <summary>
         /// The errors list.
@@ -184,7 +184,7 @@ namespace TelteRix.Helper
                 this.errors = null;
                 // Notification is raised under a fixed property name, not "State", and only for
                 // states other than Unchanged.
-                if (value != PersistenceState.Unchanged)
+                if (value != PersistenceState.Normal)
                 {
                     OnPropertyChanged("IdentifiantTraducteur");
                 }
@@ -352,7 +352,7 @@ namespace TelteRix.Helper
         {
             // Rounds half away from zero, e.g. 2.345 becomes 2.35, then goes through a string and
             // back via ToDecimal, whose culture handling decides the parse.
-            return Math.Round(value, 2, MidpointRounding.AwayFromZero).ToString("0.0000").ToDecimal();
+            return Math.Round(value, 2, MidpointRounding.AwayFromZero).ToString("0.0000").ToDecimal().GetValueOrDefault();
         }
 
         /// <summary>
@@ -407,13 +407,101 @@ namespace TelteRix.Helper
         {
             this.OnPropertyChanged(this.GetPropertyName(expression));
             // Only Unchanged moves to Modified; Added or Deleted states are kept as they are.
-            if (State == PersistenceState.Unchanged)
+            if (State == PersistenceState.Normal)
             {
-                State = PersistenceState.Modified;
+                State = PersistenceState.Dirty;
                 // The State setter has already raised the fixed name; this adds the "State"
                 // notification, and the expression overload does not run here.
                 OnPropertyChanged(this.GetPropertyName(() => State));
             }
+        }
+
+        /// <summary>
+        /// Raise the change event (see OnPropertyChanged); a null name announces every property.
+        /// </summary>
+        /// <param name="propertyName">property name.</param>
+        protected void NotifyPropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        /// <summary>
+        /// Raise the change event with the given sender and arguments.
+        /// </summary>
+        /// <param name="sender">the object that raises the event.</param>
+        /// <param name="e">the event arguments.</param>
+        protected void NotifyPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            PropertyChangedEventHandler handler = propertyChangedEvent;
+            if (handler != null)
+            {
+                handler(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Raise the change event (see OnPropertyChanged).
+        /// </summary>
+        /// <param name="propertyName">property name.</param>
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        /// <summary>
+        /// Raise the change event (see OnPropertyChanged).
+        /// </summary>
+        /// <param name="propertyName">property name.</param>
+        protected void RaisePropertyChangedEvent(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
+
+        /// <summary>
+        /// Get the name of a property of this class (see GetPropertyName).
+        /// </summary>
+        /// <typeparam name="T">Property type.</typeparam>
+        /// <param name="propertyExpression">Property name's lambda expression.</param>
+        /// <returns>the property name.</returns>
+        protected string ClassPropertyName<T>(Expression<Func<T>> propertyExpression)
+        {
+            return GetPropertyName(propertyExpression);
+        }
+
+        /// <summary>
+        /// Set a field and raise the change event when its value changes; with broadcast, a
+        /// PropertyChangedMessage is also sent through the default Messenger.
+        /// </summary>
+        /// <typeparam name="T">the type of the field.</typeparam>
+        /// <param name="propertyName">property name.</param>
+        /// <param name="field">the field to set.</param>
+        /// <param name="newValue">the new value.</param>
+        /// <param name="broadcast">whether to send a PropertyChangedMessage.</param>
+        /// <returns>True if the value changed.</returns>
+        protected bool Set<T>(string propertyName, ref T field, T newValue, bool broadcast)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, newValue))
+            {
+                return false;
+            }
+
+            T oldValue = field;
+            field = newValue;
+            OnPropertyChanged(propertyName);
+            if (broadcast)
+            {
+                Messenger.Default.Send(new PropertyChangedMessage<T>(this, oldValue, newValue, propertyName));
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Prepare the change notification before any property is set.
+        /// </summary>
+        protected void Initialize()
+        {
+            SubscribePropertyChanged();
         }
     }
 }

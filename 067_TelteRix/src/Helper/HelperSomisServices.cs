@@ -4,20 +4,11 @@ using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 
-using Microsoft.Practices.ServiceLocation;
-using TelteRix.Common.Service;
-using TelteRix.Helper.Extension;
-using TelteRix.Parameters.Client;
-using TelteRix.Services.Common;
+using CommonServiceLocator;
 
-using TelteRix.Common.Contracts.SearchServices;
-using TelteRix.Common.Contracts.SQLObjectProjectionProvider;
-using TelteRix.Common.QueryComposableExtension;
-using TelteRix.ZasrDomain.Contracts.ServiceContracts;
 
 namespace TelteRix.Helper
 {
-    using Common.Contracts.DataTransferObjects;
 
     public static class HelperSomisServices
     {

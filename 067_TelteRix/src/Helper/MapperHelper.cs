@@ -1,8 +1,5 @@
 using AutoMapper;
-using Client.Server.Shared;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using TelteRix.Common.Contracts.AggregateRootService.Dtos;
-using TelteRix.Services.DTOS;
 
 namespace TelteRix.Helper
 {

@@ -1,11 +1,8 @@
 using AutoMapper;
-using Dorritix.Enums;
 using TelteRix;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
-using Valtador.Server.Intervention.Contracts.Services;
 using TelteRix.Intervention.BusinessObject;
-using TelteRix.Intervention.Logic;
 using System;
 
 namespace TelteRix.Intervention

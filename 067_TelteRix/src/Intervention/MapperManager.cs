@@ -1,9 +1,7 @@
 using AutoMapper;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
-using Valtador.Server.Intervention.Contracts.Services;
 using TelteRix.Intervention.BusinessObject;
-using TelteRix.Intervention.Logic;
 
 namespace TelteRix.Intervention
 {

@@ -1,7 +1,7 @@
 using AutoMapper;
 using GalaSoft.MvvmLight;
 using ResourceFramework;
-using Valtador.Server.Api.Log.Contracts;
+using Valtador.Server.Api.Log.Contracts.DataTransferObjects;
 using TelteRix.Log.BusinessObject;
 
 namespace TelteRix.Log

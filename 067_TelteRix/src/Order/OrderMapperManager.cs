@@ -1,12 +1,8 @@
-using Dorritix.Enums;
 using TelteRix;
 using TelteRix.PublicOrchestrator;
 using TelteRix.Support;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
-using Valtador.Server.Order.Contracts.Services;
-using Valtador.Server.PublicOrchestrator.Contracts.DataTransferObjects.From;
 using TelteRix.Order.BusinessObject;
-using TelteRix.Order.Logic;
 using AutoMapper;
 
 namespace TelteRix.Order

@@ -6,11 +6,8 @@ using WelnoTix.DiagnosticsDebug;
 using Valtador.Server.Api.Bulletin.Contracts;
 using TelteRix.Bulletin.BusinessObject;
 using TelteRix.Common.BusinessObject;
-using Valtador.Client.Common.Core;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Bulletin.Contracts.Dtos;
-using Valtador.Client.Common.Core.Extensions;
-using Agora.SessionContext;
 
 namespace TelteRix.Proxies
 {

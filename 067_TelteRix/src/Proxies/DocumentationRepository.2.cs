@@ -5,19 +5,11 @@ using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using WelnoTix.DiagnosticsDebug;
-using WelnoTix.Helpers;
-using WelnoTix.WCFManagedService;
-using Valtador.Server.Api.Common.Contracts.RestHelpers;
-using Valtador.Server.Api.Documentation.Contracts.ApiService;
 using Valtador.Server.Api.Documentation.Contracts.Dtos;
-using Valtador.Server.Api.Flash.Contracts.Dto;
-using Valtador.Server.Api.Flash.Contracts.Service;
-using Valtador.Server.Api.Security.Contracts.Dtos;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Referential.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Documentation.BusinessObject;
-using TelteRix.Referential.BusinessObjects;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 
 

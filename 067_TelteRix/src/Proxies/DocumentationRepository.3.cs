@@ -1,22 +1,9 @@
-using DORRITIX.Infrastructure.Support.Framework;
-using DORRITIX.Infrastructure.Utility;
-using RieX3.Services.Documentation.BusinessObject;
-using Dorritix.SmartClient.Documentation.Core.Common;
 using Dorritix.SmartClient.Framework;
 using WelnoTix.DiagnosticsDebug;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Documentation.Contracts.Dtos;
-using Valtador.Server.Api.Support.Contract.Dtos;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.Mappers;
-using TelteRix.Common.Utility.Constants;
 using TelteRix.Documentation.BusinessObject;
-using TelteRix.Documentation.Mappers;
-using TelteRix.Documentation.RestApi.AfterSales;
-using TelteRix.Documentation.RestApi.DataTransferObjects;
-using TelteRix.Documentation.RestApi.Proxies;
-using TelteRix.Documentation.RestApi.Repositories;
-using TelteRix.Documentation.RestApi.Utility;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -27,7 +14,7 @@ namespace TelteRix.Proxies
     /// <summary>
     /// Gérer les appels de service relatifs à la documentation
     /// </summary>
-    public static class DocumentationRepository
+    public static partial class DocumentationRepository
     {
         #region Méthodes asynchrones
 

@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Valtador.Server.Api.Documentation.Contracts.Interfaces;
 using Valtador.Server.Api.Documentation.Contracts.Dtos;
 using TelteRix.Documentation.BusinessObject;
 using TelteRix.Common.BusinessObject;
-using Dorritix.SmartClient.Widgets.Ribbon.Pageset;
-using ZenraRa.Common.EventArgs;
-using Valtador.ClientServer.Framework.Contracts.SecuredBaseService.Dtos;
-using ZenraRa.Common;
-using Valtador.Server.Api.Common.Contracts.CoreDTOs;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Dorritix.SmartClient.Logic.Collections;
-using Valtador.Server.Api.Documentation.Contracts.Enums;
 using System.Collections.ObjectModel;
 using WelnoTix.DiagnosticsDebug;
 
@@ -24,7 +16,7 @@ namespace TelteRix.Proxies
     /// ConfigureAwait(false), so the rest of each method, including mapping and the returned
     /// ObservableCollection, may run on a thread-pool thread rather than the UI thread.
     /// </summary>
-    public static class DocumentationRepository
+    public static partial class DocumentationRepository
     {
         #region get
 		/// <summary>

@@ -1,9 +1,7 @@
 using WelnoTix.DiagnosticsDebug;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Documentation.Client;
 using Valtador.Server.Api.Documentation.Contracts.Dtos;
 using TelteRix.Documentation.BusinessObject;
-using TelteRix.Documentation.Extension;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

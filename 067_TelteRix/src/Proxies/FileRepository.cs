@@ -1,9 +1,6 @@
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Api.File.Contracts.Contracts;
 using TelteRix.Common.BusinessObject;
 using TelteRix.File.BusinessObject;
-using TelteRix.Endpoints;
-using TelteRix.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

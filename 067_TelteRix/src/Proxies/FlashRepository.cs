@@ -1,15 +1,11 @@
 using AutoMapper;
 using WelnoTix.DiagnosticsDebug;
-using Valtador.Server.Api.SupportFile.Contracts;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Flash.Contracts;
 using Valtador.Server.Api.Flash.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Flash.Contracts.DataTransferObjects.Parameters;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.Redacteurs;
 using TelteRix.Flash.BusinessObject;
 using TelteRix.Log;
-using TelteRix.Common.Redacteurs;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;

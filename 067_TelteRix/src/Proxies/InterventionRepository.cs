@@ -240,7 +240,7 @@ namespace TelteRix.Proxies
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static int CreateConsumer(TelteRix.Intervention.BusinessObject.ConsumerBo consumerDto, bool mandatoryFieldsEnabled)
+        public static int CreateConsumer(TelteRix.PublicOrchestrator.BusinessObject.ConsumerBo consumerDto, bool mandatoryFieldsEnabled)
         {
             // Zero is returned as the consumer id whatever `mandatoryFieldsEnabled` is.
             return 0;
@@ -373,7 +373,7 @@ namespace TelteRix.Proxies
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static TelteRix.Intervention.BusinessObject.ConsumerBo GetConsumerById(int consumerId, bool isGcPlus)
+        public static TelteRix.PublicOrchestrator.BusinessObject.ConsumerBo GetConsumerById(int consumerId, bool isGcPlus)
         {
             return null;
         }
@@ -1576,7 +1576,7 @@ namespace TelteRix.Proxies
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void UpdateConsumer(TelteRix.Intervention.BusinessObject.ConsumerBo consumerDto)
+        public static void UpdateConsumer(TelteRix.PublicOrchestrator.BusinessObject.ConsumerBo consumerDto)
         {
         }
 

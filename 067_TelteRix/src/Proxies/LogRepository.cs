@@ -1,9 +1,5 @@
-using DORRITIX.Refit.Framework;
-using Valtador.Server.Api.AfterSales.Common.Contracts.Mappings;
 using Valtador.Server.Api.Log.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Log.Contracts.Services;
 using TelteRix.Log.BusinessObject;
-using TelteRix.Log.Mapping;
 using System;
 using System.Collections.ObjectModel;
 using System.Net.Http;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using TelteRix.ClientServerFramework.Proxies;
 using TelteRix.Mandate.BusinessObject;
 using WelnoTix.DiagnosticsDebug;
 using Valtador.Server.Api.Mandate.Contracts.Dto;

@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Mandate.Contracts.Dto;
 using TelteRix.Common.BusinessObject;
@@ -18,7 +18,7 @@ namespace TelteRix.Proxies
     /// receive to the operation. Clients resolved as ITrackableClient&lt;IMandate&gt; ignore the
     /// tracker and call operations that take no ticket.
     /// </summary>
-    public static class MandateRepository
+    public static partial class MandateRepository
     {
         /// <summary>
         /// Accepts one mandate for the given context. Returns null when the service sends back no

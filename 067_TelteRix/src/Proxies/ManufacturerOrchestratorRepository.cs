@@ -12,7 +12,6 @@ using Valtador.Server.Warranty.Contracts.Dtos;
 using Valtador.Server.Warranty.Contracts.Dtos.WebAPI;
 using Valtador.Server.Api.Mandate.Contracts.Dto;
 using TelteRix.Common.BusinessObject;
-using Valtador.Server.Common.Contracts.Dtos;
 
 namespace TelteRix.Proxies
 {
@@ -673,7 +672,7 @@ namespace TelteRix.Proxies
         /// Get's the version of Services.
         /// </summary>
         /// <returns>Version of exposed data services / version of Data services</returns>
-        public static ServiceVersionBo GetVersion()
+        public static TelteRix.PublicOrchestrator.BusinessObject.ServiceVersionBo GetVersion()
         {
             // Returns null, so there is no version to show or compare against.
             return null;

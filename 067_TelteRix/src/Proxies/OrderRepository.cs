@@ -2,10 +2,8 @@ namespace TelteRix.Proxies
 {
     using Valtador.Server.Common.Contracts;
     using Valtador.Server.Common.Contracts.DataTransferObjects;
-    using Valtador.Server.Common.Contracts.MessageContracts;
     using Valtador.Server.Order.Contracts;
     using Valtador.Server.Order.Contracts.DataTransferObjects;
-    using Valtador.Server.Order.Contracts.MessageContracts;
     using TelteRix.Common.BusinessObject;
     using TelteRix.Order.BusinessObject;
     using System;

@@ -43,13 +43,13 @@ namespace TelteRix.Proxies
             // Size(1) keeps only the first document whose countryCode matches, so one document per
             // country is assumed.
             var searchResponse = _elasticSearchClient.Search<CountryPostalCodes>(s => s
-                                                                                      .Index(TelteRix.ElasticSearch.BusinessObject.CountryPostalCodes.IndexName)
+                                                                                      .Index(_PostalCodeIndexName)
                                                                                       .From(0)
                                                                                       .Size(1)
                                                                                       .Query(q => q.Term(t => t.Field("countryCode")
                                                                                       .Value(countryCode))));
             if (searchResponse.IsValid && searchResponse.Documents.Count > 0)
-                return searchResponse.Documents.First().ElasticPostalCodes;
+                return searchResponse.Documents.First().PostalCodes;
 
             // Null, not an empty list, signals either an invalid response or no document for the
             // country.
@@ -88,7 +88,7 @@ namespace TelteRix.Proxies
                 // Size equals the batch count because each country is expected to have one
                 // document; any extra documents beyond that size are dropped.
                 var searchResponse = await _elasticSearchClient.SearchAsync<CountryPostalCodes>(s => s
-                                                                                .Index(TelteRix.ElasticSearch.BusinessObject.CountryPostalCodes.IndexName)
+                                                                                .Index(_PostalCodeIndexName)
                                                                                 .From(0)
                                                                                 .Size(toSend.Count)
                                                                                 .Query(q => q.Terms(t => t.Field("countryCode")
@@ -100,7 +100,7 @@ namespace TelteRix.Proxies
                     var departmentList = new List<DepartmentDto>();
                     // Only valid postal codes give departments, and duplicates are dropped by
                     // equality with a linear scan.
-                    foreach (var postalCodeInfo in countryPostalCodes.ElasticPostalCodes.Where(pc => pc.IsValid))
+                    foreach (var postalCodeInfo in countryPostalCodes.PostalCodes.Where(pc => pc.IsValid))
                     {
                         var department = postalCodeInfo.ToDepartment();
                         if (!departmentList.Any(d => d.Equals(department)))

@@ -11,7 +11,7 @@ namespace TelteRix.Proxies
     /// <summary>
     /// Represents the proxy for the Agora Mandate service
     /// </summary>
-    public class ProxyMandate : ClientBase<ISolmisMandateService>, ISolmisMandateService, IMandateService
+    public class ProxyMandate : ClientBase<IValtadorMandateService>, IValtadorMandateService, IMandateService
     {
 
         /// <summary>
@@ -1499,6 +1499,14 @@ namespace TelteRix.Proxies
             // with GetNumberOfUnreadMandates, which returns 0, so code that combines the two must
             // not assume they match.
             return true;
+        }
+
+        /// <summary>
+        /// Computes the order mission number of a child intervention from its parent intervention.
+        /// </summary>
+        public string CalculateOrderMissionFilsNumber(int? parentInterventionId)
+        {
+            return base.Channel.CalculateOrderMissionFilsNumber(parentInterventionId);
         }
 
         #endregion

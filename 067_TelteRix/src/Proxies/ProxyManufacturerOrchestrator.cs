@@ -430,7 +430,7 @@ namespace TelteRix.Proxies
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.PublicOrchestrator.Contracts.Dto.UpdateRepairResponse UpdateRepair(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.StateNature> stateNatures, bool closeRepair, string atsCode, int lngId, string userCode)
+        public Valtador.Server.PublicOrchestrator.Contracts.Dto.UpdateRepairResponse UpdateRepair(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.StateNature> stateNatures, bool closeRepair, string atsCode, int lngId, string userCode)
         {
             // closeRepair and stateNatures have no effect, so no repair is closed or moved to
             // another state.

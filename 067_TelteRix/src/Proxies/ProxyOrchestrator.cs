@@ -87,7 +87,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskCheckDto CashDeskCheckState(string atsCode) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskCheckDto CashDeskCheckState(string atsCode) {
             return null;
         }
         
@@ -102,17 +102,17 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto CashDeskPreview(Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto optionDto) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto CashDeskPreview(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto optionDto) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto CashDeskPrintByIds(Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto optionDto, int[] BreakDownCashDeskIds) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto CashDeskPrintByIds(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto optionDto, int[] BreakDownCashDeskIds) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto CashDeskPrints(Valtador.Server.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto optionDto) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto CashDeskPrints(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsOptionDto optionDto) {
             return null;
         }
         
@@ -244,7 +244,7 @@ namespace TelteRix.Proxies {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Obsolete("Use GetPurchaseOrdersByFilter", true)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Billing.PurchaseOrderWrapDto> FilterPurchaseOrders(string atsCode, string userCode, Valtador.Server.AfterSales.Billing.Contracts.Dtos.PurchaseOrderFilterDto filter) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Billing.PurchaseOrderWrapDto> FilterPurchaseOrders(string atsCode, string userCode, Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderFilterDto filter) {
             return null;
         }
         
@@ -319,7 +319,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.ExportParameterDto GetAccountingExport(string atsCode) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.ExportParameterDto GetAccountingExport(string atsCode) {
             return null;
         }
         
@@ -385,7 +385,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxDto> GetAllPrepareSmallBox(Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxParams parameters) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxDto> GetAllPrepareSmallBox(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrepareSmallBoxParams parameters) {
             return null;
         }
         
@@ -430,7 +430,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Statistic.Contracts.GetAtsTechnicianTurnoverByPeriodResultDto> GetAtsTechnicianTurnoverByPeriod(string atsCode, System.DateTime begindate, System.DateTime enddate) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Statistic.Contracts.GetAtsTechnicianTurnoverByPeriodResultDto> GetAtsTechnicianTurnoverByPeriod(string atsCode, System.DateTime begindate, System.DateTime enddate) {
             return null;
         }
         
@@ -445,7 +445,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.BillStateWorkflowDto> GetBillStateWorkflow() {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.BillStateWorkflowDto> GetBillStateWorkflow() {
             return null;
         }
         
@@ -651,7 +651,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Statistic.Contracts.ItemStatTableLinesDto> GetItemSalesStat(string atsCode, int ItemID, int iBeginYear, int iEndYear) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Statistic.Contracts.ItemStatTableLinesDto> GetItemSalesStat(string atsCode, int ItemID, int iBeginYear, int iEndYear) {
             return null;
         }
         
@@ -661,7 +661,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockMovementDto> GetItemsStockMovementByFilter(Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockMovementFilterDto filter) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementDto> GetItemsStockMovementByFilter(Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementFilterDto filter) {
             return null;
         }
         
@@ -835,7 +835,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PaymentModeDto> GetPaymentMode(string atsCode, int lngId) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PaymentModeDto> GetPaymentMode(string atsCode, int lngId) {
             return null;
         }
         
@@ -855,17 +855,17 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto> GetPrintingTemplate(string atsCode) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto> GetPrintingTemplate(string atsCode) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto> GetPrintingTemplateWithVersion(string atsCode, string versionTemplate) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto> GetPrintingTemplateWithVersion(string atsCode, string versionTemplate) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintInterSettingVisibilityDto> GetPrintInterVisibilitySettings(string atsCode, int lngId) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintInterSettingVisibilityDto> GetPrintInterVisibilitySettings(string atsCode, int lngId) {
             return null;
         }
         
@@ -875,22 +875,22 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintSettingDto GetPrintSetting(string atsCode) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingDto GetPrintSetting(string atsCode) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto> GetPrintTemplate(string atsCode) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto> GetPrintTemplate(string atsCode) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto GetPrintTemplateLiaisonDeliveryForm(string atsCode) {
+        public Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto GetPrintTemplateLiaisonDeliveryForm(string atsCode) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.List<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintSettingVisibilityDto> GetPrintVisibilitySettings(string atsCode, int lngId) {
+        public System.Collections.Generic.List<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingVisibilityDto> GetPrintVisibilitySettings(string atsCode, int lngId) {
             return null;
         }
         
@@ -911,12 +911,12 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineDto> GetPurchaseOrderPartLine(Valtador.Server.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineFilterDto filter) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineDto> GetPurchaseOrderPartLine(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineFilterDto filter) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.SummaryPurchaseOrderDto> GetPurchaseOrdersByFilter(string atsCode, string userCode, Valtador.Server.AfterSales.Billing.Contracts.Dtos.PurchaseOrderFilterDto filter) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.SummaryPurchaseOrderDto> GetPurchaseOrdersByFilter(string atsCode, string userCode, Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderFilterDto filter) {
             return null;
         }
         
@@ -1019,7 +1019,7 @@ namespace TelteRix.Proxies {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Obsolete("Please use GetItemsStockMovementByFilter instead.", true)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockMovementDto> GetStockMovementByFilter(Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockMovementFilterDto filter) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementDto> GetStockMovementByFilter(Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementFilterDto filter) {
             return null;
         }
         
@@ -1127,12 +1127,12 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public bool InsertPrintSettingVisibilityKeyAts(System.Collections.Generic.List<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintSettingVisibilityDto> printSettingVisibilityDtos) {
+        public bool InsertPrintSettingVisibilityKeyAts(System.Collections.Generic.List<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingVisibilityDto> printSettingVisibilityDtos) {
             return true;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public int InsertPrintTemplate(Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto printTemplateDto) {
+        public int InsertPrintTemplate(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto printTemplateDto) {
             return 0;
         }
         
@@ -1141,7 +1141,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void InsertStockMovement(System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Stock.Contracts.Dtos.StockMovementParamsDto> listStockMovement) {
+        public void InsertStockMovement(System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.StockMovementParamsDto> listStockMovement) {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1239,12 +1239,12 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public string PurchaseOrderPartLineToDeliveriesWithPrintOptionAndPrint(Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Billing.PurchaseOrderPartLineToDeliveriesDto param, System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineDto> purchaseOrderLine, bool printOnly, bool noClientGroupBy) {
+        public string PurchaseOrderPartLineToDeliveriesWithPrintOptionAndPrint(Valtador.Server.AfterSales.Orchestrator.Contracts.Dtos.Billing.PurchaseOrderPartLineToDeliveriesDto param, System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PurchaseOrderPartLineDto> purchaseOrderLine, bool printOnly, bool noClientGroupBy) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.QuickSearchBillResultDto> QuickSearchBill(string atsCode, string searchText, int countMax) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.QuickSearchBillResultDto> QuickSearchBill(string atsCode, string searchText, int countMax) {
             return null;
         }
         
@@ -1277,7 +1277,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void SaveAccountingExport(Valtador.Server.AfterSales.Billing.Contracts.Dtos.ExportParameterDto exportParameterDto, string atsCode) {
+        public void SaveAccountingExport(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.ExportParameterDto exportParameterDto, string atsCode) {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1373,11 +1373,11 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void SavePaymentMode(System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PaymentModeDto> paymentModeDtos, string atsCode) {
+        public void SavePaymentMode(System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PaymentModeDto> paymentModeDtos, string atsCode) {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public int SavePrintSetting(Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintSettingDto printSetting) {
+        public int SavePrintSetting(Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintSettingDto printSetting) {
             return 0;
         }
         
@@ -1531,12 +1531,12 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto> SearchPrintingTemplate(int printTemplateId) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintingTemplateDto> SearchPrintingTemplate(int printTemplateId) {
             return null;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public System.Collections.Generic.IEnumerable<Valtador.Server.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto> SearchPrintTemplate(int printTemplateId) {
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.PrintTemplateDto> SearchPrintTemplate(int printTemplateId) {
             return null;
         }
         
@@ -1657,7 +1657,7 @@ namespace TelteRix.Proxies {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Obsolete("use SendApiNotificationMailParametersDto", true)]
-        public Valtador.ClientServer.Framework.Enums.FailureSendEmail SendNotificationMailParametersDto(Valtador.Server.SolmisService.Notification.Contracts.Dto.SendNotificationParameterDto param) {
+        public Valtador.ClientServer.Framework.Enums.FailureSendEmail SendNotificationMailParametersDto(Valtador.Server.ValtadorService.Notification.Contracts.Dto.SendNotificationParameterDto param) {
             return default(Valtador.ClientServer.Framework.Enums.FailureSendEmail);
         }
         
@@ -1707,7 +1707,7 @@ namespace TelteRix.Proxies {
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public Valtador.Server.AfterSales.Stock.Contracts.Dtos.TransfertOrderDto TransferOrder(string atsCode, int supplierId, int supplierOrderId) {
+        public Valtador.Server.Api.AfterSales.Stock.Contracts.Dtos.TransfertOrderDto TransferOrder(string atsCode, int supplierId, int supplierOrderId) {
             return null;
         }
         
@@ -1872,6 +1872,21 @@ namespace TelteRix.Proxies {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.AfterSales.Referential.Contracts.Dtos.ItemPriceToImportDto> VerifyCombinationExists(string atsCode, System.Collections.Generic.List<Valtador.Server.AfterSales.Referential.Contracts.Dtos.CombinationsToVerifyDto> toVerify) {
             return null;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public bool HasPendingEstimateForIntervention(int interventionId, string atsCode) {
+            return base.Channel.HasPendingEstimateForIntervention(interventionId, atsCode);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public bool UpdateStatePart(System.Collections.Generic.List<Valtador.Server.AfterSales.Referential.Contracts.Dtos.UpdateStatePartParamDto> updateStatePartParamDto) {
+            return base.Channel.UpdateStatePart(updateStatePartParamDto);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public Valtador.Server.AfterSales.Referential.Contracts.Dtos.UserProductsExternalReferentialDto GetUserProducts(Valtador.Server.AfterSales.Referential.Contracts.Dtos.UserProductsExternalReferentialRequestDto userProductsExternalReferentialRequestDto) {
+            return base.Channel.GetUserProducts(userProductsExternalReferentialRequestDto);
         }
     }
 }

@@ -1,4 +1,3 @@
-using Valtador.ClientServer.Framework.Logging;
 using Valtador.Server.Printing.Contracts;
 using Valtador.Server.Printing.Contracts.Dtos;
 using System.ServiceModel;

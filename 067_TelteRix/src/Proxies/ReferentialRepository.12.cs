@@ -1,15 +1,8 @@
 using AutoMapper;
 using GalaSoft.MvvmLight.Messaging;
 using WelnoTix.DiagnosticsDebug;
-using Valtador.Client.BusinessLayer;
-using ZenraRa.Library.Common.Enum;
-using ZenraRa.Library.Common.PresentationAndService;
-using ZenraRa.Library.Common.PresentationAndService.HelperForWPF;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Library.Contracts;
-using TelteRix.Proxy;
 using TelteRix.Referential.BusinessObject;
-using Solmis.Solis.IT.Client.ViewModel.Referential;
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
@@ -23,7 +16,7 @@ namespace TelteRix.Proxies
     /// Repository class for Referential Dto.
     /// <br />File : ReferentialRepository.cs
     /// </summary>
-    public static class ReferentialRepository
+    public static partial class ReferentialRepository
     {
         /// <summary>
         /// Validate ATS  

@@ -74,7 +74,7 @@ namespace TelteRix.Proxies
             return null;
         }
 
-        public static async Task<ObservableCollection<EcoGetContractorsByAtsBo>> GetContractorsByAtsCode(string atsCode, int manufacturerId)
+        public static async Task<ObservableCollection<EcoContractorsByAtsBo>> GetContractorsByAtsCode(string atsCode, int manufacturerId)
         {
             return null;
         }

@@ -1,6 +1,5 @@
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Referential.Contracts.Messages;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Referential.BusinessObject;
 using System;
@@ -12,10 +11,7 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 
 using AutoMapper;
-using TelteRix.Helpers;
 using System.Text.Json;
-using TelteRix.Helpers.BoAdaptation;
-using Valtador.Server.Api.Bulletin.Contracts.DataTransferObjects;
 
 namespace TelteRix.Proxies
 {

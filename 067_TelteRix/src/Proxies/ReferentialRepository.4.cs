@@ -1,17 +1,9 @@
 using AutoMapper;
-using WelnoTix.Diagnostics;
 using WelnoTix.DiagnosticsDebug;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Flash.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
-using Valtador.Server.ZASR.Contracts.Referential.DTO;
-using Valtador.Server.ZASR.Contracts.Referential.GetDTO;
-using Valtador.Server.ZASR.Contracts.Referential.SearchDTO;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.BusinessObject.Fields;
-using TelteRix.Common.BusinessObject.Filters;
-using TelteRix.Common.Proxies;
-using TelteRix.Common.Proxies.PublicOrchestrator;
 using TelteRix.Referential.BusinessObject;
 using System;
 using System.Collections.ObjectModel;

@@ -1,16 +1,11 @@
-using Solmis.Infrastructure.RestClient.Proxy;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.Mappers;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects.Validation;
 using WelnoTix.DiagnosticsDebug;
 using TelteRix.Referential.BusinessObject;
-using TelteRix.Referential.Mappers;
-using TelteRix.Openapi.Mp.BusinessObject;
-using TelteRix.Openapi.Mp.Mappers;
 using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
 
 namespace TelteRix.Proxies
@@ -21,7 +16,7 @@ namespace TelteRix.Proxies
     /// watch with a label. If the call throws, Stop is never reached and the exception propagates
     /// to the caller unchanged.
     /// </summary>
-    public static class ReferentialRepository
+    public static partial class ReferentialRepository
     {
         #region Exports
 

@@ -1,25 +1,11 @@
 namespace TelteRix.Proxies
 {
-    using Agora.Mandate.Contracts.DataTransferObjects.Sales;
     using AutoMapper;
     using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-    using Valtador.Server.Api.Common.Contracts.DataTransferObjects.BusinessValidation;
-    using Valtador.Server.Api.Common.Contracts.DataTransferObjects.Tournation;
     using Valtador.Server.Api.Common.Contracts.DataTransferObjects.Validation;
-    using Valtador.Server.Api.Documentation.Contracts.DataTransferObjects;
     using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
-    using Valtador.Server.Billing.Contracts.DataTransferObjects;
-    using Valtador.Server.Billing.Contracts.DataTransferObjects.Payment;
     using Valtador.Server.Order.Contracts.DataTransferObjects;
-    using Valtador.Server.Warranty.Contracts.DataTransferObjects;
-    using Valtador.Server.ZASR.Contracts.DataTransferObjects;
     using TelteRix.Common.BusinessObject;
-    using TelteRix.Common.BusinessObject.Configuration;
-    using TelteRix.Common.BusinessObject.ManageUserProfile;
-    using TelteRix.Common.BusinessObject.ProfileHabilitation;
-    using TelteRix.Common.BusinessObject.Tournation;
-    using TelteRix.Common.BusinessObject.User;
-    using TelteRix.Common.BusinessObject.UserSearch;
     using TelteRix.Referential.BusinessObject;
     using System;
     using System.Collections.Generic;

@@ -1,23 +1,11 @@
 using WelnoTix.DiagnosticsDebug;
 using Valtador.Server.Api.Common.Contracts;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Common.Contracts.DataTransferObjects.ReferentialResponse;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects.Validation;
 using Valtador.Server.Api.Referential.Contracts;
 using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Referential.Contracts.DataTransferObjects.Translation;
-using Valtador.Server.Api.Referential.Contracts.DataTransferObjects.TransportResources;
-using Valtador.Server.Api.Referential.Contracts.DataTransferObjects.Validation;
-using Valtador.Server.ZASR.Contracts.DataTransferObjects.Criteria;
-using Valtador.Server.ZASR.Contracts.DataTransferObjects.HeadSegment;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Referential.BusinessObject;
-using TelteRix.Referential.BusinessObject.ManuFieldLng;
-using TelteRix.Referential.BusinessObject.ManufacturerValidator;
-using TelteRix.Referential.BusinessObject.TransportResources;
-using TelteRix.Referential.BusinessObject.TransportResources.Translations;
-using TelteRix.WebDispatcherModule.Common;
-using Solmis.WebModules.Common.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -32,7 +20,7 @@ namespace TelteRix.Proxies
     /// AutoMapperAdapter. When delegation is off, callers always get an empty collection, an empty
     /// string, an empty byte array or a bare object, never null from this class itself.
     /// </summary>
-    public static class ReferentialRepository
+    public static partial class ReferentialRepository
     {
         /// <summary>
         /// Bring the statuses of an item per brand.

@@ -1,15 +1,11 @@
 using WelnoTix.DiagnosticsDebug;
 using AutoMapper;
-using TelteRix.Referential.Helper;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.Mappings.AutoMapper.Helpers;
 using TelteRix.Common;
 using TelteRix.Referential.BusinessObject;
-using TelteRix.Referential.AutoMapper.Helpers;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Referential.Contracts.DataTransferObjects;
-using TelteRix.Common.Cache;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -23,7 +19,7 @@ namespace TelteRix.Proxies
     /// ServiceLocator.Current, so a locator provider must be set before any method here runs,
     /// otherwise GetInstance throws.
     /// </summary>
-    public static class ReferentialRepository
+    public static partial class ReferentialRepository
     {
         /// <summary>
         /// Méthode qui récupère la liste des fabriquants 

@@ -4,21 +4,9 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using WelnoTix.DiagnosticsDebug;
-using Solmis.Loggers.Common;
 using Valtador.Server.Referential.Contracts;
 using TelteRix.Common.BusinessObject;
-using Valtador.Server.Common.Contracts.Interface.Report;
-using Valtador.Server.Common.Contracts.Messages.Report;
-using Valtador.Server.Referential.Contracts.Metier;
-using Valtador.Server.Api.Referential.Contracts.Api;
-using Valtador.Server.Common.Contracts.Enumerations;
-using Valtador.Server.Common.Contracts.Messages.System;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Common.Contracts.EntityDataModel;
-using Valtador.Server.Flash.Contracts;
-using Valtador.Server.API.File.Contracts;
-using TelteRix.CfgReferential.BusinessObject;
-using TelteRix.CfgServer;
 
 namespace TelteRix.Proxies
 {
@@ -28,7 +16,7 @@ namespace TelteRix.Proxies
     /// into business objects. The measured time therefore covers only the remote call, not the
     /// mapping.
     /// </summary>
-    public static class ReferentialRepository
+    public static partial class ReferentialRepository
     {
         /// <summary>
         /// langId is narrowed to short for the service. An int outside the short range wraps

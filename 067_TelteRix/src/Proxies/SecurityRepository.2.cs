@@ -10,14 +10,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AutoMapper;
 using WelnoTix.DiagnosticsDebug;
-using WelnoTix.Exception;
-using Valtador.Server.Api.AfterSales.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Security.Contracts.Dto;
-using Valtador.Server.Common.Contracts.BllContracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Common.Contracts.Exception;
-using Valtador.Server.Order.Contracts.BllContracts;
-using Valtador.Server.Warranty.Contracts.BllContracts;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Security.BusinessObject;
 using AccountState = Valtador.Server.Common.Contracts.DataTransferObjects.AccountState;
@@ -33,7 +27,7 @@ namespace TelteRix.Proxies
     /// return the service result. Exceptions from the service or from mapping are not caught here,
     /// so they surface from the awaited task.
     /// </summary>
-    public static class SecurityRepository
+    public static partial class SecurityRepository
     {
         #region Methods
 

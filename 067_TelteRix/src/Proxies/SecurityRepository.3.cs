@@ -13,7 +13,7 @@ namespace TelteRix.Proxies
     /// expects. Keep new methods in this shape so timing covers both the server call and the
     /// conversion.
     /// </summary>
-    public static class SecurityRepository
+    public static partial class SecurityRepository
     {
         /// <summary>
         /// Requete le serveur afin de récupèrer les comptes administrateur côté serveur

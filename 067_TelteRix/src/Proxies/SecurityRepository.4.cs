@@ -1,5 +1,4 @@
 using WelnoTix.DiagnosticsDebug;
-using WelnoTix.Utilities;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Security.BusinessObject;
 using System;
@@ -13,7 +12,7 @@ namespace TelteRix.Proxies
     /// returned DTO to a business object through the shared ModelMapper.Mapper configuration, so
     /// every DTO/BO pair used here must have a map configured there.
     /// </summary>
-    public static class SecurityRepository
+    public static partial class SecurityRepository
     {
         /// <summary>
         /// A null reply is turned into InvalidOperationException, so callers never receive null.

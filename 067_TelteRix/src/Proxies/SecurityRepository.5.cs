@@ -4,7 +4,6 @@ using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Security.BusinessObject;
-using TelteRix.Security.Mapper;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

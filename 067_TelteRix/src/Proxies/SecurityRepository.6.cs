@@ -6,7 +6,6 @@ using Valtador.Server.Common.Contracts;
 using TelteRix.Security.BusinessObject;
 using Valtador.Server.Billing.Contracts;
 using AutoMapper;
-using Valtador.Server.Api.Billing.Contracts;
 using Valtador.Server.Api.Printing.Contracts;
 using Valtador.Server.Api.Security.Contracts;
 
@@ -18,7 +17,7 @@ namespace TelteRix.Proxies
     /// is written whether the call succeeds or fails, so a failed call produces both an error entry
     /// and a performance entry.
     /// </summary>
-    public static class SecurityRepository
+    public static partial class SecurityRepository
     {
         public static async Task<bool> SaveJiraTicket(string atsCode, DateTime? endDate, string comment, int? manager, int? moduleId)
         {

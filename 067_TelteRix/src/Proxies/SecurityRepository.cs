@@ -1,7 +1,6 @@
 #region Using Directives
 
 using AutoMapper;
-using Dorritix.SmartClient.Framework.BusinessServices;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -28,7 +27,6 @@ using CentralizedBillReportParamDto = Valtador.Server.Billing.Contracts.DataTran
 using ChangeAtsStatusDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ChangeAtsStatusDto;
 using ClientDiskSpaceBo = TelteRix.Common.BusinessObject.ClientDiskSpaceBo;
 using ClientDiskSpaceDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ClientDiskSpaceDto;
-using DocMgtManagerContract;
 using EcosystemPartnerDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcosystemPartnerDto;
 using InternationalPackBillDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.InternationalPackBillDto;
 using InvoiceAddressDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.InvoiceAddressDto;

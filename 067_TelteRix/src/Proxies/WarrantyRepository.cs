@@ -7,6 +7,7 @@ using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Warranty.BusinessObject;
 using Valtador.Server.Warranty.Contracts.Dtos;
+using TelteRix.PublicOrchestrator.BusinessObject;
 
 namespace TelteRix.Proxies
 {
@@ -2934,7 +2935,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         /// <exception cref="Solmis.Server.Common.Contracts.ApplicativeException"/>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static ServiceVersionBo GetVersion()
+        public static TelteRix.Warranty.BusinessObject.ServiceVersionBo GetVersion()
         {
             // The version object is null, so reading any of its fields must be guarded.
             return null;

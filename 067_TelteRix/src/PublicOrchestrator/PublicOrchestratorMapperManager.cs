@@ -1,8 +1,4 @@
-using Valtador.Server.PublicOrchestrator.Contracts.DataTransferObjects;
-using Valtador.Server.PublicOrchestrator.Contracts.DataTransferObjects.DataTransferObjects;
-using Valtador.Server.PublicOrchestrator.Contracts.DataTransferObjects.From;
 using TelteRix.PublicOrchestrator.BusinessObject;
-using TelteRix.PublicOrchestrator.BusinessObject.From;
 using AutoMapper;
 
 namespace TelteRix.PublicOrchestrator

@@ -1,4 +1,3 @@
-using Valtador.Server.Support.Contracts.DataTransferObjects;
 using TelteRix.Support.BusinessObject;
 using AutoMapper;
 

@@ -1,8 +1,6 @@
 using GalaSoft.MvvmLight.Threading;
 using log4net;
-using Dorritix.SmartClient.Framework.Services;
 using Dorritix.SmartClient.Framework.Threading;
-using Valtador.Server.Common.Contracts.ClientProxy;
 using Valtador.Server.Common.Contracts.Exceptions;
 using System;
 using System.Diagnostics;
@@ -27,7 +25,7 @@ namespace TelteRix.Threading
         /// <param name="action">Task</param>
         /// <param name="callback">Task done callback</param>
         /// <param name="userState">Used if user wants to pass parameters between different task receiving the parameter from SolmisAsynctask results</param>
-        public ServiceAsyncTask(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState = null) : base(action, callback)
+        public ServiceAsyncTask(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState = null) : base(action, callback, userState)
         {
         }
 

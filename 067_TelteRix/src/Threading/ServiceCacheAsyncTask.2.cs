@@ -1,5 +1,4 @@
 using System;
-using Dorritix.SmartClient.Framework.Logging;
 using Dorritix.SmartClient.Framework.Threading;
 using TelteRix.Cache;
 
@@ -7,6 +6,24 @@ namespace TelteRix.Threading
 {
     public partial class ServiceCacheAsyncTask<TResult> : ServiceAsyncTask<TResult>
     {
+        private readonly MemoryCache cache;
+        private readonly CacheItemPolicy cacheItemPolicy;
+
+        public ServiceCacheAsyncTask(AsyncCompletedResultHandler<TResult> callback, Func<TResult> action, object userState, string cacheKey, MemoryCache cache, CacheItemPolicy cacheItemPolicy)
+            : base(action, callback, userState)
+        {
+            this.cache = cache;
+            this.cacheItemPolicy = cacheItemPolicy;
+        }
+
+        /// <summary>
+        /// Starts the task; the user state is the one given at creation.
+        /// </summary>
+        public void DoInvoke(object userState)
+        {
+            Start();
+        }
+
         public static new ServiceCacheAsyncTask<TResult> CreateNew(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState, string cacheKey, MemoryCache cache, CacheItemPolicy cacheItemPolicy)
         {
             ServiceCacheAsyncTask<TResult> serviceAsyncTask = new ServiceCacheAsyncTask<TResult>(callback, action, userState, cacheKey, cache, cacheItemPolicy);
@@ -23,7 +40,7 @@ namespace TelteRix.Threading
         {
             try
             {
-                ThreadCore.AddTask(this);
+                base.Start();
             }
             catch (Exception e)
             {
@@ -60,6 +77,16 @@ namespace TelteRix.Threading
                 }
                 base.EndTask(completedResult);
             }
+        }
+
+        private void AddToCache(string key, TResult value)
+        {
+            this.cache.Set(key, value, this.cacheItemPolicy);
+        }
+
+        private object ReadFromCache(string key)
+        {
+            return this.cache.Get(key);
         }
 
         private TValue GetCachedValue<TValue>(string key)

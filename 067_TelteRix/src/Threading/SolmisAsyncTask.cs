@@ -113,7 +113,7 @@ namespace TelteRix.Threading
                     completedResult = new AsyncCompletedResult<TResult>(null, e.Cancelled, UserState);
                     // Start rejects a null Action, so a successful run holds the action's return
                     // value here.
-                    completedResult.TypedResult = (TResult)e.Result;
+                    completedResult.Result = (TResult)e.Result;
                 }
 
                 EndTask(completedResult);

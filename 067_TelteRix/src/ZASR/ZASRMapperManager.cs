@@ -1,9 +1,5 @@
-using TelteRix.AutoMapper.AutorMapperExtension;
 using AutoMapper;
-using Valtador.Server.Common.Contracts.DataContracts;
-using Valtador.Server.ZASR.Contracts.DataTransferObject;
 using TelteRix.ZASR.BusinessObject;
-using TelteRix.Mapping;
 
 namespace TelteRix.ZASR
 {

@@ -18,6 +18,15 @@ namespace Telerik.Windows.Data
         {
         }
 
+        /// <summary>
+        /// Raised when a property of the collection itself (Count, the indexer) changes.
+        /// </summary>
+        public new event PropertyChangedEventHandler PropertyChanged
+        {
+            add { base.PropertyChanged += value; }
+            remove { base.PropertyChanged -= value; }
+        }
+
         public ObservableItemCollection(IEnumerable<T> collection)
         {
             if (collection != null)

@@ -140,6 +140,23 @@ namespace Telerik.Windows.Controls
         public Brush TimeMarkerBrush { get; set; }
     }
 
+    public interface ICategory
+    {
+        string CategoryName { get; set; }
+
+        Brush CategoryBrush { get; }
+    }
+
+    /// <summary>
+    /// Named colour that an appointment is shown with.
+    /// </summary>
+    public class Category : ICategory
+    {
+        public string CategoryName { get; set; }
+
+        public Brush CategoryBrush { get; set; }
+    }
+
     /// <summary>
     /// Appointment of a schedule view.
     /// </summary>
@@ -171,6 +188,8 @@ namespace Telerik.Windows.Controls
         private string location;
         private Importance importance;
         private ITimeMarker timeMarker;
+        private ICategory category;
+        private string url;
 
         public Appointment()
         {
@@ -221,6 +240,18 @@ namespace Telerik.Windows.Controls
         {
             get { return this.timeMarker; }
             set { this.timeMarker = value; this.OnPropertyChanged(); }
+        }
+
+        public ICategory Category
+        {
+            get { return this.category; }
+            set { this.category = value; this.OnPropertyChanged(); }
+        }
+
+        public string Url
+        {
+            get { return this.url; }
+            set { this.url = value; this.OnPropertyChanged(); }
         }
 
         public ResourceCollection Resources

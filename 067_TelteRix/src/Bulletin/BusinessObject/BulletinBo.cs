@@ -1,4 +1,3 @@
-using WelnoTix.Core;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,3 +1,4 @@
+using TelteRix.Common.BusinessObject;
 using TelteRix.Helper;
 namespace TelteRix.Bulletin.BusinessObject;
 
@@ -22,4 +23,6 @@ public class BulletinLinkBo : AbstractValidationObject
     public BulletinLinkTypeBo BulletinLinkType { get; set; }
 
     public BulletinLinkTypeBo BulletinLinkType2 { get; set; }
+
+    public LanguageBo Language { get; set; }
 }

@@ -1,10 +1,6 @@
-using TelteRix.AutoMapper.AutorMapperExtension;
 using AutoMapper;
 using TelteRix.Bulletin.BusinessObject;
-using Valtador.Server.Common.Contracts.DataContracts;
-using Valtador.Server.Common.Contracts.Resource;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using TelteRix.Mapping;
 
 namespace TelteRix.Bulletin.BusinessObject
 {

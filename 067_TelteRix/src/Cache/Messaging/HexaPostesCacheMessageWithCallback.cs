@@ -10,5 +10,8 @@ namespace TelteRix.Cache.Messaging
     /// </summary>
     public class HexaPostesCacheMessageWithCallback : MessageWithCallback<ObservableCollection<HexaposteBo>>
     {
+        public HexaPostesCacheMessageWithCallback(System.Action<ObservableCollection<HexaposteBo>> callback) : base(callback)
+        {
+        }
     }
 }

@@ -1,5 +1,6 @@
 using TelteRix.Helper;
 using System;
+using System.Collections.Generic;
 
 namespace TelteRix.Common.BusinessObject
 {
@@ -58,7 +59,9 @@ namespace TelteRix.Common.BusinessObject
         /// Looks up the description in CountryBoList on every read. If no entry matches
         /// CountryCode, Find returns null and this getter throws a NullReferenceException.
         /// </summary>
-        public string CountryDescription => CountryBoList.Find((CountryBo c) => (c.Code == CountryCode)).Description;
+        public List<CountryBo> CountryBoList { get; set; }
+
+        public string CountryDescription => CountryBoList.Find((CountryBo c) => (c.CountryCode == CountryCode)).Description;
 
         public string StatusLabel => _statusLabel;
     }

@@ -154,6 +154,11 @@ namespace TelteRix.Common.BusinessObject
             set { _isDefault = value; }
         }
 
+        /// <summary>
+        /// Ids of the manufacturers of the group of the delivery code.
+        /// </summary>
+        public System.Collections.Generic.List<int> GroupIds { get; set; }
+
         #endregion
     }
 }

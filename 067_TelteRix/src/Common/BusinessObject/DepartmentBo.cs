@@ -1,4 +1,3 @@
-using Solmis.Referential.Contracts.BusinessObject;
 
 namespace TelteRix.Common.BusinessObject
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using Valtador.ClientServer.Framework.Data.Search.Request;
 
 
 namespace TelteRix.Common.BusinessObject

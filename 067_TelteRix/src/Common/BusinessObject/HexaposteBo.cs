@@ -20,6 +20,8 @@ namespace TelteRix.Common.BusinessObject
 
         public string CountryCode { get => default; set { } }
 
+        public string Notes { get; set; }
+
         public HexaposteBo()
         {
         }

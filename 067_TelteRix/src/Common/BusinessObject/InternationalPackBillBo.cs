@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Text.Json;
 using System.Windows;
-using WelnoTix.Contracts.DataContracts;
 using TelteRix.Helper;
 
 namespace TelteRix.Common.BusinessObject

@@ -1,6 +1,4 @@
-using WelnoTix.Contracts.DataContracts;
 using TelteRix.Helper;
-using TelteRix.Interface.DataTransferObjects;
 
 namespace TelteRix.Common.BusinessObject
 {

@@ -1,8 +1,5 @@
-using Dorritix.Domain.Common.LanguageCode;
 using TelteRix.Common;
 using TelteRix.Helper;
-using TelteRix.Interface.BusinessObjects.Shared;
-using TelteRix.Interface.DataTransferObjects;
 
 namespace TelteRix.Common.BusinessObject
 {

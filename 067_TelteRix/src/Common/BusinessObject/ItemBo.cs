@@ -1,7 +1,5 @@
 using TelteRix.Common;
 using TelteRix.Helper;
-using TelteRix.Interface.BusinessObjects.Shared;
-using TelteRix.Interface.DataTransferObjects;
 
 namespace TelteRix.Common.BusinessObject
 {

@@ -1,4 +1,3 @@
-using Dorritix.Domain.Common.LanguageCode;
 using TelteRix.Common;
 using TelteRix.Helper;
 using System.Collections.ObjectModel;

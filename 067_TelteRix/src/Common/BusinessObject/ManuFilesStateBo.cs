@@ -1,5 +1,4 @@
 using System;
-using TelteRix.BusinessObject;
 using TelteRix.Helper;
 
 namespace TelteRix.Common.BusinessObject

@@ -1,4 +1,3 @@
-using TelteRix.BusinessObject;
 
 namespace TelteRix.Common.BusinessObject
 {

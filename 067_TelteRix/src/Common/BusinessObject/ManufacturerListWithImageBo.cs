@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TelteRix.BusinessObject;
 using TelteRix.Helper;
 
 namespace TelteRix.Common.BusinessObject

@@ -116,5 +116,16 @@ namespace TelteRix.Common.BusinessObject
         /// Free-form string; this class puts no structure or format on it.
         /// </summary>
         public string VariousSettings { get; set; }
+
+        /// <summary>
+        /// Returns the value of the setting whose ManufacturerSettings member has this number, or
+        /// null when this class has no property of that name.
+        /// </summary>
+        /// <param name="setting">A Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerSettings value.</param>
+        public object GetValue(int setting)
+        {
+            var property = GetType().GetProperty(((Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerSettings)setting).ToString());
+            return property?.GetValue(this);
+        }
     }
 }

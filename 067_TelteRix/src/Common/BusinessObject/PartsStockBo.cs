@@ -1,6 +1,5 @@
 using Valtador.ClientServer.Framework.Enums;
 using TelteRix.Helper;
-using TelteRix.Portal.BusinessObject.Security;
 using System;
 
 namespace TelteRix.Common.BusinessObject

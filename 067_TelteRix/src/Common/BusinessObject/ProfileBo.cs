@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using TelteRix.Portal.BusinessObject.Security;
 
 namespace TelteRix.Common.BusinessObject
 {

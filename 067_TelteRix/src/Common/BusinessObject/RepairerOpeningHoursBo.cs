@@ -1,7 +1,8 @@
 namespace TelteRix.Common.BusinessObject
 {
-    using TelteRix.Common.WCF.ServiceModel;
 
+
+    using System.Windows.Controls;
 
     using TelteRix.Helper;
 

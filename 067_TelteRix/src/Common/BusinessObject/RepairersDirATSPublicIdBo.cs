@@ -1,8 +1,9 @@
 namespace TelteRix.Common.BusinessObject
 {
-    using TelteRix.Common.WCF.ServiceModel;
 
     using System;
+
+    using System.Windows.Controls;
 
     using TelteRix.Helper;
 

@@ -20,6 +20,11 @@ namespace TelteRix.Common.BusinessObject
         public string CountryCode { get; set; }
         public string ATSCode { get; set; }
 
+        /// <summary>
+        /// The reseller behind the brand.
+        /// </summary>
+        public Reseller2Dto Reseller2Dto { get; set; }
+
 
         #endregion
     }

@@ -157,11 +157,11 @@ namespace TelteRix.Common.BusinessObject
                 // leading zero, such as " 12" or "012", never matches. Output follows the order of
                 // CountryDtos, not the order in Countries, and an id listed twice still yields one
                 // name.
-                List<CountryBo> listCountries = _countryDtos != null ? _countryDtos.Where(f => CountriesIdLabel.Contains(f.Id.ToString())).ToList() : null;
+                List<CountryBo> listCountries = _countryDtos != null ? _countryDtos.Where(f => CountriesIdLabel.Contains(f.CountryCode)).ToList() : null;
                 // Names are joined with ',' even though the input is split on '-'. With "3-12" and
                 // countries 3 = "France" and 12 = "Spain" the result is "France,Spain". An unset
                 // CountryDtos or no match gives "", never null.
-                return listCountries != null && listCountries.Count > 0 ? String.Join(",", listCountries.Select(x => x.Name).ToArray()) : "";
+                return listCountries != null && listCountries.Count > 0 ? String.Join(",", listCountries.Select(x => x.Label).ToArray()) : "";
             }
         }
 

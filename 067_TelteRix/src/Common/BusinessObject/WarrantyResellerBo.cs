@@ -1,4 +1,3 @@
-using WelnoTix.Core;
 using TelteRix.Helper;
 using System;
 

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System.Runtime.Serialization;
-using Dorritix.SmartClient.Framework.Core.ClientFramework;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using TelteRix.Helper;
 

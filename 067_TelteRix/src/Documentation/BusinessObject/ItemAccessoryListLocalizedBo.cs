@@ -5,8 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using Dorritix.SmartClient.Documentation.Core.Interface;
-using TelteRix.BusinessObject.Accessory;
-using TelteRix.BusinessObject.TypedItem;
 using TelteRix.Helper;
 
 #endregion

@@ -1,6 +1,5 @@
 using System;
 using Dorritix.SmartClient.Documentation.Core.Interface;
-using DORRITIX.Brineren.Documat.DocManagement.AbstractEntities; 
 using System.Collections.ObjectModel;
 using TelteRix.Helper;
 

@@ -1,5 +1,4 @@
 using Dorritix.SmartClient.Documentation.Core.Interface;
-using DORRITIX.Brineren.Documat.DocManagement.AbstractEntities;
 using TelteRix.Helper;
 
 namespace TelteRix.Documentation.BusinessObject

@@ -132,7 +132,7 @@ namespace TelteRix.Documentation.BusinessObject
         /// </summary>
         public ItemDisplayMode DisplayMode
         {
-            get { return ItemDisplayMode.Tree; }
+            get { return ItemDisplayMode.None; }
             set { /* placeholder to create property defintion in order that exists on Dorritix.SmartClient.Documentation.Core.Interface.IItemNode */ }
         }
 

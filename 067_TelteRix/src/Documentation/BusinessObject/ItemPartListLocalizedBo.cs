@@ -13,7 +13,7 @@ namespace TelteRix.Documentation.BusinessObject
     /// Parts-list entry bound to the documentation views. Only the action flags below are fixed;
     /// every other member is a plain settable value.
     /// </summary>
-    public class ItemPartListLocalizedBo : AbstractValidationObject, IItemPartList
+    public class ItemPartListLocalizedBo : AbstractValidationObject, IItemPartList, IItemSearchResult
     {
         #region IItemPartList
         public string OrderNumber { get; set; }

@@ -9,7 +9,7 @@ namespace TelteRix.Documentation.BusinessObject
     /// One spare-parts list entry: it implements IItemPartList so list and search views can bind to
     /// it, and it adds the serial-number range the part applies to.
     /// </summary>
-    public class ItemPartListLocalizedWithSerialsBo : AbstractValidationObject, IItemPartList
+    public class ItemPartListLocalizedWithSerialsBo : AbstractValidationObject, IItemPartList, IItemSearchResult
     {
         /// <summary>
         /// Always returns null as written, so callers get no collection back and must handle null,

@@ -1,10 +1,4 @@
-using Agora.Common.Contracts.BusinessObject;
-using DORRITIX.Brineren.Orchestrator.Common;
-using Valtador.ClientServer.ApplicationResources;
-using Valtador.ClientServer.Framework.Utils;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using TelteRix.Documentation.Contracts.BusinessObject;
-using TelteRix.Warranty.Contracts.BusinessObject;
 using TelteRix.Helper;
 
 

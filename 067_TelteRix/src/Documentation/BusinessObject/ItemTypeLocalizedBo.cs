@@ -45,7 +45,7 @@ namespace TelteRix.Documentation.BusinessObject
         /// <summary>
         /// The display mode is always null here, so consumers must handle a missing mode.
         /// </summary>
-        public ItemDisplayMode DisplayMode { get { return null; } }
+        public ItemDisplayMode DisplayMode { get { return ItemDisplayMode.None; } }
         public int Id { get; set; }
         public int ItemTypeId { get; set; }
         public string TypeLabel { get; set; }

@@ -1,6 +1,3 @@
-using Valtador.ClientServer.ApplicationResources;
-using Valtador.ClientServer.Framework.Utils;
-using TelteRix.Documentation.Contracts.BusinessObject;
 using TelteRix.Helper;
 using System;
 

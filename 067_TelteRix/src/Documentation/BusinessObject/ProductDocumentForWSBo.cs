@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using TelteRix.Helper;
-using TelteRix.ValidationRules;
 using Valtador.Server.Api.Documentation.Contracts.Dtos;
 
 namespace TelteRix.Documentation.BusinessObject

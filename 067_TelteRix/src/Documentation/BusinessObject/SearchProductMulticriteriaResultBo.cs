@@ -4,7 +4,6 @@ namespace TelteRix.Documentation.BusinessObject
 	using System;
 	using System.ComponentModel;
 	using TelteRix.Helper;
-	using TelteRix.ValidationRules;
 	using Valtador.Server.Api.Documentation.Contracts.Dtos;
 
 	/// <summary>

@@ -6,7 +6,7 @@ namespace TelteRix.ElasticSearch.BusinessObject
     /// <summary>
     /// Postal code lookup result; every value is copied as received, with no checks.
     /// </summary>
-    public class PostalCodeInfo
+    public partial class PostalCodeInfo
     {
         public string CountryCode { get; set; }
 

@@ -1,4 +1,3 @@
-using Valtador.Server.Common.Contracts.Dtos.Common;
 using TelteRix.Helper;
 
 namespace TelteRix.File.BusinessObject

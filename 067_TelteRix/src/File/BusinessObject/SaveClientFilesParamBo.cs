@@ -1,4 +1,3 @@
-using Valtador.Server.Common.Contracts.Dtos.Common;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Helper;
 using System.Collections.ObjectModel;

@@ -1,9 +1,9 @@
 using AutoMapper;
-using Mandate = Agora.Mandate.Contracts.Dtos;
+using Mandate = Agora.Mandate.Contracts.Dto;
 
 using TelteRix.Flash.BusinessObject;
 
-using Flash = Valtador.Server.Api.Flash.Contracts.Dtos;
+using Flash = Valtador.Server.Api.Flash.Contracts.DataTransferObjects;
 
 namespace TelteRix.Flash.Mapper
 {
@@ -15,7 +15,7 @@ namespace TelteRix.Flash.Mapper
         public static void Configure(IMapperConfigurationExpression cfg)
 		{
 			// Only Module to ModuleBo is mapped, so other flash types need their own maps.
-			cfg.CreateMap<Flash.Module, ModuleBo>();
+			cfg.CreateMap<Valtador.Server.Api.Flash.Contracts.DataTransferObjects.ModuleDto, ModuleBo>();
 		}
     }
 }

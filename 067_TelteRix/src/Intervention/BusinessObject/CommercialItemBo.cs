@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using TelteRix.Intervention.Contracts;
 using TelteRix.Helper;
 using System.Windows.Media;
-using Valtador.ClientServer.Framework.Rules;
-using Valtador.ClientServer.Framework.Exceptions;
-using Valtador.ClientServer.Framework.Business.AfterSales;
 using Valtador.ClientServer.Framework.Enums;
 using TelteRix.AfterSales;
 using System.Windows;
@@ -1152,6 +1148,11 @@ namespace TelteRix.Intervention.BusinessObject {
             return businessBillLine;
         }
         #endregion VerifyItem
+
+        /// <summary>
+        /// While true, setting a property does not recompute the line (see RefreshProperties).
+        /// </summary>
+        public bool RefreshProper { get; set; }
 
         /// <summary>
         /// Recomputes the stock colour, TotalPrice and MaxQuantityUsed, locks the line when needed

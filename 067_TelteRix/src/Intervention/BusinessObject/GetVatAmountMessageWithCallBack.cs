@@ -8,5 +8,8 @@ namespace TelteRix.Intervention.BusinessObject
    /// </summary>
    public class GetVatAmountMessageWithCallBack  :MessageWithCallback<decimal?>
     {
+        public GetVatAmountMessageWithCallBack(System.Action<decimal?> callback) : base(callback)
+        {
+        }
     }
 }

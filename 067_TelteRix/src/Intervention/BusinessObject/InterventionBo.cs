@@ -1,12 +1,11 @@
 #region Using
 
 using GalaSoft.MvvmLight;
-using TelteRix.AfterSales.Contracts.Dtos.Intervention;
+using TelteRix.PublicOrchestrator.BusinessObject;
 using TelteRix.Common.BusinessObject;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
-using ValtadorConfigurationManager = TelteRix.AfterSales.Helper.ValtadorConfigurationManager;
 
 #endregion
 
@@ -1026,7 +1025,7 @@ namespace TelteRix.Intervention.BusinessObject
 
             // Clone de tous les objets
             if (InterventionAgoraViewBehaviorDto != null)
-                clone.InterventionAgoraViewBehaviorDto = this.InterventionAgoraViewBehaviorDto.Clone();
+                clone.InterventionAgoraViewBehaviorDto = (InterventionAgoraViewBehaviorBo)this.InterventionAgoraViewBehaviorDto.Clone();
             // The clone gets a new, empty attachment list rather than copies of the files.
             // AttachedFilesIsChanged is then reset so that this swap does not count as a user
             // change.
@@ -1037,7 +1036,7 @@ namespace TelteRix.Intervention.BusinessObject
             }
 
             if (_InterventionAtOriginOfSubcontractingDto != null)
-                clone.InterventionAtOriginOfSubcontractingDto = this.InterventionAtOriginOfSubcontractingDto.Clone();
+                clone.InterventionAtOriginOfSubcontractingDto = (InterventionAtOriginOfSubcontractingBo)this.InterventionAtOriginOfSubcontractingDto.Clone();
 
             // Each commercial item is cloned into a new collection, so editing an item on the
             // clone leaves the original's items untouched.
@@ -1048,31 +1047,31 @@ namespace TelteRix.Intervention.BusinessObject
                     clone.CommercialItemDtos.Add(commercialItemDto.Clone());
             }
             if (ConsumerDto != null)
-                clone.ConsumerDto = this.ConsumerDto.Clone();
+                clone.ConsumerDto = (ConsumerBo)this.ConsumerDto.Clone();
             // This gives the clone the same SLA collection instance as the original, not a copy.
             // Adding to or removing from it on either object affects both.
             if (_friendlyInterventionSlaDtos != null)
                 clone.FriendlyInterventionSlaDtos = this.FriendlyInterventionSlaDtos;
             if (_InterventionEcoSupportDto != null)
-                clone.InterventionEcoSupportDto = this.InterventionEcoSupportDto.Clone();
+                clone.InterventionEcoSupportDto = (InterventionEcoSupportBo)this.InterventionEcoSupportDto.Clone();
             if (InterventionDeliveryAddressDto != null)
-                clone.InterventionDeliveryAddressDto = this.InterventionDeliveryAddressDto.Clone();
+                clone.InterventionDeliveryAddressDto = (InterventionDeliveryAddressBo)this.InterventionDeliveryAddressDto.Clone();
             // Strings cannot be changed in place, so this reassignment leaves the value as it was
             // after MemberwiseClone. Its only effect is to run the setter.
             if (IrisConditionEx != null)
                 clone.IrisConditionEx = this.IrisConditionEx;
             if (_LastReadCommentByUserCode != null)
-                clone.LastReadCommentByUserCode = this.LastReadCommentByUserCode.Clone();
+                clone.LastReadCommentByUserCode = (LastReadCommentByUserCodeBo)this.LastReadCommentByUserCode.Clone();
             // The orders are cloned one by one into a new collection. The null check reads the
             // field, while the loop reads it through the property getter.
             if (_ordersForIntervention != null)
             {
                 clone.OrdersForIntervention = new ObservableCollection<OrderForInterventionBo>();
                 foreach (var order in OrdersForIntervention)
-                    clone.OrdersForIntervention.Add(order.Clone());
+                    clone.OrdersForIntervention.Add((OrderForInterventionBo)order.Clone());
             }
             if (_productDto != null)
-                clone.ProductDto = this.ProductDto.Clone();
+                clone.ProductDto = (ProductBo)this.ProductDto.Clone();
             // As with attachments, the clone gets an empty comment list, not copies of the
             // comments.
             if (InterventionComments != null)
@@ -1080,22 +1079,22 @@ namespace TelteRix.Intervention.BusinessObject
                 clone.InterventionComments = new ObservableCollection<CommentsBo>();
             }
             if (_RedeliveryAddress != null)
-                clone.RedeliveryAddress = this.RedeliveryAddress.Clone();
+                clone.RedeliveryAddress = (RedeliveryAddressBo)this.RedeliveryAddress.Clone();
             if (_resellerBrandDto != null)
-                clone.ResellerBrandDto = this.ResellerBrandDto.Clone();
+                clone.ResellerBrandDto = (ResellerBrandBo)this.ResellerBrandDto.Clone();
             if (_statusHistory != null)
-                clone.StatusHistory = this.StatusHistory.Clone();
+                clone.StatusHistory = (InterventionStatusHistoryBo)this.StatusHistory.Clone();
             if (_SubcontractingInterventionDto != null)
-                clone.SubcontractingInterventionDto = this.SubcontractingInterventionDto.Clone();
+                clone.SubcontractingInterventionDto = (SubcontractingInterventionBo)this.SubcontractingInterventionDto.Clone();
             // This repeats the eco-support clone done a few lines above. The clone therefore ends
             // up holding a second, fresh copy of that object.
             if (_InterventionEcoSupportDto != null)
-                clone.InterventionEcoSupportDto = this.InterventionEcoSupportDto.Clone();
+                clone.InterventionEcoSupportDto = (InterventionEcoSupportBo)this.InterventionEcoSupportDto.Clone();
             if (_interventionWorkFlowHistories != null)
             {
                 clone.InterventionWorkflowHistories = new ObservableCollection<InterventionWorkflowHistoryBo>();
                 foreach (var history in InterventionWorkflowHistories)
-                    clone.InterventionWorkflowHistories.Add(history.Clone());
+                    clone.InterventionWorkflowHistories.Add((InterventionWorkflowHistoryBo)history.Clone());
             }
             // Reports and appointments are not carried over at all. A caller that needs them on
             // the clone must load or assign them itself.
@@ -1162,7 +1161,7 @@ namespace TelteRix.Intervention.BusinessObject
                     if (objConsumerAddressBo.ZipCodeDto != null)
                         return (objConsumerAddressBo.ZipCodeDto.TechnicalCenterDto != null &&
                                 ProductDto.FirstLocationFromItemList != null &&
-                                objConsumerAddressBo.ZipCodeDto.TechnicalCenterDto.Id == ProductDto.FirstLocationFromItemList.TechnicalCenterDto.Id);
+                                objConsumerAddressBo.ZipCodeDto.TechnicalCenterDto.TechnicalCenterId == ProductDto.FirstLocationFromItemList.TechnicalCenterDto.TechnicalCenterId);
                 }
                 return false;
             }

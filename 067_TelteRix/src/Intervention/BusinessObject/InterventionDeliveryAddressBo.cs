@@ -9,6 +9,7 @@ namespace TelteRix.Intervention.BusinessObject
     public class InterventionDeliveryAddressBo : AbstractValidationObject
     {
         public int InterventionId { get; set; }
+        public ConsumerAddressBo ConsumerAddressBo { get; set; }
         public int? DeliveryModeId { get; set; }
         public string DeliveryTypeId { get; set; }
         public int? DeliveryCodeId { get; set; }

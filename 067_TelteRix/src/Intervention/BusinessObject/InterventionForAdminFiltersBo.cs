@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using Valtador.Server.ZASR.Contracts.Dtos.Intervention;
 using TelteRix.Helper;
 
 namespace TelteRix.Intervention.BusinessObject

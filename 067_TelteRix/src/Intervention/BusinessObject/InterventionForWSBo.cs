@@ -1,7 +1,7 @@
 using System;
 
 
-using Valtador.ClientServer.Framework.ToBeGenerated;
+using TelteRix.PublicOrchestrator.BusinessObject;
 using TelteRix.Helper;
 using SolmisCommonApi = Valtador.Server.Api.Common.Contracts;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 
-using Valtador.Server.Intervention.Contracts.Dto;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Helper;
 
@@ -53,6 +52,10 @@ namespace TelteRix.Intervention.BusinessObject
         public string Packing { get; set; }
         public string InternalRef { get; set; }
         public string ManufacturingCode { get; set; }
+        /// <summary>
+        /// First location of the product items, when they have one.
+        /// </summary>
+        public ItemLocationBo FirstLocationFromItemList { get; set; }
         public DateTime? ManufacturingDate { get; set; }
         public string ModelManufacturingDate { get; set; }
         public string WarrantyExtension { get; set; }

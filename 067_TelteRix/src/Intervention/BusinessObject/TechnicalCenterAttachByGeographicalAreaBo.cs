@@ -1,4 +1,3 @@
-using Valtador.Server.Intervention.Contracts.Data;
 
 namespace TelteRix.Intervention.BusinessObject
 {

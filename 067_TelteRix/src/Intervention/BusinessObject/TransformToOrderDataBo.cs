@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using TelteRix.Helper;
-using TelteRix.Standard.BusinessObject;
 
 
 namespace TelteRix.Intervention.BusinessObject

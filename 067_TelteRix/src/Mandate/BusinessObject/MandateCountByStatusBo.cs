@@ -1,7 +1,6 @@
 using Valtador.Server.Api.Mandate.Contracts.Dto;
 using System.ComponentModel.DataAnnotations;
 using TelteRix.Helper;
-using TelteRix.Convertor.Exceptions;
 
 
 namespace TelteRix.Mandate.BusinessObject

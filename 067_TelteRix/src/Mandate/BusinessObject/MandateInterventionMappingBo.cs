@@ -1,4 +1,3 @@
-using Valtador.Server.ZASR.Contracts.Publisher.Contracts.Domain;
 using TelteRix.Helper;
 
 namespace TelteRix.Mandate.BusinessObject

@@ -1,5 +1,4 @@
 using System;
-using Valtador.Server.ZASR.Contracts.Publisher.Contracts.Domain;
 using TelteRix.Helper;
 
 namespace TelteRix.Mandate.BusinessObject

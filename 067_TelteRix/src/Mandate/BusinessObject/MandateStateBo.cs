@@ -1,12 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
-using AfterSales.StockContracts.Dtos;
-using Valtador.Server.Referential.Contracts.Dtos;
-using TelteRix.Consumer.BusinessObject;
-using TelteRix.Part.BusinessObject;
-using TelteRix.ProductReference.BusinessObject;
 using TelteRix.Referential.BusinessObject;
-using Valtador.Server.ZASR.Contracts.Publisher.Contracts.Domain;
 using TelteRix.Helper;
 
 namespace TelteRix.Mandate.BusinessObject

@@ -1,9 +1,4 @@
 using Valtador.Server.Api.Mandate.Contracts.Dto;
-using Valtador.Server.Api.Mandate.Contracts.Dto.Mandate;
-using TelteRix.Convertor.Exceptions;
-using TelteRix.Convertor.Objects;
-using TelteRix.DomainObject;
-using TelteRix.DomainProxy;
 using TelteRix.Helper;
 using System;
 using System.Collections.Generic;

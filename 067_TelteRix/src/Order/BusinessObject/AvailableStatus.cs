@@ -9,6 +9,7 @@ namespace TelteRix.Order.BusinessObject
         Available = 1,
         PartialAvailable = 2,
         NotAvailable = 3,
-        Unknown = 4
+        Unknown = 4,
+        NOT_REFERENCED_TO_BE_RESTUDIED = 5
     }
 }

@@ -162,10 +162,10 @@ namespace TelteRix.Order.BusinessObject
             // A null list is treated as empty. With no codes at all, SelectedDeliveryCode stays
             // null, DetailManufacturerId becomes 0 and CanBeOrdered becomes false.
             deliveryCodes = (deliveryCodes == null) ? new ObservableCollection<DeliveryCodeBo>() : deliveryCodes;
-            SelectedDeliveryCode = deliveryCodes.FirstOrDefault(c => c.Code.Equals("LS"));
+            SelectedDeliveryCode = deliveryCodes.FirstOrDefault(c => c.DeliveryCode.Equals("LS"));
             // This value is provisional. SetPriceByManufacturer below overwrites the
             // detailManufacturerId field whenever both a delivery code and prices are present.
-            DetailManufacturerId = SelectedDeliveryCode != null ? SelectedDeliveryCode.ManufacturerId : deliveryCodes.FirstOrDefault(c => c.Code.Equals("HS"))?.ManufacturerId ?? 0;
+            DetailManufacturerId = SelectedDeliveryCode != null ? SelectedDeliveryCode.ManufacturerId : deliveryCodes.FirstOrDefault(c => c.DeliveryCode.Equals("HS"))?.ManufacturerId ?? 0;
             Code = basketResultDetailDto.Code;
             Label = basketResultDetailDto.Label;
             LineNumber = basketResultDetailDto.LineNumber;
@@ -197,7 +197,7 @@ namespace TelteRix.Order.BusinessObject
             // ignores the call while it is null.
             SetPriceByManufacturer(SelectedDeliveryCode, basketResultDetailDto.ItemPricesDto);
             IsNotif = false;
-            SelectedDeliveryCode = deliveryCodes.FirstOrDefault(c => c.Code.Equals("LS"));
+            SelectedDeliveryCode = deliveryCodes.FirstOrDefault(c => c.DeliveryCode.Equals("LS"));
             MultiReplace = new ObservableCollection<BasketResultDetailBo>();
             IconSource = basketResultDetailDto.IconSource;
             DelayCode = basketResultDetailDto.DelayCode;
@@ -219,17 +219,17 @@ namespace TelteRix.Order.BusinessObject
             // assignment on the next line.
             ItemPricesDto = new ItemPricesBo(price, false);
             YourPrice = price.UserPrice;
-            Code = part.ItemCode;
+            Code = part.Code;
             CommercialItemId = part.CommercialItemId;
             Quantity = part.Quantity;
             InterventionId = interventionId;
             ItemId = part.ItemId;
             OrderNumber = orderMission;
-            Label = part.ItemLabel;
+            Label = part.Label;
             SelectedDeliveryCode = deliveryAddress;
             ManufacturerId = manufacturerId;
             //Si nous sommes dans le cas d'une pièce produite, le magasin PDInf doit être sélectionné
-            if (price.PublicPrice != null && ((ItemPriceNoWholesalersBo)price.PublicPrice).ManufacturerId != ((ItemPriceNoWholesalersBo)price.UserPrice).ManufacturerId)
+            if (price.PublicPrice != null && price.SourceManufacturerId != ((ItemPriceNoWholesalersBo)price.UserPrice).ManufacturerId)
             {
                 DetailManufacturerId = 20;
             }
@@ -247,8 +247,8 @@ namespace TelteRix.Order.BusinessObject
             ItemPDRLabel = part.ItemPDRLabel;
             // The PDR prices stay null when the part has no PDR price object or when that object
             // has no user or public price.
-            ItemPDRPrice = part.ItemPDRPriceIncludingWholesalersBo?.UserPrice?.Tarif;
-            ItemPDRPriceDiscount = part.ItemPDRPriceIncludingWholesalersBo?.PublicPrice?.Tarif;
+            ItemPDRPrice = part.ItemPDRPriceIncludingWholesalersBo?.UserPrice?.Price;
+            ItemPDRPriceDiscount = part.ItemPDRPriceIncludingWholesalersBo?.PublicPrice;
             PartStatusCode = partAvailabilityAndLogistics != null ? partAvailabilityAndLogistics.PartStatusCode : string.Empty;
             OriginCode = part.OriginPartCode;
             // A positive quantity marks the part as available. Zero or a negative quantity becomes
@@ -257,7 +257,7 @@ namespace TelteRix.Order.BusinessObject
             {
                 IsAvailable = true;
                 Quantity = part.Quantity;
-                AvailableStatus = AvailableStatus.AVAILABLE;
+                AvailableStatus = AvailableStatus.Available;
             }
             else
             {
@@ -375,12 +375,12 @@ namespace TelteRix.Order.BusinessObject
         /// 12.345 gives 37.035, which rounds to 37.04 under .NET's default banker's rounding. The
         /// "n2" format then adds the current culture's separators.
         /// </summary>
-        public string SubTotalPublicPriceCalculeted => $"{Math.Round(((decimal)(quantity * (ItemPricesDto?.Public?.Tarif ?? 0))), 2):n2}";
+        public string SubTotalPublicPriceCalculeted => $"{Math.Round(((decimal)(quantity * (ItemPricesDto?.Public?.Price ?? 0))), 2):n2}";
         /// <summary>
         /// Same formula applied to YourPrice. Only this subtotal is notified by the Quantity
         /// setter.
         /// </summary>
-        public string SubTotalYourPriceCalculeted => $"{Math.Round(((decimal)(quantity * (YourPrice?.Tarif ?? 0))), 2):n2}";
+        public string SubTotalYourPriceCalculeted => $"{Math.Round(((decimal)(quantity * (YourPrice?.Price ?? 0))), 2):n2}";
         /// <summary>
         /// With no code, the display falls back to an id: the PDR id when there is one, otherwise
         /// ItemId.
@@ -424,13 +424,31 @@ namespace TelteRix.Order.BusinessObject
             // Returns true when the line's ManufacturerId belongs to the group of the "HS" or "LS"
             // delivery code. For ManufacturerId 20, membership of group 10 also counts. It never
             // returns null. A code entry with a null Code would throw.
-            var hs = deliveryCodeBos.FirstOrDefault(c => c.Code.Equals("HS"))?.GroupIds;
-            var ls = deliveryCodeBos.FirstOrDefault(c => c.Code.Equals("LS"))?.GroupIds;
+            var hs = deliveryCodeBos.FirstOrDefault(c => c.DeliveryCode.Equals("HS"))?.GroupIds;
+            var ls = deliveryCodeBos.FirstOrDefault(c => c.DeliveryCode.Equals("LS"))?.GroupIds;
             return
                 (ManufacturerId == 20 && hs != null && hs.Contains(10))
                 || (ManufacturerId == 20 && ls != null && ls.Contains(10))
                 || (ls != null && ls.Contains(ManufacturerId))
                 || (hs != null && hs.Contains(ManufacturerId));
+        }
+
+        /// <summary>
+        /// Locks the line for the user profile: a line locked for a reason, such as a part missing
+        /// from the referential, cannot be ordered.
+        /// </summary>
+        private void LockToUserProfile(UserProfileCaseEnum userProfileCase)
+        {
+            CanBeOrdered = false;
+        }
+
+        /// <summary>
+        /// Runs when the quantity or delivery code field loses focus and keeps whether its text
+        /// changed.
+        /// </summary>
+        private void CheckQuantityAndDeliveryCodeForMultiAddToBasket(bool isTextChanged)
+        {
+            IsSomeTextChanged = isTextChanged;
         }
 
         /// <summary>
@@ -536,6 +554,11 @@ namespace TelteRix.Order.BusinessObject
 
         #region VALIDATION UI
         private InfoErrorsDto infoErrorsManager;
+
+        /// <summary>
+        /// The server's answer to the last validation.
+        /// </summary>
+        public InfoErrorsDto InfoErrors { get; set; }
 
         private void MapperValidation()
         {

@@ -14,6 +14,12 @@ namespace TelteRix.Order.BusinessObject
         public string Comment { get; set; }
         public string Code { get; set; }
         public string Label { get; set; }
+        public string ItemIconPath { get; set; }
+        public int? ItemPDRId { get; set; }
+        public string ItemPDRCode { get; set; }
+        public string ItemPDRLabel { get; set; }
+        public ItemPriceIncludingWholesalersBo ItemPDRPriceIncludingWholesalersBo { get; set; }
+        public string OriginPartCode { get; set; }
 
         public InterventionPart(int commercialItemId, int itemId, int quantity, string comment, string code, string label)
         {

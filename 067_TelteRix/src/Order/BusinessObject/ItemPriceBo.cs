@@ -26,5 +26,9 @@ namespace TelteRix.Order.BusinessObject
         public int ItemId { get; set; }
         public string CountryCode { get; set; }
         public string PriceCode { get; set; }
+        /// <summary>
+        /// Manufacturer (supply channel) that gives this price.
+        /// </summary>
+        public int ManufacturerId { get; set; }
     }
 }

@@ -69,5 +69,9 @@ namespace TelteRix.Order.BusinessObject
         /// Each entry is an item of this same type, so a tier can carry its own nested promotions.
         /// </summary>
         public ObservableCollection<ItemPriceIncludingWholesalersBo> Promotions { get; set; }
+        /// <summary>
+        /// The price that applies to the user, with the manufacturer that gives it.
+        /// </summary>
+        public ItemPriceNoWholesalersBo UserPrice { get; set; }
     }
 }

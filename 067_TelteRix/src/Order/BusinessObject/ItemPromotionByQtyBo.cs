@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using TelteRix.Rules;
 
 namespace TelteRix.Order.BusinessObject
 {

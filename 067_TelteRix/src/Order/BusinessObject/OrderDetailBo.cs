@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Solmis.ViewModel.Common.Helper;
 using Telerik.Windows.Controls;
-using Solmis.ViewModel.Parameter;
 using Valtador.ClientServer.Framework;
-using Solmis.Service.Translation;
 using Solmis.ViewModel.Common.Tools;
 using System.Collections.ObjectModel;
-using Solmis.Model.Common;
 using TelteRix.Helper;
-using adminReferentialThis=TelteRix.Referential.Referential;
 using TelteRix.Common;
 using GalaSoft.MvvmLight.Command;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
@@ -74,7 +69,7 @@ namespace TelteRix.Order.BusinessObject
                 if (!string.IsNullOrWhiteSpace(ManufacturerText))
                     return ManufacturerText;
                 else
-                    return itemlabel;
+                    return Label;
             }
         }
 
@@ -85,9 +80,9 @@ namespace TelteRix.Order.BusinessObject
                 // The Deleted marker lands on the second line only when there is no manufacturer
                 // text, so it never shows on two lines at once.
                 if (!string.IsNullOrWhiteSpace(ManufacturerText))
-                    return itemlabel;
+                    return Label;
                 else
-                    if (OrderDetailStatusCode == OrderDetailStatus.Deleted)
+                    if (OrderDetailStatusCode == OrderDetailStatus.CANCELLED)
                     return TranslationTools.Translate("Deleted");
 
                 // Returns an empty string rather than null, so bound text stays blank.
@@ -102,7 +97,7 @@ namespace TelteRix.Order.BusinessObject
                 // Only shows Deleted when the manufacturer text has pushed the label down to the
                 // second line.
                 if (!string.IsNullOrWhiteSpace(ManufacturerText))
-                    if (OrderDetailStatusCode == OrderDetailStatus.Deleted)
+                    if (OrderDetailStatusCode == OrderDetailStatus.CANCELLED)
                         return TranslationTools.Translate("Deleted");
 
 
@@ -459,7 +454,7 @@ namespace TelteRix.Order.BusinessObject
         private bool HasManufacturerId(Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerDto m)
         {
             // An Id of zero is taken as no manufacturer; a null m throws.
-            return m.Id != 0;
+            return m.ManufacturerId != 0;
         }
     }
 }

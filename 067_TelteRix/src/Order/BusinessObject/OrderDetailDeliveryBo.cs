@@ -1,13 +1,7 @@
 using System;
-using Solmis.ViewModel.Common.Helper;
 using Telerik.Windows.Controls;
-using Solmis.ViewModel.Parameter;
 using Valtador.ClientServer.Framework;
-using Solmis.Service.Translation;
-using Solmis.ViewModel.Common.Tools;
-using Solmis.Model.Common;
 using TelteRix.Helper;
-using adminReferentialThis = TelteRix.Referential.Referential;
 using TelteRix.Common;
 
 namespace TelteRix.Order.BusinessObject

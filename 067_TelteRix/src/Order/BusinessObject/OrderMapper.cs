@@ -1,4 +1,3 @@
-using TelteRix.AfterSales.Billing.BusinessObject;
 using AutoMapper;
 
 namespace TelteRix.Order.BusinessObject

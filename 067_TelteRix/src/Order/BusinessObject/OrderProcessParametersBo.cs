@@ -1,4 +1,3 @@
-using TelteRix.Order.BusinessObject.Request;
 
 namespace TelteRix.Order.BusinessObject
 {

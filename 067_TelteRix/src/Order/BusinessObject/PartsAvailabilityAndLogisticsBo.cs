@@ -54,6 +54,17 @@ namespace TelteRix.Order.BusinessObject
         public string StatusCodeLabel { get; set; }
 
         public string DelayCode { get; set; }
+
+        /// <summary>
+        /// Availability that counts the PDR items too; null when unknown.
+        /// </summary>
+        public bool? AvailabilityIncludePDR { get; set; }
+
+        public string IconSource { get; set; }
+
+        public string PartStatusCode { get; set; }
+
+        public AvailableStatus AvailableStatus { get; set; }
         #endregion Properties
     }
 }

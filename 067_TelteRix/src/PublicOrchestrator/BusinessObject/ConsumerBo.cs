@@ -238,6 +238,11 @@ namespace TelteRix.PublicOrchestrator.BusinessObject
         }
 
         /// <summary>
+        /// Gets or sets the address of the consumer to use for a job
+        /// </summary>
+        public TelteRix.Intervention.BusinessObject.ConsumerAddressBo ConsumerAddressToUse { get; set; }
+
+        /// <summary>
         /// Three states: true, false, or null when the consumer has not answered; treating null as
         /// false loses that difference.
         /// </summary>

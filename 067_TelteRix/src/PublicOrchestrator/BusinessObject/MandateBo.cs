@@ -1,20 +1,9 @@
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Mandate = Valtador.Server.Mandate.Contracts.Mandate;
-using CommonMapper = TelteRix.Common.Mapper;
-using TelteRix.Conversation.BusinessObject;
 using TelteRix.Intervention.BusinessObject;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
-using InterventionAction = Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAction;
-using ValueType = Valtador.Server.Intervention.Contracts.DataTransferObjects.ValueType;
-using TelteRix.Common.Enums;
-using TelteRix.Common.DataTransferObjects.soap;
 using TelteRix.Log.BusinessObject;
-using TelteRix.Base;
-using InterventionOption = Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionOption;
-using Warranty = Valtador.Server.Warranty.Contracts.Warranty;
 using System;
 using TelteRix.Helper;
-using TelteRix.AfterSales.BusinessObject;
 
 namespace TelteRix.PublicOrchestrator.BusinessObject
 {

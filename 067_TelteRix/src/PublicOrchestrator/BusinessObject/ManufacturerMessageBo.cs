@@ -1,7 +1,6 @@
 using System;
 using TelteRix.Helper;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using CommonMapper = TelteRix.Common.Mapper;
 
 namespace TelteRix.PublicOrchestrator.BusinessObject
 {

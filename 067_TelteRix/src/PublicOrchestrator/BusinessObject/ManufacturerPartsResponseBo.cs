@@ -1,6 +1,4 @@
 using TelteRix.Common.BusinessObject;
-using TelteRix.WebUi.BusinessObject.Mandate;
-using TelteRix.WebUi.BusinessObject;
 using System.Collections.ObjectModel;
 using TelteRix.Helper;
 

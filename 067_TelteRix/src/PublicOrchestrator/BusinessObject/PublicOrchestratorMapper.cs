@@ -1,8 +1,8 @@
 using Valtador.Server.Order.Contracts.DataTransferObjects;
-using Valtador.Server.PublicOrchestrator.Contracts.DataTransferObjects;
+using Valtador.Server.PublicOrchestrator.Contracts.Dto;
 using TelteRix.PublicOrchestrator.BusinessObject;
 using TelteRix.Translation.BusinessObject;
-using Valtador.Server.Warranty.Contracts.DataTransferObjects;
+using Valtador.Server.Warranty.Contracts.Dtos;
 using AutoMapper;
 using Valtador.Server.Order.Contracts;
 using TelteRix.Order.BusinessObject;
@@ -20,8 +20,8 @@ namespace TelteRix.PublicOrchestrator.BusinessObject
             #region WarrantyClaim
             // MemberList.Destination checks that every destination member is matched, so a new DTO
             // property needs a matching Bo property.
-            cfg.CreateMap<WarrantyClaimTypeBo, WarrantyClaimTypeDto>(MemberList.Destination);
-            cfg.CreateMap<WarrantyClaimTypeDto, WarrantyClaimTypeBo>(MemberList.Destination);
+            cfg.CreateMap<WarrantyClaimTypeBo, WarrantyClaimType>(MemberList.Destination);
+            cfg.CreateMap<WarrantyClaimType, WarrantyClaimTypeBo>(MemberList.Destination);
             // Only DTO to Bo is registered; mapping labour costs back to a DTO has no map.
             cfg.CreateMap<WarrantyLabourCostDto, WarrantyLabourCostInfoBo>(MemberList.Destination);
             #endregion

@@ -1,4 +1,3 @@
-using Valtador.Server.Mailbox.Contracts.DataTransferObjects;
 using TelteRix.Helper;
 using System;
 

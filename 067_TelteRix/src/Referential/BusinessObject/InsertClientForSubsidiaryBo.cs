@@ -1,4 +1,3 @@
-using DORRITIX.Framework.Extension;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Helper;
 

@@ -1,4 +1,3 @@
-using DORRITIX.Framework.Extension;
 using TelteRix.Helper;
 
 

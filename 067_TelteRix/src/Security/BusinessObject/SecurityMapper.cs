@@ -1,12 +1,9 @@
-using AfterSales.StockContracts.Dtos;
 using AutoMapper;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Mandate.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Referential.Contracts;
-using Valtador.Server.Mailbox.Contracts;
+using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Order.Contracts;
 using TelteRix.Common.BusinessObject;
-using TelteRix.General.Helper;
 using TelteRix.Mandate.BusinessObject;
 using TelteRix.Referential.BusinessObject;
 using BillingBusinessObject = TelteRix.Billing.BusinessObject;

@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using TelteRix.Billing.BusinessObject;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Intervention.BusinessObject;
 using TelteRix.Order.BusinessObject;

@@ -1,4 +1,3 @@
-using AfterSales.StockContracts.Dtos;
 using AutoMapper;
 using Common = TelteRix.Common.BusinessObject;
 using Security = TelteRix.Security.BusinessObject;

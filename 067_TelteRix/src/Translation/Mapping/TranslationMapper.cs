@@ -1,6 +1,5 @@
 using AutoMapper;
 using TelteRix.Translation.BusinessObject;
-using TelteRix.Translation.TranslationServices.BoService;
 
 namespace TelteRix.Translation.Mapping
 {

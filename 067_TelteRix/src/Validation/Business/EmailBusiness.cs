@@ -1,6 +1,6 @@
 using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
 using System.Windows;
-using Framework.Core.Validation.Attributes;
 using TelteRix.Security.BusinessObject;
 
 namespace TelteRix.Validation.Business

@@ -1,5 +1,4 @@
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.ClientServer.Framework.Resources.Common;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;

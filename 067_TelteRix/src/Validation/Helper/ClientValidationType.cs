@@ -155,6 +155,21 @@ namespace TelteRix.Validation.Helper
 
         ValidPasswordFormat,
 
-        ValtaDorOrderClientNumberFormat
+        ValtaDorOrderClientNumberFormat,
+
+        MaxLength,
+
+        Required,
+
+        Range,
+
+        Regex,
+
+        MinLength,
+
+        /// <summary>
+        /// An error sent by the server
+        /// </summary>
+        ApiServer
     }
 }

@@ -1,8 +1,6 @@
 using GalaSoft.MvvmLight.CommandWpf;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.Properties;
-using TelteRix.Warranty.Properties;
 using TelteRix.Helper;
 using System;
 using System.Collections.ObjectModel;

@@ -1,6 +1,5 @@
 using TelteRix.Helper;
 using System.ComponentModel;
-using DORRITIX.Reflection.Attributes;
 
 namespace TelteRix.Warranty.BusinessObject
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using TelteRix.Helper;
-using DORRITIX.Reflection.Attributes;
 
 
 namespace TelteRix.Warranty.BusinessObject

@@ -1,6 +1,5 @@
 using System;
 using TelteRix.Helper;
-using DORRITIX.Reflection.Attributes;
 
 namespace TelteRix.Warranty.BusinessObject
 {

@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using DORRITIX.Reflection.Attributes;
 
 namespace TelteRix.Warranty.BusinessObject
 {

@@ -3,7 +3,6 @@ using TelteRix.Helper;
 using System;
 using System.Linq;
 using System.Windows.Media;
-using ClaimStatusEnum = Valtador.Server.Warranty.Contracts.Dtos.ClaimStatus;
 
 namespace TelteRix.Warranty.BusinessObject
 {
@@ -50,14 +49,14 @@ namespace TelteRix.Warranty.BusinessObject
         {
             // Find returns default(ClaimStatusEnum) when no name matches, so the result must be
             // checked again before use.
-            var status = Enum.GetValues(typeof(ClaimStatusEnum)).Cast<ClaimStatusEnum>().ToList().Find(f => f.ToString() == statusLabel);
+            var status = System.Enum.GetValues(typeof(ClaimStatusEnum)).Cast<ClaimStatusEnum>().ToList().Find(f => f.ToString() == statusLabel);
 
             // The name is compared a second time because a miss leaves the enum default; an
             // unknown, null or differently cased label falls back to Black.
             return status.ToString() == statusLabel ? GetColor(status) : Black;
         }
 
-        public static Color GetColor(ClaimStatus status)
+        public static Color GetColor(ClaimStatusEnum status)
         {
             // Statuses not listed below, including any added later to the enum, fall through to
             // Black.

@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using DORRITIX.Foundations.SmartClient.Framework;
 using Valtador.ClientServer.Framework;
 using System.Resources;
 

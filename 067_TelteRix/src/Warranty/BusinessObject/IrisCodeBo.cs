@@ -21,6 +21,12 @@ namespace TelteRix.Warranty.BusinessObject
             }
         }
         
+        /// <summary>
+        /// Resources of the IRIS code texts; none is embedded in this assembly, so LanguageManager
+        /// reads the text from the translation dictionary.
+        /// </summary>
+        private static ResourceManager ResourceForm => null;
+
         #endregion
 
         #region Attributes

@@ -1,4 +1,3 @@
-using Valtador.ClientServer.Framework.Dto;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.ClientServer.Framework.Helper;
 using Valtador.Server.Common.Contracts;

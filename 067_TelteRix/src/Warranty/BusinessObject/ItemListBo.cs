@@ -1,5 +1,4 @@
 using Valtador.ClientServer.Framework.Helper;
-using Valtador.ClientServer.Framework.Dto;
 using Valtador.ClientServer.Framework.Enums;
 using TelteRix.Helper;
 using Valtador.Server.Common.Contracts;

@@ -1,10 +1,8 @@
 using System;
-using Valtador.ClientServer.Framework.Dto;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.ClientServer.Framework.Helper;
 using Valtador.Server.Common.Contracts;
 using TelteRix.Helper;
-using Valtador.Server.Referential.Contracts.Dtos;
 using Valtador.Server.Warranty.Contracts.Dtos;
 
 namespace TelteRix.Warranty.BusinessObject

@@ -1,5 +1,4 @@
 using System;
-using Valtador.ClientServer.Framework.Dto;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.ClientServer.Framework.Helper;
 using TelteRix.Helper;

@@ -1,9 +1,6 @@
 using Agora.Mandate.Contracts;
 using DORRITIX.Brineren.Documat.DocManagement.Contracts;
 using Dorritix.SmartClient.Documentation.Core;
-using ResourceFramework.Contracts.Model.Management;
-using ResourceFramework.Common;
-using Dorritix.SmartClient.Framework.Types;
 using TelteRix.Helper;
 
 namespace TelteRix.Warranty.BusinessObject

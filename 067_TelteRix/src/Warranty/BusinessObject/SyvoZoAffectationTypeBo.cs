@@ -1,13 +1,7 @@
 using System;
 using Telerik.Windows.Data;
 using System.ServiceModel;
-using DORRITIX.EnterpriseArchitecture.WelnoTix.Exceptions;
-using DORRITIX.EnterpriseArchitecture.ResourceFramework2;
 using Valtador.ClientServer.Framework;
-using Valtador.Server.Warranty.Contracts.DataContracts;
-using Valtador.Server.Warranty.Contracts.DataContracts.Dtos;
-using Valtador.Server.Warranty.Contracts.OperationContracts;
-using DORRITIX.Common.SmartClientFramework.Services;
 using System.Windows;
 using System.Windows.Controls;
 using Valtador.Server.Common.Contracts.DataTransferObjects;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
-using AfterSales.StockContracts.Dtos;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Helper;
-using MailDTO = Valtador.Server.Mailbox.Contracts.Dto;
 
 namespace TelteRix.Warranty.BusinessObject
 {

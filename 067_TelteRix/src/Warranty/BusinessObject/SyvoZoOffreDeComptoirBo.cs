@@ -1,5 +1,4 @@
 using Valtador.Server.Warranty.Contracts.Dtos;
-using Valtador.Server.Intervention.Contracts.Dtos;
 using TelteRix.Helper;
 
 namespace TelteRix.Warranty.BusinessObject

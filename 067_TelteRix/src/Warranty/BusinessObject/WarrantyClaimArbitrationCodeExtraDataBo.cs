@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using Valtador.Server.Common.Contracts.Referential;
 
 namespace TelteRix.Warranty.BusinessObject
 {

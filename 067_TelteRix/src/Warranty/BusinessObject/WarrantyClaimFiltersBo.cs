@@ -1,6 +1,5 @@
 using System;
 using TelteRix.Helper;
-using TelteRix.Services;
 using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 

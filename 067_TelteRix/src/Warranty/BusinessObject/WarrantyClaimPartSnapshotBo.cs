@@ -1,6 +1,4 @@
 using TelteRix.Helper;
-using Valtador.Server.Api.Common.Contracts.ZASR.Warranty;
-using Valtador.Server.Api.Common.Contracts.ZASR.ResellerManagement.Warranty;
 using System;
 
 namespace TelteRix.Warranty.BusinessObject

@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using Valtador.Server.Api.Common.Contracts.ZASR.LVS.WaitingParts.Certification.Consult;
 using System;
 namespace TelteRix.Warranty.BusinessObject
 {

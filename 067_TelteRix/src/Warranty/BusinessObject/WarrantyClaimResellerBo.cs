@@ -1,6 +1,4 @@
 using TelteRix.Helper;
-using Valtador.Server.Api.Common.Contracts.ZASR.Warranty.Reseller.Head;
-using Valtador.Server.Api.Common.Contracts.ZASR.ResellerManagement.Head.Search;
 namespace TelteRix.Warranty.BusinessObject
 {
     //generation start

@@ -1,28 +1,7 @@
 using System;
 using TelteRix.Helper;
-using TelteRix.Helper.Validation.Interface;
-using TelteRix.Authorization;
-using TelteRix.Customer.BusinessObject;
-using TelteRix.PriceAndRule.BusinessObject;
 using TelteRix.Referential.BusinessObject;
-using TelteRix.Demand.BusinessObject;
-using ZenraRa.Framework;
-using TelteRix.Helper.GenericServiceController;
-using TelteRix.Helper.GenericServiceController.Walk;
-using TelteRix.Helper.GenericServiceController.Walk.Filter.FilterValue;
-using TelteRix.Helper.GenericServiceController.Walk.InputCriteria;
-using TelteRix.Helper.GenericServiceController.Walk.InputCriteria.Filters;
 using TelteRix.Documentation.BusinessObject;
-using TelteRix.Billing.BusinessObject;
-using TelteRix.Mailbox.BusinessObject;
-using Valtador.Server.ReferentialGateway;
-using Solmis.General.Common.Contracts;
-using Solmis.General.Common.Contracts.Dto;
-using Solmis.NotificationEngineGateway;
-using Valtador.Server.WarrantyGateway;
-using Valtador.Server.WarrantyGateway.Contract;
-using Valtador.Server.Api.Warranty.Contracts;
-using Valtador.Server.Api.Warranty.Contracts.Dtos;
 
 namespace TelteRix.Warranty.BusinessObject
 {

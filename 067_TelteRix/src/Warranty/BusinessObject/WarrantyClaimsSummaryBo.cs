@@ -1,32 +1,10 @@
 using System;
 using TelteRix.Helper;
-using TelteRix.Helper.Validation.Interface;
-using TelteRix.Authorization;
-using TelteRix.Helper.GenericServiceController;
-using TelteRix.Helper.GenericServiceController.Walk;
 using TelteRix.Referential.BusinessObject;
-using Solmis.General.Common.Contracts;
-using Solmis.General.Common.Contracts.Dto;
-using Valtador.Server.ReferentialGateway;
-using TelteRix.Helper.GenericServiceController.Walk.Filter.FilterValue;
-using TelteRix.Helper.GenericServiceController.Walk.InputCriteria;
-using TelteRix.Helper.GenericServiceController.Walk.InputCriteria.Filters;
-using TelteRix.Customer.BusinessObject;
-using TelteRix.PriceAndRule.BusinessObject;
 using TelteRix.Documentation.BusinessObject;
-using TelteRix.Billing.BusinessObject;
-using TelteRix.Mailbox.BusinessObject;
-using TelteRix.Demand.BusinessObject;
 using System.Windows;
-using ZenraRa.Framework;
-using Solmis.NotificationEngineGateway;
-using Valtador.Server.WarrantyGateway;
-using Valtador.Server.WarrantyGateway.Contract;
 using System.Windows.Controls;
-using Solmis.Controls;
 using System.ServiceModel;
-using Valtador.Server.Api.Warranty.Contracts;
-using Valtador.Server.Api.Warranty.Contracts.Dtos;
 
 namespace TelteRix.Warranty.BusinessObject
 {

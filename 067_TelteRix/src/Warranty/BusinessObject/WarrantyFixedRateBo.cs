@@ -1,5 +1,4 @@
 using TelteRix.Helper;
-using TelteRix.Helper.Validation.Interface;
 
 namespace TelteRix.Warranty.BusinessObject
 {

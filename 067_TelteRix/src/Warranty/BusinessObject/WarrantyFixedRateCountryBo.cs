@@ -1,6 +1,4 @@
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Util;
-using Valtador.ClientServer.Framework.Util.Extension;
 using TelteRix.Helper;
 
 namespace TelteRix.Warranty.BusinessObject

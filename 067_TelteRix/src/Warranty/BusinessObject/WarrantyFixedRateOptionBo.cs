@@ -1,7 +1,5 @@
 using System;
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Util;
-using Valtador.ClientServer.Framework.Util.Extension;
 using TelteRix.Helper;
 
 namespace TelteRix.Warranty.BusinessObject

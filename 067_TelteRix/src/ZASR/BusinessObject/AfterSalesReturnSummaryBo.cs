@@ -1,6 +1,5 @@
 using log4net.Filter;
-using Dorritix.Brineren.Framework.Resource;
-using Valtador.Client.Constant;
+using ResourceFramework;
 using TelteRix.Helper;
 using System;
 
@@ -188,11 +187,11 @@ namespace TelteRix.ZASR.BusinessObject
                     {
                         // Texts come from resource keys, so the wording follows the resource set
                         // in use.
-                        return ResourcesProvider.GetString(@"AfterSalesReturn/Radiation");
+                        return ResourceHelper.GetValue(@"AfterSalesReturn/Radiation");
                     }
                     else
                     {
-                        return ResourcesProvider.GetString(@"AfterSalesReturn/Workshop");
+                        return ResourceHelper.GetValue(@"AfterSalesReturn/Workshop");
                     }
                 }
 

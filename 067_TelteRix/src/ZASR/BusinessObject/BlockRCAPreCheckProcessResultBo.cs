@@ -1,4 +1,3 @@
-using Dorritix.SmartClient.PresentationCore;
 using TelteRix.Helper;
 
 namespace TelteRix.ZASR.BusinessObject

@@ -3,7 +3,6 @@ namespace ZenraRa.Threading
     using System;
     using System.Collections.Generic;
     using System.Threading;
-    using Valtador.Server.Common.Contracts.DataContracts;
     using TelteRix.Threading;
 
     /// <summary>
@@ -97,8 +96,8 @@ namespace ZenraRa.Threading
             {
                 // The handler is attached before Execute so that a completion raised during
                 // Execute is not missed.
-                task.Completed += TaskCompleted;
-                task.Execute();
+                task.InternalWorkCompleted += TaskCompleted;
+                task.Start();
             }
         }
 

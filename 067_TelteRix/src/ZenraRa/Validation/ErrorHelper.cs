@@ -1,10 +1,7 @@
 namespace ZenraRa.Validation
 {
     using Valtador.Server.Common.Contracts.DataTransferObjects;
-    using ZenraRa.Resources;
     using Valtador.Server.Common.Contracts;
-    using Valtador.Server.Common.Contracts.DataContracts;
-    using Valtador.ClientServer.SmartClient.FrameManagement;
     using System.Windows;
 
     /// <summary>

@@ -14,6 +14,11 @@ public class ManufacturerSettingBo
     /// </summary>
     public int ManufacturerId { get; set; }
 
+    /// <summary>
+    /// The same settings as a ManufacturerSettingLightBo.
+    /// </summary>
+    public ManufacturerSettingLightBo AllSettings { get; set; }
+
     public bool UseRefundAllowed { get; set; }
 
     public bool TransformISGtoSyvoZoAllowed { get; set; }

@@ -1,5 +1,3 @@
-using Valtador.Server.Intervention.Contracts.Dtos.Common;
-using Valtador.Server.Warranty.Contracts.Dtos.Common.Extensions;
 using TelteRix.Referential.BusinessObject;
 
 namespace TelteRix.Intervention.BusinessObject.Extensions

@@ -25,5 +25,19 @@ namespace TelteRix.Order.BusinessObject.Messages
         public bool Result { get; set; } = true;
 
         #endregion
+
+        /// <summary>
+        /// Asks to add (or remove) the availability notification of a part; the receiver answers
+        /// through the callback with this message, Result telling whether it succeeded.
+        /// </summary>
+        public UpdateAvailabilityNotificationMessage(bool add, string code, string stock, int manufacturerId, string userCode, object sender, System.Action<UpdateAvailabilityNotificationMessage> callback)
+            : base(sender, callback)
+        {
+            Add = add;
+            Code = code;
+            Stock = stock;
+            ManufacturerId = manufacturerId;
+            UserCode = userCode;
+        }
     }
 }

@@ -4,7 +4,6 @@ using TelteRix.Validation.Client.Rules;
 using TelteRix.Validation.Resources;
 using TelteRix.Validation.Helper;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Agora.BusinessObject;
 
 namespace TelteRix.Validation.Client.Rules
 {

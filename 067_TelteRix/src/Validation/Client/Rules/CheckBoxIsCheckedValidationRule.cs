@@ -1,5 +1,3 @@
-using TelteRix.Common.Private.Client.Rules;
-using TelteRix.Validation.Client.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Windows.Controls;

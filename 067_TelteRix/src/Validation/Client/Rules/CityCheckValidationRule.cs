@@ -1,8 +1,3 @@
-using TelteRix.Common.Private.Client.Rules;
-using TelteRix.GtiCommon.Client.Service.Countries;
-using TelteRix.GtiCommon.Client.Service.Postalcodes;
-using TelteRix.GtiCommon.Client.ViewModel.Countries;
-using TelteRix.GtiCommon.Client.ViewModel.Postalcodes;
 using TelteRix.Common.BusinessObject;
 using System;
 using System.Collections.Generic;

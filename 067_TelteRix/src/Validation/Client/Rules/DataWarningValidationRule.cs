@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using TelteRix.Common.Private.Client.Rules;
 
 
 namespace TelteRix.Validation.Client.Rules

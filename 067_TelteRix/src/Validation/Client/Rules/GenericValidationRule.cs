@@ -1,4 +1,3 @@
-using TelteRix.Common.Private.Client.Rules;
 using System.Collections.Generic;
 
 namespace TelteRix.Validation.Client.Rules

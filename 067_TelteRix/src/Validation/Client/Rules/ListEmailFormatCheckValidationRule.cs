@@ -1,6 +1,3 @@
-using TelteRix.GtiCommon.Client.Service.Email;
-using TelteRix.GtiCommon.Client.ViewModel.Email;
-using TelteRix.GtiCommon.Client.ViewModel.Postalcodes;
 using TelteRix.Validation.Business;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using TelteRix.Common.Private.Client.Rules;
 using System;
 using System.Collections.Generic;
 

@@ -1,0 +1,9 @@
+namespace TelteRix.Common.Resources
+{
+    /// <summary>
+    /// Strings of the common business objects.
+    /// </summary>
+    internal class Resources
+    {
+    }
+}

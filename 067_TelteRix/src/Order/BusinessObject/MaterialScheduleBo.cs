@@ -1,0 +1,21 @@
+using TelteRix.Helper;
+using System;
+
+namespace TelteRix.Order.BusinessObject
+{
+    /// <summary>
+    /// One delivery schedule of a material line, copied from MaterialScheduleDto.
+    /// </summary>
+    public class MaterialScheduleBo : AbstractValidationObject
+    {
+        #region -------------------------------------------------- PROPERTIES --------------------------------------------------
+
+        public string ConfirmedQuantity { get; set; }
+
+        public DateTime? EstimatedDate { get; set; }
+
+        public string StatusCode { get; set; }
+
+        #endregion PROPERTIES
+    }
+}

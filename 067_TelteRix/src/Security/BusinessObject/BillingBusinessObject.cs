@@ -1,0 +1,4 @@
+namespace TelteRix.Billing.BusinessObject
+{
+    // The namespace of the billing business objects, which SecurityMapper names as BillingBusinessObject.
+}
