@@ -5,57 +5,33 @@ namespace TelteRix.Proxies
     /// </summary>
     public class ProxyBilling : System.ServiceModel.ClientBase<Valtador.Server.Billing.Contracts.IBillingService>, Valtador.Server.Billing.Contracts.IBillingService
     {
-        /// <summary>
-        /// With no explicit base call, every constructor here runs the parameterless ClientBase
-        /// constructor, so ClientBase picks the endpoint from configuration on its own.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyBilling()
         {
         }
 
-        /// <summary>
-        /// The endpoint configuration name is not passed to the base class, so the base constructor
-        /// alone decides which endpoint is used.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyBilling(string endpointConfigurationName)
+        public ProxyBilling(string endpointConfigurationName) : base(endpointConfigurationName)
         {
         }
 
-        /// <summary>
-        /// Neither the configuration name nor the remote address string reaches the base class; the
-        /// endpoint comes from the parameterless base constructor.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyBilling(string endpointConfigurationName, string remoteAddress)
+        public ProxyBilling(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress)
         {
         }
 
-        /// <summary>
-        /// The given EndpointAddress is not forwarded, so a caller cannot point this instance at
-        /// another address through this overload.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyBilling(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress)
+        public ProxyBilling(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress)
         {
         }
 
-        /// <summary>
-        /// The binding and address are ignored; the channel is built from what the parameterless
-        /// base constructor resolves.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyBilling(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
+        public ProxyBilling(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress)
         {
         }
 
-        /// <summary>
-        /// The ATS code and password are not stored or attached to the channel, so nothing here
-        /// sends them as credentials with later calls.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyBilling(string endpointConfigurationName, string atsCode, string password)
+        public ProxyBilling(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName)
         {
         }
 
@@ -65,6 +41,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ActivePackForAccount(string UserCode)
         {
+            base.Channel.ActivePackForAccount(UserCode);
         }
 
         /// <summary>
@@ -75,9 +52,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CanLogIn(string atsCode)
         {
-            // Always true for any atsCode, including null or empty, and no call goes to the
-            // service, so callers get no login check from this method.
-            return true;
+            return base.Channel.CanLogIn(atsCode);
         }
 
         /// <summary>
@@ -87,9 +62,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.AfAtsPackDto CheckEvtadorPack(string atsCode)
         {
-            // Returns null for every atsCode. Callers must handle a null pack before reading any
-            // member of it.
-            return default(Valtador.Server.Billing.Contracts.Dtos.AfAtsPackDto);
+            return base.Channel.CheckEvtadorPack(atsCode);
         }
 
         /// <summary>
@@ -101,9 +74,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CheckAtsSeatPack(int manufacturerId, string countryCode)
         {
-            // Always true whatever manufacturerId and countryCode are, so a missing Seat pack is
-            // never reported.
-            return true;
+            return base.Channel.CheckAtsSeatPack(manufacturerId, countryCode);
         }
 
         /// <summary>
@@ -112,9 +83,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CheckContactInfoConfirmed(string userCode)
         {
-            // Always true for any userCode, null included, so every user counts as having
-            // confirmed their contact info.
-            return true;
+            return base.Channel.CheckContactInfoConfirmed(userCode);
         }
 
         /// <summary>
@@ -124,9 +93,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CheckIfUserIsBankruptAndWithoutPack(string UserCode)
         {
-            // Always true for any UserCode, so a caller branching on this result always takes the
-            // bankrupt-and-without-pack path.
-            return true;
+            return base.Channel.CheckIfUserIsBankruptAndWithoutPack(UserCode);
         }
 
         /// <summary>
@@ -137,9 +104,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CreateEvtaDorPack(string atsCode, int quantity)
         {
-            // Reports success for any atsCode and quantity, including zero or negative quantities,
-            // and no pack is created.
-            return true;
+            return base.Channel.CreateEvtaDorPack(atsCode, quantity);
         }
 
         /// <summary>
@@ -151,9 +116,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string CreateInvoiceFromExistingOne(string invoiceNumberOfExistingInvoice, Valtador.Server.Billing.Contracts.Dtos.PacksInvoicePrintDtos invoice, string language)
         {
-            // Returns null instead of a new invoice number, and neither the existing invoice
-            // number nor the invoice details are read.
-            return default(string);
+            return base.Channel.CreateInvoiceFromExistingOne(invoiceNumberOfExistingInvoice, invoice, language);
         }
 
         /// <summary>
@@ -164,9 +127,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool DeleteUserPreferentialPrice(string modificationAuthorUserCode, string userCode)
         {
-            // Always true for any pair of user codes, so a delete of a price that does not exist
-            // still looks successful.
-            return true;
+            return base.Channel.DeleteUserPreferentialPrice(modificationAuthorUserCode, userCode);
         }
 
         /// <summary>
@@ -175,9 +136,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.AfPackCodeDto> GetAfPackCodes()
         {
-            // Returns null, not an empty sequence, so enumerating the result without a null check
-            // throws NullReferenceException.
-            return default(System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.AfPackCodeDto>);
+            return base.Channel.GetAfPackCodes();
         }
 
         /// <summary>
@@ -186,9 +145,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<string> GetAllCountriesWithPackTime()
         {
-            // Returns a null list rather than an empty one; check for null before reading Count or
-            // iterating.
-            return default(System.Collections.Generic.List<string>);
+            return base.Channel.GetAllCountriesWithPackTime();
         }
 
         /// <summary>
@@ -197,8 +154,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.UserPreferentialPriceArchiveDto> GetAllUserPreferentialPriceArchives()
         {
-            // Returns null, so "no archives" and "no data" look the same to callers.
-            return default(System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.UserPreferentialPriceArchiveDto>);
+            return base.Channel.GetAllUserPreferentialPriceArchives();
         }
 
         /// <summary>
@@ -208,9 +164,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto GetAtsPackInfo(string atsCode)
         {
-            // Returns null for every atsCode, which matches the "not found" outcome a caller has
-            // to handle anyway.
-            return default(Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto);
+            return base.Channel.GetAtsPackInfo(atsCode);
         }
 
         /// <summary>
@@ -224,9 +178,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto GetAtsPackInfoWithCost(string atsCode, string currencyCode, string countryCode, int manufacturerId)
         {
-            // Returns null whatever filters are given; manufacturerId is an int, so unlike the
-            // string filters it cannot be null or empty.
-            return default(Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto);
+            return base.Channel.GetAtsPackInfoWithCost(atsCode, currencyCode, countryCode, manufacturerId);
         }
 
         /// <summary>
@@ -238,9 +190,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.BillingStatusDto GetBillingStatus(string UserCode, string Password, string Language)
         {
-            // Returns null, and the password and language are not used, so no credential check
-            // takes place here.
-            return default(Valtador.Server.Billing.Contracts.Dtos.BillingStatusDto);
+            return base.Channel.GetBillingStatus(UserCode, Password, Language);
         }
 
         /// <summary>
@@ -250,19 +200,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.PacksToPayDto> GetCentralizedInvoicesToPay(string UserCode)
         {
-            // Returns a null list, not an empty list of invoices to pay.
-            return default(System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.PacksToPayDto>);
+            return base.Channel.GetCentralizedInvoicesToPay(UserCode);
         }
 
-        /// <summary>
-        /// Returns null for any UserCode and Language; callers must not read fields of the result
-        /// unchecked.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.ExtendedUserBillingDataDto GetExtendedUserBillingData(string UserCode, string Language)
         {
-            // The default for this reference type is null.
-            return default(Valtador.Server.Billing.Contracts.Dtos.ExtendedUserBillingDataDto);
+            return base.Channel.GetExtendedUserBillingData(UserCode, Language);
         }
 
         /// <summary>
@@ -272,9 +216,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.MergerInvoiceHistoryDto> GetMergerInvoiceHistory(string atsCode)
         {
-            // Returns a null list; a caller showing the history should treat null as having
-            // nothing to show.
-            return default(System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.MergerInvoiceHistoryDto>);
+            return base.Channel.GetMergerInvoiceHistory(atsCode);
         }
 
         /// <summary>
@@ -285,8 +227,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.PackRunningDto GetPackRunning(string UserCode, string Language)
         {
-            // Returns null for every user, so no running pack is ever reported.
-            return default(Valtador.Server.Billing.Contracts.Dtos.PackRunningDto);
+            return base.Channel.GetPackRunning(UserCode, Language);
         }
 
         /// <summary>
@@ -297,8 +238,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksArticlesForInvoiceModificationDto> GetPacksArticlesForAdmin(short countryCode, string language)
         {
-            // Returns a null sequence for any country code and language.
-            return default(System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksArticlesForInvoiceModificationDto>);
+            return base.Channel.GetPacksArticlesForAdmin(countryCode, language);
         }
 
         /// <summary>
@@ -307,8 +247,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksArticlesForInvoiceModificationDto> GetPacksArticlesForInvoiceModification()
         {
-            // Returns a null sequence; enumerating it directly throws NullReferenceException.
-            return default(System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksArticlesForInvoiceModificationDto>);
+            return base.Channel.GetPacksArticlesForInvoiceModification();
         }
 
         /// <summary>
@@ -320,8 +259,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksDesAndPricesDto> GetPacksDesAndPrices(int CountryCode, string Language, string username)
         {
-            // Returns null whatever the country, language and user name are.
-            return default(System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksDesAndPricesDto>);
+            return base.Channel.GetPacksDesAndPrices(CountryCode, Language, username);
         }
 
         /// <summary>
@@ -332,8 +270,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.PacksInvoiceDtos GetPacksInvoiceDetails(string BillNumber, string Language)
         {
-            // Returns null for any BillNumber, including one that exists.
-            return default(Valtador.Server.Billing.Contracts.Dtos.PacksInvoiceDtos);
+            return base.Channel.GetPacksInvoiceDetails(BillNumber, Language);
         }
 
         /// <summary>
@@ -344,9 +281,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.PacksInvoicePrintDtos GetPacksInvoicePrintingDetails(string BillNumber, string Language)
         {
-            // Returns null; passing this result to UpdateInvoice or CreateInvoiceFromExistingOne
-            // sends a null invoice.
-            return default(Valtador.Server.Billing.Contracts.Dtos.PacksInvoicePrintDtos);
+            return base.Channel.GetPacksInvoicePrintingDetails(BillNumber, Language);
         }
 
         /// <summary>
@@ -356,8 +291,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int GetSessionQuantityByAtsCode(string atsCode)
         {
-            // Returns 0 for every atsCode, which reads the same as an ATS with no sessions left.
-            return default(int);
+            return base.Channel.GetSessionQuantityByAtsCode(atsCode);
         }
 
         /// <summary>
@@ -367,8 +301,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksHistoricDto> GetUserInvoiceHistory(string UserCode)
         {
-            // Returns a null sequence rather than an empty history.
-            return default(System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.PacksHistoricDto>);
+            return base.Channel.GetUserInvoiceHistory(UserCode);
         }
 
         /// <summary>
@@ -378,8 +311,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.PacksToPayDto GetUserInvoiceToPay(string UserCode)
         {
-            // Returns null, which callers cannot tell apart from "nothing to pay".
-            return default(Valtador.Server.Billing.Contracts.Dtos.PacksToPayDto);
+            return base.Channel.GetUserInvoiceToPay(UserCode);
         }
 
         /// <summary>
@@ -392,8 +324,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto> GetUserPacks(string AtsCode, string CurrencyCode, string CountryCode, int ManufacturerId)
         {
-            // Returns a null sequence whatever filters are given.
-            return default(System.Collections.Generic.IEnumerable<Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto>);
+            return base.Channel.GetUserPacks(AtsCode, CurrencyCode, CountryCode, ManufacturerId);
         }
 
         /// <summary>
@@ -404,9 +335,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.UserPreferentialPriceDto GetUserPreferentialPrice(string userCode, string language)
         {
-            // Returns null, the same result as a user with no preferential price that is correctly
-            // set.
-            return default(Valtador.Server.Billing.Contracts.Dtos.UserPreferentialPriceDto);
+            return base.Channel.GetUserPreferentialPrice(userCode, language);
         }
 
         /// <summary>
@@ -416,18 +345,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.UserPreferentialPriceArchiveDto> GetUserPreferentialPriceArchive(string userCode)
         {
-            // Returns a null list for any userCode.
-            return default(System.Collections.Generic.List<Valtador.Server.Billing.Contracts.Dtos.UserPreferentialPriceArchiveDto>);
+            return base.Channel.GetUserPreferentialPriceArchive(userCode);
         }
 
-        /// <summary>
-        /// Returns null, so reading version fields without a null check throws.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.ServiceVersionDto GetVersion()
         {
-            // The default for this reference type is null.
-            return default(Valtador.Server.Billing.Contracts.Dtos.ServiceVersionDto);
+            return base.Channel.GetVersion();
         }
 
         /// <summary>
@@ -437,8 +361,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool HasPackTypeWithoutManufacturer(string countryCode)
         {
-            // Always true for any countryCode, null included.
-            return true;
+            return base.Channel.HasPackTypeWithoutManufacturer(countryCode);
         }
 
         /// <summary>
@@ -464,6 +387,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void PackCreate(string UserCode, string Name, string Company, string Address1, string Address2, string Address3, string ZipCode, string City, string VATNumber, string Fax, string tel, string mobile, string EMail, string Language, short CountryCode, string PackCode, bool BlockAccess)
         {
+            base.Channel.PackCreate(UserCode, Name, Company, Address1, Address2, Address3, ZipCode, City, VATNumber, Fax, tel, mobile, EMail, Language, CountryCode, PackCode, BlockAccess);
         }
 
         /// <summary>
@@ -488,8 +412,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string PackCreateForBankruptClient(string UserCode, string Name, string Company, string Address1, string Address2, string Address3, string ZipCode, string City, string VATNumber, string Fax, string tel, string mobile, string EMail, string Language, short CountryCode, string PackCode)
         {
-            // Returns null, so no pack identifier or invoice number comes back to the caller.
-            return default(string);
+            return base.Channel.PackCreateForBankruptClient(UserCode, Name, Company, Address1, Address2, Address3, ZipCode, City, VATNumber, Fax, tel, mobile, EMail, Language, CountryCode, PackCode);
         }
 
         /// <summary>
@@ -514,9 +437,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void PackCreateForPAORG(string UserCode, string Name, string Company, string Address1, string Address2, string Address3, string ZipCode, string City, short codePays, string VATNumber, string Fax, string tel, string mobile, string EMail, string PackCode, out string invoceNumber)
         {
-            // An out parameter has to be assigned before returning; it gets null, so no invoice
-            // number comes back for the created pack.
-            invoceNumber = default(string);
+            base.Channel.PackCreateForPAORG(UserCode, Name, Company, Address1, Address2, Address3, ZipCode, City, codePays, VATNumber, Fax, tel, mobile, EMail, PackCode, out invoceNumber);
         }
 
         /// <summary>
@@ -540,6 +461,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void PackCreateFromCard(string UserCode, string Name, string Company, string Address1, string Address2, string Address3, string ZipCode, string City, string VATNumber, string Fax, string EMail, string Language, short CountryCode, string PackCode, bool BlockAccess)
         {
+            base.Channel.PackCreateFromCard(UserCode, Name, Company, Address1, Address2, Address3, ZipCode, City, VATNumber, Fax, EMail, Language, CountryCode, PackCode, BlockAccess);
         }
 
         /// <summary>
@@ -554,6 +476,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void PacksBillPayment(string BillNumber, double Amount, string Currency, string CardNumber, string TransactionId, string AuthorizationId)
         {
+            base.Channel.PacksBillPayment(BillNumber, Amount, Currency, CardNumber, TransactionId, AuthorizationId);
         }
 
         /// <summary>
@@ -563,8 +486,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Billing.Contracts.Dtos.PacksCountryCodeCheckDto PacksCountryCodeCheck(int CountryCode)
         {
-            // Returns null for any CountryCode, so callers cannot read a validity result from it.
-            return default(Valtador.Server.Billing.Contracts.Dtos.PacksCountryCodeCheckDto);
+            return base.Channel.PacksCountryCodeCheck(CountryCode);
         }
 
         /// <summary>
@@ -573,9 +495,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Ping()
         {
-            // Always true without contacting the server, so this proves neither that the server
-            // can be reached nor that it is ready.
-            return true;
+            return base.Channel.Ping();
         }
 
         /// <summary>
@@ -585,6 +505,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SaveATSPack(Valtador.Server.Billing.Contracts.Dtos.AtsPackInfoDto AtsPackInfo)
         {
+            base.Channel.SaveATSPack(AtsPackInfo);
         }
 
         /// <summary>
@@ -595,9 +516,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool TerminateUserPreferentialPrice(string modificationAuthorUserCode, string userCode)
         {
-            // Always true for any pair of user codes, whether or not a preferential price exists
-            // to terminate.
-            return true;
+            return base.Channel.TerminateUserPreferentialPrice(modificationAuthorUserCode, userCode);
         }
 
         /// <summary>
@@ -606,9 +525,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool UpdateActiveStatusUserPreferentialPrice(string modificationAuthorUserCode, string userCode, bool isActive)
         {
-            // Always true for any isActive value, so callers cannot detect that no update took
-            // place.
-            return true;
+            return base.Channel.UpdateActiveStatusUserPreferentialPrice(modificationAuthorUserCode, userCode, isActive);
         }
 
         /// <summary>
@@ -618,8 +535,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool UpdateContactInfoConfirmed(string numFacture)
         {
-            // Always true for any numFacture, null or unknown numbers included.
-            return true;
+            return base.Channel.UpdateContactInfoConfirmed(numFacture);
         }
 
         /// <summary>
@@ -631,6 +547,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateInvoice(string invoiceNumber, Valtador.Server.Billing.Contracts.Dtos.PacksInvoicePrintDtos invoice, string language)
         {
+            base.Channel.UpdateInvoice(invoiceNumber, invoice, language);
         }
 
         /// <summary>
@@ -645,9 +562,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateInvoice_CreateLine(string NumFacture, string CodeArticle, System.DateTime DateEffet, string DesArticle, short Quantite, decimal PrixUnitaire1)
         {
-            // Returns 0 as the new line identifier; passing 0 on to UpdateInvoice_UpdateLine or
-            // UpdateInvoice_DeleteLine will not refer to the line just requested.
-            return default(int);
+            return base.Channel.UpdateInvoice_CreateLine(NumFacture, CodeArticle, DateEffet, DesArticle, Quantite, PrixUnitaire1);
         }
 
         /// <summary>
@@ -657,6 +572,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateInvoice_DeleteLine(int PacksDetailFacturesId)
         {
+            base.Channel.UpdateInvoice_DeleteLine(PacksDetailFacturesId);
         }
 
         /// <summary>
@@ -671,6 +587,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateInvoice_UpdateLine(int PacksDetailFacturesId, string CodeArticle, System.DateTime DateEffet, string DesArticle, short Quantite, decimal PrixUnitaire1)
         {
+            base.Channel.UpdateInvoice_UpdateLine(PacksDetailFacturesId, CodeArticle, DateEffet, DesArticle, Quantite, PrixUnitaire1);
         }
 
         /// <summary>
@@ -687,6 +604,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateInvoiceForBankruptcy(string NumFacture, System.DateTime DateFacturation, System.DateTime DateEcheance, System.DateTime DateBlocage, byte? Etat, System.Nullable<System.DateTime> DateEtat, byte? Exported, byte? CodeRejet)
         {
+            base.Channel.UpdateInvoiceForBankruptcy(NumFacture, DateFacturation, DateEcheance, DateBlocage, Etat, DateEtat, Exported, CodeRejet);
         }
 
         /// <summary>
@@ -698,6 +616,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdatePackFacture_ModeReglement(string NumFacture, string UserCode, string ModeReglement)
         {
+            base.Channel.UpdatePackFacture_ModeReglement(NumFacture, UserCode, ModeReglement);
         }
 
         /// <summary>
@@ -707,6 +626,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdatePackForBankruptcy(string UserCode)
         {
+            base.Channel.UpdatePackForBankruptcy(UserCode);
         }
 
         /// <summary>
@@ -723,9 +643,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool UpdateUserPreferentialPrice(string userCode, decimal price, decimal priceAdditionalTime, System.DateTime startDate, System.Nullable<System.DateTime> endDate, string modificationAuthorUserCode, string reason, string language)
         {
-            // Always true, even when price or startDate, which the documentation marks as
-            // required, hold their default values.
-            return true;
+            return base.Channel.UpdateUserPreferentialPrice(userCode, price, priceAdditionalTime, startDate, endDate, modificationAuthorUserCode, reason, language);
         }
     }
 }

@@ -2,587 +2,330 @@ namespace TelteRix.Proxies
 {
     /// <summary>
     /// Implements the service contract directly, so callers can use it wherever the contract is
-    /// expected. Every member returns a fixed value and sends nothing over the channel.
-    /// Reference-type results are null rather than empty, `bool` results are mostly `true`, and
-    /// numeric and nullable results are their defaults.
+    /// expected. Every member sends its call over the channel.
     /// </summary>
     public class ProxyIntervention : System.ServiceModel.ClientBase<Valtador.Server.Intervention.Contracts.IInterventionService>, Valtador.Server.Intervention.Contracts.IInterventionService
     {
-        /// <summary>
-        /// None of the constructors forwards its arguments to `ClientBase`. Each one implicitly
-        /// runs the base parameterless constructor, so endpoint names, addresses, bindings and
-        /// credentials passed here have no effect on the instance.
-        /// </summary>
         public ProxyIntervention() { }
-        public ProxyIntervention(string endpointConfigurationName) { }
-        public ProxyIntervention(string endpointConfigurationName, string remoteAddress) { }
-        public ProxyIntervention(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) { }
-        public ProxyIntervention(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) { }
-        /// <summary>
-        /// The extra `atsCode` and `password` arguments are accepted and discarded. No credential
-        /// is stored or attached to the client.
-        /// </summary>
-        public ProxyIntervention(string endpointConfigurationName, string atsCode, string password) { }
-        /// <summary>
-        /// Reports success with `true` even though nothing is recorded.
-        /// </summary>
-        public bool AddDeliveryNote(Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto) { return true; }
-        /// <summary>
-        /// Returns 0 instead of a new identifier. Callers that treat the result as a key get 0 for
-        /// every area.
-        /// </summary>
-        public int AddGeographicalArea(Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto geographicalAreaDto) { return default; }
-        public int AddIntervention(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return default; }
-        /// <summary>
-        /// Both origin arguments are ignored, and the result is 0 like the plain `AddIntervention`.
-        /// </summary>
-        public int AddInterventionWithOrigin(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto, string origin, string originUserCode) { return default; }
-        public int AddInterventionWithOriginDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWithOriginDto interventionWithOrigin) { return default; }
-        /// <summary>
-        /// `default` for `bool?` is null, so callers see neither success nor failure. A bare
-        /// `.Value` on the result throws `InvalidOperationException`.
-        /// </summary>
-        public System.Nullable<bool> AddInterventionWorkflowState(Valtador.Server.Intervention.Contracts.DataTransferObjects.AddInterventionWorkflowStateParamDto param) { return default; }
-        public int AddProduct(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto productDto) { return default; }
-        /// <summary>
-        /// `itemBrowse` and `userCode` are accepted and ignored, and no SLA is stored.
-        /// </summary>
-        public void AddSla(string userCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.SlaDto slaDto, int itemBrowse) { }
-        public int AddTechnician(Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto technicianDto) { return default; }
-        public int AddTemplateDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionTemplateDto templateDto) { return default; }
-        /// <summary>
-        /// The list is never read. Passing null or an empty list behaves the same as a full list.
-        /// </summary>
-        public void AddUpdateDeleteInterventionWorkflowStatus(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> listStatusToAddUpdateDelete) { }
-        public void AddUpdateDeleteListTechnicalCenter(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto> listTechnicalCenter) { }
-        /// <summary>
-        /// `mode` and the nullable `supplierDefault` are ignored. Null and a value give the same
-        /// outcome.
-        /// </summary>
-        public void AddUpdateDeleteTechnicalCenter(int technicalCenterId, string label, string ATSCode, bool defaultTechnicalCenter, string mode, System.Nullable<int> supplierDefault) { }
+        public ProxyIntervention(string endpointConfigurationName) : base(endpointConfigurationName) { }
+        public ProxyIntervention(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
+        public ProxyIntervention(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
+        public ProxyIntervention(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
+        public ProxyIntervention(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) { }
+        public bool AddDeliveryNote(Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto) { return base.Channel.AddDeliveryNote(deliveryNoteDto); }
+        public int AddGeographicalArea(Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto geographicalAreaDto) { return base.Channel.AddGeographicalArea(geographicalAreaDto); }
+        public int AddIntervention(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return base.Channel.AddIntervention(interventionDto); }
+        public int AddInterventionWithOrigin(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto, string origin, string originUserCode) { return base.Channel.AddInterventionWithOrigin(interventionDto, origin, originUserCode); }
+        public int AddInterventionWithOriginDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWithOriginDto interventionWithOrigin) { return base.Channel.AddInterventionWithOriginDto(interventionWithOrigin); }
+        public System.Nullable<bool> AddInterventionWorkflowState(Valtador.Server.Intervention.Contracts.DataTransferObjects.AddInterventionWorkflowStateParamDto param) { return base.Channel.AddInterventionWorkflowState(param); }
+        public int AddProduct(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto productDto) { return base.Channel.AddProduct(productDto); }
+        public void AddSla(string userCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.SlaDto slaDto, int itemBrowse) { base.Channel.AddSla(userCode, slaDto, itemBrowse); }
+        public int AddTechnician(Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto technicianDto) { return base.Channel.AddTechnician(technicianDto); }
+        public int AddTemplateDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionTemplateDto templateDto) { return base.Channel.AddTemplateDto(templateDto); }
+        public void AddUpdateDeleteInterventionWorkflowStatus(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> listStatusToAddUpdateDelete) { base.Channel.AddUpdateDeleteInterventionWorkflowStatus(listStatusToAddUpdateDelete); }
+        public void AddUpdateDeleteListTechnicalCenter(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto> listTechnicalCenter) { base.Channel.AddUpdateDeleteListTechnicalCenter(listTechnicalCenter); }
+        public void AddUpdateDeleteTechnicalCenter(int technicalCenterId, string label, string ATSCode, bool defaultTechnicalCenter, string mode, System.Nullable<int> supplierDefault) { base.Channel.AddUpdateDeleteTechnicalCenter(technicalCenterId, label, ATSCode, defaultTechnicalCenter, mode, supplierDefault); }
         /// <summary>
         /// Returns `true` for any zip and area id, including empty strings and 0.
         /// </summary>
-        public bool AttachToGeographicalArea(string zip, int geographicalAreaId) { return true; }
-        /// <summary>
-        /// Returns null, not an empty list. Callers that enumerate the result without a null check
-        /// throw `NullReferenceException`.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.BrowseItemDto> BrowseItem(string userCode, int itemParentId, System.Nullable<int> itemBrowse, Valtador.Server.Intervention.Contracts.DataTransferObjects.BrowseItemLevel browseItemLevel) { return default; }
-        /// <summary>
-        /// A null `mandateId` and a set one are handled identically, since nothing is done.
-        /// </summary>
-        public void CancelInterventionRemoveAppointment(int interventionId, System.Nullable<int> mandateId, string textRemoveAppointment, string userCode, string origin) { }
-        /// <summary>
-        /// Files and parts lists are not inspected, so null, empty or duplicate entries are all
-        /// accepted.
-        /// </summary>
-        public void ChangeWorkflowStatusOfIntervention(int InterventionId, int InterventionWorkflowStatusId, string Details, int SupplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin) { }
+        public bool AttachToGeographicalArea(string zip, int geographicalAreaId) { return base.Channel.AttachToGeographicalArea(zip, geographicalAreaId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.BrowseItemDto> BrowseItem(string userCode, int itemParentId, System.Nullable<int> itemBrowse, Valtador.Server.Intervention.Contracts.DataTransferObjects.BrowseItemLevel browseItemLevel) { return base.Channel.BrowseItem(userCode, itemParentId, itemBrowse, browseItemLevel); }
+        public void CancelInterventionRemoveAppointment(int interventionId, System.Nullable<int> mandateId, string textRemoveAppointment, string userCode, string origin) { base.Channel.CancelInterventionRemoveAppointment(interventionId, mandateId, textRemoveAppointment, userCode, origin); }
+        public void ChangeWorkflowStatusOfIntervention(int InterventionId, int InterventionWorkflowStatusId, string Details, int SupplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin) { base.Channel.ChangeWorkflowStatusOfIntervention(InterventionId, InterventionWorkflowStatusId, Details, SupplierId, files, parts, origin); }
         /// <summary>
         /// With `error` set to `true`, any call to this member is a compile error. It remains only
         /// so the class still satisfies the contract.
         /// </summary>
         [System.Obsolete("use ChangeWorkflowStatusOfInterventionWithOriginAndInterventionStatusDate", true)]
-        public void ChangeWorkflowStatusOfInterventionWithOrigin(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode) { }
-        public void ChangeWorkflowStatusOfInterventionWithOriginAndAppointmentStartDate(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode, System.DateTime appointmentStartDate) { }
-        /// <summary>
-        /// The nullable status date and the appointment date are both ignored.
-        /// </summary>
-        public void ChangeWorkflowStatusOfInterventionWithOriginAndAppointmentStartDateAndInterventionWorkflowStatusDate(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode, System.DateTime appointmentStartDate, System.Nullable<System.DateTime> interventionWorkflowStatusDate) { }
-        public void ChangeWorkflowStatusOfInterventionWithOriginAndInterventionStatusDate(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode, System.Nullable<System.DateTime> interventionWorkflowStatusDate) { }
-        /// <summary>
-        /// Always returns `true`, so a caller that checks for a duplicate before creating a
-        /// technician sees every technician as already existing.
-        /// </summary>
-        public bool CheckAlreadyExistsTechnician(Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto technicianDto) { return true; }
-        /// <summary>
-        /// Returns null rather than an empty result list. A caller that treats "no failures" as an
-        /// empty list has to test for null first.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ExcuteValitatorByEventResultDto> CheckandExcuteValitatorByEvent(Valtador.Server.Intervention.Contracts.DataTransferObjects.ExcuteValitatorByEventParamDto excuteValitatorByEventParamDto) { return default; }
-        /// <summary>
-        /// Always `true`, so every zip looks already attached to an area.
-        /// </summary>
-        public bool CheckGeographicalAreaZipAlreadyAttached(string zip) { return true; }
-        /// <summary>
-        /// Always `true` for any `atsCode` and number, so every intervention number looks taken.
-        /// </summary>
-        public bool CheckIfInterventionNumberExists(string atsCode, int interventionNumber) { return true; }
-        /// <summary>
-        /// The status enum and the intervention list are ignored, and nothing is refreshed.
-        /// </summary>
-        public void CheckRefreshInterventions(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.CheckInterventionDto> userInterventions, string userCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus status) { }
-        public void CloseIntervention(int interventionId) { }
-        public void CloseInterventionByMandate(int mandateId) { }
-        public void CloseInterventionByUserCode(int interventionId, string atsCode, string userCode) { }
-        /// <summary>
-        /// Returns null instead of the saved items. LINQ over the result throws
-        /// `ArgumentNullException`.
-        /// </summary>
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto> CommercialItemSave(Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemsParameterDto parameters) { return default; }
-        /// <summary>
-        /// Returns null for the substitution result whatever the flags and id list.
-        /// </summary>
-        public System.Nullable<int> CommercialItemsSubstitutionDuringOrder(int interventionId, string atsCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto substitutingCommercialItemDto, bool markOrderedCommercialItemsAsSubstituted, System.Collections.Generic.List<int> substitutedCommercialItemIds) { return default; }
-        /// <summary>
-        /// `mandatoryFieldsEnabled` has no effect, and the created id is always 0.
-        /// </summary>
-        public int CreateConsumer(Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerDto consumerDto, bool mandatoryFieldsEnabled) { return default; }
-        public void Delete(int slaId) { }
-        /// <summary>
-        /// Because nothing runs, an empty or null exception list has no effect.
-        /// </summary>
-        public void DeleteCommercialItems(int interventionId, string atsCode, int[] commercialItemIdsExcept) { }
-        public void DeleteDismantleFolder(int dismantleFolderId) { }
-        /// <summary>
-        /// Reports success with `true` without deleting anything.
-        /// </summary>
-        public bool DeleteGeographicalArea(int geographicalAreaId, string atsCode) { return true; }
-        public bool DeleteIntervention(int interventionId) { return true; }
-        /// <summary>
-        /// Reports success with `true` whatever the user code.
-        /// </summary>
-        public bool DeleteInterventionAcceptEcoResponse(int interventionId, string userCodeUpdateRequest) { return true; }
-        public bool DeleteTechnician(int technicianId, string atsCode) { return true; }
-        public bool DetachFromGeographicalArea(string zip, int geographicalAreaId) { return true; }
-        /// <summary>
-        /// Returns null, not the filled input. Callers that reassign the argument from the result
-        /// lose their object.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto FillAdditionalProductInformations(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto productToFill) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaZipDto> GetAffectedHexapostes(int geographicalAreaId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.BrandDto> GetAllBrands(string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.BrandDto> GetAllBrandsByManufacturers(System.Collections.Generic.List<int> manufacturerIds) { return default; }
-        /// <summary>
-        /// Every list-returning getter below returns null, never an empty list.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusHistoryDto> GetAllLastStatusHistory(System.Collections.Generic.List<int> interventionIds) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SlaServiceDto> GetAllSlaServiceDtos() { return default; }
-        /// <summary>
-        /// The date range is not validated, so a `fromDate` later than `toDate` is accepted.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.AppointementInfoByDateDto> GetAppointementInfoByDate(string atsCode, string userCode, int responsibleTechnicianId, System.DateTime fromDate, System.DateTime toDate) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.AppointmentRankInInterventionDto GetAppointmentRankInIntervention(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.AtsCommonDaysOffDto> GetAtsCommonDaysOff(string atsCode) { return default; }
-        /// <summary>
-        /// Always 0.
-        /// </summary>
-        public int GetBrowseDefault() { return default; }
-        /// <summary>
-        /// Returns a null dictionary. Indexing or `TryGetValue` on it throws.
-        /// </summary>
-        public System.Collections.Generic.Dictionary<string, bool> GetColumnVisibilities(int manufacturerId, string countryCode) { return default; }
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto> GetCommercialItems(int interventionId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerDto GetConsumerById(int consumerId, bool isGcPlus) { return default; }
-        /// <summary>
-        /// All nullable filters are ignored, and the result is null whatever is set.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlyInterventionSlaDto> GetDefaultFriendlyInterventionSlas(int itemId, string atsCode, System.Nullable<int> resellerId, System.Nullable<int> thirdPartyId, System.Nullable<System.DateTime> callDate, System.Nullable<System.DateTime> purchaseDate, string consumerName, System.Nullable<int> consumerId, string interventionTypeCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerDto> GetDefaultManufacturerForInterventionSettings() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlyServiceBySlaDto> GetDefaultSlas(string atsCode, int itemId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlyServiceBySlaDto> GetDefaultSlas2(int interventionId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto GetDeliveryNote(int interventionId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderDto GetDismantleFolder(int dismantleFolderId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderDto> GetDismantleFoldersByFilters(Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderFiltersDto filters) { return default; }
+        public void ChangeWorkflowStatusOfInterventionWithOrigin(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode) { base.Channel.ChangeWorkflowStatusOfInterventionWithOrigin(interventionId, interventionWorkflowStatusId, details, supplierId, files, parts, origin, originUserCode); }
+        public void ChangeWorkflowStatusOfInterventionWithOriginAndAppointmentStartDate(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode, System.DateTime appointmentStartDate) { base.Channel.ChangeWorkflowStatusOfInterventionWithOriginAndAppointmentStartDate(interventionId, interventionWorkflowStatusId, details, supplierId, files, parts, origin, originUserCode, appointmentStartDate); }
+        public void ChangeWorkflowStatusOfInterventionWithOriginAndAppointmentStartDateAndInterventionWorkflowStatusDate(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode, System.DateTime appointmentStartDate, System.Nullable<System.DateTime> interventionWorkflowStatusDate) { base.Channel.ChangeWorkflowStatusOfInterventionWithOriginAndAppointmentStartDateAndInterventionWorkflowStatusDate(interventionId, interventionWorkflowStatusId, details, supplierId, files, parts, origin, originUserCode, appointmentStartDate, interventionWorkflowStatusDate); }
+        public void ChangeWorkflowStatusOfInterventionWithOriginAndInterventionStatusDate(int interventionId, int interventionWorkflowStatusId, string details, int supplierId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryPartDto> parts, string origin, string originUserCode, System.Nullable<System.DateTime> interventionWorkflowStatusDate) { base.Channel.ChangeWorkflowStatusOfInterventionWithOriginAndInterventionStatusDate(interventionId, interventionWorkflowStatusId, details, supplierId, files, parts, origin, originUserCode, interventionWorkflowStatusDate); }
+        public bool CheckAlreadyExistsTechnician(Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto technicianDto) { return base.Channel.CheckAlreadyExistsTechnician(technicianDto); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ExcuteValitatorByEventResultDto> CheckandExcuteValitatorByEvent(Valtador.Server.Intervention.Contracts.DataTransferObjects.ExcuteValitatorByEventParamDto excuteValitatorByEventParamDto) { return base.Channel.CheckandExcuteValitatorByEvent(excuteValitatorByEventParamDto); }
+        public bool CheckGeographicalAreaZipAlreadyAttached(string zip) { return base.Channel.CheckGeographicalAreaZipAlreadyAttached(zip); }
+        public bool CheckIfInterventionNumberExists(string atsCode, int interventionNumber) { return base.Channel.CheckIfInterventionNumberExists(atsCode, interventionNumber); }
+        public void CheckRefreshInterventions(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.CheckInterventionDto> userInterventions, string userCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus status) { base.Channel.CheckRefreshInterventions(userInterventions, userCode, status); }
+        public void CloseIntervention(int interventionId) { base.Channel.CloseIntervention(interventionId); }
+        public void CloseInterventionByMandate(int mandateId) { base.Channel.CloseInterventionByMandate(mandateId); }
+        public void CloseInterventionByUserCode(int interventionId, string atsCode, string userCode) { base.Channel.CloseInterventionByUserCode(interventionId, atsCode, userCode); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto> CommercialItemSave(Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemsParameterDto parameters) { return base.Channel.CommercialItemSave(parameters); }
+        public System.Nullable<int> CommercialItemsSubstitutionDuringOrder(int interventionId, string atsCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto substitutingCommercialItemDto, bool markOrderedCommercialItemsAsSubstituted, System.Collections.Generic.List<int> substitutedCommercialItemIds) { return base.Channel.CommercialItemsSubstitutionDuringOrder(interventionId, atsCode, substitutingCommercialItemDto, markOrderedCommercialItemsAsSubstituted, substitutedCommercialItemIds); }
+        public int CreateConsumer(Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerDto consumerDto, bool mandatoryFieldsEnabled) { return base.Channel.CreateConsumer(consumerDto, mandatoryFieldsEnabled); }
+        public void Delete(int slaId) { base.Channel.Delete(slaId); }
+        public void DeleteCommercialItems(int interventionId, string atsCode, int[] commercialItemIdsExcept) { base.Channel.DeleteCommercialItems(interventionId, atsCode, commercialItemIdsExcept); }
+        public void DeleteDismantleFolder(int dismantleFolderId) { base.Channel.DeleteDismantleFolder(dismantleFolderId); }
+        public bool DeleteGeographicalArea(int geographicalAreaId, string atsCode) { return base.Channel.DeleteGeographicalArea(geographicalAreaId, atsCode); }
+        public bool DeleteIntervention(int interventionId) { return base.Channel.DeleteIntervention(interventionId); }
+        public bool DeleteInterventionAcceptEcoResponse(int interventionId, string userCodeUpdateRequest) { return base.Channel.DeleteInterventionAcceptEcoResponse(interventionId, userCodeUpdateRequest); }
+        public bool DeleteTechnician(int technicianId, string atsCode) { return base.Channel.DeleteTechnician(technicianId, atsCode); }
+        public bool DetachFromGeographicalArea(string zip, int geographicalAreaId) { return base.Channel.DetachFromGeographicalArea(zip, geographicalAreaId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto FillAdditionalProductInformations(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto productToFill) { return base.Channel.FillAdditionalProductInformations(productToFill); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaZipDto> GetAffectedHexapostes(int geographicalAreaId) { return base.Channel.GetAffectedHexapostes(geographicalAreaId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.BrandDto> GetAllBrands(string atsCode) { return base.Channel.GetAllBrands(atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.BrandDto> GetAllBrandsByManufacturers(System.Collections.Generic.List<int> manufacturerIds) { return base.Channel.GetAllBrandsByManufacturers(manufacturerIds); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusHistoryDto> GetAllLastStatusHistory(System.Collections.Generic.List<int> interventionIds) { return base.Channel.GetAllLastStatusHistory(interventionIds); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SlaServiceDto> GetAllSlaServiceDtos() { return base.Channel.GetAllSlaServiceDtos(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.AppointementInfoByDateDto> GetAppointementInfoByDate(string atsCode, string userCode, int responsibleTechnicianId, System.DateTime fromDate, System.DateTime toDate) { return base.Channel.GetAppointementInfoByDate(atsCode, userCode, responsibleTechnicianId, fromDate, toDate); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.AppointmentRankInInterventionDto GetAppointmentRankInIntervention(int interventionId) { return base.Channel.GetAppointmentRankInIntervention(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.AtsCommonDaysOffDto> GetAtsCommonDaysOff(string atsCode) { return base.Channel.GetAtsCommonDaysOff(atsCode); }
+        public int GetBrowseDefault() { return base.Channel.GetBrowseDefault(); }
+        public System.Collections.Generic.Dictionary<string, bool> GetColumnVisibilities(int manufacturerId, string countryCode) { return base.Channel.GetColumnVisibilities(manufacturerId, countryCode); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto> GetCommercialItems(int interventionId) { return base.Channel.GetCommercialItems(interventionId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerDto GetConsumerById(int consumerId, bool isGcPlus) { return base.Channel.GetConsumerById(consumerId, isGcPlus); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlyInterventionSlaDto> GetDefaultFriendlyInterventionSlas(int itemId, string atsCode, System.Nullable<int> resellerId, System.Nullable<int> thirdPartyId, System.Nullable<System.DateTime> callDate, System.Nullable<System.DateTime> purchaseDate, string consumerName, System.Nullable<int> consumerId, string interventionTypeCode) { return base.Channel.GetDefaultFriendlyInterventionSlas(itemId, atsCode, resellerId, thirdPartyId, callDate, purchaseDate, consumerName, consumerId, interventionTypeCode); }
+        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerDto> GetDefaultManufacturerForInterventionSettings() { return base.Channel.GetDefaultManufacturerForInterventionSettings(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlyServiceBySlaDto> GetDefaultSlas(string atsCode, int itemId) { return base.Channel.GetDefaultSlas(atsCode, itemId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlyServiceBySlaDto> GetDefaultSlas2(int interventionId) { return base.Channel.GetDefaultSlas2(interventionId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto GetDeliveryNote(int interventionId) { return base.Channel.GetDeliveryNote(interventionId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderDto GetDismantleFolder(int dismantleFolderId) { return base.Channel.GetDismantleFolder(dismantleFolderId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderDto> GetDismantleFoldersByFilters(Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderFiltersDto filters) { return base.Channel.GetDismantleFoldersByFilters(filters); }
         /// <summary>
         /// Marked obsolete with `error` set to `true`, so a call fails at compile time.
         /// </summary>
         [System.Obsolete("Please use GetItemStatusList instead.", true)]
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantlePartStatusDto> GetDismantlePartStatusList(System.Nullable<int> lngid) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantlerDto> GetDismantlers(string atsCode) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DocsToReactivateInterventionDto GetDocsToReactivateIntervention(int interventionId, string atsCode, int lingId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ObterenStockLorderiaDto> GetObterenStockLorderia() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ObterenUserLorderiaDto> GetObterenUserLorderia() { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.GetFolderIdPartOrigineIdByBarCodeDto GetFolderIdPartOrigineIdByBarCode(string barcode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlySlaDto> GetFriendlySlaDto(string atsCode, int itemId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto GetGeographicalArea(int geographicalAreaId) { return default; }
-        /// <summary>
-        /// `default` for `int?` is null, which reads as "no area found" for every zip and city.
-        /// </summary>
-        public System.Nullable<int> GetGeographicalAreaByZipCode(string AtsCode, string UserCode, string ZipCode, string City, string CountryCode) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto GetGeographicalAreaFromZipAndCity(string atsCode, string zipCode, string city) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto> GetGeographicalAreas(string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.HomePageInterventionInformationDto> GetHomePageInterventionInformation(string AtsCode, string UserCode, System.DateTime DateToday) { return default; }
-        /// <summary>
-        /// Returns a null DTO for any id and language id.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetIntervention(int interventionId, int lngId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAgoraViewBehaviorDto GetInterventionAgoraViewBehavior(int interventionId, int lngId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAgoraViewBehaviorDto GetInterventionAgoraViewBehaviorByManufacturer(string atsCode, int manufacturerId, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionChildInfoDto> GetInterventionChildsByParentInterventionId(int parentInterventionid, int lng_Id) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoSupportDto GetInterventionEcoResponse(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEventValidationInfosDto> GetInterventionEventValidationInfosByInterventionId(int interventionId, int manufacturerId) { return default; }
-        /// <summary>
-        /// Always null, which reads as no intervention for every mandate.
-        /// </summary>
-        public System.Nullable<int> GetInterventionIdByMandateId(int mandateId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionInfoForApiDto> GetInterventionInformationApi(string atsCode, string alphaCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionInfoForApiDto> GetInterventionInformationApiFromPreMandate(string atsCode, string preordermission) { return default; }
-        /// <summary>
-        /// Always null.
-        /// </summary>
-        public System.Nullable<int> GetInterventionNumber(int interventionId) { return default; }
-        public System.Nullable<int> GetInterventionNumberWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionPartDto> GetInterventionPartsByIds(int[] interventionIds) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventions(string atsCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus status, bool isIntermediate) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByFiltersAts(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionFiltersAtsDto intervenionFiltersAtsDto) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByFiltersAtsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionFiltersAtsDto intervenionFiltersAtsDto) { return default; }
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByIds(int[] interventionIds, string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIds4DataCubeForWS(int[] interventionIds) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsForWS(int[] interventionIds) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsLocalized4DataCubeForWS(int[] interventionIds, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsLocalized4IxridexForWS(int[] interventionIds, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsLocalizedForWS(int[] interventionIds, int lngid) { return default; }
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByIdsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, int[] interventionIds, string atsCode) { return default; }
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsCompleteByIds(System.Collections.Generic.List<int> interventionIds, int lngId) { return default; }
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsCompleteByIdsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, System.Collections.Generic.List<int> interventionIds, int lngId) { return default; }
-        /// <summary>
-        /// The count is always 0 for any consumer.
-        /// </summary>
-        public int GetInterventionsCount(int consumerId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto GetInterventionSettings(string atsCode) { return default; }
-        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForAdminSummaryDto> GetInterventionsForAdminByFilters(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForAdminFiltersDto interventionForAdminFiltersDto) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionInvoiceItem4IxridexForWSDto> GetInterventionsInvoiceItemsByIdsLocalized4IxridexForWS(int[] interventionIds, int lngId) { return default; }
-        /// <summary>
-        /// `default` of an enum is the member with underlying value 0, or an unnamed 0 if none is
-        /// declared.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSlaSupportedBy GetInterventionSlaSupportedByManufactuer() { return (Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSlaSupportedBy)default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsTransformableToOrder(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, System.Collections.Generic.List<int> interventionIds, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, string atsCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus status, bool isIntermediate) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionTemplateDto GetInterventionTemplate(int InterventionPrintTemplateId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionTypeDto> GetInterventionTypes() { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetInterventionWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, int interventionId, int lngId) { return default; }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantlePartStatusDto> GetDismantlePartStatusList(System.Nullable<int> lngid) { return base.Channel.GetDismantlePartStatusList(lngid); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantlerDto> GetDismantlers(string atsCode) { return base.Channel.GetDismantlers(atsCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DocsToReactivateInterventionDto GetDocsToReactivateIntervention(int interventionId, string atsCode, int lingId) { return base.Channel.GetDocsToReactivateIntervention(interventionId, atsCode, lingId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ObterenStockLorderiaDto> GetObterenStockLorderia() { return base.Channel.GetObterenStockLorderia(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ObterenUserLorderiaDto> GetObterenUserLorderia() { return base.Channel.GetObterenUserLorderia(); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.GetFolderIdPartOrigineIdByBarCodeDto GetFolderIdPartOrigineIdByBarCode(string barcode) { return base.Channel.GetFolderIdPartOrigineIdByBarCode(barcode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.FriendlySlaDto> GetFriendlySlaDto(string atsCode, int itemId) { return base.Channel.GetFriendlySlaDto(atsCode, itemId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto GetGeographicalArea(int geographicalAreaId) { return base.Channel.GetGeographicalArea(geographicalAreaId); }
+        public System.Nullable<int> GetGeographicalAreaByZipCode(string AtsCode, string UserCode, string ZipCode, string City, string CountryCode) { return base.Channel.GetGeographicalAreaByZipCode(AtsCode, UserCode, ZipCode, City, CountryCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto GetGeographicalAreaFromZipAndCity(string atsCode, string zipCode, string city) { return base.Channel.GetGeographicalAreaFromZipAndCity(atsCode, zipCode, city); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto> GetGeographicalAreas(string atsCode) { return base.Channel.GetGeographicalAreas(atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.HomePageInterventionInformationDto> GetHomePageInterventionInformation(string AtsCode, string UserCode, System.DateTime DateToday) { return base.Channel.GetHomePageInterventionInformation(AtsCode, UserCode, DateToday); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetIntervention(int interventionId, int lngId) { return base.Channel.GetIntervention(interventionId, lngId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAgoraViewBehaviorDto GetInterventionAgoraViewBehavior(int interventionId, int lngId) { return base.Channel.GetInterventionAgoraViewBehavior(interventionId, lngId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAgoraViewBehaviorDto GetInterventionAgoraViewBehaviorByManufacturer(string atsCode, int manufacturerId, int lngId) { return base.Channel.GetInterventionAgoraViewBehaviorByManufacturer(atsCode, manufacturerId, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionChildInfoDto> GetInterventionChildsByParentInterventionId(int parentInterventionid, int lng_Id) { return base.Channel.GetInterventionChildsByParentInterventionId(parentInterventionid, lng_Id); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoSupportDto GetInterventionEcoResponse(int interventionId) { return base.Channel.GetInterventionEcoResponse(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEventValidationInfosDto> GetInterventionEventValidationInfosByInterventionId(int interventionId, int manufacturerId) { return base.Channel.GetInterventionEventValidationInfosByInterventionId(interventionId, manufacturerId); }
+        public System.Nullable<int> GetInterventionIdByMandateId(int mandateId) { return base.Channel.GetInterventionIdByMandateId(mandateId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionInfoForApiDto> GetInterventionInformationApi(string atsCode, string alphaCode) { return base.Channel.GetInterventionInformationApi(atsCode, alphaCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionInfoForApiDto> GetInterventionInformationApiFromPreMandate(string atsCode, string preordermission) { return base.Channel.GetInterventionInformationApiFromPreMandate(atsCode, preordermission); }
+        public System.Nullable<int> GetInterventionNumber(int interventionId) { return base.Channel.GetInterventionNumber(interventionId); }
+        public System.Nullable<int> GetInterventionNumberWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, int interventionId) { return base.Channel.GetInterventionNumberWithAgoraContext(agoraContextDto, interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionPartDto> GetInterventionPartsByIds(int[] interventionIds) { return base.Channel.GetInterventionPartsByIds(interventionIds); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventions(string atsCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus status, bool isIntermediate) { return base.Channel.GetInterventions(atsCode, status, isIntermediate); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByFiltersAts(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionFiltersAtsDto intervenionFiltersAtsDto) { return base.Channel.GetInterventionsByFiltersAts(intervenionFiltersAtsDto); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByFiltersAtsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionFiltersAtsDto intervenionFiltersAtsDto) { return base.Channel.GetInterventionsByFiltersAtsWithAgoraContext(agoraContextDto, intervenionFiltersAtsDto); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByIds(int[] interventionIds, string atsCode) { return base.Channel.GetInterventionsByIds(interventionIds, atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIds4DataCubeForWS(int[] interventionIds) { return base.Channel.GetInterventionsByIds4DataCubeForWS(interventionIds); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsForWS(int[] interventionIds) { return base.Channel.GetInterventionsByIdsForWS(interventionIds); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsLocalized4DataCubeForWS(int[] interventionIds, int lngId) { return base.Channel.GetInterventionsByIdsLocalized4DataCubeForWS(interventionIds, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsLocalized4IxridexForWS(int[] interventionIds, int lngId) { return base.Channel.GetInterventionsByIdsLocalized4IxridexForWS(interventionIds, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForWSDto> GetInterventionsByIdsLocalizedForWS(int[] interventionIds, int lngid) { return base.Channel.GetInterventionsByIdsLocalizedForWS(interventionIds, lngid); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSummaryDto> GetInterventionsByIdsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, int[] interventionIds, string atsCode) { return base.Channel.GetInterventionsByIdsWithAgoraContext(agoraContextDto, interventionIds, atsCode); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsCompleteByIds(System.Collections.Generic.List<int> interventionIds, int lngId) { return base.Channel.GetInterventionsCompleteByIds(interventionIds, lngId); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsCompleteByIdsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, System.Collections.Generic.List<int> interventionIds, int lngId) { return base.Channel.GetInterventionsCompleteByIdsWithAgoraContext(agoraContextDto, interventionIds, lngId); }
+        public int GetInterventionsCount(int consumerId) { return base.Channel.GetInterventionsCount(consumerId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto GetInterventionSettings(string atsCode) { return base.Channel.GetInterventionSettings(atsCode); }
+        public System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForAdminSummaryDto> GetInterventionsForAdminByFilters(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForAdminFiltersDto interventionForAdminFiltersDto) { return base.Channel.GetInterventionsForAdminByFilters(interventionForAdminFiltersDto); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionInvoiceItem4IxridexForWSDto> GetInterventionsInvoiceItemsByIdsLocalized4IxridexForWS(int[] interventionIds, int lngId) { return base.Channel.GetInterventionsInvoiceItemsByIdsLocalized4IxridexForWS(interventionIds, lngId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSlaSupportedBy GetInterventionSlaSupportedByManufactuer() { return base.Channel.GetInterventionSlaSupportedByManufactuer(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsTransformableToOrder(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, System.Collections.Generic.List<int> interventionIds, int lngId) { return base.Channel.GetInterventionsTransformableToOrder(agoraContextDto, interventionIds, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInterventionsWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, string atsCode, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus status, bool isIntermediate) { return base.Channel.GetInterventionsWithAgoraContext(agoraContextDto, atsCode, status, isIntermediate); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionTemplateDto GetInterventionTemplate(int InterventionPrintTemplateId) { return base.Channel.GetInterventionTemplate(InterventionPrintTemplateId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionTypeDto> GetInterventionTypes() { return base.Channel.GetInterventionTypes(); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetInterventionWithAgoraContext(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, int interventionId, int lngId) { return base.Channel.GetInterventionWithAgoraContext(agoraContextDto, interventionId, lngId); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("This OperationContract is deprecated. Please use 'GetInterventionWithUIBehaviorByParamDto' instead.", true)]
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetInterventionWithUIBehavior(int interventionId, int lngId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetInterventionWithUIBehaviorByParamDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.GetInterventionParamDto interventionParamDto) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistory(int InterventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByAPIClientKey(int manufacturerID, int apiClientKeyId, string atscode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByFilters(Valtador.Server.Intervention.Contracts.DataTransferObjects.WorkOrderWHFilterDto filters) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByInterventionId(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByInterventionIdLngId(int interventionId, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByInterventionIds(System.Collections.Generic.List<int> interventionIds, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByMandate(int MandateId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByMandateLngId(int MandateId, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByManufacturer(int manufacturerID) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByManufacturerSubsidiaries(int manufacturerID, string atscode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByPartner(int partnerID) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryWithClientCodeDto> GetInterventionWorkflowHistoryByPartnerWithClientCode(int partnerID) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByPreMandate(int mandateId, string userCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryLocalizedByAPIClientKeyWithSearch(int manufacturerID, int apiClientKeyId, string atscode, System.Nullable<int> lngid, System.Nullable<System.DateTime> searchStartDate, System.Nullable<System.DateTime> searchEndDate) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowNatureDto> GetInterventionWorkflowNatures() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowNatureDto> GetInterventionWorkflowNaturesLngId(int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowNatureDto> GetInterventionWorkflowNaturesSolo() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatuses(string AtsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesByNature(string AtsCode, int InterventionWorkflowNatureCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesByNatureTranslate(string AtsCode, int InterventionWorkflowNatureCode, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesSolo(string AtsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesSoloTranslate(string AtsCode, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesTranslate(string AtsCode, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusTimelineDto> GetInterventionWorkflowStatusTimeline() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInvoiceNumberByProductId(int productId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ItemParentsResultDto> GetItemParents(int itemId, System.Nullable<int> itemBrowse) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.StatusItemDto> GetItemStatusList(Valtador.Server.Intervention.Contracts.DataTransferObjects.ItemStatusParamDto parameters) { return default; }
-        /// <summary>
-        /// `default(DateTime)` is `DateTime.MinValue`. Comparing against it makes every
-        /// intervention look never updated.
-        /// </summary>
-        public System.DateTime GetLastUpdateFromIntervention(string atsCode, string userCode, int interventionId) { return (System.DateTime)default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SkillDto> GetListSkill() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto> GetListTechnicianAutorizedByIdIntervention(int interventionId, bool multiCenterActive) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.LockedInterventionDto> GetLockedInterventions(string atsCode) { return default; }
-        /// <summary>
-        /// Always 0, which callers may confuse with a real mandate id if 0 is used as one.
-        /// </summary>
-        public int GetMandateByIntervention(int interventionId) { return default; }
-        /// <summary>
-        /// Always 0 whatever the ids or delivery type.
-        /// </summary>
-        public int GetNbOfInterventionsWithDeliveryType(string userCode, System.Collections.Generic.List<int> interventionsIds, string deliveryTypeId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaZipDto> GetNotAffectedHexapostes(string astCode, string department) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto> GetnterventionSettingByManufacturer(string atsCode, System.Nullable<int> manufacturerId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.MandateByInterventionDto GetOffreDeComptoirInfoForIntervention(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.OrderForInterventionDto> GetOrdersForIntervention(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.PartDesignationDto> GetPartDesignationByProductType(int lngid) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto GetProductDto(int productId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleProductDto GetProductInfosById(int productId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto> GetProductsByConsumerId(int consumerid) { return default; }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetInterventionWithUIBehavior(int interventionId, int lngId) { return base.Channel.GetInterventionWithUIBehavior(interventionId, lngId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto GetInterventionWithUIBehaviorByParamDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.GetInterventionParamDto interventionParamDto) { return base.Channel.GetInterventionWithUIBehaviorByParamDto(interventionParamDto); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistory(int InterventionId) { return base.Channel.GetInterventionWorkflowHistory(InterventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByAPIClientKey(int manufacturerID, int apiClientKeyId, string atscode) { return base.Channel.GetInterventionWorkflowHistoryByAPIClientKey(manufacturerID, apiClientKeyId, atscode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByFilters(Valtador.Server.Intervention.Contracts.DataTransferObjects.WorkOrderWHFilterDto filters) { return base.Channel.GetInterventionWorkflowHistoryByFilters(filters); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByInterventionId(int interventionId) { return base.Channel.GetInterventionWorkflowHistoryByInterventionId(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByInterventionIdLngId(int interventionId, int lngId) { return base.Channel.GetInterventionWorkflowHistoryByInterventionIdLngId(interventionId, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByInterventionIds(System.Collections.Generic.List<int> interventionIds, int lngId) { return base.Channel.GetInterventionWorkflowHistoryByInterventionIds(interventionIds, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByMandate(int MandateId) { return base.Channel.GetInterventionWorkflowHistoryByMandate(MandateId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByMandateLngId(int MandateId, int lngId) { return base.Channel.GetInterventionWorkflowHistoryByMandateLngId(MandateId, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByManufacturer(int manufacturerID) { return base.Channel.GetInterventionWorkflowHistoryByManufacturer(manufacturerID); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByManufacturerSubsidiaries(int manufacturerID, string atscode) { return base.Channel.GetInterventionWorkflowHistoryByManufacturerSubsidiaries(manufacturerID, atscode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByPartner(int partnerID) { return base.Channel.GetInterventionWorkflowHistoryByPartner(partnerID); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryWithClientCodeDto> GetInterventionWorkflowHistoryByPartnerWithClientCode(int partnerID) { return base.Channel.GetInterventionWorkflowHistoryByPartnerWithClientCode(partnerID); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryByPreMandate(int mandateId, string userCode) { return base.Channel.GetInterventionWorkflowHistoryByPreMandate(mandateId, userCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetInterventionWorkflowHistoryLocalizedByAPIClientKeyWithSearch(int manufacturerID, int apiClientKeyId, string atscode, System.Nullable<int> lngid, System.Nullable<System.DateTime> searchStartDate, System.Nullable<System.DateTime> searchEndDate) { return base.Channel.GetInterventionWorkflowHistoryLocalizedByAPIClientKeyWithSearch(manufacturerID, apiClientKeyId, atscode, lngid, searchStartDate, searchEndDate); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowNatureDto> GetInterventionWorkflowNatures() { return base.Channel.GetInterventionWorkflowNatures(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowNatureDto> GetInterventionWorkflowNaturesLngId(int lngId) { return base.Channel.GetInterventionWorkflowNaturesLngId(lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowNatureDto> GetInterventionWorkflowNaturesSolo() { return base.Channel.GetInterventionWorkflowNaturesSolo(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatuses(string AtsCode) { return base.Channel.GetInterventionWorkflowStatuses(AtsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesByNature(string AtsCode, int InterventionWorkflowNatureCode) { return base.Channel.GetInterventionWorkflowStatusesByNature(AtsCode, InterventionWorkflowNatureCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesByNatureTranslate(string AtsCode, int InterventionWorkflowNatureCode, int lngId) { return base.Channel.GetInterventionWorkflowStatusesByNatureTranslate(AtsCode, InterventionWorkflowNatureCode, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesSolo(string AtsCode) { return base.Channel.GetInterventionWorkflowStatusesSolo(AtsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesSoloTranslate(string AtsCode, int lngId) { return base.Channel.GetInterventionWorkflowStatusesSoloTranslate(AtsCode, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> GetInterventionWorkflowStatusesTranslate(string AtsCode, int lngId) { return base.Channel.GetInterventionWorkflowStatusesTranslate(AtsCode, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusTimelineDto> GetInterventionWorkflowStatusTimeline() { return base.Channel.GetInterventionWorkflowStatusTimeline(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetInvoiceNumberByProductId(int productId) { return base.Channel.GetInvoiceNumberByProductId(productId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ItemParentsResultDto> GetItemParents(int itemId, System.Nullable<int> itemBrowse) { return base.Channel.GetItemParents(itemId, itemBrowse); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.StatusItemDto> GetItemStatusList(Valtador.Server.Intervention.Contracts.DataTransferObjects.ItemStatusParamDto parameters) { return base.Channel.GetItemStatusList(parameters); }
+        public System.DateTime GetLastUpdateFromIntervention(string atsCode, string userCode, int interventionId) { return base.Channel.GetLastUpdateFromIntervention(atsCode, userCode, interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SkillDto> GetListSkill() { return base.Channel.GetListSkill(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto> GetListTechnicianAutorizedByIdIntervention(int interventionId, bool multiCenterActive) { return base.Channel.GetListTechnicianAutorizedByIdIntervention(interventionId, multiCenterActive); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.LockedInterventionDto> GetLockedInterventions(string atsCode) { return base.Channel.GetLockedInterventions(atsCode); }
+        public int GetMandateByIntervention(int interventionId) { return base.Channel.GetMandateByIntervention(interventionId); }
+        public int GetNbOfInterventionsWithDeliveryType(string userCode, System.Collections.Generic.List<int> interventionsIds, string deliveryTypeId) { return base.Channel.GetNbOfInterventionsWithDeliveryType(userCode, interventionsIds, deliveryTypeId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaZipDto> GetNotAffectedHexapostes(string astCode, string department) { return base.Channel.GetNotAffectedHexapostes(astCode, department); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto> GetnterventionSettingByManufacturer(string atsCode, System.Nullable<int> manufacturerId) { return base.Channel.GetnterventionSettingByManufacturer(atsCode, manufacturerId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.MandateByInterventionDto GetOffreDeComptoirInfoForIntervention(int interventionId) { return base.Channel.GetOffreDeComptoirInfoForIntervention(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.OrderForInterventionDto> GetOrdersForIntervention(int interventionId) { return base.Channel.GetOrdersForIntervention(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.PartDesignationDto> GetPartDesignationByProductType(int lngid) { return base.Channel.GetPartDesignationByProductType(lngid); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto GetProductDto(int productId) { return base.Channel.GetProductDto(productId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleProductDto GetProductInfosById(int productId) { return base.Channel.GetProductInfosById(productId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto> GetProductsByConsumerId(int consumerid) { return base.Channel.GetProductsByConsumerId(consumerid); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("This OperationContract is deprecated. Please use 'GetProductTreeForDismantlingByManufacturer' instead", true)]
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductTreeInfoDto> GetProductTreeForDismantling(string atsCode, int lngid) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductTreeInfoDto> GetProductTreeForDismantlingByManufacturer(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductTreeForDismantlingParamDto productTreeForDismantlingParamDto) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.RCATemplateDto GetRCATemplate(Valtador.Server.Intervention.Contracts.DataTransferObjects.RCATemplateParamDto paramDto) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ItemPartDto> GetReplaceItemPart(int itemId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.ResellerBrandDto> GetResellerBrandByCountryCode(string countryCode, string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.ResellerBrandDto> GetResellersBrand(string atsCode, string countryCode) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianLightDto GetResponsibleTechnicianDynamically(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusCountDto> GetStatusCount(string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusCountDto> GetStatusCountForMultiCenter(string atsCode, string userCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusCountDto> GetStatusCountForSearch(string atsCode, string zip, string name, string orderMission) { return default; }
-        public System.Nullable<int> GetSubContractInterventionId(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto> GetTechnicalCenter(string ATSCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterAttachByGeographicalAreaDto> GetTechnicalCenterAttachByGeographicalArea(string ATsCode) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto GetTechnicalCenterByUserCode(string AtsCode, string UserCode) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterIdByInterventionIdDto GetTechnicalCenterIdByInterventionIdDto(int interventionId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto> GetTechnicalCenterWithUserCode(string ATSCode, string UserCode) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto GetTechnician(string UserCode) { return default; }
-        /// <summary>
-        /// The display order is always 0, so every technician ties when sorted by it.
-        /// </summary>
-        public int GetTechnicianOrderDisplayInSchedule(int technicianId) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianRoadMapDto GetTechnicianRoadMap(int technicianId, System.DateTime startDate, System.DateTime endDate) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto> GetTechnicians(string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaTechniciansDto> GetTechniciansByGeographicalArea(string atsCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianRoadMapDto> GetTechniciansRoadMap(System.Collections.Generic.List<int> technicianIds, System.DateTime startDate, System.DateTime endDate) { return default; }
-        /// <summary>
-        /// Start and end times are not checked against each other, and the result is null.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechniciansWorkScheduleDto GetTechniciansWorkSchedule(System.Collections.Generic.List<int> technicianIds, System.DateTime today, System.DateTime date, System.TimeSpan startTime, System.TimeSpan endTime) { return default; }
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechniciansWorkScheduleDto GetTechnicianWorkSchedule(int technicianId, System.DateTime today, System.DateTime date, System.TimeSpan startTime, System.TimeSpan endTime) { return default; }
-        /// <summary>
-        /// Always `true`, so every intervention looks like a transform to order is in progress.
-        /// `SetTransformToOrderInProgress` below does not change this.
-        /// </summary>
-        public bool GetTransformToOrderInProgress(int interventionId) { return true; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetValidInterventions(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, System.Collections.Generic.List<int> interventionIds, int lngId) { return default; }
-        /// <summary>
-        /// Returns null rather than the filtered input. No id is treated as valid by a caller that
-        /// checks membership.
-        /// </summary>
-        public System.Collections.Generic.List<int> GetValidInterventionsIds(string userCode, System.Collections.Generic.List<int> interventionIds) { return default; }
-        /// <summary>
-        /// Returns a null version DTO, so callers reading the version fields must check for null.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ServiceVersionDto GetVersion() { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetWorkOrderWorkflowHistory(string ordermission, int manufacturerid) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetWorkOrderWorkflowHistoryByMandateId(int mandateId, System.Nullable<int> lngId) { return default; }
-        public void InsertObterenItemSkuId(int itemId, string itemSkuId) { }
-        /// <summary>
-        /// The sequence is never enumerated. A lazy or failing enumerable is not evaluated.
-        /// </summary>
-        public void InsertObterenStockLorderia(System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.ObterenStockLorderiaDto> lorderiaDtos) { }
-        public void InsertInterventionArbitrationDecisionByAdmin(Valtador.Server.Intervention.Contracts.DataTransferObjects.InsertInterventionArbitrationDecisionByAdminParam insertInterventionArbitrationDecisionByAdminParam) { }
-        /// <summary>
-        /// Reports `true` without storing any file.
-        /// </summary>
-        public bool InsertInterventionFiles(int interventionId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files) { return true; }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductTreeInfoDto> GetProductTreeForDismantling(string atsCode, int lngid) { return base.Channel.GetProductTreeForDismantling(atsCode, lngid); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductTreeInfoDto> GetProductTreeForDismantlingByManufacturer(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductTreeForDismantlingParamDto productTreeForDismantlingParamDto) { return base.Channel.GetProductTreeForDismantlingByManufacturer(productTreeForDismantlingParamDto); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.RCATemplateDto GetRCATemplate(Valtador.Server.Intervention.Contracts.DataTransferObjects.RCATemplateParamDto paramDto) { return base.Channel.GetRCATemplate(paramDto); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ItemPartDto> GetReplaceItemPart(int itemId) { return base.Channel.GetReplaceItemPart(itemId); }
+        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.ResellerBrandDto> GetResellerBrandByCountryCode(string countryCode, string atsCode) { return base.Channel.GetResellerBrandByCountryCode(countryCode, atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.ResellerBrandDto> GetResellersBrand(string atsCode, string countryCode) { return base.Channel.GetResellersBrand(atsCode, countryCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianLightDto GetResponsibleTechnicianDynamically(int interventionId) { return base.Channel.GetResponsibleTechnicianDynamically(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusCountDto> GetStatusCount(string atsCode) { return base.Channel.GetStatusCount(atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusCountDto> GetStatusCountForMultiCenter(string atsCode, string userCode) { return base.Channel.GetStatusCountForMultiCenter(atsCode, userCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatusCountDto> GetStatusCountForSearch(string atsCode, string zip, string name, string orderMission) { return base.Channel.GetStatusCountForSearch(atsCode, zip, name, orderMission); }
+        public System.Nullable<int> GetSubContractInterventionId(int interventionId) { return base.Channel.GetSubContractInterventionId(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto> GetTechnicalCenter(string ATSCode) { return base.Channel.GetTechnicalCenter(ATSCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterAttachByGeographicalAreaDto> GetTechnicalCenterAttachByGeographicalArea(string ATsCode) { return base.Channel.GetTechnicalCenterAttachByGeographicalArea(ATsCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto GetTechnicalCenterByUserCode(string AtsCode, string UserCode) { return base.Channel.GetTechnicalCenterByUserCode(AtsCode, UserCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterIdByInterventionIdDto GetTechnicalCenterIdByInterventionIdDto(int interventionId) { return base.Channel.GetTechnicalCenterIdByInterventionIdDto(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicalCenterDto> GetTechnicalCenterWithUserCode(string ATSCode, string UserCode) { return base.Channel.GetTechnicalCenterWithUserCode(ATSCode, UserCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto GetTechnician(string UserCode) { return base.Channel.GetTechnician(UserCode); }
+        public int GetTechnicianOrderDisplayInSchedule(int technicianId) { return base.Channel.GetTechnicianOrderDisplayInSchedule(technicianId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianRoadMapDto GetTechnicianRoadMap(int technicianId, System.DateTime startDate, System.DateTime endDate) { return base.Channel.GetTechnicianRoadMap(technicianId, startDate, endDate); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto> GetTechnicians(string atsCode) { return base.Channel.GetTechnicians(atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaTechniciansDto> GetTechniciansByGeographicalArea(string atsCode) { return base.Channel.GetTechniciansByGeographicalArea(atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianRoadMapDto> GetTechniciansRoadMap(System.Collections.Generic.List<int> technicianIds, System.DateTime startDate, System.DateTime endDate) { return base.Channel.GetTechniciansRoadMap(technicianIds, startDate, endDate); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechniciansWorkScheduleDto GetTechniciansWorkSchedule(System.Collections.Generic.List<int> technicianIds, System.DateTime today, System.DateTime date, System.TimeSpan startTime, System.TimeSpan endTime) { return base.Channel.GetTechniciansWorkSchedule(technicianIds, today, date, startTime, endTime); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.TechniciansWorkScheduleDto GetTechnicianWorkSchedule(int technicianId, System.DateTime today, System.DateTime date, System.TimeSpan startTime, System.TimeSpan endTime) { return base.Channel.GetTechnicianWorkSchedule(technicianId, today, date, startTime, endTime); }
+        public bool GetTransformToOrderInProgress(int interventionId) { return base.Channel.GetTransformToOrderInProgress(interventionId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto> GetValidInterventions(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, System.Collections.Generic.List<int> interventionIds, int lngId) { return base.Channel.GetValidInterventions(agoraContextDto, interventionIds, lngId); }
+        public System.Collections.Generic.List<int> GetValidInterventionsIds(string userCode, System.Collections.Generic.List<int> interventionIds) { return base.Channel.GetValidInterventionsIds(userCode, interventionIds); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.ServiceVersionDto GetVersion() { return base.Channel.GetVersion(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetWorkOrderWorkflowHistory(string ordermission, int manufacturerid) { return base.Channel.GetWorkOrderWorkflowHistory(ordermission, manufacturerid); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowHistoryDto> GetWorkOrderWorkflowHistoryByMandateId(int mandateId, System.Nullable<int> lngId) { return base.Channel.GetWorkOrderWorkflowHistoryByMandateId(mandateId, lngId); }
+        public void InsertObterenItemSkuId(int itemId, string itemSkuId) { base.Channel.InsertObterenItemSkuId(itemId, itemSkuId); }
+        public void InsertObterenStockLorderia(System.Collections.Generic.IEnumerable<Valtador.Server.Intervention.Contracts.DataTransferObjects.ObterenStockLorderiaDto> lorderiaDtos) { base.Channel.InsertObterenStockLorderia(lorderiaDtos); }
+        public void InsertInterventionArbitrationDecisionByAdmin(Valtador.Server.Intervention.Contracts.DataTransferObjects.InsertInterventionArbitrationDecisionByAdminParam insertInterventionArbitrationDecisionByAdminParam) { base.Channel.InsertInterventionArbitrationDecisionByAdmin(insertInterventionArbitrationDecisionByAdminParam); }
+        public bool InsertInterventionFiles(int interventionId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files) { return base.Channel.InsertInterventionFiles(interventionId, files); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("Please use CommercialItemSave instead.", true)]
-        public System.Nullable<int> InsertOrUpdateCommercialItem(Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto commercialItemDto, string atsCode, bool isLocked) { return default; }
-        /// <summary>
-        /// Returns 0 as the reseller id.
-        /// </summary>
-        public int InsertReseller(Valtador.Server.Intervention.Contracts.DataTransferObjects.ResellerDto resellerDto) { return default; }
-        public void InsertUpdateDeletenterventionSettingByManufacturer(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto> ListManufacturerInterventionKindCode, string atscode) { }
-        /// <summary>
-        /// The existence check is not performed, and the result is 0 like `InsertReseller`.
-        /// </summary>
-        public int InsertWithCheckReseller(Valtador.Server.Intervention.Contracts.DataTransferObjects.ResellerDto resellerDto) { return default; }
-        public void InsertWorkflowStatusIntervention(int InterventionId, string InterventionWorkflowStatusCode, string Details, string Origin) { }
-        public void InsertWorkflowStatusInterventionByCode(int interventionId, string interventionWorkflowCode, string details) { }
-        public void InsertWorkflowStatusInterventionPartLines(string atsCode, System.Nullable<long> billingId, string interventionWorkflowStatusCode, string origin, string userCode) { }
-        public void InsertWorkflowStatusInterventionPartLinesOfInterventionIds(int[] interventionIds, string interventionWorkflowStatusCode, string origin, string userCode, System.Nullable<System.DateTime> startDate) { }
-        public void InsertWorkflowStatusInterventionWithOrigin(int interventionId, string interventionWorkflowStatusCode, string details, string origin, string originUserCode) { }
-        public void InsertWorkflowStatusInterventionWithOriginAndStartDate(int interventionId, string interventionWorkflowStatusCode, string details, string origin, string originUserCode, System.DateTime startDate) { }
-        /// <summary>
-        /// Returns 0 for the history id.
-        /// </summary>
-        public int InterventionStatusHistoryInsert(int interventionId, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus interventionStatus) { return default; }
-        public void InterventionUpdateIrisCode(int interventionId, string irisRepair) { }
-        /// <summary>
-        /// Nothing is inserted, so the "if not existing" condition is never evaluated.
-        /// </summary>
-        public void InterventionWorkflowHistoryInsertIfNotExisting(int interventionId, string interventionWorkflowStatusCode, string origin, string originUserCode) { }
-        public void InterventionWorkflowHistoryInsertIfNotExistingByClaimId(int claimId, string interventionWorkflowStatusCode, string origin, string originUserCode) { }
-        /// <summary>
-        /// Always `true`, so every intervention is reported as that kind.
-        /// </summary>
-        public bool IsAgoraIntervention(int interventionId, string atsCode) { return true; }
-        /// <summary>
-        /// Always `true`, so every date, including weekdays, is reported as a common day off.
-        /// Schedulers that skip days off find no working day.
-        /// </summary>
-        public bool IsAtsCommonDayOff(string atsCode, System.DateTime date) { return true; }
-        /// <summary>
-        /// Always `true`, so every reseller looks already present.
-        /// </summary>
-        public bool IsResellerExistbyNameAndZipCode(Valtador.Server.Intervention.Contracts.DataTransferObjects.ResellerDto resellerDto) { return true; }
-        /// <summary>
-        /// Reports `true` on every call. It does not alternate between lock and unlock.
-        /// </summary>
-        public bool LockOrUnlockIntervention(int interventionId, string userCode) { return true; }
-        public bool LockOrUnlockInterventionWithoutUpdatingIsLocked(int interventionId, string userCode) { return true; }
-        public void MandateWorkflowPartsStatusHistoryInsert(int mandateId, string code, string comment, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> parts) { }
-        /// <summary>
-        /// Returns null rather than a list of messages. Callers that treat an empty list as "no
-        /// errors" must check for null.
-        /// </summary>
-        public System.Collections.Generic.List<string> MandateWorkflowPartsStatusHistoryInsertFromWS(int mandateId, string code, string comment, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> parts) { return default; }
-        public void MandateWorkflowPartsStatusHistoryInsertWithOrigin(int mandateId, string code, string comment, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> parts, string origin, string originUserCode) { }
-        public void MandateWorkflowStatusHistoryInsert(int mandateId, string code, string comment) { }
-        public void MandateWorkflowStatusHistoryInsertWithOrigin(int mandateId, string code, string comment, string origin, string originUserCode) { }
-        public void MandateWorkflowStatusRDVHistoryInsert(int mandateId, string code, int appointementNumber, string comment) { }
-        public void MandateWorkflowStatusRdvHistoryInsertWithOrigin(int mandateId, string code, int appointementNumber, string comment, string origin, string originUserCode) { }
-        public void MarkAllCommercialItemsAsNotToBeOrdered(int interventionId) { }
-        public void MarkCommercialItems(int interventionId, System.Collections.Generic.List<int> commercialItemIds, System.Nullable<bool> isOutOfManufacturerStock, System.Nullable<bool> refunding) { }
-        /// <summary>
-        /// Always `true`, so a health check passes with no connection made.
-        /// </summary>
-        public bool Ping() { return true; }
-        /// <summary>
-        /// Returns null for any search text.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForAdminSummaryDto> QuickSearchInterventionsForAdmin(int manufacturerId, string userCode, string searchText) { return default; }
+        public System.Nullable<int> InsertOrUpdateCommercialItem(Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemDto commercialItemDto, string atsCode, bool isLocked) { return base.Channel.InsertOrUpdateCommercialItem(commercialItemDto, atsCode, isLocked); }
+        public int InsertReseller(Valtador.Server.Intervention.Contracts.DataTransferObjects.ResellerDto resellerDto) { return base.Channel.InsertReseller(resellerDto); }
+        public void InsertUpdateDeletenterventionSettingByManufacturer(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto> ListManufacturerInterventionKindCode, string atscode) { base.Channel.InsertUpdateDeletenterventionSettingByManufacturer(ListManufacturerInterventionKindCode, atscode); }
+        public int InsertWithCheckReseller(Valtador.Server.Intervention.Contracts.DataTransferObjects.ResellerDto resellerDto) { return base.Channel.InsertWithCheckReseller(resellerDto); }
+        public void InsertWorkflowStatusIntervention(int InterventionId, string InterventionWorkflowStatusCode, string Details, string Origin) { base.Channel.InsertWorkflowStatusIntervention(InterventionId, InterventionWorkflowStatusCode, Details, Origin); }
+        public void InsertWorkflowStatusInterventionByCode(int interventionId, string interventionWorkflowCode, string details) { base.Channel.InsertWorkflowStatusInterventionByCode(interventionId, interventionWorkflowCode, details); }
+        public void InsertWorkflowStatusInterventionPartLines(string atsCode, System.Nullable<long> billingId, string interventionWorkflowStatusCode, string origin, string userCode) { base.Channel.InsertWorkflowStatusInterventionPartLines(atsCode, billingId, interventionWorkflowStatusCode, origin, userCode); }
+        public void InsertWorkflowStatusInterventionPartLinesOfInterventionIds(int[] interventionIds, string interventionWorkflowStatusCode, string origin, string userCode, System.Nullable<System.DateTime> startDate) { base.Channel.InsertWorkflowStatusInterventionPartLinesOfInterventionIds(interventionIds, interventionWorkflowStatusCode, origin, userCode, startDate); }
+        public void InsertWorkflowStatusInterventionWithOrigin(int interventionId, string interventionWorkflowStatusCode, string details, string origin, string originUserCode) { base.Channel.InsertWorkflowStatusInterventionWithOrigin(interventionId, interventionWorkflowStatusCode, details, origin, originUserCode); }
+        public void InsertWorkflowStatusInterventionWithOriginAndStartDate(int interventionId, string interventionWorkflowStatusCode, string details, string origin, string originUserCode, System.DateTime startDate) { base.Channel.InsertWorkflowStatusInterventionWithOriginAndStartDate(interventionId, interventionWorkflowStatusCode, details, origin, originUserCode, startDate); }
+        public int InterventionStatusHistoryInsert(int interventionId, Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionStatus interventionStatus) { return base.Channel.InterventionStatusHistoryInsert(interventionId, interventionStatus); }
+        public void InterventionUpdateIrisCode(int interventionId, string irisRepair) { base.Channel.InterventionUpdateIrisCode(interventionId, irisRepair); }
+        public void InterventionWorkflowHistoryInsertIfNotExisting(int interventionId, string interventionWorkflowStatusCode, string origin, string originUserCode) { base.Channel.InterventionWorkflowHistoryInsertIfNotExisting(interventionId, interventionWorkflowStatusCode, origin, originUserCode); }
+        public void InterventionWorkflowHistoryInsertIfNotExistingByClaimId(int claimId, string interventionWorkflowStatusCode, string origin, string originUserCode) { base.Channel.InterventionWorkflowHistoryInsertIfNotExistingByClaimId(claimId, interventionWorkflowStatusCode, origin, originUserCode); }
+        public bool IsAgoraIntervention(int interventionId, string atsCode) { return base.Channel.IsAgoraIntervention(interventionId, atsCode); }
+        public bool IsAtsCommonDayOff(string atsCode, System.DateTime date) { return base.Channel.IsAtsCommonDayOff(atsCode, date); }
+        public bool IsResellerExistbyNameAndZipCode(Valtador.Server.Intervention.Contracts.DataTransferObjects.ResellerDto resellerDto) { return base.Channel.IsResellerExistbyNameAndZipCode(resellerDto); }
+        public bool LockOrUnlockIntervention(int interventionId, string userCode) { return base.Channel.LockOrUnlockIntervention(interventionId, userCode); }
+        public bool LockOrUnlockInterventionWithoutUpdatingIsLocked(int interventionId, string userCode) { return base.Channel.LockOrUnlockInterventionWithoutUpdatingIsLocked(interventionId, userCode); }
+        public void MandateWorkflowPartsStatusHistoryInsert(int mandateId, string code, string comment, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> parts) { base.Channel.MandateWorkflowPartsStatusHistoryInsert(mandateId, code, comment, parts); }
+        public System.Collections.Generic.List<string> MandateWorkflowPartsStatusHistoryInsertFromWS(int mandateId, string code, string comment, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> parts) { return base.Channel.MandateWorkflowPartsStatusHistoryInsertFromWS(mandateId, code, comment, parts); }
+        public void MandateWorkflowPartsStatusHistoryInsertWithOrigin(int mandateId, string code, string comment, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> parts, string origin, string originUserCode) { base.Channel.MandateWorkflowPartsStatusHistoryInsertWithOrigin(mandateId, code, comment, parts, origin, originUserCode); }
+        public void MandateWorkflowStatusHistoryInsert(int mandateId, string code, string comment) { base.Channel.MandateWorkflowStatusHistoryInsert(mandateId, code, comment); }
+        public void MandateWorkflowStatusHistoryInsertWithOrigin(int mandateId, string code, string comment, string origin, string originUserCode) { base.Channel.MandateWorkflowStatusHistoryInsertWithOrigin(mandateId, code, comment, origin, originUserCode); }
+        public void MandateWorkflowStatusRDVHistoryInsert(int mandateId, string code, int appointementNumber, string comment) { base.Channel.MandateWorkflowStatusRDVHistoryInsert(mandateId, code, appointementNumber, comment); }
+        public void MandateWorkflowStatusRdvHistoryInsertWithOrigin(int mandateId, string code, int appointementNumber, string comment, string origin, string originUserCode) { base.Channel.MandateWorkflowStatusRdvHistoryInsertWithOrigin(mandateId, code, appointementNumber, comment, origin, originUserCode); }
+        public void MarkAllCommercialItemsAsNotToBeOrdered(int interventionId) { base.Channel.MarkAllCommercialItemsAsNotToBeOrdered(interventionId); }
+        public void MarkCommercialItems(int interventionId, System.Collections.Generic.List<int> commercialItemIds, System.Nullable<bool> isOutOfManufacturerStock, System.Nullable<bool> refunding) { base.Channel.MarkCommercialItems(interventionId, commercialItemIds, isOutOfManufacturerStock, refunding); }
+        public bool Ping() { return base.Channel.Ping(); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionForAdminSummaryDto> QuickSearchInterventionsForAdmin(int manufacturerId, string userCode, string searchText) { return base.Channel.QuickSearchInterventionsForAdmin(manufacturerId, userCode, searchText); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("use ReactivateInterventionByParam", true)]
-        public bool ReactivateIntervention(int interventionId, string atsCode) { return true; }
-        /// <summary>
-        /// Reports `true` without reactivating anything.
-        /// </summary>
-        public bool ReactivateInterventionByParam(Valtador.Server.Intervention.Contracts.DataTransferObjects.ReactivateInterventionParamDto reactivateInterventionParam) { return true; }
-        public void RefreshValidationRulesCatalog() { }
-        public int ResellerBrandInsert(Valtador.Server.Common.Contracts.DataTransferObjects.ResellerBrandDto resellerBrandDto) { return default; }
-        /// <summary>
-        /// Returns 0 as the folder id, for both new and existing folders.
-        /// </summary>
-        public int SaveDismantleFolder(Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderDto dismantleFolder) { return default; }
+        public bool ReactivateIntervention(int interventionId, string atsCode) { return base.Channel.ReactivateIntervention(interventionId, atsCode); }
+        public bool ReactivateInterventionByParam(Valtador.Server.Intervention.Contracts.DataTransferObjects.ReactivateInterventionParamDto reactivateInterventionParam) { return base.Channel.ReactivateInterventionByParam(reactivateInterventionParam); }
+        public void RefreshValidationRulesCatalog() { base.Channel.RefreshValidationRulesCatalog(); }
+        public int ResellerBrandInsert(Valtador.Server.Common.Contracts.DataTransferObjects.ResellerBrandDto resellerBrandDto) { return base.Channel.ResellerBrandInsert(resellerBrandDto); }
+        public int SaveDismantleFolder(Valtador.Server.Intervention.Contracts.DataTransferObjects.DismantleFolderDto dismantleFolder) { return base.Channel.SaveDismantleFolder(dismantleFolder); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("Please use 'SaveInterventionAcceptEcoResponse' instead", true)]
-        public bool SaveInterventionAcceptEcoResponse(int interventionId, string userCodeAcceptRequest, decimal supportGrant, int ecoRequestId) { return true; }
-        /// <summary>
-        /// Reports `true` without saving anything.
-        /// </summary>
-        public bool SaveInterventionAcceptEcoResponseParamDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAcceptEcoResponseParamDto interventionAcceptEcoResponseParamDto) { return true; }
-        public bool SaveInterventionEligibilityEcoResponse(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoResponseParamDto interventionEcoResponseParamDto) { return true; }
-        public bool SaveInterventionSettings(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto interventionSettingsDto) { return true; }
+        public bool SaveInterventionAcceptEcoResponse(int interventionId, string userCodeAcceptRequest, decimal supportGrant, int ecoRequestId) { return base.Channel.SaveInterventionAcceptEcoResponse(interventionId, userCodeAcceptRequest, supportGrant, ecoRequestId); }
+        public bool SaveInterventionAcceptEcoResponseParamDto(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionAcceptEcoResponseParamDto interventionAcceptEcoResponseParamDto) { return base.Channel.SaveInterventionAcceptEcoResponseParamDto(interventionAcceptEcoResponseParamDto); }
+        public bool SaveInterventionEligibilityEcoResponse(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoResponseParamDto interventionEcoResponseParamDto) { return base.Channel.SaveInterventionEligibilityEcoResponse(interventionEcoResponseParamDto); }
+        public bool SaveInterventionSettings(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionSettingsDto interventionSettingsDto) { return base.Channel.SaveInterventionSettings(interventionSettingsDto); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("use AddUpdateDeleteInterventionWorkflowStatus", true)]
-        public void SaveInterventionWorkflowStatusesChanges(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> NewStatuses, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> UpdatedStatuses, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> DeletedStatuses) { }
-        /// <summary>
-        /// `limit` and `manufacturer` are ignored, and the result is null rather than an empty
-        /// list.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SearchItemDto> SearchByRef(string userCode, string reference, System.Nullable<int> limit, System.Nullable<int> manufacturer) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerSearchResultDto> SearchConsumers(string atsCode, string gcplusContract, string phoneNumber, string name, string zip, int lngId) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaZipDto> SearchGeographicalAreaZipDtoByZip(string zip, string atsCode) { return default; }
-        /// <summary>
-        /// `countMax` is ignored. Zero and negative values are accepted.
-        /// </summary>
-        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto> SearchHistoryInterventionConsumer(int consumerId, int countMax) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto> SearchHistoryInterventionProduct(int productId, int countMax) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto> SearchInterventions(string atsCode, string searchText, int countMax, string userCode) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SearchItemDto> SearchProductsByParent(string userCode, int itemParentId, System.Nullable<int> limit) { return default; }
-        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SearchResellerInformationDto> SearchResellerAll(string companyName, string zipCode, string atsCode, System.Nullable<int> manufacturerId) { return default; }
-        /// <summary>
-        /// Reports `true` without storing the days off, so a following `GetAtsCommonDaysOff` still
-        /// returns null.
-        /// </summary>
-        public bool SetAtsCommonDaysOff(string atsCode, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.AtsCommonDaysOffDto> atsCommonDaysOffDtos) { return true; }
-        public void SetClaimIdOnLastWorkflowHistoryWithGivenStatusCode(int interventionId, string interventionWorkflowStatusCode, int claimId) { }
-        /// <summary>
-        /// Returns a null response DTO.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoRefundResponseDto SetInterventionEcoRefundRequest(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoRefundRequestDto interventionEcoRefundRequestDto) { return default; }
-        public void SetInterventionTemplate(int InterventionPrintTemplateId, string TemplateCsHtml) { }
+        public void SaveInterventionWorkflowStatusesChanges(System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> NewStatuses, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> UpdatedStatuses, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionWorkflowStatusDto> DeletedStatuses) { base.Channel.SaveInterventionWorkflowStatusesChanges(NewStatuses, UpdatedStatuses, DeletedStatuses); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SearchItemDto> SearchByRef(string userCode, string reference, System.Nullable<int> limit, System.Nullable<int> manufacturer) { return base.Channel.SearchByRef(userCode, reference, limit, manufacturer); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerSearchResultDto> SearchConsumers(string atsCode, string gcplusContract, string phoneNumber, string name, string zip, int lngId) { return base.Channel.SearchConsumers(atsCode, gcplusContract, phoneNumber, name, zip, lngId); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaZipDto> SearchGeographicalAreaZipDtoByZip(string zip, string atsCode) { return base.Channel.SearchGeographicalAreaZipDtoByZip(zip, atsCode); }
+        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto> SearchHistoryInterventionConsumer(int consumerId, int countMax) { return base.Channel.SearchHistoryInterventionConsumer(consumerId, countMax); }
+        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto> SearchHistoryInterventionProduct(int productId, int countMax) { return base.Channel.SearchHistoryInterventionProduct(productId, countMax); }
+        public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.QuickSearchResultDto> SearchInterventions(string atsCode, string searchText, int countMax, string userCode) { return base.Channel.SearchInterventions(atsCode, searchText, countMax, userCode); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SearchItemDto> SearchProductsByParent(string userCode, int itemParentId, System.Nullable<int> limit) { return base.Channel.SearchProductsByParent(userCode, itemParentId, limit); }
+        public System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.SearchResellerInformationDto> SearchResellerAll(string companyName, string zipCode, string atsCode, System.Nullable<int> manufacturerId) { return base.Channel.SearchResellerAll(companyName, zipCode, atsCode, manufacturerId); }
+        public bool SetAtsCommonDaysOff(string atsCode, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.AtsCommonDaysOffDto> atsCommonDaysOffDtos) { return base.Channel.SetAtsCommonDaysOff(atsCode, atsCommonDaysOffDtos); }
+        public void SetClaimIdOnLastWorkflowHistoryWithGivenStatusCode(int interventionId, string interventionWorkflowStatusCode, int claimId) { base.Channel.SetClaimIdOnLastWorkflowHistoryWithGivenStatusCode(interventionId, interventionWorkflowStatusCode, claimId); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoRefundResponseDto SetInterventionEcoRefundRequest(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionEcoRefundRequestDto interventionEcoRefundRequestDto) { return base.Channel.SetInterventionEcoRefundRequest(interventionEcoRefundRequestDto); }
+        public void SetInterventionTemplate(int InterventionPrintTemplateId, string TemplateCsHtml) { base.Channel.SetInterventionTemplate(InterventionPrintTemplateId, TemplateCsHtml); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("La logique est déportée dans le service Referential, voir : 'IReferentialService.SetLastReadAgoraComment'", true)]
-        public void SetLastCommentReadByUserCode(int idComment, string userCode, int interventionId) { }
-        /// <summary>
-        /// The flag is not kept. `GetTransformToOrderInProgress` still returns `true` after passing
-        /// `false` here.
-        /// </summary>
-        public void SetTransformToOrderInProgress(int interventionId, bool isTransformToOrderInProgress) { }
-        /// <summary>
-        /// All three isolation test methods return null whatever transaction mode their names
-        /// suggest.
-        /// </summary>
-        public Valtador.Server.Common.Contracts.DataTransferObjects.TestIsolationDto TestIsolationWithoutTransactionScope() { return default; }
-        public Valtador.Server.Common.Contracts.DataTransferObjects.TestIsolationDto TestIsolationWithTransactionScope() { return default; }
-        public Valtador.Server.Common.Contracts.DataTransferObjects.TestIsolationDto TestIsolationWithTransactionScopeForceReadCommitted() { return default; }
-        public void TransferProductsFromGCPlus(int consumerId) { }
-        public void UpdateClaimId(int interventionId, System.Nullable<int> claimId) { }
-        /// <summary>
-        /// Reports `true` without updating anything.
-        /// </summary>
-        public bool UpdateCodeValidatorByInterventionId(int interventionId) { return true; }
-        public void UpdateCommercialItemsForTransformToOrder(int interventionId, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemUpdateForTransformToOrderDto> updatedCommercialItems) { }
-        public void UpdateConsumer(Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerDto consumerDto) { }
-        /// <summary>
-        /// Reports `true` whatever warranty flag is passed.
-        /// </summary>
-        public bool UpdatedCurrentInterventionsWarrantyStatus(int interventionId, int interventionTypeId, bool isUnderWarranty) { return true; }
-        public void UpdateObterenStockLorderia(int lorderiaId, string errorMsg) { }
-        public bool UpdateGeographicalArea(Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto geographicalAreaDto) { return true; }
-        /// <summary>
-        /// Reports `true` without updating anything.
-        /// </summary>
-        public bool UpdateGeographicalAreaInInterventionINProgress(string AtsCode, string UserCode) { return true; }
-        /// <summary>
-        /// Returns null, not the updated intervention. Callers that replace their copy with the
-        /// result end up with null.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto UpdateIntervention(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto, Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto) { return default; }
-        public void UpdateInterventionEvtadorDisplay(int interventionId, string atsCode, bool isEvtadorDisplay) { }
-        /// <summary>
-        /// None of the address or phone arguments is validated. Empty or null values are accepted.
-        /// </summary>
-        public void UpdateInterventionConsumer(int mandateId, string clientCode, int manufacturerId, string firstName, string lastName, string address1, string address2, string address3, string zip, string city, string businessPhoneNumber, string phoneNumber) { }
-        /// <summary>
-        /// Same as `UpdateInterventionConsumer`, plus an `email` argument that is also ignored.
-        /// </summary>
-        public void UpdateInterventionConsumer2(int mandateId, string clientCode, int manufacturerId, string firstName, string lastName, string address1, string address2, string address3, string zip, string city, string businessPhoneNumber, string phoneNumber, string email) { }
-        public void UpdateInterventionCurrentDetailStatut(string atsCode, string userCode, int interventionId) { }
-        public void UpdateInterventionCurrentDetailStatutFromSupplierOrderId(string atsCode, string userCode, long supplierOrderId) { }
-        /// <summary>
-        /// Reports `true` for any diagnostic text, including null.
-        /// </summary>
-        public bool UpdateInterventionDiagnostic(int interventionId, string diagnostic) { return true; }
-        public void UpdateInterventionInfos(int mandateId, string defaultCode) { }
-        public void UpdateInterventionLiaisonPrint(System.Collections.Generic.List<int> listInterventionIds, string origineUserCode, string origine) { }
-        public void UpdateInterventionParts(int mandateId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> mandateParts, bool IsLocked) { }
-        /// <summary>
-        /// Both update methods report `true` without sending the DTO.
-        /// </summary>
-        public bool UpdateInterventionPlanification(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return true; }
-        public bool UpdateInterventionReport(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return true; }
-        /// <summary>
-        /// Returns null like `UpdateIntervention`, and the origin arguments are ignored.
-        /// </summary>
-        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto UpdateInterventionWithOrigin(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto, Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto, string origin, string originUserCode) { return default; }
-        public void UpdateProduct(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto productDto) { }
+        public void SetLastCommentReadByUserCode(int idComment, string userCode, int interventionId) { base.Channel.SetLastCommentReadByUserCode(idComment, userCode, interventionId); }
+        public void SetTransformToOrderInProgress(int interventionId, bool isTransformToOrderInProgress) { base.Channel.SetTransformToOrderInProgress(interventionId, isTransformToOrderInProgress); }
+        public Valtador.Server.Common.Contracts.DataTransferObjects.TestIsolationDto TestIsolationWithoutTransactionScope() { return base.Channel.TestIsolationWithoutTransactionScope(); }
+        public Valtador.Server.Common.Contracts.DataTransferObjects.TestIsolationDto TestIsolationWithTransactionScope() { return base.Channel.TestIsolationWithTransactionScope(); }
+        public Valtador.Server.Common.Contracts.DataTransferObjects.TestIsolationDto TestIsolationWithTransactionScopeForceReadCommitted() { return base.Channel.TestIsolationWithTransactionScopeForceReadCommitted(); }
+        public void TransferProductsFromGCPlus(int consumerId) { base.Channel.TransferProductsFromGCPlus(consumerId); }
+        public void UpdateClaimId(int interventionId, System.Nullable<int> claimId) { base.Channel.UpdateClaimId(interventionId, claimId); }
+        public bool UpdateCodeValidatorByInterventionId(int interventionId) { return base.Channel.UpdateCodeValidatorByInterventionId(interventionId); }
+        public void UpdateCommercialItemsForTransformToOrder(int interventionId, System.Collections.Generic.List<Valtador.Server.Intervention.Contracts.DataTransferObjects.CommercialItemUpdateForTransformToOrderDto> updatedCommercialItems) { base.Channel.UpdateCommercialItemsForTransformToOrder(interventionId, updatedCommercialItems); }
+        public void UpdateConsumer(Valtador.Server.Intervention.Contracts.DataTransferObjects.ConsumerDto consumerDto) { base.Channel.UpdateConsumer(consumerDto); }
+        public bool UpdatedCurrentInterventionsWarrantyStatus(int interventionId, int interventionTypeId, bool isUnderWarranty) { return base.Channel.UpdatedCurrentInterventionsWarrantyStatus(interventionId, interventionTypeId, isUnderWarranty); }
+        public void UpdateObterenStockLorderia(int lorderiaId, string errorMsg) { base.Channel.UpdateObterenStockLorderia(lorderiaId, errorMsg); }
+        public bool UpdateGeographicalArea(Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto geographicalAreaDto) { return base.Channel.UpdateGeographicalArea(geographicalAreaDto); }
+        public bool UpdateGeographicalAreaInInterventionINProgress(string AtsCode, string UserCode) { return base.Channel.UpdateGeographicalAreaInInterventionINProgress(AtsCode, UserCode); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto UpdateIntervention(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto, Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto) { return base.Channel.UpdateIntervention(interventionDto, deliveryNoteDto); }
+        public void UpdateInterventionEvtadorDisplay(int interventionId, string atsCode, bool isEvtadorDisplay) { base.Channel.UpdateInterventionEvtadorDisplay(interventionId, atsCode, isEvtadorDisplay); }
+        public void UpdateInterventionConsumer(int mandateId, string clientCode, int manufacturerId, string firstName, string lastName, string address1, string address2, string address3, string zip, string city, string businessPhoneNumber, string phoneNumber) { base.Channel.UpdateInterventionConsumer(mandateId, clientCode, manufacturerId, firstName, lastName, address1, address2, address3, zip, city, businessPhoneNumber, phoneNumber); }
+        public void UpdateInterventionConsumer2(int mandateId, string clientCode, int manufacturerId, string firstName, string lastName, string address1, string address2, string address3, string zip, string city, string businessPhoneNumber, string phoneNumber, string email) { base.Channel.UpdateInterventionConsumer2(mandateId, clientCode, manufacturerId, firstName, lastName, address1, address2, address3, zip, city, businessPhoneNumber, phoneNumber, email); }
+        public void UpdateInterventionCurrentDetailStatut(string atsCode, string userCode, int interventionId) { base.Channel.UpdateInterventionCurrentDetailStatut(atsCode, userCode, interventionId); }
+        public void UpdateInterventionCurrentDetailStatutFromSupplierOrderId(string atsCode, string userCode, long supplierOrderId) { base.Channel.UpdateInterventionCurrentDetailStatutFromSupplierOrderId(atsCode, userCode, supplierOrderId); }
+        public bool UpdateInterventionDiagnostic(int interventionId, string diagnostic) { return base.Channel.UpdateInterventionDiagnostic(interventionId, diagnostic); }
+        public void UpdateInterventionInfos(int mandateId, string defaultCode) { base.Channel.UpdateInterventionInfos(mandateId, defaultCode); }
+        public void UpdateInterventionLiaisonPrint(System.Collections.Generic.List<int> listInterventionIds, string origineUserCode, string origine) { base.Channel.UpdateInterventionLiaisonPrint(listInterventionIds, origineUserCode, origine); }
+        public void UpdateInterventionParts(int mandateId, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.MandatePartDto> mandateParts, bool IsLocked) { base.Channel.UpdateInterventionParts(mandateId, mandateParts, IsLocked); }
+        public bool UpdateInterventionPlanification(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return base.Channel.UpdateInterventionPlanification(interventionDto); }
+        public bool UpdateInterventionReport(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return base.Channel.UpdateInterventionReport(interventionDto); }
+        public Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto UpdateInterventionWithOrigin(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto, Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto, string origin, string originUserCode) { return base.Channel.UpdateInterventionWithOrigin(interventionDto, deliveryNoteDto, origin, originUserCode); }
+        public void UpdateProduct(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDto productDto) { base.Channel.UpdateProduct(productDto); }
         /// <summary>
         /// Obsolete with `error` set to `true`, so calls do not compile.
         /// </summary>
         [System.Obsolete("Use UpdateProductDeposedStateProcess instead.", true)]
-        public void UpdateProductDeposedState(int interventionId, bool productDeposed) { }
-        public void UpdateProductDeposedStateProcess(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDeposedStateParametersDto parameters) { }
-        public void UpdateProductReferences(int mandateId, string technicalRef, string commercialRef) { }
-        public void UpdateRCATemplate(int manufacturerId, string template) { }
-        /// <summary>
-        /// The dictionary is never read, so null and empty maps behave the same.
-        /// </summary>
-        public void UpdateTechnicalCenterAttachByGeographicalArea(System.Collections.Generic.Dictionary<int, int> technicalCenterAttachByGeographicalArea) { }
-        public bool UpdateTechnician(Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto technicianDto) { return true; }
-        public void ValidateImportedInterventions(string agoraFileName, string atsCode) { }
-        /// <summary>
-        /// Always `true`, so every creation from a mandate is accepted, including a null
-        /// `interventionId`.
-        /// </summary>
-        public bool ValidateInterventionCreationFromMandate(System.Nullable<int> interventionId, int mandateId) { return true; }
+        public void UpdateProductDeposedState(int interventionId, bool productDeposed) { base.Channel.UpdateProductDeposedState(interventionId, productDeposed); }
+        public void UpdateProductDeposedStateProcess(Valtador.Server.Intervention.Contracts.DataTransferObjects.ProductDeposedStateParametersDto parameters) { base.Channel.UpdateProductDeposedStateProcess(parameters); }
+        public void UpdateProductReferences(int mandateId, string technicalRef, string commercialRef) { base.Channel.UpdateProductReferences(mandateId, technicalRef, commercialRef); }
+        public void UpdateRCATemplate(int manufacturerId, string template) { base.Channel.UpdateRCATemplate(manufacturerId, template); }
+        public void UpdateTechnicalCenterAttachByGeographicalArea(System.Collections.Generic.Dictionary<int, int> technicalCenterAttachByGeographicalArea) { base.Channel.UpdateTechnicalCenterAttachByGeographicalArea(technicalCenterAttachByGeographicalArea); }
+        public bool UpdateTechnician(Valtador.Server.Intervention.Contracts.DataTransferObjects.TechnicianDto technicianDto) { return base.Channel.UpdateTechnician(technicianDto); }
+        public void ValidateImportedInterventions(string agoraFileName, string atsCode) { base.Channel.ValidateImportedInterventions(agoraFileName, atsCode); }
+        public bool ValidateInterventionCreationFromMandate(System.Nullable<int> interventionId, int mandateId) { return base.Channel.ValidateInterventionCreationFromMandate(interventionId, mandateId); }
     }
 }

@@ -23,21 +23,21 @@ namespace TelteRix.Proxies
         /// Initializes a new instance of the <see cref="ProxyMandate" /> class.
         /// </summary>
         /// <param name="endpointConfigurationName">Name of the endpoint configuration.</param>
-        public ProxyMandate(string endpointConfigurationName) : base() { }
+        public ProxyMandate(string endpointConfigurationName) : base(endpointConfigurationName) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ProxyMandate" /> class.
         /// </summary>
         /// <param name="endpointConfigurationName">Name of the endpoint configuration.</param>
         /// <param name="remoteAddress">The remote address.</param>
-        public ProxyMandate(string endpointConfigurationName, string remoteAddress) : base() { }
+        public ProxyMandate(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ProxyMandate"/> class.
         /// </summary>
         /// <param name="endpointConfigurationName">Name of the endpoint configuration.</param>
         /// <param name="remoteAddress">The remote address.</param>
-        public ProxyMandate(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base() { }
+        public ProxyMandate(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
 
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace TelteRix.Proxies
         /// </summary>
         /// <param name="binding">The binding.</param>
         /// <param name="remoteAddress">The remote address.</param>
-        public ProxyMandate(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base() { }
+        public ProxyMandate(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
 
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace TelteRix.Proxies
         /// <param name="endpointConfigurationName">Name of the endpoint configuration.</param>
         /// <param name="atsCode">The ats code.</param>
         /// <param name="password">The password.</param>
-        public ProxyMandate(string endpointConfigurationName, string atsCode, string password) : base() { }
+        public ProxyMandate(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) { }
 
 
 
@@ -67,9 +67,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandate(AgoraContextDto agoraContextDto, int mandateId, string language)
         {
-            // Always returns null, so callers must check the result before reading any
-            // AcceptMandateLight members. The context, mandate id and language are never read.
-            return null;
+            return base.Channel.AcceptMandate(agoraContextDto, mandateId, language);
         }
 
         /// <summary>
@@ -79,9 +77,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandate2(AgoraContextDto agoraContextDto, int mandateId, string language)
         {
-            // Same signature as AcceptMandate and likewise always returns null. The caller's null
-            // check is what keeps an accept flow from throwing.
-            return null;
+            return base.Channel.AcceptMandate2(agoraContextDto, mandateId, language);
         }
 
         /// <summary>
@@ -93,17 +89,12 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandateAndTraceOrigin(AgoraContextDto agoraContextDto, int mandateId, string language, string originTracking)
         {
-            // Always returns null; the originTracking value is not recorded anywhere.
-            return null;
+            return base.Channel.AcceptMandateAndTraceOrigin(agoraContextDto, mandateId, language, originTracking);
         }
 
-        /// <summary>
-        /// Takes only the intervention dto and always returns null, so no intervention id can be
-        /// read back from the result.
-        /// </summary>
         public AcceptMandateLight AcceptMandateAndCreateDI(InterventionFromMandateDto interventionFromMandateDto)
         {
-            return null;
+            return base.Channel.AcceptMandateAndCreateDI(interventionFromMandateDto);
         }
 
         /// <summary>
@@ -115,8 +106,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandateAndTraceOriginFromWS(int mandateId, string language, string originTracking)
         {
-            // The WS variant has no context argument and, like the others, always yields null.
-            return null;
+            return base.Channel.AcceptMandateAndTraceOriginFromWS(mandateId, language, originTracking);
         }
 
 
@@ -127,8 +117,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandateFromWS(int mandateId, string language)
         {
-            // Always returns null for any mandate id, including zero or negative ids.
-            return null;
+            return base.Channel.AcceptMandateFromWS(mandateId, language);
         }
 
         /// <summary>
@@ -139,9 +128,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandates(AgoraContextDto agoraContextDto, List<int> mandateIds, string language)
         {
-            // Always returns null whether the id list is empty, null or holds duplicates; nothing
-            // is iterated.
-            return null;
+            return base.Channel.AcceptMandates(agoraContextDto, mandateIds, language);
         }
 
         /// <summary>
@@ -152,8 +139,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandates2(AgoraContextDto agoraContextDto, List<int> mandateIds, string language)
         {
-            // Same behaviour as AcceptMandates: null for every input list.
-            return null;
+            return base.Channel.AcceptMandates2(agoraContextDto, mandateIds, language);
         }
 
         /// <summary>
@@ -164,8 +150,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public AcceptMandateLight AcceptMandatesAndTraceOrigin(AgoraContextDto agoraContextDto, List<int> mandateIds, string language, string originTracking)
         {
-            // Always returns null; the list and originTracking are never read.
-            return null;
+            return base.Channel.AcceptMandatesAndTraceOrigin(agoraContextDto, mandateIds, language, originTracking);
         }
 
         /// <summary>
@@ -175,9 +160,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public ResponseLight AddAppointment(int mandateId, string appointmentDelayReasonCode, string confirmedStartDate, string confirmedEndDate, string comment, bool canPlan)
         {
-            // Always returns null, so the appointment date strings are never parsed. Malformed
-            // dates therefore raise no error at this point.
-            return null;
+            return base.Channel.AddAppointment(mandateId, appointmentDelayReasonCode, confirmedStartDate, confirmedEndDate, comment, canPlan);
         }
 
 
@@ -190,9 +173,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool AssignUserOnMandate(int manufacturerId, string clientCode, int mandateId)
         {
-            // Returns true for every input, so a caller cannot tell a real assignment from an
-            // unknown mandate.
-            return true;
+            return base.Channel.AssignUserOnMandate(manufacturerId, clientCode, mandateId);
         }
 
         /// <summary>
@@ -201,6 +182,7 @@ namespace TelteRix.Proxies
         /// <param name="mandateId">The mandate id.</param>
         public void CancelMandate(int mandateId)
         {
+            base.Channel.CancelMandate(mandateId);
         }
 
         /// <summary>
@@ -212,8 +194,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public Resume CancelMandateByOMAndAtsCode(string orderMission, int manufacturerId, string atsCode)
         {
-            // Always returns null Resume. Callers reading the cancel outcome must handle null.
-            return null;
+            return base.Channel.CancelMandateByOMAndAtsCode(orderMission, manufacturerId, atsCode);
         }
 
         /// <summary>
@@ -225,8 +206,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public Resume CancelMandateByOMAndClient(string orderMission, int manufacturerId, string clientCode)
         {
-            // Always returns null Resume, whatever the client code.
-            return null;
+            return base.Channel.CancelMandateByOMAndClient(orderMission, manufacturerId, clientCode);
         }
 
         /// <summary>
@@ -237,10 +217,7 @@ namespace TelteRix.Proxies
         [Obsolete("Never use this method (Client code check missing). Use CancelMandateByOMAndClient or CancelMandateByOMAndAtsCode", true)]
         public Resume CancelMandateByOrderMission(string orderMission, int manufacturerId)
         {
-            // The Obsolete attribute has its error flag set, so callers cannot compile against
-            // this overload. It stays to satisfy the interface. Use CancelMandateByOMAndClient or
-            // CancelMandateByOMAndAtsCode instead; both take an extra caller identifier.
-            return null;
+            return base.Channel.CancelMandateByOrderMission(orderMission, manufacturerId);
         }
 
         /// <summary>
@@ -252,8 +229,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public ResponseLight ChangeMandateInterventionType(string userCode, int mandateId, int interventionTypeId)
         {
-            // Always returns null, so no ResponseLight status is available to inspect.
-            return null;
+            return base.Channel.ChangeMandateInterventionType(userCode, mandateId, interventionTypeId);
         }
 
         /// <summary>
@@ -266,8 +242,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool ChangePartnerMandate(int mandateId, int manufacturerId, string clientCode, string oldClientCode)
         {
-            // Returns true even when clientCode equals oldClientCode or the mandate id is unknown.
-            return true;
+            return base.Channel.ChangePartnerMandate(mandateId, manufacturerId, clientCode, oldClientCode);
         }
 
         /// <summary>
@@ -279,8 +254,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public int? CheckClientCodeForSubContract(string clientCode, string atsCode, string subcontractorAtsCode)
         {
-            // Always returns null, which callers of this nullable result would read as "no match".
-            return null;
+            return base.Channel.CheckClientCodeForSubContract(clientCode, atsCode, subcontractorAtsCode);
         }
 
         /// <summary>
@@ -291,17 +265,13 @@ namespace TelteRix.Proxies
         [Obsolete("use CheckMandateLight", true)]
         public CheckMandateLight CheckMandate(string userCode, int manufacturerId, string missionOrderNumber)
         {
-            return null;
+            return base.Channel.CheckMandate(userCode, manufacturerId, missionOrderNumber);
         }
 
 
-        /// <summary>
-        /// Always returns null; this is the replacement named by the obsolete CheckMandate, so its
-        /// callers must null-check.
-        /// </summary>
         public CheckMandateLight CheckMandateLight(string userCode, int manufacturerId, string missionOrderNumber)
         {
-            return null;
+            return base.Channel.CheckMandateLight(userCode, manufacturerId, missionOrderNumber);
         }
 
         /// <summary>
@@ -311,9 +281,7 @@ namespace TelteRix.Proxies
         /// <param name="orderMission">Mission Order</param>
         public bool CheckMandateOrderMission(int manufacturerId, string orderMission)
         {
-            // Returns true for any order mission, so an existence check through this method always
-            // reports a match.
-            return true;
+            return base.Channel.CheckMandateOrderMission(manufacturerId, orderMission);
         }
 
 
@@ -326,9 +294,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateForExistenceCheckDto> CheckMandatesExistenceByOrderMissionsAndStatuses(string atsCode, int manufacturerId, List<string> orderMissions, List<string> includedStatuses, List<string> excludedStatuses)
         {
-            // Always returns null rather than an empty list; enumerating the result without a
-            // check throws.
-            return null;
+            return base.Channel.CheckMandatesExistenceByOrderMissionsAndStatuses(atsCode, manufacturerId, orderMissions, includedStatuses, excludedStatuses);
         }
 
         /// <summary>
@@ -343,8 +309,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public CloseMandateLight CloseMandate(int mandateId, string language, string reasonCode, string comment, string newTechRef, string newComRef)
         {
-            // Always returns null; the reason code and the new references are not validated.
-            return null;
+            return base.Channel.CloseMandate(mandateId, language, reasonCode, comment, newTechRef, newComRef);
         }
 
         /// <summary>
@@ -355,6 +320,7 @@ namespace TelteRix.Proxies
         /// <param name="comments"></param>
         public void CloseMandateAndInterventionWithoutWarrantyClaim(int mandateId, string refusedReasonCode, string comments)
         {
+            base.Channel.CloseMandateAndInterventionWithoutWarrantyClaim(mandateId, refusedReasonCode, comments);
         }
 
         /// <summary>
@@ -369,9 +335,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public CloseMandateLight CloseMandateWithInterventionWorkFlow(int mandateId, string language, string reasonCode, string comment, string newTechRef, string newComRef, string interventionWorkflowStatusCode)
         {
-            // Same as CloseMandate, with the workflow status code also unread; the result is
-            // always null.
-            return null;
+            return base.Channel.CloseMandateWithInterventionWorkFlow(mandateId, language, reasonCode, comment, newTechRef, newComRef, interventionWorkflowStatusCode);
         }
 
         /// <summary>
@@ -381,7 +345,7 @@ namespace TelteRix.Proxies
         /// <param name="refusedReasonCode">The refused reason.</param>
         /// <param name="comments">The comments.</param>
         public void CloseMandateWithoutWarrantyClaim(int mandateId, string refusedReasonCode, string comments)
-        { }
+        { base.Channel.CloseMandateWithoutWarrantyClaim(mandateId, refusedReasonCode, comments); }
 
         /// <summary>
         /// Closeses the mandate.
@@ -390,8 +354,7 @@ namespace TelteRix.Proxies
         /// <param name="mandateId">The mandate id.</param>
         public CloseMandateLight CloseMandateWithWarrantyClaim(string userCode, int mandateId, string atsCode)
         {
-            // Always returns null for any user, mandate or ats code.
-            return null;
+            return base.Channel.CloseMandateWithWarrantyClaim(userCode, mandateId, atsCode);
         }
 
         /// <summary>
@@ -402,9 +365,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public Resume CreateDraftMandate(IEnumerable<MandateLight> mandatesLight)
         {
-            // Always returns null, even for an empty or null sequence; the sequence is never
-            // enumerated.
-            return null;
+            return base.Channel.CreateDraftMandate(mandatesLight);
         }
 
         /// <summary>
@@ -415,16 +376,12 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public Resume CreateMandate(IEnumerable<MandateLight> mandatesLight)
         {
-            // Always returns null; no mandates are created, so no call or intervention ids come
-            // back.
-            return null;
+            return base.Channel.CreateMandate(mandatesLight);
         }
 
-        /// <summary>
-        /// Empty body; the intervention id is ignored.
-        /// </summary>
         public void CreateMandatebyInterverventionId(int InterventionId)
         {
+            base.Channel.CreateMandatebyInterverventionId(InterventionId);
         }
 
         /// <summary>
@@ -437,9 +394,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public Resume CreateMandateCheckAssignment(MandateLight mandateLight, bool toAssign, string atsCode)
         {
-            // Always returns null regardless of toAssign, so neither the assigned check nor the
-            // available check produces a Resume.
-            return null;
+            return base.Channel.CreateMandateCheckAssignment(mandateLight, toAssign, atsCode);
         }
 
         /// <summary>
@@ -449,43 +404,27 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public int CreatePreMandate(AgoraContextDto agoraContextDto, MandateLight mandate)
         {
-            // Always returns 0 whatever mandate is passed. Callers that use the result as the new
-            // pre-mandate id must not treat 0 as an identifier they can pass on to GetPreMandate,
-            // SendPreMandate or DeletePreMandate.
-            return 0;
+            return base.Channel.CreatePreMandate(agoraContextDto, mandate);
         }
 
-        /// <summary>
-        /// Returns true for any id, so "deleted" can be reported for a mandate that never existed.
-        /// </summary>
         public bool DeleteDraftMandate(AgoraContextDto agoraContextDto, int mandateId)
         {
-            return true;
+            return base.Channel.DeleteDraftMandate(agoraContextDto, mandateId);
         }
 
-        /// <summary>
-        /// Returns true for any id, as DeleteDraftMandate does.
-        /// </summary>
         public bool DeletePreMandate(AgoraContextDto agoraContextDto, int mandateId)
         {
-            return true;
+            return base.Channel.DeletePreMandate(agoraContextDto, mandateId);
         }
 
-        /// <summary>
-        /// Always returns a null stream. A using block or a stream copy on the result needs a null
-        /// check first.
-        /// </summary>
         public System.IO.Stream ExportMandate(string userCode, int mandateId)
         {
-            return null;
+            return base.Channel.ExportMandate(userCode, mandateId);
         }
 
-        /// <summary>
-        /// Always returns a null stream, whether the id list is empty or not.
-        /// </summary>
         public System.IO.Stream ExportMandates(string userCode, List<int> mandateIds)
         {
-            return null;
+            return base.Channel.ExportMandates(userCode, mandateIds);
         }
 
         /// <summary>
@@ -496,8 +435,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public bool FlagMandateAsNewByID(int mandateId)
         {
-            // Returns true for any mandate id.
-            return true;
+            return base.Channel.FlagMandateAsNewByID(mandateId);
         }
 
         /// <summary>
@@ -509,8 +447,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionParamLight> GetAllowedInterventionParams(string clientCode, int manufacturerId, int lngId)
         {
-            // Always returns null rather than an empty list.
-            return null;
+            return base.Channel.GetAllowedInterventionParams(clientCode, manufacturerId, lngId);
         }
 
         /// <summary>
@@ -520,8 +457,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<WorkOrderNotificationDto> GetAllWorkOrderNotifications(string usercode)
         {
-            // Always returns null; callers that bind the result directly must guard against it.
-            return null;
+            return base.Channel.GetAllWorkOrderNotifications(usercode);
         }
 
         /// <summary>
@@ -531,8 +467,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<AppointmentDelayReasonLight> GetAppointmentDelayReasons()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetAppointmentDelayReasons();
         }
 
         /// <summary>
@@ -541,8 +476,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionTypeLight> GetAvailableInterventionTypes(int manufacturerId)
         {
-            // Always returns null for any manufacturer id.
-            return null;
+            return base.Channel.GetAvailableInterventionTypes(manufacturerId);
         }
 
         /// <summary>
@@ -553,8 +487,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<ClientLightDto> GetClientsByManufacturer(int manufacturerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetClientsByManufacturer(manufacturerId);
         }
 
         /// <summary>
@@ -565,8 +498,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionParamLight> GetInterventionLocalizationParams(int manufacturerId, int? lngId)
         {
-            // Always returns null, whether lngId is null or set.
-            return null;
+            return base.Channel.GetInterventionLocalizationParams(manufacturerId, lngId);
         }
 
         /// <summary>
@@ -575,8 +507,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionOptionLight> GetInterventionOptions()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetInterventionOptions();
         }
 
         /// <summary>
@@ -587,9 +518,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public InterventionParamLight GetInterventionParamByInterventionTypeIdAndManufacturerId(short interventionTypeId, int manufacturerId)
         {
-            // Always returns null. Note that the type id is a short here but an int in
-            // GetInterventionParameter.
-            return null;
+            return base.Channel.GetInterventionParamByInterventionTypeIdAndManufacturerId(interventionTypeId, manufacturerId);
         }
 
         /// <summary>
@@ -600,9 +529,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public InterventionParamLight GetInterventionParameter(int manufacturerId, int interventionTypeId)
         {
-            // Always returns null; the argument order is manufacturer first, the reverse of the
-            // method above.
-            return null;
+            return base.Channel.GetInterventionParameter(manufacturerId, interventionTypeId);
         }
 
         /// <summary>
@@ -612,8 +539,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionParamLight> GetInterventionParams(int manufacturerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetInterventionParams(manufacturerId);
         }
 
         /// <summary>
@@ -622,8 +548,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionTypeLight> GetInterventionTypes()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetInterventionTypes();
         }
 
         /// <summary>
@@ -632,8 +557,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<ManufacturerDto> GetListMandatePrincipals()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetListMandatePrincipals();
         }
 
         /// <summary>
@@ -643,8 +567,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<InterventionOptionLight> GetLocalizedInterventionOptions(int lcid)
         {
-            // Always returns null for any lcid.
-            return null;
+            return base.Channel.GetLocalizedInterventionOptions(lcid);
         }
 
         /// <summary>
@@ -656,8 +579,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public MandateLight GetMandate(int mandateId, string userCode, string language)
         {
-            // Always returns null; there is no MandateLight to read.
-            return null;
+            return base.Channel.GetMandate(mandateId, userCode, language);
         }
 
         /// <summary>
@@ -669,8 +591,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public MandateLight GetMandate2(AgoraContextDto agoraContextDto, int mandateId, string userCode, string language)
         {
-            // Always returns null; the context is not consulted.
-            return null;
+            return base.Channel.GetMandate2(agoraContextDto, mandateId, userCode, language);
         }
 
         /// <summary>
@@ -682,8 +603,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public MandateLight GetMandateByOMAndAtsCode(int manufacturerId, string orderMission, string atsCode)
         {
-            // Always returns null for any ats code.
-            return null;
+            return base.Channel.GetMandateByOMAndAtsCode(manufacturerId, orderMission, atsCode);
         }
 
         /// <summary>
@@ -694,18 +614,12 @@ namespace TelteRix.Proxies
         [Obsolete("Never use this method (Client code check missing). Use GetMandateByOMAndAtsCode", true)]
         public MandateLight GetMandateByOrderMission(int manufacturerId, string orderMission)
         {
-            // The Obsolete attribute has its error flag set, so no call site compiles. The member
-            // still satisfies the contract. GetMandateByOMAndAtsCode takes the same manufacturer
-            // id and order mission, plus the caller's ats code.
-            return null;
+            return base.Channel.GetMandateByOrderMission(manufacturerId, orderMission);
         }
 
-        /// <summary>
-        /// Always returns null; the parameter dto is never read, so a null dto raises no error.
-        /// </summary>
         public MandateLight GetMandateByParamDto(MandateParamDto mandateParamDto)
         {
-            return null;
+            return base.Channel.GetMandateByParamDto(mandateParamDto);
         }
 
         /// <summary>
@@ -714,8 +628,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<RefusedReasonLight> GetMandateCloseWithoutWarrantyReasons()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateCloseWithoutWarrantyReasons();
         }
 
         /// <summary>
@@ -726,8 +639,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<ManufacturerMandateCount> GetMandateCountByManufacturer(string usercode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateCountByManufacturer(usercode);
         }
 
         /// <summary>
@@ -738,19 +650,14 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateCountByStatus> GetMandateCountByStatus(string usercode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateCountByStatus(usercode);
         }
 
-        /// <summary>
-        /// Get Mandate by a mandate Id : for consumer and client notification,never use this method: for others reason
-        /// </summary>
         /// <param name="mandateId">Mandate ID</param>
         /// <returns></returns>
         public MandateLight GetMandateForConsumerNotification(int mandateId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateForConsumerNotification(mandateId);
         }
 
         /// <summary>
@@ -760,8 +667,7 @@ namespace TelteRix.Proxies
         /// <param name="orderMission"></param>
         public MandateLight GetMandateForReceipt(int manufacturerId, string orderMission)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateForReceipt(manufacturerId, orderMission);
         }
 
         /// <summary>
@@ -772,8 +678,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public MandateInterventionMappingDto GetMandateInterventionMapping(string interventionWorkflowStatusCode)
         {
-            // Always returns null, so no mandate status can be mapped from the workflow code.
-            return null;
+            return base.Channel.GetMandateInterventionMapping(interventionWorkflowStatusCode);
         }
 
         /// <summary>
@@ -783,8 +688,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<RefusedReasonLight> GetMandateRefusedReasons()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateRefusedReasons();
         }
 
         /// <summary>
@@ -795,8 +699,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateLight> GetMandatesByATSCode(string atsCode, string status)
         {
-            // Always returns null for any status string.
-            return null;
+            return base.Channel.GetMandatesByATSCode(atsCode, status);
         }
 
         /// <summary>
@@ -808,8 +711,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateBySerialNumberDto> GetMandatesBySerialNumber(int manufacturerId, string clientCode, string serialNumber)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandatesBySerialNumber(manufacturerId, clientCode, serialNumber);
         }
 
         /// <summary>
@@ -830,17 +732,12 @@ namespace TelteRix.Proxies
             , string commercialOrTechnicalRef
             , string fileDistributorNumber, string interventionWorkflowStatusCodesList)
         {
-            // Always returns null; none of the filters, dates or the comma-style status list are
-            // read.
-            return null;
+            return base.Channel.GetMandatesForMonitoring(manufacturerId, userCode, clientCode, orderMission, lastName, zip, countryCode, consumerPhoneNumber, mandateStatusCode, searchDate, fromDate, toDate, lngId, interventionNumber, commercialOrTechnicalRef, fileDistributorNumber, interventionWorkflowStatusCodesList);
         }
 
-        /// <summary>
-        /// Always returns null; the parameter dto is never read.
-        /// </summary>
         public List<MandateSummary2> GetMandatesForMonitoringByParameterDto(MandateMonitoringParameterDto mandateMonitoringParameterDto)
         {
-            return null;
+            return base.Channel.GetMandatesForMonitoringByParameterDto(mandateMonitoringParameterDto);
         }
 
         /// <summary>
@@ -852,8 +749,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateMonitoringLight> GetMandatesMonitoring(string contractNumber, int manufacturerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandatesMonitoring(contractNumber, manufacturerId);
         }
 
         /// <summary>
@@ -864,8 +760,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateSummary> GetMandatesSummary(string usercode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandatesSummary(usercode);
         }
 
         /// <summary>
@@ -881,8 +776,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateSummary> GetMandatesSummaryFiltered(string usercode, int manufacturerId, string technicalRef, string commercialRef, WhenFilter whenFilter, DateTime? begin, DateTime? end)
         {
-            // Always returns null; begin and end are not checked against each other.
-            return null;
+            return base.Channel.GetMandatesSummaryFiltered(usercode, manufacturerId, technicalRef, commercialRef, whenFilter, begin, end);
         }
 
         /// <summary>
@@ -893,8 +787,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public MandateStatusGuidelineLight GetMandateStatusGuideline(string mandateStatusCode, int manufacturerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateStatusGuideline(mandateStatusCode, manufacturerId);
         }
 
         /// <summary>
@@ -905,8 +798,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public MandateSummary GetMandateSummary(int mandateId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateSummary(mandateId);
         }
 
         /// <summary>
@@ -917,8 +809,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public MandateLight GetMandateWithAtsCode(int mandateId, string atsCode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMandateWithAtsCode(mandateId, atsCode);
         }
 
         /// <summary>
@@ -928,22 +819,17 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<ManufacturerByMissionOrderDto> GetManufacturerByMissionOrderAndBrand(string atsCode, List<MissionOrderAndBrandParameterDto> missionOrdersAndBrandsList)
         {
-            // Always returns null; the list may be null or empty without error.
-            return null;
+            return base.Channel.GetManufacturerByMissionOrderAndBrand(atsCode, missionOrdersAndBrandsList);
         }
 
-        /// <summary>
-        /// Always returns null.
-        /// </summary>
         public List<ManufacturerMandateMessages> GetManufacturersMessages(string atsCode)
         {
-            return null;
+            return base.Channel.GetManufacturersMessages(atsCode);
         }
 
         public MissionOriginatorDto GetMissionOriginator(int manufacturerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetMissionOriginator(manufacturerId);
         }
 
         /// <summary>
@@ -953,8 +839,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateLight> GetNewMandatesByATSCode(string atsCode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetNewMandatesByATSCode(atsCode);
         }
 
         /// <summary>
@@ -964,24 +849,17 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public int GetNumberOfUnreadMandates(string usercode)
         {
-            // Always returns 0, so unread counts shown from this value stay at zero. This
-            // disagrees with UserHasUnreadMandates, which always returns true for the same user
-            // code.
-            return 0;
+            return base.Channel.GetNumberOfUnreadMandates(usercode);
         }
 
         public string GetOrderMissionByMandateId(int MandateId)
         {
-            // Always returns null for any id.
-            return null;
+            return base.Channel.GetOrderMissionByMandateId(MandateId);
         }
 
         public int? GetOutSourcerId(string atscode)
         {
-            // The declared return type is nullable, but this body always returns 0 and never null.
-            // A caller that treats null as "no outsourcer" will never take that branch here. It
-            // receives 0, so 0 must not be taken as a valid id.
-            return 0;
+            return base.Channel.GetOutSourcerId(atscode);
         }
 
         /// <summary>
@@ -994,8 +872,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<PartnerMappingDto> GetPartnerMapping(int manufacturerId, string countryCode, string zip)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetPartnerMapping(manufacturerId, countryCode, zip);
         }
 
         /// <summary>
@@ -1005,20 +882,17 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<AppointmentDelayReasonLight> GetPlanningRefusalReasons()
         {
-            // Always returns null, and uses the same result type as GetAppointmentDelayReasons.
-            return null;
+            return base.Channel.GetPlanningRefusalReasons();
         }
 
         public MandateLight GetPreMandate(AgoraContextDto agoraContextDto, int mandateId, int servicePartenerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetPreMandate(agoraContextDto, mandateId, servicePartenerId);
         }
 
         public List<MandateStatusLight> GetPreMandateStatusFilters()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetPreMandateStatusFilters();
         }
 
         /// <summary>
@@ -1027,8 +901,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateStatusLight> GetStatusFilters()
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetStatusFilters();
         }
         /// <summary>
         /// Gets the status filters localization.
@@ -1037,8 +910,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateStatusLight> GetStatusFiltersLocalization(int lngId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetStatusFiltersLocalization(lngId);
         }
 
 
@@ -1049,14 +921,12 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<WorkOrderNotificationDto> GetTop10WorkOrderNotifications(string usercode)
         {
-            // Always returns null; no ten-item cap applies to an empty result.
-            return null;
+            return base.Channel.GetTop10WorkOrderNotifications(usercode);
         }
 
         public UserLight GetUserInformation(string clientCode, int manufacturerId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetUserInformation(clientCode, manufacturerId);
         }
 
         /// <summary>
@@ -1067,8 +937,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public UserLight GetUserInformationByUserCode(string userCode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetUserInformationByUserCode(userCode);
         }
 
         /// <summary>
@@ -1078,8 +947,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public ServiceVersionLight GetVersion()
         {
-            // Always returns null, so no version can be shown from this call.
-            return null;
+            return base.Channel.GetVersion();
         }
 
         /// <summary>
@@ -1091,9 +959,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public int GetWOCreatedByClientThisMonth(int manufacturerId, string clientCode)
         {
-            // Always returns 0 for any manufacturer and client code, so any monthly quota check
-            // built on it always sees zero work orders created.
-            return 0;
+            return base.Channel.GetWOCreatedByClientThisMonth(manufacturerId, clientCode);
         }
 
         /// <summary>
@@ -1103,8 +969,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<WorkOrderNotificationDto> GetWorkOrderNotificationsUnseen(string usercode)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.GetWorkOrderNotificationsUnseen(usercode);
         }
 
         /// <summary>
@@ -1115,8 +980,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool HasMandates(string contractNumber, int manufacturerId)
         {
-            // Returns true for any contract number, including null.
-            return true;
+            return base.Channel.HasMandates(contractNumber, manufacturerId);
         }
 
         /// <summary>
@@ -1127,8 +991,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public CloseMandateLight HasWarrantyClaim(string userCode, int mandateId)
         {
-            // Always returns null; a caller that tests for null reads this as "no warranty claim".
-            return null;
+            return base.Channel.HasWarrantyClaim(userCode, mandateId);
         }
 
         /// <summary>
@@ -1138,8 +1001,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool InsertWorkOrderNotification(string usercode)
         {
-            // Returns true without storing anything.
-            return true;
+            return base.Channel.InsertWorkOrderNotification(usercode);
         }
 
         /// <summary>
@@ -1149,8 +1011,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool IsInterventionTypeUnderWarranty(int interventionTypeId)
         {
-            // Returns true for every intervention type id.
-            return true;
+            return base.Channel.IsInterventionTypeUnderWarranty(interventionTypeId);
         }
 
         /// <summary>
@@ -1162,8 +1023,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public bool MandateValidation(int manufacturerId, string clientCode)
         {
-            // Returns true, so validation never rejects a manufacturer and client pair.
-            return true;
+            return base.Channel.MandateValidation(manufacturerId, clientCode);
         }
 
         /// <summary>
@@ -1173,15 +1033,12 @@ namespace TelteRix.Proxies
         /// </remarks>
         public void Notify(int mandateId, string operation)
         {
+            base.Channel.Notify(mandateId, operation);
         }
 
-        /// <summary>
-        /// Returns true without contacting any endpoint, so it cannot detect an unreachable
-        /// service.
-        /// </summary>
         public bool Ping()
         {
-            return true;
+            return base.Channel.Ping();
         }
 
         /// <summary>
@@ -1192,8 +1049,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<QuickSearchResultDto> QuickSearchMandates(string usercode, string text)
         {
-            // Always returns null; an empty search text is not rejected.
-            return null;
+            return base.Channel.QuickSearchMandates(usercode, text);
         }
 
         /// <summary>
@@ -1206,8 +1062,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<QuickSearchMandatesForAdminDto> QuickSearchMandatesForAdmin(int manufacturerId, string userCode, string searchText, int lngId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.QuickSearchMandatesForAdmin(manufacturerId, userCode, searchText, lngId);
         }
 
         /// <summary>
@@ -1219,8 +1074,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public ResponseLight RefuseMandate(int mandateId, string refusedRaisonCode, string comment)
         {
-            // Always returns null; the refused reason code is not validated.
-            return null;
+            return base.Channel.RefuseMandate(mandateId, refusedRaisonCode, comment);
         }
 
         /// <summary>
@@ -1231,8 +1085,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateSummary> SearchMandates(string userCode, MandateSearchParameters parameters)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.SearchMandates(userCode, parameters);
         }
 
         /// <summary>
@@ -1242,8 +1095,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateSummary> SearchMandatesByFilterDto(MandateFilterDto filterDto)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.SearchMandatesByFilterDto(filterDto);
         }
 
         /// <summary>
@@ -1264,8 +1116,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public List<MandateSummary> SearchMandatesFilter(string MandateStatusCode, int ManufacturerId, string OrderMission, string ClientCode, string ConsumerLastName, string ConsumerZipCode, string DateSearched, DateTime? From, DateTime? To, int IsIntervention48H, string AtsCode, int Lng_Id)
         {
-            // Always returns null; IsIntervention48H is an int, not a bool, and is never read.
-            return null;
+            return base.Channel.SearchMandatesFilter(MandateStatusCode, ManufacturerId, OrderMission, ClientCode, ConsumerLastName, ConsumerZipCode, DateSearched, From, To, IsIntervention48H, AtsCode, Lng_Id);
         }
 
         /// <summary>
@@ -1275,21 +1126,17 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateSummary2> SearchMandatesForMonitoring(string userCode, List<int> Manufacturers, string OrderMission, string ClientCode, string ConsumerName, string ConsumerZipCode, List<string> Status, string MandateStatusForDateSearch, WhenFilter DateFilter, DateTime? From, DateTime? To, int LanguageId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.SearchMandatesForMonitoring(userCode, Manufacturers, OrderMission, ClientCode, ConsumerName, ConsumerZipCode, Status, MandateStatusForDateSearch, DateFilter, From, To, LanguageId);
         }
 
         public List<MandateSummary2> SearchMandatesForMonitoringWithPreMandat(string userCode, List<int> Manufacturers, string OrderMission, string ClientCode, string ConsumerName, string ConsumerZipCode, List<string> Status, string MandateStatusForDateSearch, WhenFilter DateFilter, DateTime? From, DateTime? To, string orderMissionPreMandat, int LanguageId)
         {
-            // Always returns null; this matches SearchMandatesForMonitoring except for
-            // orderMissionPreMandat.
-            return null;
+            return base.Channel.SearchMandatesForMonitoringWithPreMandat(userCode, Manufacturers, OrderMission, ClientCode, ConsumerName, ConsumerZipCode, Status, MandateStatusForDateSearch, DateFilter, From, To, orderMissionPreMandat, LanguageId);
         }
 
         public List<MandateSummary> SearchPreMandatesFilter(AgoraContextDto agoraContextDto, int servicePartenerId, int manufacturerId, string orderMissionPreMandat, string orderMission, string consumerName, string consumerZip, string consumerPhone, DateTime? fromDate, DateTime? toDate, string status, int lngId)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.SearchPreMandatesFilter(agoraContextDto, servicePartenerId, manufacturerId, orderMissionPreMandat, orderMission, consumerName, consumerZip, consumerPhone, fromDate, toDate, status, lngId);
         }
 
         /// <summary>
@@ -1300,14 +1147,12 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public bool SendDraftMandate(AgoraContextDto agoraContextDto, int mandateId)
         {
-            // Returns true for any id.
-            return true;
+            return base.Channel.SendDraftMandate(agoraContextDto, mandateId);
         }
 
         public bool SendPreMandate(AgoraContextDto agoraContextDto, int mandateId)
         {
-            // Returns true for any id.
-            return true;
+            return base.Channel.SendPreMandate(agoraContextDto, mandateId);
         }
 
 
@@ -1318,6 +1163,7 @@ namespace TelteRix.Proxies
         /// <param name="validInterventionParams">The valid intervention params.</param>
         public void SetInterventions(int manufacturerId, List<InterventionParamLight> validInterventionParams)
         {
+            base.Channel.SetInterventions(manufacturerId, validInterventionParams);
         }
 
         /// <summary>
@@ -1329,6 +1175,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public void SetNotification(string usercode, NotificationTypeCode notificationTypeCode, string notificationInformation)
         {
+            base.Channel.SetNotification(usercode, notificationTypeCode, notificationInformation);
         }
 
         /// <summary>
@@ -1340,8 +1187,7 @@ namespace TelteRix.Proxies
 
         public Resume UpdateDraftMandate(AgoraContextDto agoraContextDto, MandateLight mandate)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.UpdateDraftMandate(agoraContextDto, mandate);
         }
         /// <summary>
         /// Update the Intervention type
@@ -1350,6 +1196,7 @@ namespace TelteRix.Proxies
         /// <param name="interventionTypeId"></param>
         public void UpdateInterventionTypeIdByMandate(int mandateId, short interventionTypeId)
         {
+            base.Channel.UpdateInterventionTypeIdByMandate(mandateId, interventionTypeId);
         }
 
         /// <summary>
@@ -1366,8 +1213,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public ResponseLight UpdateMandate(int mandateId, string userCode, int interventionTypeId, string appointmentDelayReasonCode, string confirmedStartDate, string confirmedEndDate, string comment, bool canPlan)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.UpdateMandate(mandateId, userCode, interventionTypeId, appointmentDelayReasonCode, confirmedStartDate, confirmedEndDate, comment, canPlan);
         }
 
         /// <summary>
@@ -1386,8 +1232,7 @@ namespace TelteRix.Proxies
         /// <remarks>Replacing UpdateMandate (former one set AppointmentDate to null unexpectedly)</remarks>
         public ResponseLight UpdateMandate2(int mandateId, string appointmentDate, string userCode, int interventionTypeId, string appointmentDelayReasonCode, string confirmedStartDate, string confirmedEndDate, string comment, bool canPlan)
         {
-            // Always returns null; appointmentDate is not parsed.
-            return null;
+            return base.Channel.UpdateMandate2(mandateId, appointmentDate, userCode, interventionTypeId, appointmentDelayReasonCode, confirmedStartDate, confirmedEndDate, comment, canPlan);
         }
 
 
@@ -1400,8 +1245,7 @@ namespace TelteRix.Proxies
 
         public Resume UpdateMandateFromWS(MandateLight mandate)
         {
-            // Always returns null.
-            return null;
+            return base.Channel.UpdateMandateFromWS(mandate);
         }
 
         /// <summary>
@@ -1412,6 +1256,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public void UpdateMandateManufacturerComment(int MandateId, string ManufacturerComment)
         {
+            base.Channel.UpdateMandateManufacturerComment(MandateId, ManufacturerComment);
         }
 
         /// <summary>
@@ -1422,6 +1267,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public void UpdateMandateOrigin(int mandateId, short? interventionTypeId, string mandateOriginId, bool? canEditSerialNumber)
         {
+            base.Channel.UpdateMandateOrigin(mandateId, interventionTypeId, mandateOriginId, canEditSerialNumber);
         }
 
         /// <summary>
@@ -1431,6 +1277,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public void UpdateMandatesStates(List<MandateState> mandateStates)
         {
+            base.Channel.UpdateMandatesStates(mandateStates);
         }
 
 
@@ -1442,8 +1289,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public List<MandateStateUpdatedStatus> UpdateMandatesStatesFromWS(List<MandateState> mandateStates)
         {
-            // Always returns null rather than one status per input state.
-            return null;
+            return base.Channel.UpdateMandatesStatesFromWS(mandateStates);
         }
 
         /// <summary>
@@ -1454,14 +1300,12 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public bool UpdateMandateStausToCancelled(int mandateId, int manufacturerId)
         {
-            // Returns true for any mandate and manufacturer pair.
-            return true;
+            return base.Channel.UpdateMandateStausToCancelled(mandateId, manufacturerId);
         }
 
         public bool UpdatePreMandate(AgoraContextDto agoraContextDto, MandateLight mandate)
         {
-            // Returns true.
-            return true;
+            return base.Channel.UpdatePreMandate(agoraContextDto, mandate);
         }
 
         /// <summary>
@@ -1472,8 +1316,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool UpdateWorkOrderNotificationOpened(string usercode, List<int> mandateIdList)
         {
-            // Returns true even for an empty or null id list.
-            return true;
+            return base.Channel.UpdateWorkOrderNotificationOpened(usercode, mandateIdList);
         }
 
         /// <summary>
@@ -1483,8 +1326,7 @@ namespace TelteRix.Proxies
         /// <returns></returns>
         public bool UpdateWorkOrderNotificationSeen(string UserCode, List<int> mandateIds)
         {
-            // Returns true even for an empty or null id list.
-            return true;
+            return base.Channel.UpdateWorkOrderNotificationSeen(UserCode, mandateIds);
         }
 
         /// <summary>
@@ -1495,10 +1337,7 @@ namespace TelteRix.Proxies
         /// <remarks></remarks>
         public bool UserHasUnreadMandates(string usercode)
         {
-            // Always returns true for any user code, including null or empty. It does not agree
-            // with GetNumberOfUnreadMandates, which returns 0, so code that combines the two must
-            // not assume they match.
-            return true;
+            return base.Channel.UserHasUnreadMandates(usercode);
         }
 
         /// <summary>

@@ -12,435 +12,381 @@ namespace TelteRix.Proxies
     
     /// <summary>
     /// Implements the service contract directly as well as through ClientBase, so callers can hold
-    /// it as either the proxy or the contract interface. No method here contacts the service. Every
-    /// result is null, except Ping, which returns true.
+    /// it as either the proxy or the contract interface. Every method calls the service through
+    /// the channel.
     /// </summary>
     public class ProxyManufacturerOrchestrator : System.ServiceModel.ClientBase<Valtador.Server.PublicOrchestrator.Contracts.IManufacturerOrchestratorService>, Valtador.Server.PublicOrchestrator.Contracts.IManufacturerOrchestratorService
     {
-        /// <summary>
-        /// Every member carries NoInlining, so the JIT never inlines these bodies and each call
-        /// keeps its own stack frame.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyManufacturerOrchestrator()
         {
         }
 
-        /// <summary>
-        /// Each overload below has no explicit base call, so all of them chain to the parameterless
-        /// ClientBase constructor. The arguments are not passed to the base class, and the endpoint
-        /// setup is the same whatever is supplied.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyManufacturerOrchestrator(string endpointConfigurationName)
+        public ProxyManufacturerOrchestrator(string endpointConfigurationName) : base(endpointConfigurationName)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyManufacturerOrchestrator(string endpointConfigurationName, string remoteAddress)
+        public ProxyManufacturerOrchestrator(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyManufacturerOrchestrator(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress)
+        public ProxyManufacturerOrchestrator(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyManufacturerOrchestrator(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
+        public ProxyManufacturerOrchestrator(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress)
         {
         }
 
-        /// <summary>
-        /// atsCode and password are accepted here but are not stored or applied to the client
-        /// credentials.
-        /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public ProxyManufacturerOrchestrator(string endpointConfigurationName, string atsCode, string password)
+        public ProxyManufacturerOrchestrator(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume AddManufacturerMessages(Valtador.Server.PublicOrchestrator.Contracts.Dto.ManufacturerMessage[] manufacturerMessages)
         {
-            // Returns null rather than an empty Resume, so callers must null-check before reading
-            // any result field.
-            return null;
+            return base.Channel.AddManufacturerMessages(manufacturerMessages);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CancelMandate(string ordermission, int manufacturerid, string atsCode)
         {
-            // Returns null for any ordermission, manufacturerid or atsCode, including null or
-            // empty values. No cancellation takes place.
-            return null;
+            return base.Channel.CancelMandate(ordermission, manufacturerid, atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreateEInvoice(string atsCode, string preInvoiceNumber, string customerInvoiceNumber)
         {
-            // Returns null whether or not preInvoiceNumber and customerInvoiceNumber match an
-            // existing invoice.
-            return null;
+            return base.Channel.CreateEInvoice(atsCode, preInvoiceNumber, customerInvoiceNumber);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreateEInvoiceDetailed(string atsCode, Valtador.Server.Warranty.Contracts.Dtos.EInvoiceParameterDto eInvoiceParams)
         {
-            return null;
+            return base.Channel.CreateEInvoiceDetailed(atsCode, eInvoiceParams);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreateMandate(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate[] mandates)
         {
-            // An empty or null mandates array gives the same null result as a populated one.
-            return null;
+            return base.Channel.CreateMandate(mandates);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreateNewMandate(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, string userCode, bool assignAtsCode, bool sendMail)
         {
-            // userCode, assignAtsCode and sendMail have no effect, so no mail is sent whatever
-            // sendMail holds.
-            return null;
+            return base.Channel.CreateNewMandate(mandate, userCode, assignAtsCode, sendMail);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreateNewMandateFromSytavioTicket(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, string atsCode, bool assignAtsCode, bool sendMail, Valtador.Server.PublicOrchestrator.Contracts.Dto.MandateParamsToConvert paramsToConvert)
         {
-            return null;
+            return base.Channel.CreateNewMandateFromSytavioTicket(mandate, atsCode, assignAtsCode, sendMail, paramsToConvert);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.CreateOrderResponse CreateOrder(Valtador.Server.PublicOrchestrator.Contracts.Dto.CreateOrderParams orderParams)
         {
-            // Callers get a null CreateOrderResponse, not a response carrying an order number.
-            return null;
+            return base.Channel.CreateOrder(orderParams);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreatePreMandate(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate premandate, string atsCode)
         {
-            return null;
+            return base.Channel.CreatePreMandate(premandate, atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.RepairResponse CreateRepair(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, string atsCode, int language)
         {
-            // language is ignored. The null result carries no localised messages.
-            return null;
+            return base.Channel.CreateRepair(mandate, atsCode, language);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.RepairResponse CreateRepairWithUserCode(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, string atsCode, int language, string userCode)
         {
-            return null;
+            return base.Channel.CreateRepairWithUserCode(mandate, atsCode, language, userCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SYVOZOResponse CreateSYVOZO(Valtador.Server.Warranty.Contracts.Dtos.ClaimDto syvozo, int lngId, string atsCode, bool transferIfValid)
         {
-            // transferIfValid has no effect, and nothing is validated or transferred.
-            return null;
+            return base.Channel.CreateSYVOZO(syvozo, lngId, atsCode, transferIfValid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume CreateSubContract(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, string atsCode, string subcontractorAtsCode)
         {
-            return null;
+            return base.Channel.CreateSubContract(mandate, atsCode, subcontractorAtsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Warranty.Contracts.Dtos.WebAPI.ImportWarrantyClaimsResponse CreateWarrantyClaims(System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaim> warrantyClaims, string userCode, string countryCode, int lngId, string atsCode, bool transferIfValid)
         {
-            // A null or empty warrantyClaims list is accepted without error and gives the same
-            // null response.
-            return null;
+            return base.Channel.CreateWarrantyClaims(warrantyClaims, userCode, countryCode, lngId, atsCode, transferIfValid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.NewMandateResponse> GetAcceptedMandates(string atsCode)
         {
-            // Returns null, not an empty list, so enumerating the result without a null check
-            // throws NullReferenceException.
-            return null;
+            return base.Channel.GetAcceptedMandates(atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ASRStateHistoryReturn GetASRStateHistory(int manufacturerId, int lngId, string atsCode, int apiClientKey)
         {
-            return null;
+            return base.Channel.GetASRStateHistory(manufacturerId, lngId, atsCode, apiClientKey);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ASRStateHistoryReturn GetASRStateHistoryWithSearch(int manufacturerId, int lngId, string atsCode, int apiClientKey, System.Nullable<System.DateTime> searchStartDate, System.Nullable<System.DateTime> searchEndDate)
         {
-            // A null searchStartDate or searchEndDate is accepted, and the date range has no
-            // effect on the null result.
-            return null;
+            return base.Channel.GetASRStateHistoryWithSearch(manufacturerId, lngId, atsCode, apiClientKey, searchStartDate, searchEndDate);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ConsumerOptInsResponse GetConsumerOptIns(int claimId, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetConsumerOptIns(claimId, manufacturerId);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.DefectCodesLocalisationResponse GetDefectCodesLocalisation(int manufacturerId, int lngid)
         {
-            return null;
+            return base.Channel.GetDefectCodesLocalisation(manufacturerId, lngid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.InterventionInfoResponse GetInterventionInformationApi(string atsCode, string alphaCode)
         {
-            return null;
+            return base.Channel.GetInterventionInformationApi(atsCode, alphaCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.InterventionInfoResponse GetInterventionInformationApiFromPreMandate(string atsCode, string alphaCode)
         {
-            return null;
+            return base.Channel.GetInterventionInformationApiFromPreMandate(atsCode, alphaCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.JobInfoResponse GetJobs(string atsCode, bool isLastThreeJobs, string searchCriteria, System.Nullable<int> idJob)
         {
-            // isLastThreeJobs, searchCriteria and idJob have no effect. A null idJob and a set one
-            // give the same result.
-            return null;
+            return base.Channel.GetJobs(atsCode, isLastThreeJobs, searchCriteria, idJob);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState4DataCube> GetMandateWorkflowHistory4DataCube(int manufacturerid, string atsCode)
         {
-            // List-returning history methods return null, not an empty list, so callers must check
-            // for null before iterating.
-            return null;
+            return base.Channel.GetMandateWorkflowHistory4DataCube(manufacturerid, atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState4DataCube> GetMandateWorkflowHistory4DataCubeByAPIClientKey(int manufacturerid, int apiClientKeyId, string atscode)
         {
-            return null;
+            return base.Channel.GetMandateWorkflowHistory4DataCubeByAPIClientKey(manufacturerid, apiClientKeyId, atscode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState> GetMandateWorkflowHistoryByAPIClientKey(int manufacturerid, int apiClientKeyId, string atscode)
         {
-            return null;
+            return base.Channel.GetMandateWorkflowHistoryByAPIClientKey(manufacturerid, apiClientKeyId, atscode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState> GetMandateWorkflowHistoryByManufacturer(int manufacturerid, string atscode)
         {
-            return null;
+            return base.Channel.GetMandateWorkflowHistoryByManufacturer(manufacturerid, atscode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState4DataCube> GetMandateWorkflowHistoryLocalized4DataCubeByAPIClientKey(int manufacturerid, int apiClientKeyId, string atscode, int lngId)
         {
-            return null;
+            return base.Channel.GetMandateWorkflowHistoryLocalized4DataCubeByAPIClientKey(manufacturerid, apiClientKeyId, atscode, lngId);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState4DataCube> GetMandateWorkflowHistoryLocalized4DataCubeByAPIClientKeyWithSearch(int manufacturerid, int apiClientKeyId, string atscode, int lngId, System.Nullable<System.DateTime> searchStartDate, System.Nullable<System.DateTime> searchEndDate)
         {
-            return null;
+            return base.Channel.GetMandateWorkflowHistoryLocalized4DataCubeByAPIClientKeyWithSearch(manufacturerid, apiClientKeyId, atscode, lngId, searchStartDate, searchEndDate);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState4Ixridex> GetMandateWorkflowHistoryLocalized4IxridexByAPIClientKeyWithSearch(int manufacturerid, int apiClientKeyId, string atscode, int lngId, System.Nullable<System.DateTime> searchStartDate, System.Nullable<System.DateTime> searchEndDate)
         {
-            // The date-range variants ignore both bounds, so a start date later than the end date
-            // does not raise an error.
-            return null;
+            return base.Channel.GetMandateWorkflowHistoryLocalized4IxridexByAPIClientKeyWithSearch(manufacturerid, apiClientKeyId, atscode, lngId, searchStartDate, searchEndDate);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState> GetMandateWorkflowHistoryLocalizedByAPIClientKeyWithSearch(int manufacturerid, int apiClientKeyId, string atscode, int lngId, System.Nullable<System.DateTime> searchStartDate, System.Nullable<System.DateTime> searchEndDate)
         {
-            return null;
+            return base.Channel.GetMandateWorkflowHistoryLocalizedByAPIClientKeyWithSearch(manufacturerid, apiClientKeyId, atscode, lngId, searchStartDate, searchEndDate);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.AvailableClaimReasonsResponse GetManufacturerAvailableClaimReasons(Valtador.Server.Warranty.Contracts.Dtos.ClaimReasonTypesParameterDto filters)
         {
-            return null;
+            return base.Channel.GetManufacturerAvailableClaimReasons(filters);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.NewMandateResponse> GetNewMandates(string atsCode, bool autoaccept, int language)
         {
-            return null;
+            return base.Channel.GetNewMandates(atsCode, autoaccept, language);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.RepairerInfoResponse GetRepairerInformations(string atscode)
         {
-            return null;
+            return base.Channel.GetRepairerInformations(atscode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Nullable<int> GetServicePartnerId(string atsCode)
         {
-            // The null here is an empty Nullable<int> with HasValue false. Reading .Value on it
-            // throws InvalidOperationException.
-            return null;
+            return base.Channel.GetServicePartnerId(atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ServicePartnersResponse GetServicePartnersData(int manufacturerid)
         {
-            return null;
+            return base.Channel.GetServicePartnersData(manufacturerid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SYVOZORequestsResponse GetSYVOZORequests(Valtador.Server.Warranty.Contracts.Dtos.ClaimFiltersDto filters, int lngid)
         {
-            return null;
+            return base.Channel.GetSYVOZORequests(filters, lngid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SYVOZORequestStampResponse GetSYVOZORequestStamp(string encryptedClaimID, string encryptedAtsCode, string encryptedLngid)
         {
-            // The encrypted arguments are neither decrypted nor checked, so any string, including
-            // null, gives null.
-            return null;
+            return base.Channel.GetSYVOZORequestStamp(encryptedClaimID, encryptedAtsCode, encryptedLngid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto GetVersion()
         {
-            // Returns null, so reading a version field from the result throws
-            // NullReferenceException.
-            return null;
+            return base.Channel.GetVersion();
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaimCostsResponse GetWarrantyClaimCosts(int warrantyClaimId, string atsCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimCosts(warrantyClaimId, atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaimsResponse GetWarrantyClaims(Valtador.Server.Warranty.Contracts.Dtos.WarrantyClaimFiltersAtsDto filters)
         {
-            return null;
+            return base.Channel.GetWarrantyClaims(filters);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyLabourCostResponse GetWarrantyLabourCost(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyLabourCost(manufacturerId);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyLabourCostResponse GetWarrantyLabourCostGCPlusLocalized(int manufacturerId, int lngid, string atscode, string keyword, Nullable<short> interventionType)
         {
-            // A null interventionType or keyword makes no difference. The result is always null.
-            return null;
+            return base.Channel.GetWarrantyLabourCostGCPlusLocalized(manufacturerId, lngid, atscode, keyword, interventionType);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyLabourCostResponse GetWarrantyLabourCostLocalized(int manufacturerId, int lngid)
         {
-            return null;
+            return base.Channel.GetWarrantyLabourCostLocalized(manufacturerId, lngid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState GetWorkOrderHistory(string missionorder, int manufacturerid)
         {
-            return null;
+            return base.Channel.GetWorkOrderHistory(missionorder, manufacturerid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState> GetWorkOrderHistoryByFilters(Valtador.Server.PublicOrchestrator.Contracts.Dto.WorkOrderHistoryFiltersDto filters)
         {
-            // Returns null, not an empty list, even when filters is null.
-            return null;
+            return base.Channel.GetWorkOrderHistoryByFilters(filters);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState GetWorkOrderHistoryByMandateID(int mandateid)
         {
-            // Any mandateid, including zero or a negative value, gives null.
-            return null;
+            return base.Channel.GetWorkOrderHistoryByMandateID(mandateid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState GetWorkOrderHistoryForRepairCenter(string ordermission, int manufacturerid, string atscode)
         {
-            return null;
+            return base.Channel.GetWorkOrderHistoryForRepairCenter(ordermission, manufacturerid, atscode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState GetWorkOrderHistoryLocalized(string ordermission, int manufacturerid, int lngId)
         {
-            return null;
+            return base.Channel.GetWorkOrderHistoryLocalized(ordermission, manufacturerid, lngId);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.CompleteMandateState GetWorkOrderHistoryLocalizedForRepairCenter(string ordermission, int manufacturerid, string atscode, int lngId)
         {
-            return null;
+            return base.Channel.GetWorkOrderHistoryLocalizedForRepairCenter(ordermission, manufacturerid, atscode, lngId);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Ping()
         {
-            // Always reports the service as reachable, without any network round trip. A true here
-            // says nothing about whether the other calls will return data.
-            return true;
+            return base.Channel.Ping();
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.PlaceRepairOrderResponse PlaceRepairSparePartOrder(string missionOrder, int manufacturerId, string userCode, string atsCode)
         {
-            return null;
+            return base.Channel.PlaceRepairSparePartOrder(missionOrder, manufacturerId, userCode, atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.PostAttachmentFilesResponse PostAttachmentFiles(int agoraID, Valtador.Server.PublicOrchestrator.Contracts.Dto.AgoraElementType agoraType, System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.FileDto> files, string atsCode, int language)
         {
-            // files is not read or uploaded, so a null or empty list gives the same null response
-            // as a populated one.
-            return null;
+            return base.Channel.PostAttachmentFiles(agoraID, agoraType, files, atsCode, language);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ConsumerOptInsResponse UpdateConsumerOptIns(Valtador.Server.PublicOrchestrator.Contracts.Dto.ConsumerOptInData consumerOptIns, int claimId, int manufacturerId)
         {
-            // consumerOptIns is not applied, and claimId and manufacturerId are not checked.
-            return null;
+            return base.Channel.UpdateConsumerOptIns(consumerOptIns, claimId, manufacturerId);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.UpdateMasterDataResponse UpdateSytavioMasterData(System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.SytavioMasterData> masterData)
         {
-            // masterData is not read. A null or empty list does not throw.
-            return null;
+            return base.Channel.UpdateSytavioMasterData(masterData);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume UpdateMandateFromWS(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate)
         {
-            return null;
+            return base.Channel.UpdateMandateFromWS(mandate);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.UpdateRepairResponse UpdateRepair(Valtador.Server.PublicOrchestrator.Contracts.Dto.Mandate mandate, System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.StateNature> stateNatures, bool closeRepair, string atsCode, int lngId, string userCode)
         {
-            // closeRepair and stateNatures have no effect, so no repair is closed or moved to
-            // another state.
-            return null;
+            return base.Channel.UpdateRepair(mandate, stateNatures, closeRepair, atsCode, lngId, userCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SYVOZOResponse UpdateSYVOZO(Valtador.Server.Warranty.Contracts.Dtos.ClaimDto syvozo, int lngId, string atsCode, bool transferIfValid)
         {
-            return null;
+            return base.Channel.UpdateSYVOZO(syvozo, lngId, atsCode, transferIfValid);
         }
 
         /// <summary>
@@ -452,22 +398,19 @@ namespace TelteRix.Proxies
         [System.Obsolete("Never use this method as there is nor service partner verification. Use UpdateWarrantyClaimWithCheck instead", true)]
         public Valtador.Server.Warranty.Contracts.Dtos.WarrantyClaimDto UpdateWarrantyClaim(int warrantyClaimId, Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaim warrantyClaim, int lngId, bool transferIfValid)
         {
-            return null;
+            return base.Channel.UpdateWarrantyClaim(warrantyClaimId, warrantyClaim, lngId, transferIfValid);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.Warranty.Contracts.Dtos.WarrantyClaimDto UpdateWarrantyClaimWithCheck(int warrantyClaimId, Valtador.Server.PublicOrchestrator.Contracts.Dto.WarrantyClaim warrantyClaim, int lngId, bool transferIfValid, string atsCode)
         {
-            // Returns null for any warrantyClaimId and atsCode, whether or not they belong
-            // together.
-            return null;
+            return base.Channel.UpdateWarrantyClaimWithCheck(warrantyClaimId, warrantyClaim, lngId, transferIfValid, atsCode);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.Resume WarrantyClaimResponse(Valtador.Server.PublicOrchestrator.Contracts.Dto.ClaimResponse[] claimResponse)
         {
-            // A null or empty claimResponse array gives the same null Resume.
-            return null;
+            return base.Channel.WarrantyClaimResponse(claimResponse);
         }
     }
 }

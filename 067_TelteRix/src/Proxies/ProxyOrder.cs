@@ -12,16 +12,10 @@ namespace TelteRix.Proxies
 {
 	/// <summary>
 	/// Implements IOrderService on the client side through ClientBase, so callers see the same
-	/// contract as the remote service. Only the four order-registration methods reach the remote
-	/// service through Channel. Every other member answers locally with a fixed value: null, true,
-	/// 0 or no action.
+	/// contract as the remote service. Every member reaches the remote service through Channel.
 	/// </summary>
 	public class ProxyOrder : ClientBase<IOrderService>, IOrderService
 	{
-		/// <summary>
-		/// NoInlining keeps each member a separate frame for the JIT. Stack traces and method-level
-		/// instrumentation therefore still show these calls even though the bodies are tiny.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ProxyOrder()
 		{
@@ -63,10 +57,6 @@ namespace TelteRix.Proxies
 		{
 		}
 
-		/// <summary>
-		/// Only the endpoint name reaches the base class; atsCode and password are not passed on
-		/// here.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ProxyOrder(string endpointConfigurationName, string atsCode, string password)
 			: base(endpointConfigurationName)
@@ -76,16 +66,19 @@ namespace TelteRix.Proxies
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void BasketDetailInsert(AgoraContextDto agoraContextDto, List<BasketResultDetailDto> basketDetailDto, string atsCode, bool? isOtherBasket)
 		{
+		    base.Channel.BasketDetailInsert(agoraContextDto, basketDetailDto, atsCode, isOtherBasket);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void BasketDetailInsertFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<BasketResultDetailDto> basketDetailDto, string atsCode, bool? isOtherBasket)
 		{
+		    base.Channel.BasketDetailInsertFromFile(agoraContextDto, packageTimeContext, basketDetailDto, atsCode, isOtherBasket);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void BasketDetailInsertFromWS(List<BasketResultDetailDto> basketDetailDto, string atsCode, bool? isOtherBasket)
 		{
+		    base.Channel.BasketDetailInsertFromWS(basketDetailDto, atsCode, isOtherBasket);
 		}
 
 		/// <summary>
@@ -96,252 +89,229 @@ namespace TelteRix.Proxies
 		[Obsolete("Please use BatchTransformInterventionsToOrdersByParam instead.", true)]
 		public BatchTransformInterventionsToOrdersReportDto BatchTransformInterventionsToOrders(string userCode, List<int> interventionsIds, int lng_Id)
 		{
-			// Callers of the report methods receive null and must check for it before reading the
-			// report.
-			return null;
+		    return base.Channel.BatchTransformInterventionsToOrders(userCode, interventionsIds, lng_Id);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BatchTransformInterventionsToOrdersReportDto BatchTransformInterventionsToOrdersByParam(TransformInterventionsToOrdersParametersDto transformInterventionsToOrdersParameters)
 		{
-			return null;
+		    return base.Channel.BatchTransformInterventionsToOrdersByParam(transformInterventionsToOrdersParameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPriceDto CalculateItemPrice(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId, int quantity)
 		{
-			return null;
+		    return base.Channel.CalculateItemPrice(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId, quantity);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPriceDto CalculateItemPrice_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId, int quantity)
 		{
-			return null;
+		    return base.Channel.CalculateItemPrice_Wholesaler(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId, quantity);
 		}
 
-		/// <summary>
-		/// Always answers true without consulting the service. Callers that gate order registration
-		/// on this check are never blocked by it.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool CanRegisterOrder(int basketId, List<int> basketDetailIdsList)
 		{
-			return true;
+		    return base.Channel.CanRegisterOrder(basketId, basketDetailIdsList);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CanUserOrderPartDto CanUserOrderPart(AgoraContextDto agoraContextDto, string userCode, int itemId)
 		{
-			return null;
+		    return base.Channel.CanUserOrderPart(agoraContextDto, userCode, itemId);
 		}
 
-		/// <summary>
-		/// Reports success without sending the status change anywhere.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ChangeOrderStatus(OrderStatusHistoryDto orderstatusparam)
 		{
-			return true;
+		    return base.Channel.ChangeOrderStatus(orderstatusparam);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ImportOrderFileDto CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string filename, byte[] file)
 		{
-			return null;
+		    return base.Channel.CheckFile(agoraContextDto, packageTimeContext, userCode, filename, file);
 		}
 
-		/// <summary>
-		/// Always true, so a duplicate client order number is never detected through this member.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool CheckOrderNbClientIsUnique(AgoraContextDto agoraContextDto, string orderNbClient, int manufacturerId, string clientCode)
 		{
-			return true;
+		    return base.Channel.CheckOrderNbClientIsUnique(agoraContextDto, orderNbClient, manufacturerId, clientCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SearchPartResultCountDto CountSearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, bool isApproxiamtiveSearch)
 		{
-			return null;
+		    return base.Channel.CountSearchPartByRef(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, isApproxiamtiveSearch);
 		}
 
-		/// <summary>
-		/// Delete and update calls on basket lines report success with no effect. A basket reloaded
-		/// afterwards is not changed by them.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool DeleteBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailDto basketResultDetailDto)
 		{
-			return true;
+		    return base.Channel.DeleteBasketDetail(agoraContextDto, basketResultDetailDto);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool DeleteListBasketDetail(AgoraContextDto agoraContextDto, List<BasketResultDetailDto> basketDetailDtos)
 		{
-			return true;
+		    return base.Channel.DeleteListBasketDetail(agoraContextDto, basketDetailDtos);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool DeletePartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
 		{
-			return true;
+		    return base.Channel.DeletePartAvailabilityNotif(code, stock, manufacturerId, userCode);
 		}
 
-		/// <summary>
-		/// Returns null rather than an empty list, so export loops must check for null before
-		/// iterating.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IList<OrderEdifactDto> FindOrdersForEdifactExport(int manufacturerId)
 		{
-			return null;
+		    return base.Channel.FindOrdersForEdifactExport(manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<BasketResultDto> GetAtsBasket(AgoraContextDto agoraContextDto, string atsCode)
 		{
-			return null;
+		    return base.Channel.GetAtsBasket(agoraContextDto, atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BasketResultDto GetAtsBasketCounter(AgoraContextDto agoraContextDto, string atsCode, int ManufacturerId)
 		{
-			return null;
+		    return base.Channel.GetAtsBasketCounter(agoraContextDto, atsCode, ManufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<BasketResultDetailDto> GetAtsBasketDetails(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode)
 		{
-			return null;
+		    return base.Channel.GetAtsBasketDetails(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<BasketResultDetailDto> GetAtsBasketDetails_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode)
 		{
-			return null;
+		    return base.Channel.GetAtsBasketDetails_Wholesaler(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<BasketResultDetailDto> GetAtsBasketDetailsMobile(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
 		{
-			return null;
+		    return base.Channel.GetAtsBasketDetailsMobile(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<BasketResultDetailDto> GetAtsBasketDetailsWithUserCode(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
 		{
-			return null;
+		    return base.Channel.GetAtsBasketDetailsWithUserCode(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<BasketResultDetailDto> GetAtsBasketDetailsWithUserCode_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
 		{
-			return null;
+		    return base.Channel.GetAtsBasketDetailsWithUserCode_Wholesaler(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<int> GetAtsManufacturerIdsForOrder(string atsCode)
 		{
-			return null;
+		    return base.Channel.GetAtsManufacturerIdsForOrder(atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<GetOrdersByFiltersResultDto> GetATSOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersDto orderFiltersDto, int lngId, string atsCode)
 		{
-			return null;
+		    return base.Channel.GetATSOrdersByFilters(agoraContextDto, orderFiltersDto, lngId, atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDto> GetATSOrdersByFiltersFromWS(OrderFiltersDto orderFiltersDto, string atsCode, int lngId)
 		{
-			return null;
+		    return base.Channel.GetATSOrdersByFiltersFromWS(orderFiltersDto, atsCode, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public BasketResultDetailDto GetBasketDetail(AgoraContextDto agoraContextDto, int basketDetailId)
 		{
-			return null;
+		    return base.Channel.GetBasketDetail(agoraContextDto, basketDetailId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ShippingToPartyDto> GetCustomerInquiryInfos(CustomerInquiryParametersDto customerParameters)
 		{
-			return null;
+		    return base.Channel.GetCustomerInquiryInfos(customerParameters);
 		}
 
-		/// <summary>
-		/// Returns 0, which callers cannot tell apart from a real count of no orders.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetGlobalManufacturerOrdersCount(string atsCode)
 		{
-			return 0;
+		    return base.Channel.GetGlobalManufacturerOrdersCount(atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<InfoTrakingOfWebStoreDto> GetInfoTrackingOfWebStore(int OrderIdWebStore, int manufacturerId, string clientCode)
 		{
-			return null;
+		    return base.Channel.GetInfoTrackingOfWebStore(OrderIdWebStore, manufacturerId, clientCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemAvailabilityDto GetItemAvailability(ItemsParamDto itemsParamDto)
 		{
-			return null;
+		    return base.Channel.GetItemAvailability(itemsParamDto);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPriceDto GetItemBasePrice(AgoraContextDto agoraContextDto, int itemId, string currencyCode, int manufacturerId, string clientCode)
 		{
-			return null;
+		    return base.Channel.GetItemBasePrice(agoraContextDto, itemId, currencyCode, manufacturerId, clientCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPriceDto GetItemBasePrice_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string currencyCode, int manufacturerId, string clientCode)
 		{
-			return null;
+		    return base.Channel.GetItemBasePrice_Wholesaler(agoraContextDto, itemId, currencyCode, manufacturerId, clientCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPricesDto GetItemPrices(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemPrices(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPricesDto GetItemPrices_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemPrices_Wholesaler(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPricesDto GetItemPricesFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, int itemId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemPricesFromFile(agoraContextDto, packageTimeContext, itemId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ItemPricesDto GetItemPricesFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, int itemId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemPricesFromFile_Wholesaler(agoraContextDto, packageTimeContext, itemId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPriceIncludingWholesalersDto> GetItemPricesIncludingWholesalers(AgoraContextDto agoraContextDto, int itemId, string userCode)
 		{
-			return null;
+		    return base.Channel.GetItemPricesIncludingWholesalers(agoraContextDto, itemId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPricesDto> GetItemsPrices(AgoraContextDto agoraContextDto, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemsPrices(agoraContextDto, itemsId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPricesDto> GetItemsPrices_Wholesaler(AgoraContextDto agoraContextDto, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemsPrices_Wholesaler(agoraContextDto, itemsId, clientCode, currencyCode, manufacturerId);
 		}
 
 		/// <summary>
@@ -351,31 +321,31 @@ namespace TelteRix.Proxies
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPricesDto> GetItemsPricesFromAfterSale(Dictionary<int, int> itemsWithManufacturerId, string atsCode, string currencyCode)
 		{
-			return null;
+		    return base.Channel.GetItemsPricesFromAfterSale(itemsWithManufacturerId, atsCode, currencyCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPricesDto> GetItemsPricesFromAfterSale_Wholesaler(Dictionary<int, int> itemsWithManufacturerId, string atsCode, string currencyCode)
 		{
-			return null;
+		    return base.Channel.GetItemsPricesFromAfterSale_Wholesaler(itemsWithManufacturerId, atsCode, currencyCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPricesDto> GetItemsPricesFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemsPricesFromFile(agoraContextDto, packageTimeContext, itemsId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPricesDto> GetItemsPricesFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetItemsPricesFromFile_Wholesaler(agoraContextDto, packageTimeContext, itemsId, clientCode, currencyCode, manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ManufacturerCountrySettingsDto> GetManufacturerCountrySettingsByManufacturer(int manufacturerId)
 		{
-			return null;
+		    return base.Channel.GetManufacturerCountrySettingsByManufacturer(manufacturerId);
 		}
 
 		/// <summary>
@@ -386,263 +356,239 @@ namespace TelteRix.Proxies
 		[Obsolete("Use Referencial Service instead to call same method", true)]
 		public Dictionary<string, string> getManufacturerSettingsByCountry(int manufacturerId, string countryCode)
 		{
-			return null;
+		    return base.Channel.getManufacturerSettingsByCountry(manufacturerId, countryCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public GetMinimalValueForBillingDto GetMinimalValueForBilling(int manufacturerId, string countryCode)
 		{
-			return null;
+		    return base.Channel.GetMinimalValueForBilling(manufacturerId, countryCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderAttachmentFilesDto> GetOrderAttachmentFiles(AgoraContextDto agoraContextDto, int orderId, int lngId)
 		{
-			return null;
+		    return base.Channel.GetOrderAttachmentFiles(agoraContextDto, orderId, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public OrderDto GetOrderByOrderId(AgoraContextDto agoraContextDto, int orderId, int lngId)
 		{
-			return null;
+		    return base.Channel.GetOrderByOrderId(agoraContextDto, orderId, lngId);
 		}
 
-		/// <summary>
-		/// Returns 0L, and IncrementOrderCounter does nothing. A number built from this counter is
-		/// therefore the same on every call.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public long GetOrderCounter(int manufacturerId)
 		{
-			return 0L;
+		    return base.Channel.GetOrderCounter(manufacturerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDetailDto> GetOrderDetailByStatus(AgoraContextDto agoraContextDto, string atsCode, OrderDetailStatus orderDetailStatus)
 		{
-			return null;
+		    return base.Channel.GetOrderDetailByStatus(agoraContextDto, atsCode, orderDetailStatus);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDetailDeliveryDto> GetOrderDetailDeliveries(AgoraContextDto agoraContextDto, int orderDetailId)
 		{
-			return null;
+		    return base.Channel.GetOrderDetailDeliveries(agoraContextDto, orderDetailId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDetailDto> GetOrderDetails(AgoraContextDto agoraContextDto, int orderId)
 		{
-			return null;
+		    return base.Channel.GetOrderDetails(agoraContextDto, orderId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDetailStatusCountDto> GetOrderDetailStatusCount(AgoraContextDto agoraContextDto, string atsCode)
 		{
-			return null;
+		    return base.Channel.GetOrderDetailStatusCount(agoraContextDto, atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderInquiryDto> GetOrderInquiry(OrderInquiryParametersDto orderInquiryParameters)
 		{
-			return null;
+		    return base.Channel.GetOrderInquiry(orderInquiryParameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderInquiryDetailsDto> GetOrderInquiryDetails(OrderInquiryParametersDto orderInquiryParameters)
 		{
-			return null;
+		    return base.Channel.GetOrderInquiryDetails(orderInquiryParameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public OrderQuotationDto GetOrderQuotation(OrderProcessParametersDto orderQuotationParameters)
 		{
-			return null;
+		    return base.Channel.GetOrderQuotation(orderQuotationParameters);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDto> GetOrders(AgoraContextDto agoraContextDto, string atsCode, OrderStatus orderStatus, int lngId)
 		{
-			return null;
+		    return base.Channel.GetOrders(agoraContextDto, atsCode, orderStatus, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<GetOrdersByFiltersResultDto> GetOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersDto orderFiltersDto, int lngId)
 		{
-			return null;
+		    return base.Channel.GetOrdersByFilters(agoraContextDto, orderFiltersDto, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderDetailDto> GetOrdersDetailsByFilters(AgoraContextDto agoraContextDto, DetailFiltersDto detailFiltersDto, int lngId, string atsCode)
 		{
-			return null;
+		    return base.Channel.GetOrdersDetailsByFilters(agoraContextDto, detailFiltersDto, lngId, atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderStatusFiltersWithManufacturersDto> GetOrdersStatusFilterWithManufacturers(string atsCode, string userCode)
 		{
-			return null;
+		    return base.Channel.GetOrdersStatusFilterWithManufacturers(atsCode, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderStatusCountDto> GetOrderStatusCount(AgoraContextDto agoraContextDto, string atsCode)
 		{
-			return null;
+		    return base.Channel.GetOrderStatusCount(agoraContextDto, atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Obsolete("Use GetOrdersStatusFilterWithManufacturers instead", true)]
 		public List<OrderStatusFilterWithManufacturerDto> GetOrderStatusFilterWithManufacturer(string atsCode, string userCode)
 		{
-			return null;
+		    return base.Channel.GetOrderStatusFilterWithManufacturer(atsCode, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<OrderStatusHistoryDto> GetOrderStatusHistory(int orderId)
 		{
-			return null;
+		    return base.Channel.GetOrderStatusHistory(orderId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PartAvailabilityDto GetPartAvailability(AgoraContextDto agoraContextDto, int? itemId, string partRef, int manufacturerId, string atsCode)
 		{
-			return null;
+		    return base.Channel.GetPartAvailability(agoraContextDto, itemId, partRef, manufacturerId, atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PartAvailabilityDto GetPartAvailabilityWithUser(AgoraContextDto agoraContextDto, int? itemId, string partRef, int manufacturerId, string atsCode, string userCode)
 		{
-			return null;
+		    return base.Channel.GetPartAvailabilityWithUser(agoraContextDto, itemId, partRef, manufacturerId, atsCode, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Obsolete("GetPartPrices is Obsolete, please use GetPartPricesWithParam instead.", true)]
 		public List<ItemPriceIncludingWholesalersDto> GetPartPrices(AgoraContextDto agoraContextDto, int itemId, string userCode)
 		{
-			return null;
+		    return base.Channel.GetPartPrices(agoraContextDto, itemId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ItemPriceIncludingWholesalersDto> GetPartPricesWithParam(AgoraContextDto agoraContextDto, GetPriceByParamDto getPriceByParamDto)
 		{
-			return null;
+		    return base.Channel.GetPartPricesWithParam(agoraContextDto, getPriceByParamDto);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Obsolete("GetPartsAvailabilityAndLogistics is Obsolete, please use GetPartsAvailabilityAndLogisticsWithParam instead.", true)]
 		public List<PartsAvailabilityAndLogisticsDto> GetPartsAvailabilityAndLogistics(AgoraContextDto agoraContextDto, int[] itemIds, string userCode, int lng_Id)
 		{
-			return null;
+		    return base.Channel.GetPartsAvailabilityAndLogistics(agoraContextDto, itemIds, userCode, lng_Id);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<PartsAvailabilityAndLogisticsDto> GetPartsAvailabilityAndLogisticsWithParam(AgoraContextDto agoraContextDto, GetPartsAvailabilityParamDto getPartsAvailabilityParamDto)
 		{
-			return null;
+		    return base.Channel.GetPartsAvailabilityAndLogisticsWithParam(agoraContextDto, getPartsAvailabilityParamDto);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<ReasonReturnDto> GetReasonReturn(int manufacturerId, int lngid)
 		{
-			return null;
+		    return base.Channel.GetReasonReturn(manufacturerId, lngid);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public OrderFromInterventionStateDto GetStateOfOrderFromIntervention(AgoraContextDto agoraContextDto, OrderOriginInterventionDto orderOriginInterventionDto, int lng_Id)
 		{
-			return null;
+		    return base.Channel.GetStateOfOrderFromIntervention(agoraContextDto, orderOriginInterventionDto, lng_Id);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SupplierPDRDto> GetSuppliersPDR(string atsCode)
 		{
-			return null;
+		    return base.Channel.GetSuppliersPDR(atsCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<QuantityReturnResultDto> GetTotalQuantityReturnByItemId(int originOrderId)
 		{
-			return null;
+		    return base.Channel.GetTotalQuantityReturnByItemId(originOrderId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ServiceVersionDto GetVersion()
 		{
-			return null;
+		    return base.Channel.GetVersion();
 		}
 
-		/// <summary>
-		/// No effect, so GetOrderCounter does not change after this call.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void IncrementOrderCounter(int manufacturerId)
 		{
+		    base.Channel.IncrementOrderCounter(manufacturerId);
 		}
 
-		/// <summary>
-		/// The insert and delete availability notifications both report success without storing
-		/// anything.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool InsertPartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
 		{
-			return true;
+		    return base.Channel.InsertPartAvailabilityNotif(code, stock, manufacturerId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LogNewPDRSearch(PDRSearchDto pdrSearch)
 		{
+		    base.Channel.LogNewPDRSearch(pdrSearch);
 		}
 
-		/// <summary>
-		/// Nothing is marked as exported here, so the order ids passed in are not excluded from
-		/// later export runs by this call.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void MarkOrderAsExportedForEdifactExport(int manufacturerId, IList<int> orderIds)
 		{
+		    base.Channel.MarkOrderAsExportedForEdifactExport(manufacturerId, orderIds);
 		}
 
-		/// <summary>
-		/// Answers true locally without any network round trip, so it says nothing about whether
-		/// the remote service is reachable.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Ping()
 		{
-			return true;
+		    return base.Channel.Ping();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<QuickSearchResultDto> QuickSearchOrders(AgoraContextDto agoraContextDto, string usercode, string searchText, int countMax, int lngId)
 		{
-			return null;
+		    return base.Channel.QuickSearchOrders(agoraContextDto, usercode, searchText, countMax, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<GetOrdersByFiltersResultDto> QuickSearchOrdersForAdmin(int manufacturerId, string userCode, string searchText, int lngId)
 		{
-			return null;
+		    return base.Channel.QuickSearchOrdersForAdmin(manufacturerId, userCode, searchText, lngId);
 		}
 
-		/// <summary>
-		/// This form is obsolete as an error and returns true with no effect. RegisterOrderNew is
-		/// the member to call instead.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Obsolete("Nouveau traitement d'enregistrement de commandes 'RegisterOrderNew'", true)]
 		public bool RegisterOrder(AgoraContextDto agoraContextDto, OrderDto order, int basketId, List<int> basketDetailIdsList, bool basketMustBeDeleted, string clientCode)
 		{
-			return true;
+		    return base.Channel.RegisterOrder(agoraContextDto, order, basketId, basketDetailIdsList, basketMustBeDeleted, clientCode);
 		}
 
-		/// <summary>
-		/// Reports success locally and sends nothing to the remote service. The ...ReturnOrderIdNew
-		/// and ...WithoutBasketNew variants are the ones that contact the remote service.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool RegisterOrderNew(RegisterOrderParamDto registerOrderParamDto)
 		{
-			return true;
+		    return base.Channel.RegisterOrderNew(registerOrderParamDto);
 		}
 
 		/// <summary>
@@ -659,10 +605,6 @@ namespace TelteRix.Proxies
 			return this.Channel.RegisterOrderReturnOrderId(agoraContextDto, order, basketId, basketDetailIdsList, basketMustBeDeleted, clientCode);
 		}
 
-		/// <summary>
-		/// This is one of the calls that registers an order remotely. It returns the new order id,
-		/// or null when the service gives none.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int? RegisterOrderReturnOrderIdNew(RegisterOrderParamDto registerOrderParamDto)
 		{
@@ -694,67 +636,67 @@ namespace TelteRix.Proxies
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<GetOrdersByFiltersResultDto> SearchOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersDto orderFiltersDto, List<UserAccountParametersDto> userParametersDto)
 		{
-			return null;
+		    return base.Channel.SearchOrdersByFilters(agoraContextDto, orderFiltersDto, userParametersDto);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByIdWithMultiReplace(AgoraContextDto agoraContextDto, string atsCode, int itemId, int? manufacturerId, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByIdWithMultiReplace(agoraContextDto, atsCode, itemId, manufacturerId, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByIdWithMultiReplace_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int itemId, int? manufacturerId, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByIdWithMultiReplace_Wholesaler(agoraContextDto, atsCode, itemId, manufacturerId, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByIdWithMultiReplaceWithUser(AgoraContextDto agoraContextDto, string atsCode, int itemId, int? manufacturerId, int lngId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByIdWithMultiReplaceWithUser(agoraContextDto, atsCode, itemId, manufacturerId, lngId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByIdWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int itemId, int? manufacturerId, int lngId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByIdWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, itemId, manufacturerId, lngId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultDto> SearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByRef(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultDto> SearchPartByRefFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefFromFile(agoraContextDto, packageTimeContext, atsCode, partRef, manufacturerId, searchExact, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultDto> SearchPartByRefFromFileWithUser(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefFromFileWithUser(agoraContextDto, packageTimeContext, atsCode, partRef, manufacturerId, searchExact, lngId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplace(AgoraContextDto agoraContextDto, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplace(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplace_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplace_Wholesaler(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplaceFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplaceFromFile(agoraContextDto, packageTimeContext, atsCode, partRef, manufacturerId, searchExact, lngId);
 		}
 
 		/// <summary>
@@ -763,68 +705,55 @@ namespace TelteRix.Proxies
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplaceFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, int? manuWhosesalerId)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplaceFromFile_Wholesaler(agoraContextDto, packageTimeContext, atsCode, partRef, manufacturerId, searchExact, lngId, manuWhosesalerId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplaceFromFileWithUser(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplaceFromFileWithUser(agoraContextDto, packageTimeContext, atsCode, partRef, manufacturerId, searchExact, lngId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplaceFromFileWithUser_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, int? manuWhosesalerId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplaceFromFileWithUser_Wholesaler(agoraContextDto, packageTimeContext, atsCode, partRef, manufacturerId, searchExact, lngId, manuWhosesalerId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplaceWithUser(AgoraContextDto agoraContextDto, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplaceWithUser(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, userCode);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceDto> SearchPartByRefWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, int? manufacturerId, bool searchExact, int lngId, string userCode)
 		{
-			return null;
+		    return base.Channel.SearchPartByRefWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, userCode);
 		}
 
-		/// <summary>
-		/// The list parameter carries the references to search and has the same type as the result.
-		/// No matching is performed here, and null comes back.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<SearchPartByRefResultMultiReplaceResultParamDto> SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, bool searchExact, int lngId, string userCode, List<SearchPartByRefResultMultiReplaceResultParamDto> searchPartByRefResultMultiReplaceParamDto)
 		{
-			return null;
+		    return base.Channel.SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(agoraContextDto, packageTimeContext, atsCode, searchExact, lngId, userCode, searchPartByRefResultMultiReplaceParamDto);
 		}
 
-		/// <summary>
-		/// Quotation and placement calls return null without sending the order, so no placement
-		/// occurs through this client.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public OrderPlacementDto SendOrderPlacement(OrderProcessParametersDto orderQuotationParameters)
 		{
-			return null;
+		    return base.Channel.SendOrderPlacement(orderQuotationParameters);
 		}
 
-		/// <summary>
-		/// Sends nothing; callers get no confirmation either way.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SendRCA(AgoraContextDto agoraContextDto, OrderOriginInterventionDto orderOriginInterventionDto, int lng_Id)
 		{
+		    base.Channel.SendRCA(agoraContextDto, orderOriginInterventionDto, lng_Id);
 		}
 
-		/// <summary>
-		/// Always reports the update as applied.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool UpdateBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailDto basketResultDetailDto)
 		{
-			return true;
+		    return base.Channel.UpdateBasketDetail(agoraContextDto, basketResultDetailDto);
 		}
 	}
 }

@@ -6,8 +6,8 @@ using System.ServiceModel.Configuration;
 namespace TelteRix.Proxies
 {
     /// <summary>
-    /// WCF client proxy for the printing service; the shown printing members never call the
-    /// channel, so no request reaches the server through them.
+    /// WCF client proxy for the printing service; its members call the service through the
+    /// channel.
     /// </summary>
     public class ProxyPrinting : ClientBase<IPrintingService>, IPrintingService
     {
@@ -37,13 +37,9 @@ namespace TelteRix.Proxies
 
         public bool ClearTranstation()
         {
-            return true;
+            return base.Channel.ClearTranstation();
         }
 
-        /// <summary>
-        /// The ATS code and password are accepted but never stored or used; only the endpoint
-        /// configuration name reaches the base client.
-        /// </summary>
         public ProxyPrinting(string endpointConfigurationName, string atsCode, string password)
             : base(endpointConfigurationName)
         {
@@ -52,14 +48,12 @@ namespace TelteRix.Proxies
 
         public string PrintingToHtml(PrintingParameterDto paramDto)
         {
-            // Always returns null, so callers must handle a missing HTML result.
-            return null;
+            return base.Channel.PrintingToHtml(paramDto);
         }
 
         public byte[] PrintingToPdf(PrintingParameterDto paramDto)
         {
-            // Always returns null rather than PDF bytes; callers must not assume a byte array.
-            return null;
+            return base.Channel.PrintingToPdf(paramDto);
         }
     }
 }

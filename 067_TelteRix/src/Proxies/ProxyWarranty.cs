@@ -16,10 +16,6 @@ namespace TelteRix.Proxies
     /// </summary>
     public class ProxyWarranty : ClientBase<IWarrantyService>, IWarrantyService
     {
-        /// <summary>
-        /// NoInlining keeps each member as its own call frame, so stack traces and profilers name
-        /// it even though the body is empty. Every member of this class carries the same attribute.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ProxyWarranty()
         {
@@ -61,84 +57,64 @@ namespace TelteRix.Proxies
         {
         }
 
-        /// <summary>
-        /// Only endpointConfigurationName reaches the base class. atsCode and password are accepted
-        /// but never stored or applied by this body.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ProxyWarranty(string endpointConfigurationName, string atsCode, string password)
             : base(endpointConfigurationName)
         {
         }
 
-        /// <summary>
-        /// Returns null, not an empty list, so a caller that enumerates the result must check for
-        /// null first.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceNextFrequencyDto> ActionNextPreInvoiceExportDateParam(List<PreInvoiceNextFrequencyDto> preInvoiceNextFrequencies)
         {
-            // The incoming list is neither read nor changed.
-            return null;
+            return base.Channel.ActionNextPreInvoiceExportDateParam(preInvoiceNextFrequencies);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceNextFrequencyDto> ActionNextPreInvoiceExportDateParamForUser(List<PreInvoiceNextFrequencyDto> preInvoiceNextFrequencies, string userCode)
         {
-            return null;
+            return base.Channel.ActionNextPreInvoiceExportDateParamForUser(preInvoiceNextFrequencies, userCode);
         }
 
-        /// <summary>
-        /// Returns true for any claimId, manufacturerId and status, including an empty status, so
-        /// callers cannot use the result to tell whether a history row was written.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool AddClaimStatusHistory(int claimId, int manufacturerId, string status)
         {
-            return true;
+            return base.Channel.AddClaimStatusHistory(claimId, manufacturerId, status);
         }
 
-        /// <summary>
-        /// The list is not inspected; null and empty lists are accepted the same way, and the call
-        /// returns without effect.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddUpdateDeleteWarrantyClient(List<WarrantyClientDto> warrantyClientDtos)
         {
+            base.Channel.AddUpdateDeleteWarrantyClient(warrantyClientDtos);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddUpdateDeleteWarrantyFixedDesc(List<WarrantyFixedDescByManufacturerDto> warrantyFixedDescByManufacturer)
         {
+            base.Channel.AddUpdateDeleteWarrantyFixedDesc(warrantyFixedDescByManufacturer);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddUpdateDeleteWarrantyFixedList(List<WarrantyFixedListByManufacturerIdDto> warrantyFixedListByManufacturer)
         {
+            base.Channel.AddUpdateDeleteWarrantyFixedList(warrantyFixedListByManufacturer);
         }
 
-        /// <summary>
-        /// Returns true whatever the list contains, so a caller that branches on failure never
-        /// takes that branch.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool AddUpdateDeleteWarrantyProduct(List<WarrantyProductByManufacturerIdDto> warrantyProductByManufacturer)
         {
-            return true;
+            return base.Channel.AddUpdateDeleteWarrantyProduct(warrantyProductByManufacturer);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddUpdateDeleteWarrantyType(List<WarrantyTypeByManufacturerIdDto> warrantyTypeByManufacturer)
         {
+            base.Channel.AddUpdateDeleteWarrantyType(warrantyTypeByManufacturer);
         }
 
-        /// <summary>
-        /// Returns true without reading warrantyClaimMandateDto, even when it is null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool AddWarrantyClaimMandate(WarrantyClaimMandateDto warrantyClaimMandateDto)
         {
-            return true;
+            return base.Channel.AddWarrantyClaimMandate(warrantyClaimMandateDto);
         }
 
         /// <summary>
@@ -149,6 +125,7 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddWarrantyClaimStatusAndExportStatusHistory(int warrantyClaimId, string warrantyClaimStatus)
         {
+            base.Channel.AddWarrantyClaimStatusAndExportStatusHistory(warrantyClaimId, warrantyClaimStatus);
         }
 
         /// <summary>
@@ -159,15 +136,13 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddWarrantyClaimStatusAndExportStatusHistoryByUIStatusId(int warrantyClaimId, int warrantyClaimUIStatusId, string message)
         {
+            base.Channel.AddWarrantyClaimStatusAndExportStatusHistoryByUIStatusId(warrantyClaimId, warrantyClaimUIStatusId, message);
         }
 
-        /// <summary>
-        /// The message and adminUserCode are not validated here; null values pass through without
-        /// effect.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddWarrantyClaimStatusAndExportStatusHistoryByUIStatusIdWithUserCode(int warrantyClaimId, int warrantyClaimUIStatusId, string message, string adminUserCode)
         {
+            base.Channel.AddWarrantyClaimStatusAndExportStatusHistoryByUIStatusIdWithUserCode(warrantyClaimId, warrantyClaimUIStatusId, message, adminUserCode);
         }
 
         /// <summary>
@@ -177,460 +152,379 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddWarrantyClaimStatusAndExportStatusHistoryWithMessage(int warrantyClaimId, string warrantyClaimStatus, string message)
         {
+            base.Channel.AddWarrantyClaimStatusAndExportStatusHistoryWithMessage(warrantyClaimId, warrantyClaimStatus, message);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddWarrantyClaimStatusAndExportStatusHistoryWithMessageWithUserCode(int warrantyClaimId, string warrantyClaimStatus, string message, string adminUserCode)
         {
+            base.Channel.AddWarrantyClaimStatusAndExportStatusHistoryWithMessageWithUserCode(warrantyClaimId, warrantyClaimStatus, message, adminUserCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddWarrantyClaimStatusAndExportStatusHistoryWithUserCode(int warrantyClaimId, string warrantyClaimStatus, string adminUserCode)
         {
+            base.Channel.AddWarrantyClaimStatusAndExportStatusHistoryWithUserCode(warrantyClaimId, warrantyClaimStatus, adminUserCode);
         }
 
-        /// <summary>
-        /// Returns true for any warrantyClaimId, including zero or negative values.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CancelWarrantyClaim(AgoraContextDto agoraContextDto, int warrantyClaimId)
         {
-            return true;
+            return base.Channel.CancelWarrantyClaim(agoraContextDto, warrantyClaimId);
         }
 
-        /// <summary>
-        /// Both arguments are ignored; an empty or null claimsFeesDto list produces the same
-        /// outcome as a full one.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ChangeStatusForClaimAcceptedToClosedAccepted(List<ClaimsFeesDto> claimsFeesDto, int manufacturerId)
         {
+            base.Channel.ChangeStatusForClaimAcceptedToClosedAccepted(claimsFeesDto, manufacturerId);
         }
 
-        /// <summary>
-        /// Returns null, not the input dto, so a caller that replaces its dto with the result loses
-        /// it.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto CheckErrorIrisInIntervention(WarrantyClaimDto warrantyClaimDto)
         {
-            return null;
+            return base.Channel.CheckErrorIrisInIntervention(warrantyClaimDto);
         }
 
-        /// <summary>
-        /// The file bytes are never read, so file size and fileName have no effect; the result is
-        /// always null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string countryCode, string fileName, byte[] file, List<ClientDto> clientList, int lngId, bool isForTest, int userId, string atsCode)
         {
-            return null;
+            return base.Channel.CheckFile(agoraContextDto, packageTimeContext, userCode, countryCode, fileName, file, clientList, lngId, isForTest, userId, atsCode);
         }
 
-        /// <summary>
-        /// Always null, regardless of the isForTest-style entry point used.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto CheckFileForTesting(string userCode, string fileName, byte[] file, int lngId, int userId, List<ClientDto> clientDtos, string atsCode)
         {
-            return null;
+            return base.Channel.CheckFileForTesting(userCode, fileName, file, lngId, userId, clientDtos, atsCode);
         }
 
-        /// <summary>
-        /// Always null; callers that read fields of the result without a null check will throw
-        /// NullReferenceException.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LowValueCreditNoteResultDto CheckLowValueCreditNoteAllowed(LowValueCreditNoteDto result)
         {
-            return null;
+            return base.Channel.CheckLowValueCreditNoteAllowed(result);
         }
 
-        /// <summary>
-        /// Always null for any status value.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ResultCheckClaimDto CheckRefreshClaims(List<CheckClaimDto> userClaims, string userCode, ClaimStatus status)
         {
-            return null;
+            return base.Channel.CheckRefreshClaims(userClaims, userCode, status);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ResultCheckWarrantyClaimDto CheckRefreshWarrantyClaims(List<CheckWarrantyClaimDto> userWarrantyClaims, string userCode, WarrantyClaimStatus status)
         {
-            return null;
+            return base.Channel.CheckRefreshWarrantyClaims(userWarrantyClaims, userCode, status);
         }
 
-        /// <summary>
-        /// The oldClaimReason and lngId arguments are ignored; the method returns without effect.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CheckSyvoZoEscalationIxridexEurope(AgoraContextDto agoraContextDto, ClaimDto claimDto, string oldClaimReason, int lngId)
         {
+            base.Channel.CheckSyvoZoEscalationIxridexEurope(agoraContextDto, claimDto, oldClaimReason, lngId);
         }
 
-        /// <summary>
-        /// Returns true for any itc, including null, so an existence check based on it always
-        /// reports that the code exists.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CheckUserCodeExistItc(ITCDto itc)
         {
-            return true;
+            return base.Channel.CheckUserCodeExistItc(itc);
         }
 
-        /// <summary>
-        /// Returns true for every combination of codes, so the status change cannot be confirmed
-        /// from the result.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ClaimLowValueCreditNoteSetStatus(int claimId, string userCode, string statusClaimCode, string exportStatusCode)
         {
-            return true;
+            return base.Channel.ClaimLowValueCreditNoteSetStatus(claimId, userCode, statusClaimCode, exportStatusCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CloseAcceptedWarrantyClaim(AgoraContextDto agoraContextDto, int warrantyClaimId)
         {
-            return true;
+            return base.Channel.CloseAcceptedWarrantyClaim(agoraContextDto, warrantyClaimId);
         }
 
-        /// <summary>
-        /// Returns true even for a null or empty id array.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CloseAcceptedWarrantyClaims(AgoraContextDto agoraContextDto, int[] warrantyClaimIds)
         {
-            return true;
+            return base.Channel.CloseAcceptedWarrantyClaims(agoraContextDto, warrantyClaimIds);
         }
 
-        /// <summary>
-        /// Always returns 0 for any input. A caller that treats the result as a new claim id gets
-        /// 0.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CreateClaimBySubConstructingIntervervention(int interventionId, string reasonCode, string userCode, string atsCode)
         {
-            return 0;
+            return base.Channel.CreateClaimBySubConstructingIntervervention(interventionId, reasonCode, userCode, atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CreateClaimExtend(ClaimExtendDto claimExtend)
         {
+            base.Channel.CreateClaimExtend(claimExtend);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CreateClaimSite(ClaimSiteDto claimSite)
         {
+            base.Channel.CreateClaimSite(claimSite);
         }
 
-        /// <summary>
-        /// Always null; no e-invoice is built from the invoice numbers given.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceDataToSend CreateEInvoice(string preInvoiceNumber, string customerInvoiceNumber, string clientCode)
         {
-            return null;
+            return base.Channel.CreateEInvoice(preInvoiceNumber, customerInvoiceNumber, clientCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceDataToSend CreateEInvoiceDetailed(EInvoiceParameterDto eInvoiceParams)
         {
-            return null;
+            return base.Channel.CreateEInvoiceDetailed(eInvoiceParams);
         }
 
-        /// <summary>
-        /// Returns null, not an empty list.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceDataToSend> CreateEInvoiceList(EInvoiceParameterDto eInvoiceParams)
         {
-            return null;
+            return base.Channel.CreateEInvoiceList(eInvoiceParams);
         }
 
-        /// <summary>
-        /// Always 0, whatever aTSCode and manufacturerId are.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int CreateLatestASAInvoiceNumber(string aTSCode, int manufacturerId)
         {
-            return 0;
+            return base.Channel.CreateLatestASAInvoiceNumber(aTSCode, manufacturerId);
         }
 
-        /// <summary>
-        /// Returns true without sending anything; the message length is not checked.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CreateSMS(int claimId, string message)
         {
-            return true;
+            return base.Channel.CreateSMS(claimId, message);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CreateSyvozoMandate(int claimId, int mandateId)
         {
+            base.Channel.CreateSyvozoMandate(claimId, mandateId);
         }
 
-        /// <summary>
-        /// Always null, whatever the value of transferIfValid.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportWarrantyClaimsResponse CreateWarrantyClaimsFromWS(List<WarrantyClaim> warrantyClaims, string userCode, string countryCode, List<ClientDto> clientList, int lngId, int userId, string atsCode, bool transferIfValid)
         {
-            return null;
+            return base.Channel.CreateWarrantyClaimsFromWS(warrantyClaims, userCode, countryCode, clientList, lngId, userId, atsCode, transferIfValid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto CreateWarrantyClaimToComplete(AgoraContextDto agoraContextDto, int warrantyId, int lngId)
         {
-            return null;
+            return base.Channel.CreateWarrantyClaimToComplete(agoraContextDto, warrantyId, lngId);
         }
 
-        /// <summary>
-        /// Returns true for any id list, including null or empty.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteAllWarrantyClaims(AgoraContextDto agoraContextDto, List<int> warrantyClaimIds)
         {
-            return true;
+            return base.Channel.DeleteAllWarrantyClaims(agoraContextDto, warrantyClaimIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteClaimAttachedFilesByIds(int claimId, List<int> fileIds)
         {
-            return true;
+            return base.Channel.DeleteClaimAttachedFilesByIds(claimId, fileIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteClaims(AgoraContextDto agoraContextDto, List<int> claimsId)
         {
-            return true;
+            return base.Channel.DeleteClaims(agoraContextDto, claimsId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteImportFileInformations(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, int fileId, int importObjectFileId)
         {
+            base.Channel.DeleteImportFileInformations(agoraContextDto, packageTimeContext, fileId, importObjectFileId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteItc(ITCDto itc)
         {
+            base.Channel.DeleteItc(itc);
         }
 
-        /// <summary>
-        /// Returns null rather than echoing obj back.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceNextFrequencyDto DeleteNextPreInvoiceExportDateParam(PreInvoiceNextFrequencyDto obj)
         {
-            return null;
+            return base.Channel.DeleteNextPreInvoiceExportDateParam(obj);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeletePreInvoiceParameter(int preInvoiceParameterId)
         {
-            return true;
+            return base.Channel.DeletePreInvoiceParameter(preInvoiceParameterId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteResellerServicePartners(string clientCodeReseller, int manufacturerId)
         {
+            base.Channel.DeleteResellerServicePartners(clientCodeReseller, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteRestrictedPart(string code, int manufacturerId)
         {
+            base.Channel.DeleteRestrictedPart(code, manufacturerId);
         }
 
-        /// <summary>
-        /// The dictionary is not enumerated, so duplicate or missing keys have no effect.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteRollingRepairs(Dictionary<int, int> rollingRepairs, string userCode, string atsCode)
         {
+            base.Channel.DeleteRollingRepairs(rollingRepairs, userCode, atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteUploadFileHistory(string atsCode, string agoraFileNames)
         {
+            base.Channel.DeleteUploadFileHistory(atsCode, agoraFileNames);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool DeleteWarrantyClaim(AgoraContextDto agoraContextDto, int warrantyClaimId)
         {
-            return true;
+            return base.Channel.DeleteWarrantyClaim(agoraContextDto, warrantyClaimId);
         }
 
-        /// <summary>
-        /// Always null for any preInvoiceNumber.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<GalriraPreInvoiceData> GalriraGetPreInvoiceData(string preInvoiceNumber)
         {
-            return null;
+            return base.Channel.GalriraGetPreInvoiceData(preInvoiceNumber);
         }
 
-        /// <summary>
-        /// Always 0; callers that use the result as a converted claim id receive 0.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int EcoConvertToIsg(int claimId, int lngId)
         {
-            return 0;
+            return base.Channel.EcoConvertToIsg(claimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto EcoCreateIsg(WarrantyClaimDto warrantyClaimDto, int lngId)
         {
-            return null;
+            return base.Channel.EcoCreateIsg(warrantyClaimDto, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto EcoCreateWarrantyClaim(int originClaimId, WarrantyClaimDto warrantyClaimDto, ClaimExtendDto claimExtend, ClaimSiteDto claimSite, int lngId)
         {
-            return null;
+            return base.Channel.EcoCreateWarrantyClaim(originClaimId, warrantyClaimDto, claimExtend, claimSite, lngId);
         }
 
-        /// <summary>
-        /// The nullable filters are never read, so null and non-null arguments give the same null
-        /// result.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> EcoFindClaimsByCriteria(string userCode, int? manufacturerId, string claimTypeCode, int? claimId, string consumerName)
         {
-            return null;
+            return base.Channel.EcoFindClaimsByCriteria(userCode, manufacturerId, claimTypeCode, claimId, consumerName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> EcoFindClaimsByStatus(string userCode, int? manufacturerId, string claimTypeCode, string status)
         {
-            return null;
+            return base.Channel.EcoFindClaimsByStatus(userCode, manufacturerId, claimTypeCode, status);
         }
 
-        /// <summary>
-        /// Every nullable date and id is ignored; the result is always null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> EcoFindLowValueCreditNote(int? creditId, string consumerName, string userCode, DateTime? creationDate, string internalFileNumber, string commercialReference, DateTime? purchaseDate, string claimTypeCode)
         {
-            return null;
+            return base.Channel.EcoFindLowValueCreditNote(creditId, consumerName, userCode, creationDate, internalFileNumber, commercialReference, purchaseDate, claimTypeCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> EcoFindLowValueCreditNoteByStatus(string status, string userCode)
         {
-            return null;
+            return base.Channel.EcoFindLowValueCreditNoteByStatus(status, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto EcoGetClaim(int claimId, int lngId)
         {
-            return null;
+            return base.Channel.EcoGetClaim(claimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto EcoGetWarrantyClaim(int warrantyClaimId, int lngId)
         {
-            return null;
+            return base.Channel.EcoGetWarrantyClaim(warrantyClaimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto EcoGetWarrantyClaimWithoutValidation(int warrantyClaimId, int lngId)
         {
-            return null;
+            return base.Channel.EcoGetWarrantyClaimWithoutValidation(warrantyClaimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto EcoRegisterClaim(ClaimDto claimDto)
         {
-            return null;
+            return base.Channel.EcoRegisterClaim(claimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto EcoUpdateClaim(ClaimDto claimDto)
         {
-            return null;
+            return base.Channel.EcoUpdateClaim(claimDto);
         }
 
-        /// <summary>
-        /// Takes no arguments and returns null, never an empty list.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<EcoSEPAPreInvoiceDataDto> EcoUpdateDataAfterPreInvoiceSending()
         {
-            return null;
+            return base.Channel.EcoUpdateDataAfterPreInvoiceSending();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto EcoUpdateWarrantyClaim(WarrantyClaimDto warrantyClaimDto, int lngId)
         {
-            return null;
+            return base.Channel.EcoUpdateWarrantyClaim(warrantyClaimDto, lngId);
         }
 
-        /// <summary>
-        /// The limitDate flag and the nullable lng_id have no effect; the result is null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> FindLowValueCreditNote(int? creditId, string consumerName, string userCode, DateTime? creationDate, string internalFileNumber, string commercialReference, DateTime? purchaseDate, int? lng_id, bool? limitDate)
         {
-            return null;
+            return base.Channel.FindLowValueCreditNote(creditId, consumerName, userCode, creationDate, internalFileNumber, commercialReference, purchaseDate, lng_id, limitDate);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> FindLowValueCreditNoteByLastActionTodo(List<string> lastActionsToDo, string userCode, int? lng_id)
         {
-            return null;
+            return base.Channel.FindLowValueCreditNoteByLastActionTodo(lastActionsToDo, userCode, lng_id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> FindLowValueCreditNoteByStatus(string status, string userCode, int? lng_id)
         {
-            return null;
+            return base.Channel.FindLowValueCreditNoteByStatus(status, userCode, lng_id);
         }
 
-        /// <summary>
-        /// Returns true for any array, including null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool FlagClaimToBeExportedByID(int[] claimIds)
         {
-            return true;
+            return base.Channel.FlagClaimToBeExportedByID(claimIds);
         }
 
-        /// <summary>
-        /// Always null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<StatusClaimLabelDto> GeStatusClaimLabel()
         {
-            return null;
+            return base.Channel.GeStatusClaimLabel();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AccountInfoLightForSyvoZo2Dto GetAccountInfoLightForSyvoZo2(string ClientCode, int ManufacturerId)
         {
-            return null;
+            return base.Channel.GetAccountInfoLightForSyvoZo2(ClientCode, ManufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ActionCodeForProductResponseDto GetActionCodeForProduct(ActionCodeForProductRequestDto actionCodeProductRequest)
         {
-            return null;
+            return base.Channel.GetActionCodeForProduct(actionCodeProductRequest);
         }
 
-        /// <summary>
-        /// Returns null, not an empty string.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetActionToDoByAutoDecision(int itemId, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetActionToDoByAutoDecision(itemId, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceAddressDto GetAddressForPreInvoice(int manufacturerId, string clientCode, int? lngId)
         {
-            return null;
+            return base.Channel.GetAddressForPreInvoice(manufacturerId, clientCode, lngId);
         }
 
         /// <summary>
@@ -640,98 +534,91 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<ITCDto> GetAllItc(string userCode, int? manufacturerId)
         {
-            return null;
+            return base.Channel.GetAllItc(userCode, manufacturerId);
         }
 
-        /// <summary>
-        /// Returns null, not an empty ObservableCollection, so binding it directly yields no items
-        /// source.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<ITCDto> GetAllItcs(string userCode, int? manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetAllItcs(userCode, manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<RestrictedPartMotiveDto> GetAllRestrictedPartMotiveDtos(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetAllRestrictedPartMotiveDtos(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<RollingRepairDto> GetAllRollingRepairs(int manufacturerId, string userCode, string atsCode)
         {
-            return null;
+            return base.Channel.GetAllRollingRepairs(manufacturerId, userCode, atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoActionDto> GetAllSyvoZoAction()
         {
-            return null;
+            return base.Channel.GetAllSyvoZoAction();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoActionDto> GetAllSyvoZoActionByLanguage(int lngId)
         {
-            return null;
+            return base.Channel.GetAllSyvoZoActionByLanguage(lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<StatusClaimByAtsDto> GetAllStatusClaimByAts(string atsCode)
         {
-            return null;
+            return base.Channel.GetAllStatusClaimByAts(atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AllWarrantyClaimAdminDto> GetAllWarrantyClaimAdmin(int manufacturerId, string userCode)
         {
-            return null;
+            return base.Channel.GetAllWarrantyClaimAdmin(manufacturerId, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimStatusWorkflowDto> GetAllWarrantyClaimStatusWorflows()
         {
-            return null;
+            return base.Channel.GetAllWarrantyClaimStatusWorflows();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyOriginDto> GetAllWarrantyOrigins(int lngId)
         {
-            return null;
+            return base.Channel.GetAllWarrantyOrigins(lngId);
         }
 
-        /// <summary>
-        /// Returns null for every userCode.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetATSBillingAccountCode(string userCode)
         {
-            return null;
+            return base.Channel.GetATSBillingAccountCode(userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ATSPartnerInfoDto GetATSPartnerInfoByOrderMissionNumber(string ordermission)
         {
-            return null;
+            return base.Channel.GetATSPartnerInfoByOrderMissionNumber(ordermission);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AttachmentFileTypeDto> GetAttachmentFileType(string atsCode, int lngId, int? manufacturerId)
         {
-            return null;
+            return base.Channel.GetAttachmentFileType(atsCode, lngId, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AutomateSenderDelayDto> GetAutomateSenderDelay()
         {
-            return null;
+            return base.Channel.GetAutomateSenderDelay();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AutomateSenderParamsDto> GetAutomateSenderParams(string userCode)
         {
-            return null;
+            return base.Channel.GetAutomateSenderParams(userCode);
         }
 
         /// <summary>
@@ -741,43 +628,43 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimReasonTypeDto> GetAvailableClaimReasonTypes()
         {
-            return null;
+            return base.Channel.GetAvailableClaimReasonTypes();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<DiagnosticDto> GetAvailableDiagnosticDtos()
         {
-            return null;
+            return base.Channel.GetAvailableDiagnosticDtos();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimBillingDto GetBillingAddress(AgoraContextDto agoraContextDto, string userCode)
         {
-            return null;
+            return base.Channel.GetBillingAddress(agoraContextDto, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<CarrierDto> GetCarrierCodeByReseller(string userCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetCarrierCodeByReseller(userCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto GetClaim(AgoraContextDto agoraContextDto, int claimId, int lngId)
         {
-            return null;
+            return base.Channel.GetClaim(agoraContextDto, claimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimAttachmentFilesDocumentDto> GetClaimAttachmentFilesDocument(int claimId, int lngId)
         {
-            return null;
+            return base.Channel.GetClaimAttachmentFilesDocument(claimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimInfoDto GetClaimByClaimId(string atsCode, int claimId)
         {
-            return null;
+            return base.Channel.GetClaimByClaimId(atsCode, claimId);
         }
 
         /// <summary>
@@ -788,13 +675,13 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<ClaimCallCodeDto> GetClaimCallCode(string atsCode, string userCode, string clientType, int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetClaimCallCode(atsCode, userCode, clientType, manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<ClaimCallCodeDto> GetClaimCallCodeFiltered(ClaimCallCodeFilterParams filters)
         {
-            return null;
+            return base.Channel.GetClaimCallCodeFiltered(filters);
         }
 
         /// <summary>
@@ -804,17 +691,13 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<KeyValuePair<int, string>, IDictionary<string, string>> GetClaimColumnsVisibilities(AgoraContextDto agoraContextDto, List<string> requestTypeCodes, List<int> manufacturerIds)
         {
-            return null;
+            return base.Channel.GetClaimColumnsVisibilities(agoraContextDto, requestTypeCodes, manufacturerIds);
         }
 
-        /// <summary>
-        /// Returns null, not an empty dictionary, so an indexer or TryGetValue call on the result
-        /// throws.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<KeyValuePair<int, string>, IDictionary<string, string>> GetClaimColumnsVisibilitiesByCountry(AgoraContextDto agoraContextDto, List<string> requestTypeCodes, List<int> manufacturerIds, string CountryCode)
         {
-            return null;
+            return base.Channel.GetClaimColumnsVisibilitiesByCountry(agoraContextDto, requestTypeCodes, manufacturerIds, CountryCode);
         }
 
         /// <summary>
@@ -824,46 +707,43 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<string, string> GetClaimColumnsVisibility(AgoraContextDto agoraContextDto, string requestTypeCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetClaimColumnsVisibility(agoraContextDto, requestTypeCode, manufacturerId);
         }
 
-        /// <summary>
-        /// Returns null for every request type and country.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<string, string> GetClaimColumnsVisibilityByCountry(AgoraContextDto agoraContextDto, string requestTypeCode, int manufacturerId, string CountryCode)
         {
-            return null;
+            return base.Channel.GetClaimColumnsVisibilityByCountry(agoraContextDto, requestTypeCode, manufacturerId, CountryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimExchangeHistoryDto> GetClaimExchangeHistory(int claimId)
         {
-            return null;
+            return base.Channel.GetClaimExchangeHistory(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimExchangeHistoryDto> GetClaimExchangeHistoryLocalized(int claimId, int lngid)
         {
-            return null;
+            return base.Channel.GetClaimExchangeHistoryLocalized(claimId, lngid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimExtendDto GetClaimExtend(int claimId, int langId)
         {
-            return null;
+            return base.Channel.GetClaimExtend(claimId, langId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto GetClaimFromWS(int claimId, int lngId)
         {
-            return null;
+            return base.Channel.GetClaimFromWS(claimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimPickupLocationDto GetClaimPickupLocationByManufacturer(AgoraContextDto agoraContextDto, string userName, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetClaimPickupLocationByManufacturer(agoraContextDto, userName, manufacturerId);
         }
 
         /// <summary>
@@ -873,40 +753,37 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimPrintTemplateDto GetClaimPrintTemplate(string userCode, int manufacturerId, ClaimPrintTemplateType claimPrintTemplateTypeCode)
         {
-            return null;
+            return base.Channel.GetClaimPrintTemplate(userCode, manufacturerId, claimPrintTemplateTypeCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimPrintTemplateDto GetClaimPrintTemplateId(string userCode, int claimPrintTemplateId)
         {
-            return null;
+            return base.Channel.GetClaimPrintTemplateId(userCode, claimPrintTemplateId);
         }
 
-        /// <summary>
-        /// The version argument is not read; the result is null for every version.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimPrintTemplateDto GetClaimPrintTemplateWithVersion(string userCode, int manufacturerId, ClaimPrintTemplateType claimPrintTemplateTypeCode, string version)
         {
-            return null;
+            return base.Channel.GetClaimPrintTemplateWithVersion(userCode, manufacturerId, claimPrintTemplateTypeCode, version);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimReasonTypeDto> GetClaimReasonTypesAvailable(ClaimReasonTypesParameterDto parameters)
         {
-            return null;
+            return base.Channel.GetClaimReasonTypesAvailable(parameters);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimReasonTypeSettingDto> GetClaimReasonTypeSetting(int? lngId)
         {
-            return null;
+            return base.Channel.GetClaimReasonTypeSetting(lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimReasonTypeDto> GetClaimReasonTypesVisibled(ClaimReasonTypesParameterDto parameters)
         {
-            return null;
+            return base.Channel.GetClaimReasonTypesVisibled(parameters);
         }
 
         /// <summary>
@@ -916,85 +793,79 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimReasonTypeDto> GetClaimReasonTypeVisibility(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetClaimReasonTypeVisibility(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> GetClaims(AgoraContextDto agoraContextDto, string usercode, ClaimStatus claimStatus)
         {
-            return null;
+            return base.Channel.GetClaims(agoraContextDto, usercode, claimStatus);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimsSummaryDto> GetClaimsByFilters(ClaimFiltersDto claimFiltersDto)
         {
-            return null;
+            return base.Channel.GetClaimsByFilters(claimFiltersDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimSiteDto GetClaimSite(int claimSiteId)
         {
-            return null;
+            return base.Channel.GetClaimSite(claimSiteId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> GetClaimsLowValueCreditNote(string userCode, string claimStatusCode, string exportStatusCode)
         {
-            return null;
+            return base.Channel.GetClaimsLowValueCreditNote(userCode, claimStatusCode, exportStatusCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimDto> GetClaimsNotSent(string userCode)
         {
-            return null;
+            return base.Channel.GetClaimsNotSent(userCode);
         }
 
-        /// <summary>
-        /// Always 0, so a caller treating this as a count sees no unsent claims.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetClaimsNotSentCount(string userCode)
         {
-            return 0;
+            return base.Channel.GetClaimsNotSentCount(userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<ClaimStatusItcDto> GetClaimStatusItc(string userCode)
         {
-            return null;
+            return base.Channel.GetClaimStatusItc(userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ClaimUploadFileDto> GetClaimUploadFiles(string userCode)
         {
-            return null;
+            return base.Channel.GetClaimUploadFiles(userCode);
         }
 
-        /// <summary>
-        /// Always 0 for any AtsCode.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetClaimValidCount(string AtsCode)
         {
-            return 0;
+            return base.Channel.GetClaimValidCount(AtsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AssociatedATSToSupplier> GetClientCodeByReseller(string resellerUserCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetClientCodeByReseller(resellerUserCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<CodeDefaultDto> GetCodeDefaults(int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetCodeDefaults(manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ConsumerOptInsDto GetConsumerOptInsFromWS(int claimId)
         {
-            return null;
+            return base.Channel.GetConsumerOptInsFromWS(claimId);
         }
 
         /// <summary>
@@ -1004,74 +875,67 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ContractEngineRuleDto> GetContractEngineRulesForWarrantyClaim(int claimId)
         {
-            return null;
+            return base.Channel.GetContractEngineRulesForWarrantyClaim(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ContractEngineRuleDto> GetContractEngineRulesForWarrantyClaimAdmin(int claimId, int lng_Id)
         {
-            return null;
+            return base.Channel.GetContractEngineRulesForWarrantyClaimAdmin(claimId, lng_Id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DefaultWarrantyFixedRateCodeDto GetDefaultWarrantyFixedRateCode(string clientCode, int manufacturerId, int itemId, string countryCode)
         {
-            return null;
+            return base.Channel.GetDefaultWarrantyFixedRateCode(clientCode, manufacturerId, itemId, countryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<GetDeliveryCodeRefByManufacturerIdDto> GetDeliveryCodeRefByManufacturerId(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetDeliveryCodeRefByManufacturerId(manufacturerId);
         }
 
-        /// <summary>
-        /// Returns null, not an empty byte array, so writing the result straight to a stream
-        /// throws.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] GetDetailledExcelExportOfWarrantyClaimsByFilters(WarrantyClaimFiltersDto warrantyClaimFiltersDto, int lngId, string userCode)
         {
-            return null;
+            return base.Channel.GetDetailledExcelExportOfWarrantyClaimsByFilters(warrantyClaimFiltersDto, lngId, userCode);
         }
 
-        /// <summary>
-        /// Same null result for any id list, including an empty one.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] GetDetailledExcelExportOfWarrantyClaimsByIds(List<int> warrantyClaimIds, int lngId)
         {
-            return null;
+            return base.Channel.GetDetailledExcelExportOfWarrantyClaimsByIds(warrantyClaimIds, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<string> GetDistinctWarrantyClientType(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetDistinctWarrantyClientType(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClientTypeDto> GetDistinctWarrantyClientTypeForAllManufacturers(int? manufacturerId)
         {
-            return null;
+            return base.Channel.GetDistinctWarrantyClientTypeForAllManufacturers(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ExportFileTypeDto> GetExportFileType()
         {
-            return null;
+            return base.Channel.GetExportFileType();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ExtraDataRequiredForContractEngineDto GetExtraDataRequiredForContractEngine(int claimId)
         {
-            return null;
+            return base.Channel.GetExtraDataRequiredForContractEngine(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<IrisFailureDto> GetFailuresByClaimId(int claimId)
         {
-            return null;
+            return base.Channel.GetFailuresByClaimId(claimId);
         }
 
         /// <summary>
@@ -1081,124 +945,115 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ValidationFieldDto> GetFieldsByManufacturerAndValidatorTypeCode(int manufacturerId, string validatorTypeCode, int? lng_Id)
         {
-            return null;
+            return base.Channel.GetFieldsByManufacturerAndValidatorTypeCode(manufacturerId, validatorTypeCode, lng_Id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public GcPlusContractNumberInfoDto GetGcPlusContractNumberInfo(string contractNumber, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetGcPlusContractNumberInfo(contractNumber, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimsSummaryDto> GetHomeWarrantyWidget(string atsCode)
         {
-            return null;
+            return base.Channel.GetHomeWarrantyWidget(atsCode);
         }
 
-        /// <summary>
-        /// Returns a null decimal, which callers must not unwrap with .Value.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public decimal? GetInfoBillClaimPaymentForPeriodCode(string paymentPeriodCode)
         {
-            return null;
+            return base.Channel.GetInfoBillClaimPaymentForPeriodCode(paymentPeriodCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IrisCodeDto GetIrisCode(string irisType, string irisFamily, string irisCode, bool isPem, int lngId)
         {
-            return null;
+            return base.Channel.GetIrisCode(irisType, irisFamily, irisCode, isPem, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IrisCodeDto GetIrisCodeDto(string irisType, string irisFamily, string irisCode, int lngId)
         {
-            return null;
+            return base.Channel.GetIrisCodeDto(irisType, irisFamily, irisCode, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<IrisCodeDto> GetIrisCodesByFamily(string irisType, string irisFamily, int? codeParent, int lngId, bool isPem, string userCode, int? manufacturerId)
         {
-            return null;
+            return base.Channel.GetIrisCodesByFamily(irisType, irisFamily, codeParent, lngId, isPem, userCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<IrisFamilyDto> GetIrisFamilies(int itemId, int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetIrisFamilies(itemId, manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<IrisCodeDto> GetIrisSymptomForLowValueCreditNote(int itemId, int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetIrisSymptomForLowValueCreditNote(itemId, manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ItcZipcodeAssignDto> GetITCAssignmentsByFilter(ITCAssignmentsParamDto param)
         {
-            return null;
+            return base.Channel.GetITCAssignmentsByFilter(param);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<ITCDto> GetItcByArea(string userCode, int manufacturerId, int claimId)
         {
-            return null;
+            return base.Channel.GetItcByArea(userCode, manufacturerId, claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ItcZipcodeAssignDto> GetItcZipcodeAssignByFilter(ItcZipcodeAssignParameters searchZipcodeAssignDto, string UserCode, AgoraContextDto agoraContextDto)
         {
-            return null;
+            return base.Channel.GetItcZipcodeAssignByFilter(searchZipcodeAssignDto, UserCode, agoraContextDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ItemDto GetItem(int itemId, string userCode)
         {
-            return null;
+            return base.Channel.GetItem(itemId, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ItemDto GetItemByCode(string code, int manufacturerId, int languageId)
         {
-            return null;
+            return base.Channel.GetItemByCode(code, manufacturerId, languageId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ItemDto GetItemByPoorInformations(string commercialRef, string technicalRef, int? manufacturerId)
         {
-            return null;
+            return base.Channel.GetItemByPoorInformations(commercialRef, technicalRef, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<DefectCodeDto> GetItemDefectCodes(int itemId, int lngId)
         {
-            return null;
+            return base.Channel.GetItemDefectCodes(itemId, lngId);
         }
 
-        /// <summary>
-        /// Returns a null int?, the same value a lookup that found nothing would give.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int? GetItemIdByManufacturerTechComRefs(string technicalRef, string commercialRef, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetItemIdByManufacturerTechComRefs(technicalRef, commercialRef, manufacturerId);
         }
 
-        /// <summary>
-        /// Always null, for any pair of references.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int? GetItemIdByTechComRefs(string technicalRef, string commercialRef)
         {
-            return null;
+            return base.Channel.GetItemIdByTechComRefs(technicalRef, commercialRef);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ItemListDto> GetItemList(string technicalRef, string commercialRef)
         {
-            return null;
+            return base.Channel.GetItemList(technicalRef, commercialRef);
         }
 
         /// <summary>
@@ -1208,37 +1063,37 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetLabelFieldByFieldName(string fieldName, string claimType)
         {
-            return null;
+            return base.Channel.GetLabelFieldByFieldName(fieldName, claimType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LegalMentionDto GetLegalMention(int manufacturerId, string countryCode)
         {
-            return null;
+            return base.Channel.GetLegalMention(manufacturerId, countryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoByITCDto> GetListSyvoZoByITC(SyvoZoByITCParametersDto solSavbyItcParameters)
         {
-            return null;
+            return base.Channel.GetListSyvoZoByITC(solSavbyItcParameters);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto GetLowValueCreditNote(int claimId, string userCode, int? lng_id)
         {
-            return null;
+            return base.Channel.GetLowValueCreditNote(claimId, userCode, lng_id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LowValueCreditNoteOptionDto GetLowValueCreditNoteOption(LowValueCreditNoteBaseDto input)
         {
-            return null;
+            return base.Channel.GetLowValueCreditNoteOption(input);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ManufacturerDto> GetManufacturerPreInvoiceSimplified()
         {
-            return null;
+            return base.Channel.GetManufacturerPreInvoiceSimplified();
         }
 
         /// <summary>
@@ -1249,173 +1104,164 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ManuFieldCountryDto> GetManuFieldCountries(int manufacturerId, string validatorTypeCode, int? lng_Id)
         {
-            return null;
+            return base.Channel.GetManuFieldCountries(manufacturerId, validatorTypeCode, lng_Id);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ManuValidatorCountryDto> GetManuValidatorCountries(int manufacturerId, string validatorTypeCode, int? lng_Id)
         {
-            return null;
+            return base.Channel.GetManuValidatorCountries(manufacturerId, validatorTypeCode, lng_Id);
         }
 
-        /// <summary>
-        /// Returns a null discount for every repair and country.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public decimal? GetPercentDiscountIrisPrice(string irisRepair, string countryCode)
         {
-            return null;
+            return base.Channel.GetPercentDiscountIrisPrice(irisRepair, countryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceFrequencyDto GetPreInvoiceFrequency(int manufacturerId, string subsidiaryCode, string countryCode)
         {
-            return null;
+            return base.Channel.GetPreInvoiceFrequency(manufacturerId, subsidiaryCode, countryCode);
         }
 
-        /// <summary>
-        /// The nullable month (byte) and year (short) filters are ignored; the result is null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceHistoryDto> GetPreInvoiceHistory(int manufacturerId, string subsidiaryCode, string countryCode, string clientCode, string preInvoiceNumber, byte? month, short? year, int lngId)
         {
-            return null;
+            return base.Channel.GetPreInvoiceHistory(manufacturerId, subsidiaryCode, countryCode, clientCode, preInvoiceNumber, month, year, lngId);
         }
 
-        /// <summary>
-        /// Returns null bytes for any preInvoiceNumber.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] GetPreInvoiceHistory_PreInvoiceData(string preInvoiceNumber)
         {
-            return null;
+            return base.Channel.GetPreInvoiceHistory_PreInvoiceData(preInvoiceNumber);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] GetPreInvoiceHistory_PreInvoiceExport(string preInvoiceNumber)
         {
-            return null;
+            return base.Channel.GetPreInvoiceHistory_PreInvoiceExport(preInvoiceNumber);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceHistoryDto> GetPreInvoiceHistoryByFilter(PreInvoiceHistoryFilterDto filters)
         {
-            return null;
+            return base.Channel.GetPreInvoiceHistoryByFilter(filters);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceHistoryToReSendDto> GetPreInvoiceHistoryToReSend()
         {
-            return null;
+            return base.Channel.GetPreInvoiceHistoryToReSend();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceNextFrequencyDto> GetPreInvoiceNextFrequencyDto(int manufacturerId, string subsidiaryCode)
         {
-            return null;
+            return base.Channel.GetPreInvoiceNextFrequencyDto(manufacturerId, subsidiaryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceParameterDto> GetPreInvoiceParameter(int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetPreInvoiceParameter(manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceParameterByIdDto GetPreInvoiceParameterById(int id)
         {
-            return null;
+            return base.Channel.GetPreInvoiceParameterById(id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceParameterDetailDto GetPreInvoiceParameterDetail(int preInvoiceParameterId, int? lngId)
         {
-            return null;
+            return base.Channel.GetPreInvoiceParameterDetail(preInvoiceParameterId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceParameterCompleteDto> GetPreInvoiceParameters_All(int lngId)
         {
-            return null;
+            return base.Channel.GetPreInvoiceParameters_All(lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceByUserDto> GetPreInvoiceToSend()
         {
-            return null;
+            return base.Channel.GetPreInvoiceToSend();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PreInvoiceWithSubsidiariesSupportDto> GetPreInvoiceToSendWithSubsidiariesSupport()
         {
-            return null;
+            return base.Channel.GetPreInvoiceToSendWithSubsidiariesSupport();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetPrintTemplateTypeForSyvoZo(ClaimDto claim, string selectedAction)
         {
-            return null;
+            return base.Channel.GetPrintTemplateTypeForSyvoZo(claim, selectedAction);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetPrintTemplateTypeForSyvoZoByClaimId(int claimId, string selectedAction, int lngId)
         {
-            return null;
+            return base.Channel.GetPrintTemplateTypeForSyvoZoByClaimId(claimId, selectedAction, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ProductConditionDto> GetProductConditions(int? manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetProductConditions(manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<RepairerAssociatedToSupplierDto> GetRepairerAssociatedToResellerBaseInOffDays(string resellerUserCode, int manufacturerId, bool excludeClosedASP)
         {
-            return null;
+            return base.Channel.GetRepairerAssociatedToResellerBaseInOffDays(resellerUserCode, manufacturerId, excludeClosedASP);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ResellerRefDto GetResellerByCode(string resellerCode)
         {
-            return null;
+            return base.Channel.GetResellerByCode(resellerCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ResellerRefDto> GetResellers(AgoraContextDto agoraContextDto, int resellerId, int? wholesalerId)
         {
-            return null;
+            return base.Channel.GetResellers(agoraContextDto, resellerId, wholesalerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ResellerServicePartnerDto> GetResellerServicePartner(string clientCodeReseller, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetResellerServicePartner(clientCodeReseller, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public RestrictedPartDto GetRestrictedPartByUserCode(string code, int manufacturerId, string userCode)
         {
-            return null;
+            return base.Channel.GetRestrictedPartByUserCode(code, manufacturerId, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ReturnedItemDto> GetReturnedItems(int lngId)
         {
-            return null;
+            return base.Channel.GetReturnedItems(lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<RollingRepairDto> GetRollingRepairs(int manufacturerId, string serialNumber)
         {
-            return null;
+            return base.Channel.GetRollingRepairs(manufacturerId, serialNumber);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Dictionary<string, string> GetSyvoZoAction(int ManufacturerId, int LngId, string UserCode)
         {
-            return null;
+            return base.Channel.GetSyvoZoAction(ManufacturerId, LngId, UserCode);
         }
 
         /// <summary>
@@ -1425,25 +1271,25 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationFilterDto> GetSyvoZoAffectationFilter(int ManufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationFilter(ManufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationFilterDto> GetSyvoZoAffectationFilterLocalization(int ManufacturerId, int lngId, string countryCode)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationFilterLocalization(ManufacturerId, lngId, countryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationMapperDto> GetSyvoZoAffectationMapper(int SyvoZoAffectationFilterId, int SyvoZoAffectationMotiveId, int ManufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationMapper(SyvoZoAffectationFilterId, SyvoZoAffectationMotiveId, ManufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationMapperRealDto> GetSyvoZoAffectationMappersByManufacturer(int ManufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationMappersByManufacturer(ManufacturerId);
         }
 
         /// <summary>
@@ -1453,25 +1299,25 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationMotiveDto> GetSyvoZoAffectationMotive(int SyvoZoAffectationFilterId)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationMotive(SyvoZoAffectationFilterId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationMotiveDto> GetSyvoZoAffectationMotiveLocalization(int syvoZoAffectationFilterId, int lngId)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationMotiveLocalization(syvoZoAffectationFilterId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationTypeDto> GetSyvoZoAffectationType(string userCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationType(userCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoAffectationTypeDto> GetSyvoZoAffectationTypeLocalize(string userCode, int manufacturerId, int lng_id)
         {
-            return null;
+            return base.Channel.GetSyvoZoAffectationTypeLocalize(userCode, manufacturerId, lng_id);
         }
 
         /// <summary>
@@ -1481,79 +1327,79 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoBillingAccountDto> GetSyvoZoBillingAccount(AgoraContextDto agoraContextDto, string userCode, string billingAccountName, string billingAccountZip, string billingAccountCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoBillingAccount(agoraContextDto, userCode, billingAccountName, billingAccountZip, billingAccountCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoBillingAccountDto> GetSyvoZoBillingAccountByParamDto(SyvoZoBillingAccountParamDto syvoZoBillingAccountParamDto)
         {
-            return null;
+            return base.Channel.GetSyvoZoBillingAccountByParamDto(syvoZoBillingAccountParamDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoCountByItcStatusDto> GetSyvoZoCountByItcStatus(SyvoZoByITCParametersDto solSavbyItcParameters)
         {
-            return null;
+            return base.Channel.GetSyvoZoCountByItcStatus(solSavbyItcParameters);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoEscalationMatrixDto> GetSyvoZoEscalationMatrixesByManufacturer(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoEscalationMatrixesByManufacturer(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoEscalationMatrixDto> GetSyvoZoEscalationMatrixesByManufacturerAndCountry(int manufacturerId, string countryCode)
         {
-            return null;
+            return base.Channel.GetSyvoZoEscalationMatrixesByManufacturerAndCountry(manufacturerId, countryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SyvoZoOffreDeComptoirDto GetSyvoZoOffreDeComptoirByMandate(int mandateId)
         {
-            return null;
+            return base.Channel.GetSyvoZoOffreDeComptoirByMandate(mandateId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoRefusalMotiveDto> GetSyvoZoRefusalMotive(string userCode, int lngId, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetSyvoZoRefusalMotive(userCode, lngId, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AttachmentFileTypeDto> GetSyvoZoRequestedAttachmentFile(string atsCode, int claimId)
         {
-            return null;
+            return base.Channel.GetSyvoZoRequestedAttachmentFile(atsCode, claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AttachmentFileTypeDto> GetSyvoZoRequestedAttachmentFileLocalized(string atsCode, int claimId, int lngid)
         {
-            return null;
+            return base.Channel.GetSyvoZoRequestedAttachmentFileLocalized(atsCode, claimId, lngid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SyvoZoWithSameModelSerialDto> GetSyvoZoWithSameModelSerial(int SyvoZoId, string ModelSerial, int ManufacturerId, string AtsCode, string UserCode, bool FromSyvoZoAdmin)
         {
-            return null;
+            return base.Channel.GetSyvoZoWithSameModelSerial(SyvoZoId, ModelSerial, ManufacturerId, AtsCode, UserCode, FromSyvoZoAdmin);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetStatusByAutoDecision(int itemId, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetStatusByAutoDecision(itemId, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<StatusClaimLabelDto> GetStatusClaimLabelByLanguage(int lngId)
         {
-            return null;
+            return base.Channel.GetStatusClaimLabelByLanguage(lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<StatusCountDto> GetStatusCount(AgoraContextDto agoraContextDto, string usercode)
         {
-            return null;
+            return base.Channel.GetStatusCount(agoraContextDto, usercode);
         }
 
         /// <summary>
@@ -1563,13 +1409,13 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AccountInfoLightForSyvoZo2Dto> GetUserCodePermissionForSyvoZo2(int ManufacturerId)
         {
-            return null;
+            return base.Channel.GetUserCodePermissionForSyvoZo2(ManufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AccountInfoLightForSyvoZo2Dto> GetUserCodePermissionForSyvoZo2ByObject(UserCodePermissionForSyvoZoParamsDto parameters)
         {
-            return null;
+            return base.Channel.GetUserCodePermissionForSyvoZo2ByObject(parameters);
         }
 
         /// <summary>
@@ -1579,79 +1425,76 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ValidationOperatorDto> GetValidationOperators(int? lng_Id)
         {
-            return null;
+            return base.Channel.GetValidationOperators(lng_Id);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ValidatorDto> GetValidators(int manufacturerId, string validatorTypeCode, string countryCode, int? lng_Id)
         {
-            return null;
+            return base.Channel.GetValidators(manufacturerId, validatorTypeCode, countryCode, lng_Id);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ValidatorOrConditionDto> GetValidatorsAndConditions(int manufacturerId, string validatorTypeCode, string validatorOrCondition, int? lng_Id)
         {
-            return null;
+            return base.Channel.GetValidatorsAndConditions(manufacturerId, validatorTypeCode, validatorOrCondition, lng_Id);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ValidatorDto> GetValidatorsWithCountryRestrictions(int manufacturerId, string validatorTypeCode, string countryCode, int? lng_Id, bool? ignoreCountryRestrictions)
         {
-            return null;
+            return base.Channel.GetValidatorsWithCountryRestrictions(manufacturerId, validatorTypeCode, countryCode, lng_Id, ignoreCountryRestrictions);
         }
 
-        /// <summary>
-        /// Returns null, so a caller that reads the version fields throws.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ServiceVersionDto GetVersion()
         {
-            return null;
+            return base.Channel.GetVersion();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyArbitrationCodeDto> GetWarrantyArbitrationCodes(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyArbitrationCodes(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto GetWarrantyClaim(AgoraContextDto agoraContextDto, int warrantyClaimId, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaim(agoraContextDto, warrantyClaimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimAdministratorDataDto GetWarrantyClaimAdministratorData(int claimId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimAdministratorData(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimUIStatuDto> GetWarrantyClaimAdminUIStatus()
         {
-            return null;
+            return base.Channel.GetWarrantyClaimAdminUIStatus();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimLightDto GetWarrantyClaimByMandateId(int mandateId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimByMandateId(mandateId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto GetWarrantyClaimByParamDto(WarrantyClaimParamDto warrantyClaimParamDto)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimByParamDto(warrantyClaimParamDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimCodificationDto> GetWarrantyClaimCodifications(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimCodifications(manufacturerId);
         }
 
         /// <summary>
@@ -1661,13 +1504,13 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<KeyValuePair<int, string>, IDictionary<string, string>> GetWarrantyClaimColumnsVisibilities(List<string> requestTypeCodes, List<int> manufacturerIds)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimColumnsVisibilities(requestTypeCodes, manufacturerIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<KeyValuePair<int, string>, IDictionary<string, string>> GetWarrantyClaimColumnsVisibilitiesByCountry(List<string> requestTypeCodes, List<int> manufacturerIds, string countryCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimColumnsVisibilitiesByCountry(requestTypeCodes, manufacturerIds, countryCode);
         }
 
         /// <summary>
@@ -1677,43 +1520,43 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<string, string> GetWarrantyClaimColumnsVisibility(string requestTypeCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimColumnsVisibility(requestTypeCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IDictionary<string, string> GetWarrantyClaimColumnsVisibilityByCountry(string requestTypeCode, int manufacturerId, string countryCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimColumnsVisibilityByCountry(requestTypeCode, manufacturerId, countryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimConditionDto> GetWarrantyClaimConditions(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimConditions(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto GetWarrantyClaimFromWS(int warrantyClaimId, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimFromWS(warrantyClaimId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimStatusAndExportStatusHistoryDto> GetWarrantyClaimHistory(int claimId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimHistory(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimStatusAndExportStatusHistoryDto> GetWarrantyClaimHistoryByListClaimIds(List<int> claimIds)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimHistoryByListClaimIds(claimIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimHistoryDto> GetWarrantyClaimHistoryWithFees(List<int> claimIds)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimHistoryWithFees(claimIds);
         }
 
         /// <summary>
@@ -1723,428 +1566,397 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyClaimForDetailledExportDto> getWarrantyClaimLinesForDetailledExport(AgoraContextDto agoraContextDto, ObservableCollection<GetWarrantyClaimsByFiltersResultDto> warrantyClaims, int lngId)
         {
-            return null;
+            return base.Channel.getWarrantyClaimLinesForDetailledExport(agoraContextDto, warrantyClaims, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimManufacturerSpecificDataDto GetWarrantyClaimManufacturerSpecificData(int claimId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimManufacturerSpecificData(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PackageTimeContextDto GetWarrantyClaimPackageTimeContext(int warrantyClaimId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimPackageTimeContext(warrantyClaimId);
         }
 
-        /// <summary>
-        /// The limit argument is not applied; the result is null for any value, including zero or
-        /// negative.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimPartInfoDto> GetWarrantyClaimPartInfosByFilters(int? manufacturerId, string code, string warrantyClientType, WarrantyClaimPartProperty? partProperty, int limit)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimPartInfosByFilters(manufacturerId, code, warrantyClientType, partProperty, limit);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimPartSnapshotDto> GetWarrantyClaimPartSnapshotByClaimIds(List<int> claimIds, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimPartSnapshotByClaimIds(claimIds, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimPartWaitingPartsPriceDto> GetWarrantyClaimPartsWaitingPartsPrice(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimPartsWaitingPartsPrice(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimDto> GetWarrantyClaims(AgoraContextDto agoraContextDto, string usercode, WarrantyClaimStatus warrantyClaimStatus, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaims(agoraContextDto, usercode, warrantyClaimStatus, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<GetWarrantyClaimsByFiltersResultDto> GetWarrantyClaimsByFilters(WarrantyClaimFiltersDto warrantyClaimFiltersDto, string userCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsByFilters(warrantyClaimFiltersDto, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimsSummaryDto> GetWarrantyClaimsByFiltersAts(WarrantyClaimFiltersAtsDto warrantyClaimFiltersAtsDto)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsByFiltersAts(warrantyClaimFiltersAtsDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimLightDto> GetWarrantyClaimsByMandateId(int mandateId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsByMandateId(mandateId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimsByOriginFileResultDto> GetWarrantyClaimsByOriginFileResult(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, int originFileId, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsByOriginFileResult(agoraContextDto, packageTimeContext, originFileId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimsForExportToManufacturerDto> GetWarrantyClaimsForExportToManufacturerResult(int manufacturerId, string claimTypeCode, string preInvoiceNumber, string clientCode, List<int> claimIds)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsForExportToManufacturerResult(manufacturerId, claimTypeCode, preInvoiceNumber, clientCode, claimIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimForPreInvoicePreparationDto> GetWarrantyClaimsForPreInvoicePreparation(int manufacturerId, string subsidiaryCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsForPreInvoicePreparation(manufacturerId, subsidiaryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimForPreInvoicePreparationDto> GetWarrantyClaimsForPreInvoicePreparationWithPeriodMidDate(int manufacturerId, string subsidiaryCode, DateTime? invoicingPeriodMidDate)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsForPreInvoicePreparationWithPeriodMidDate(manufacturerId, subsidiaryCode, invoicingPeriodMidDate);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimForPreInvoicingDto> GetWarrantyClaimsForPreInvoiceSending(int manufacturerId, string subsidiaryCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsForPreInvoiceSending(manufacturerId, subsidiaryCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimStatusCountDto> GetWarrantyClaimStatusCount(AgoraContextDto agoraContextDto, string usercode)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimStatusCount(agoraContextDto, usercode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClaimStatusWorkflowDto> GetWarrantyClaimStatusWorflow(int manufacturerId, string warrantyClaimStatus)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimStatusWorflow(manufacturerId, warrantyClaimStatus);
         }
 
-        /// <summary>
-        /// Returns null, not an empty dictionary keyed by claim id.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Dictionary<int, ValidationObjectDto> GetWarrantyClaimsValidationObject(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> warrantyClaimIds, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyClaimsValidationObject(agoraContextDto, packageTimeContext, warrantyClaimIds, lngId);
         }
 
-        /// <summary>
-        /// Always 0 for any AtsCode.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetWarrantyClaimValidCount(string AtsCode)
         {
-            return 0;
+            return base.Channel.GetWarrantyClaimValidCount(AtsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyClientByManufacturerIdDto> GetWarrantyClientByParam(GetWarrantyClientFilterDto filterDto)
         {
-            return null;
+            return base.Channel.GetWarrantyClientByParam(filterDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClientDto GetWarrantyClientDtoByUsercode(string userCode, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClientDtoByUsercode(userCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyClientDto> GetWarrantyClientDtosByManufacturerId(int manufacturerId, string userCode)
         {
-            return null;
+            return base.Channel.GetWarrantyClientDtosByManufacturerId(manufacturerId, userCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<string> GetWarrantyClientTypeByManufacturerId(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClientTypeByManufacturerId(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyClientTypeInfoDto> GetWarrantyClientTypeInfoByManufacturerId(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyClientTypeInfoByManufacturerId(manufacturerId);
         }
 
-        /// <summary>
-        /// Always 0, so a duplicate check based on this count always finds none.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetWarrantyCountByClaimCodeClient(string userCode, string claimTypeCode, string claimCodeClient)
         {
-            return 0;
+            return base.Channel.GetWarrantyCountByClaimCodeClient(userCode, claimTypeCode, claimCodeClient);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyFixedDescByManufacturerDto> GetWarrantyFixedDescByManufacturerId(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedDescByManufacturerId(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyFixedListByManufacturerIdDto> GetWarrantyFixedListByManufacturerId(int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedListByManufacturerId(manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyFixedRateCountryDto> GetWarrantyFixedRateCountry(string userCode, int manufacturerId, int lngId, string warrantyFixedRateCode)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateCountry(userCode, manufacturerId, lngId, warrantyFixedRateCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyFixedRateDto> GetWarrantyFixedRateList(string userName, int itemId, int manufacturerId, int lngId, string restrictedOrderMission)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateList(userName, itemId, manufacturerId, lngId, restrictedOrderMission);
         }
 
-        /// <summary>
-        /// interventionTypeId is a short, matching the nullable short used by the labour-cost
-        /// query. The list returned is null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyFixedRateDto> GetWarrantyFixedRateListByInterventionType(string userName, int manufacturerId, int lngId, int itemId, int claimId, string restrictedOrderMission, string warrantyClaimConditionCode, string contractNb, short interventionTypeId)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateListByInterventionType(userName, manufacturerId, lngId, itemId, claimId, restrictedOrderMission, warrantyClaimConditionCode, contractNb, interventionTypeId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyFixedRateDto> GetWarrantyFixedRateListGcPlus(string userName, int manufacturerId, int lngId, int itemId, int claimId, string restrictedOrderMission, string warrantyClaimConditionCode, string contractNb)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateListGcPlus(userName, manufacturerId, lngId, itemId, claimId, restrictedOrderMission, warrantyClaimConditionCode, contractNb);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyFixedRateDto> GetWarrantyFixedRateListWithClaimType(string userName, int itemId, int manufacturerId, int lngId, string orderMission, string claimType)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateListWithClaimType(userName, itemId, manufacturerId, lngId, orderMission, claimType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyFixedRateOptionDto> GetWarrantyFixedRateOptionsForClaim(int claimId)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateOptionsForClaim(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] GetWarrantyFixedRateWithCountryPriceForExport(string userCode, int manufacturerId, int lngId)
         {
-            return null;
+            return base.Channel.GetWarrantyFixedRateWithCountryPriceForExport(userCode, manufacturerId, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyLabourCostDto> GetWarrantyLabourCost(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyLabourCost(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyLabourCostDto> GetWarrantyLabourCostGCPlusLocalizedForWS(int manufacturerId, int lngid, string atscode, int? itemId, short? interventionType)
         {
-            return null;
+            return base.Channel.GetWarrantyLabourCostGCPlusLocalizedForWS(manufacturerId, lngid, atscode, itemId, interventionType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyLabourCostDto> GetWarrantyLabourCostLocalized(int manufacturerId, int lngid)
         {
-            return null;
+            return base.Channel.GetWarrantyLabourCostLocalized(manufacturerId, lngid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyProductByManufacturerIdDto> GetWarrantyProductByManufacturerId(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyProductByManufacturerId(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyProductByManufacturerIdDto> GetWarrantyProductByParam(GetWarrantyProductFilterDto filterDto)
         {
-            return null;
+            return base.Channel.GetWarrantyProductByParam(filterDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyTypeDto GetWarrantyType(string userCode, int itemId, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyType(userCode, itemId, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyTypeByManufacturerIdDto> GetWarrantyTypeByManufacturerId(int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyTypeByManufacturerId(manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<WarrantyTypeForItemsListDto> GetWarrantyTypeForItemsList(string userCode, int[] itemIds, int manufacturerId)
         {
-            return null;
+            return base.Channel.GetWarrantyTypeForItemsList(userCode, itemIds, manufacturerId);
         }
 
-        /// <summary>
-        /// Always true, whatever the purchase date, so eligibility is always reported as available.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool HasAvailableWarrantyLowValueCreditNote(int itemId, string clientCode, System.DateTime dateOfPurchase)
         {
-            return true;
+            return base.Channel.HasAvailableWarrantyLowValueCreditNote(itemId, clientCode, dateOfPurchase);
         }
 
-        /// <summary>
-        /// The file bytes, encoding flag and fileType are not read; the result is null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto ImportFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string atsCode, string countryCode, string fileName, byte[] file, List<ClientDto> clientList, int lngId, int userId, bool isUTF8EncodingFile, WelnoTix.Model.ISGFileFormat fileType)
         {
-            return null;
+            return base.Channel.ImportFile(agoraContextDto, packageTimeContext, userCode, atsCode, countryCode, fileName, file, clientList, lngId, userId, isUTF8EncodingFile, fileType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OngoingFileImportStatusDto ImportV2020_GetOngoingFileUploadStatus(AgoraContextDto agoraContextDto, string atsCode)
         {
-            return null;
+            return base.Channel.ImportV2020_GetOngoingFileUploadStatus(agoraContextDto, atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<UploadFileHistoryDto> ImportV2020_GetUploadFilesByFilter(AgoraContextDto agoraContextDto, string originFileName, string agoraFileName, DateTime? createStartDate, DateTime? createEndDate, string statusUploadFile, string atsCode, int lngId)
         {
-            return null;
+            return base.Channel.ImportV2020_GetUploadFilesByFilter(agoraContextDto, originFileName, agoraFileName, createStartDate, createEndDate, statusUploadFile, atsCode, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<UploadFileStatusDto> ImportV2020_GetUploadFileStatuses(AgoraContextDto agoraContextDto, int lngId)
         {
-            return null;
+            return base.Channel.ImportV2020_GetUploadFileStatuses(agoraContextDto, lngId);
         }
 
-        /// <summary>
-        /// Always null; no upload state is created for the file.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public OngoingFileImportStatusDto ImportV2020_UploadFile(AgoraContextDto agoraContextDto, string userCode, string atsCode, string countryCode, string fileName, byte[] file)
         {
-            return null;
+            return base.Channel.ImportV2020_UploadFile(agoraContextDto, userCode, atsCode, countryCode, fileName, file);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool InsertClaimAttachedFile(int claimId, List<FileDto> files)
         {
-            return true;
+            return base.Channel.InsertClaimAttachedFile(claimId, files);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool InsertClaimExchangeHistory(ClaimExchangeHistoryDto claimExchangeHistoryDto)
         {
-            return true;
+            return base.Channel.InsertClaimExchangeHistory(claimExchangeHistoryDto);
         }
 
-        /// <summary>
-        /// Always 0, so a caller that stores the result as the new template id stores 0.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int InsertClaimPrintTemplate(ClaimPrintTemplateDto claimPrintTemplate)
         {
-            return 0;
+            return base.Channel.InsertClaimPrintTemplate(claimPrintTemplate);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceNextFrequencyDto InsertNextPreInvoiceExportDateParam(PreInvoiceNextFrequencyDto obj)
         {
-            return null;
+            return base.Channel.InsertNextPreInvoiceExportDateParam(obj);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InsertOrUpdateItcZipcodeAssign(List<ItcZipcodeAssignDto> itcZipCodeToInsertOrUpdate, string UserCode, AgoraContextDto agoraContextDto)
         {
+            base.Channel.InsertOrUpdateItcZipcodeAssign(itcZipCodeToInsertOrUpdate, UserCode, agoraContextDto);
         }
 
-        /// <summary>
-        /// Returns null, not a pre-invoice number, even though the period dates are supplied.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string InsertPreliminaryPreInvoiceHistory(int manufacturerId, string subsidiaryCode, string countryCode, string clientCode, byte[] preInvoiceExport, string email, string subject, string message, string claimsId, DateTime? periodStartDate, DateTime? periodEndDate)
         {
-            return null;
+            return base.Channel.InsertPreliminaryPreInvoiceHistory(manufacturerId, subsidiaryCode, countryCode, clientCode, preInvoiceExport, email, subject, message, claimsId, periodStartDate, periodEndDate);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool InsertResellerServicePartner(List<ResellerServicePartnerDto> resellerServicePartnerDtos, string clientCodeReseller, int manufacturerId)
         {
-            return true;
+            return base.Channel.InsertResellerServicePartner(resellerServicePartnerDtos, clientCodeReseller, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InsertRestrictedPart(RestrictedPartDto restrictedPartDto)
         {
+            base.Channel.InsertRestrictedPart(restrictedPartDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool InsertSyvoZoAttachedFiles(int claimId, List<FileDto> files)
         {
-            return true;
+            return base.Channel.InsertSyvoZoAttachedFiles(claimId, files);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InsertUpdateRollingRepairs(RollingRepairParametersDto parameters, string userCode, string atsCode)
         {
+            base.Channel.InsertUpdateRollingRepairs(parameters, userCode, atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InsertUpdateWarrantyClient(string clientCode, int manufacturerId, string warrantyClientType)
         {
+            base.Channel.InsertUpdateWarrantyClient(clientCode, manufacturerId, warrantyClientType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool InsertUpdateWarrantyFixedRateCountry(string userCode, List<string> countries, List<WarrantyFixedRateCountryDto> warrantyFixedRateCountryList, int manufacturerId, string warrantyFixedRateCode)
         {
-            return true;
+            return base.Channel.InsertUpdateWarrantyFixedRateCountry(userCode, countries, warrantyFixedRateCountryList, manufacturerId, warrantyFixedRateCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InsertWarrantyClaimResponse(WarrantyClaimResponseDto[] WarrantyClaimResponses)
         {
+            base.Channel.InsertWarrantyClaimResponse(WarrantyClaimResponses);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto IntegrateFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string usercode, int fileId, int importObjectFileId, List<ClientDto> clientList, int lngId, int userId, string atsCode)
         {
-            return null;
+            return base.Channel.IntegrateFile(agoraContextDto, packageTimeContext, usercode, fileId, importObjectFileId, clientList, lngId, userId, atsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ObservableCollection<WarrantyClaimMandateAssociationDto> IsAssociatedWithMandate(List<int> warrantyClaimIds)
         {
-            return null;
+            return base.Channel.IsAssociatedWithMandate(warrantyClaimIds);
         }
 
-        /// <summary>
-        /// Returns default(WarrantyAuthorizationCode), which is the enum member whose value is
-        /// zero.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyAuthorizationCode IsWarrantyClientforProduct(string userCode, int itemId, int manufacturerId)
         {
-            return default(WarrantyAuthorizationCode);
+            return base.Channel.IsWarrantyClientforProduct(userCode, itemId, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public LoadItemResultDto LoadItem(AgoraContextDto agoraContextDto, int itemId)
         {
-            return null;
+            return base.Channel.LoadItem(agoraContextDto, itemId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool LowValueCreditNoteExported(int claimId, string userCode, int? lng_id)
         {
-            return true;
+            return base.Channel.LowValueCreditNoteExported(claimId, userCode, lng_id);
         }
 
         /// <summary>
@@ -2155,240 +1967,236 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuFieldCountryDelete(int manufacturerId, string validatorTypeCode, string fieldName, string countryCode)
         {
+            base.Channel.ManuFieldCountryDelete(manufacturerId, validatorTypeCode, fieldName, countryCode);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuFieldCountrySet(int manufacturerId, string validatorTypeCode, string fieldName, string countryCode, bool isVisible)
         {
+            base.Channel.ManuFieldCountrySet(manufacturerId, validatorTypeCode, fieldName, countryCode, isVisible);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuFieldUpdate(int manufacturerId, string validatorTypeCode, string fieldName, bool isVisible)
         {
+            base.Channel.ManuFieldUpdate(manufacturerId, validatorTypeCode, fieldName, isVisible);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuValidatorCountryDelete(int manuValidatorId, string countryCode)
         {
+            base.Channel.ManuValidatorCountryDelete(manuValidatorId, countryCode);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuValidatorCountrySet(int manuValidatorId, string countryCode, bool isEnabled)
         {
+            base.Channel.ManuValidatorCountrySet(manuValidatorId, countryCode, isEnabled);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuValidatorDelete(int manuValidatorId, bool? deleteChildren)
         {
+            base.Channel.ManuValidatorDelete(manuValidatorId, deleteChildren);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuValidatorInsert(int manufacturerId, string validatorTypeCode, string validatorCode, bool isRoot, short displayOrder, string fieldName1, string fieldName2, string fieldName3, string constant1, string constant2, string constant3, string operatorCode1, string operatorCode2, string errorDisplayFieldName, int? parentManuValidatorId, bool? ifParentIsValid)
         {
+            base.Channel.ManuValidatorInsert(manufacturerId, validatorTypeCode, validatorCode, isRoot, displayOrder, fieldName1, fieldName2, fieldName3, constant1, constant2, constant3, operatorCode1, operatorCode2, errorDisplayFieldName, parentManuValidatorId, ifParentIsValid);
         }
 
         [Obsolete("Use Service Referential", true)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ManuValidatorUpdate(int manuValidatorId, string validatorTypeCode, string validatorCode, bool isRoot, short displayOrder, string fieldName1, string fieldName2, string fieldName3, string constant1, string constant2, string constant3, string operatorCode1, string operatorCode2, string errorDisplayFieldName, bool? ifParentIsValid)
         {
+            base.Channel.ManuValidatorUpdate(manuValidatorId, validatorTypeCode, validatorCode, isRoot, displayOrder, fieldName1, fieldName2, fieldName3, constant1, constant2, constant3, operatorCode1, operatorCode2, errorDisplayFieldName, ifParentIsValid);
         }
 
-        /// <summary>
-        /// Returns true without paying anything for the period code.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool PayBillClaimPaymentForPeriodCode(string paymentPeriodCode)
         {
-            return true;
+            return base.Channel.PayBillClaimPaymentForPeriodCode(paymentPeriodCode);
         }
 
-        /// <summary>
-        /// Always true, even when no endpoint is configured, so it does not prove the service is
-        /// reachable.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Ping()
         {
-            return true;
+            return base.Channel.Ping();
         }
 
-        /// <summary>
-        /// countMax is not applied; the result is null for any value.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<QuickSearchResultDto> QuickSearchClaims(AgoraContextDto agoraContextDto, string usercode, string searchText, int countMax)
         {
-            return null;
+            return base.Channel.QuickSearchClaims(agoraContextDto, usercode, searchText, countMax);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<QuickSearchResultDto> QuickSearchWarrantyClaims(AgoraContextDto agoraContextDto, string usercode, string searchText, int countMax)
         {
-            return null;
+            return base.Channel.QuickSearchWarrantyClaims(agoraContextDto, usercode, searchText, countMax);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<QuickSearchWarrantyClaimsForAdminDto> QuickSearchWarrantyClaimsForAdmin(int manufacturerId, string userCode, string searchText)
         {
-            return null;
+            return base.Channel.QuickSearchWarrantyClaimsForAdmin(manufacturerId, userCode, searchText);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RecalculateWarrantyClaimPartSnapshot(List<int> claimIds)
         {
+            base.Channel.RecalculateWarrantyClaimPartSnapshot(claimIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RefreshValidationRulesCatalog()
         {
+            base.Channel.RefreshValidationRulesCatalog();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto RegisterClaim(AgoraContextDto agoraContextDto, ClaimDto claimDto)
         {
-            return null;
+            return base.Channel.RegisterClaim(agoraContextDto, claimDto);
         }
 
-        /// <summary>
-        /// Returns 0 as an sbyte, whatever the file and claims given.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public sbyte RegisterClaimFromDepose(string filename, byte[] file, List<ClaimDto> claimDtos)
         {
-            return 0;
+            return base.Channel.RegisterClaimFromDepose(filename, file, claimDtos);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto RegisterClaimFromWS(ClaimDto claimDto, bool transferIfValid)
         {
-            return null;
+            return base.Channel.RegisterClaimFromWS(claimDto, transferIfValid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto RegisterLowValueCreditNote(ClaimDto claimDto)
         {
-            return null;
+            return base.Channel.RegisterLowValueCreditNote(claimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto RegisterWarrantyClaim(AgoraContextDto agoraContextDto, WarrantyClaimDto warrantyClaimDto)
         {
-            return null;
+            return base.Channel.RegisterWarrantyClaim(agoraContextDto, warrantyClaimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto RegisterWarrantyClaimWithMandateClosingOption(AgoraContextDto agoraContextDto, WarrantyClaimDto warrantyClaimDto, bool allowMandateClosing)
         {
-            return null;
+            return base.Channel.RegisterWarrantyClaimWithMandateClosingOption(agoraContextDto, warrantyClaimDto, allowMandateClosing);
         }
 
-        /// <summary>
-        /// Returns true for any AtsCode.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ResetAllClaimModificationStatusForUser(string AtsCode)
         {
-            return true;
+            return base.Channel.ResetAllClaimModificationStatusForUser(AtsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetClaimContractEngine(List<int> claimIds, int manufacturerId)
         {
+            base.Channel.ResetClaimContractEngine(claimIds, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool RestoreAllClaim(AgoraContextDto agoraContextDto, List<int> claimsId)
         {
-            return true;
+            return base.Channel.RestoreAllClaim(agoraContextDto, claimsId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool RestoreAllWarrantyClaim(AgoraContextDto agoraContextDto, List<int> warrantyClaimsId)
         {
-            return true;
+            return base.Channel.RestoreAllWarrantyClaim(agoraContextDto, warrantyClaimsId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool RestoreClaim(AgoraContextDto agoraContextDto, int claimId)
         {
-            return true;
+            return base.Channel.RestoreClaim(agoraContextDto, claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool RestoreWarrantyClaim(AgoraContextDto agoraContextDto, int claimId)
         {
-            return true;
+            return base.Channel.RestoreWarrantyClaim(agoraContextDto, claimId);
         }
 
-        /// <summary>
-        /// Returns true without removing the claim.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool RollbackInsertedClaim(int claimId)
         {
-            return true;
+            return base.Channel.RollbackInsertedClaim(claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SaveItc(ITCDto itc)
         {
+            base.Channel.SaveItc(itc);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SearchResultDto SearchItems(AgoraContextDto agoraContextDto, string text, int countMax, int manufacturerId)
         {
-            return null;
+            return base.Channel.SearchItems(agoraContextDto, text, countMax, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<SearchResellerResultDto> SearchReseller(AgoraContextDto agoraContextDto, string companyName, string zipCode, int? manufacturerId, bool searchOnlyWholesaler)
         {
-            return null;
+            return base.Channel.SearchReseller(agoraContextDto, companyName, zipCode, manufacturerId, searchOnlyWholesaler);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto SendBackOrAcceptSyvoZoToSta(AgoraContextDto agoraContextDto, string userCode, ClaimDto claimDto, bool isAccepted)
         {
-            return null;
+            return base.Channel.SendBackOrAcceptSyvoZoToSta(agoraContextDto, userCode, claimDto, isAccepted);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SendLowValueCreditNote(ClaimDto claimDto, string lastActionToDo, string takenCarrierCode, string billingAcountCode)
         {
-            return true;
+            return base.Channel.SendLowValueCreditNote(claimDto, lastActionToDo, takenCarrierCode, billingAcountCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SendMonthEndReports(string userCode, int manufacturerId)
         {
+            base.Channel.SendMonthEndReports(userCode, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SendPickupRequestMailToManufacturer(ClaimDto claimDto)
         {
+            base.Channel.SendPickupRequestMailToManufacturer(claimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetClaimPrintTemplateId(string userCode, int claimPrintTemplateId, string templateCshtml)
         {
+            base.Channel.SetClaimPrintTemplateId(userCode, claimPrintTemplateId, templateCshtml);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetClaimReasonTypeSetting(List<ClaimReasonTypeSettingDto> input)
         {
-            return true;
+            return base.Channel.SetClaimReasonTypeSetting(input);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetClaimReasonTypesVisibled(ClaimReasonTypesParameterDto parameters)
         {
-            return true;
+            return base.Channel.SetClaimReasonTypesVisibled(parameters);
         }
 
         /// <summary>
@@ -2398,291 +2206,277 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetClaimReasonTypeVisibilities(int manufacturerId, List<string> claimReasonTypeCodes)
         {
-            return true;
+            return base.Channel.SetClaimReasonTypeVisibilities(manufacturerId, claimReasonTypeCodes);
         }
 
-        /// <summary>
-        /// All three nullable settings are ignored, including the limit measured in days.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetNextPreInvoiceExportDate(int manufacturerId, string subsidiaryCode, DateTime? forcedNextExportDate, DateTime? lastExportDate, short? forcedClaimSelectionLimitBeforeLaunchInNbOfDays)
         {
+            base.Channel.SetNextPreInvoiceExportDate(manufacturerId, subsidiaryCode, forcedNextExportDate, lastExportDate, forcedClaimSelectionLimitBeforeLaunchInNbOfDays);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetPreInvoice(string preInvoiceNumber, byte[] preInvoiceData, PreInvoiceDataDto data)
         {
-            return true;
+            return base.Channel.SetPreInvoice(preInvoiceNumber, preInvoiceData, data);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetPreInvoiceFrequency(PreInvoiceFrequencyDto preInvoiceFrequencyDto)
         {
-            return true;
+            return base.Channel.SetPreInvoiceFrequency(preInvoiceFrequencyDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string SetPreInvoiceHistory(int manufacturerId, string subsidiaryCode, string countryCode, string clientCode, byte[] preInvoiceExport, string email, string subject, string message, string claimsId)
         {
-            return null;
+            return base.Channel.SetPreInvoiceHistory(manufacturerId, subsidiaryCode, countryCode, clientCode, preInvoiceExport, email, subject, message, claimsId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetPreInvoiceHistorySent(string preInvoiceNumber)
         {
-            return true;
+            return base.Channel.SetPreInvoiceHistorySent(preInvoiceNumber);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetPreInvoiceHistoryToResend(string preInvoiceNumber)
         {
-            return true;
+            return base.Channel.SetPreInvoiceHistoryToResend(preInvoiceNumber);
         }
 
-        /// <summary>
-        /// Returns null for the bool?, which is neither success nor failure; callers must handle
-        /// all three states.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool? SetPreInvoiceParameter(PreInvoiceParameterDetailDto preInvoiceParameter)
         {
-            return null;
+            return base.Channel.SetPreInvoiceParameter(preInvoiceParameter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetSyvoZoProductReception(string userCode, System.DateTime date, List<int> syvoZoIds)
         {
-            return true;
+            return base.Channel.SetSyvoZoProductReception(userCode, date, syvoZoIds);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetSyvoZoStatusAndAction(int claimId, string statusClaimCode, string lastActionToDo)
         {
+            base.Channel.SetSyvoZoStatusAndAction(claimId, statusClaimCode, lastActionToDo);
         }
 
-        /// <summary>
-        /// The export date is passed as a non-nullable DateTime, but it is not used.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetWarrantyClaimsDetailPreInvoice(List<int> claimIds, bool detailPreInvoiceToExport, System.DateTime DetailPreInvoiceExportDate)
         {
+            base.Channel.SetWarrantyClaimsDetailPreInvoice(claimIds, detailPreInvoiceToExport, DetailPreInvoiceExportDate);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool SetWarrantyClaimSimple(int claimId, string complementaryInformation, DateTime? infoInterventionEndDate, string consumerKey, string interventionDetails)
         {
-            return true;
+            return base.Channel.SetWarrantyClaimSimple(claimId, complementaryInformation, infoInterventionEndDate, consumerKey, interventionDetails);
         }
 
-        /// <summary>
-        /// The TestIsolation members take no arguments and always return null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TestIsolationDto TestIsolationWithEntityConnectionScope()
         {
-            return null;
+            return base.Channel.TestIsolationWithEntityConnectionScope();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TestIsolationDto TestIsolationWithoutTransactionScope()
         {
-            return null;
+            return base.Channel.TestIsolationWithoutTransactionScope();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TestIsolationDto TestIsolationWithTransactionScope()
         {
-            return null;
+            return base.Channel.TestIsolationWithTransactionScope();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TestIsolationDto TestIsolationWithTransactionScopeForceReadCommitted()
         {
-            return null;
+            return base.Channel.TestIsolationWithTransactionScopeForceReadCommitted();
         }
 
-        /// <summary>
-        /// Returns without writing any log entry.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void TestLog4Net()
         {
+            base.Channel.TestLog4Net();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TransferAllValidClaims(AgoraContextDto agoraContextDto, string userName)
         {
-            return true;
+            return base.Channel.TransferAllValidClaims(agoraContextDto, userName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TransferAllValidWarrantyClaims(AgoraContextDto agoraContextDto, List<int> warrantyClaimIds)
         {
-            return true;
+            return base.Channel.TransferAllValidWarrantyClaims(agoraContextDto, warrantyClaimIds);
         }
 
-        /// <summary>
-        /// Returns null, not an empty list of transferred ids.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<int> TransferAllValidWarrantyClaimsWithoutFilter(AgoraContextDto agoraContextDto)
         {
-            return null;
+            return base.Channel.TransferAllValidWarrantyClaimsWithoutFilter(agoraContextDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TransferClaim(AgoraContextDto agoraContextDto, int claimId)
         {
-            return true;
+            return base.Channel.TransferClaim(agoraContextDto, claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TransferClaims(AgoraContextDto agoraContextDto, IEnumerable<int> claimIds)
         {
-            return true;
+            return base.Channel.TransferClaims(agoraContextDto, claimIds);
         }
 
-        /// <summary>
-        /// Same null result for any filter object.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<int> TransferValidByFiltersWarrantyClaims(AgoraContextDto agoraContextDto, WarrantyClaimFiltersAtsDto warrantyClaimFiltersAtsDto)
         {
-            return null;
+            return base.Channel.TransferValidByFiltersWarrantyClaims(agoraContextDto, warrantyClaimFiltersAtsDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool TransferWarrantyClaim(AgoraContextDto agoraContextDto, int warrantyClaimId)
         {
-            return true;
+            return base.Channel.TransferWarrantyClaim(agoraContextDto, warrantyClaimId);
         }
 
-        /// <summary>
-        /// The ELADA, Gias and GOL transforms share one signature and each returns null without
-        /// reading the file.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto TransformAndCheckELADAFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string countryCode, string fileName, byte[] file, List<ClientDto> clientList, int lngId, int userId, string atsCode, bool isUTF8EncodingFile)
         {
-            return null;
+            return base.Channel.TransformAndCheckELADAFile(agoraContextDto, packageTimeContext, userCode, countryCode, fileName, file, clientList, lngId, userId, atsCode, isUTF8EncodingFile);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto TransformAndCheckGiasFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string countryCode, string fileName, byte[] file, List<ClientDto> clientList, int lngId, int userId, string atsCode, bool isUTF8EncodingFile)
         {
-            return null;
+            return base.Channel.TransformAndCheckGiasFile(agoraContextDto, packageTimeContext, userCode, countryCode, fileName, file, clientList, lngId, userId, atsCode, isUTF8EncodingFile);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImportFileDto TransformAndCheckGOLFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string countryCode, string fileName, byte[] file, List<ClientDto> clientList, int lngId, int userId, string atsCode, bool isUTF8EncodingFile)
         {
-            return null;
+            return base.Channel.TransformAndCheckGOLFile(agoraContextDto, packageTimeContext, userCode, countryCode, fileName, file, clientList, lngId, userId, atsCode, isUTF8EncodingFile);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateAutomateSenderParams(List<AutomateSenderParamsDto> UserParams, string AtsCode)
         {
-            return true;
+            return base.Channel.UpdateAutomateSenderParams(UserParams, AtsCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto UpdateClaim(AgoraContextDto agoraContextDto, ClaimDto claimDto)
         {
-            return null;
+            return base.Channel.UpdateClaim(agoraContextDto, claimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateClaimAsAdmin(AgoraContextDto agoraContextDto, ClaimDto claimDto)
         {
-            return true;
+            return base.Channel.UpdateClaimAsAdmin(agoraContextDto, claimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateClaimExtend(ClaimExtendDto claimExtend)
         {
+            base.Channel.UpdateClaimExtend(claimExtend);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto UpdateClaimFromWS(ClaimDto claimDto, bool transferIfValid)
         {
-            return null;
+            return base.Channel.UpdateClaimFromWS(claimDto, transferIfValid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateClaimModificationStatus(int claimId, bool isInModification)
         {
-            return true;
+            return base.Channel.UpdateClaimModificationStatus(claimId, isInModification);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateClaimSite(ClaimSiteDto claimSite)
         {
+            base.Channel.UpdateClaimSite(claimSite);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateConsumerOptInsFromWS(ConsumerOptInsDto consumerOptIns, int claimId)
         {
-            return true;
+            return base.Channel.UpdateConsumerOptInsFromWS(consumerOptIns, claimId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateEcoClaimClaimWithHistoryByAdmin(EcoClaiminfoHistoryParamDto ecoClaiminfoHistoryParamDto)
         {
+            base.Channel.UpdateEcoClaimClaimWithHistoryByAdmin(ecoClaiminfoHistoryParamDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateEInvoiceStatus(EInvoiceStatusParamDto eInvoiceStatusParams)
         {
+            base.Channel.UpdateEInvoiceStatus(eInvoiceStatusParams);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto UpdateItcStatus(AgoraContextDto agoraContextDto, ClaimDto claimDto, string userCode, string statusCode, int lngId)
         {
-            return null;
+            return base.Channel.UpdateItcStatus(agoraContextDto, claimDto, userCode, statusCode, lngId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateLatestASAInvoiceNumber(string aTSCode, string latestASAInvoiceNumber, int manufacturerId)
         {
+            base.Channel.UpdateLatestASAInvoiceNumber(aTSCode, latestASAInvoiceNumber, manufacturerId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto UpdateLowValueCreditNote(ClaimDto claimDto)
         {
-            return null;
+            return base.Channel.UpdateLowValueCreditNote(claimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public PreInvoiceNextFrequencyDto UpdateNextPreInvoiceExportDateParam(PreInvoiceNextFrequencyDto obj)
         {
-            return null;
+            return base.Channel.UpdateNextPreInvoiceExportDateParam(obj);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdatePreInvoiceHistory(string preInvoiceNumber, byte[] preInvoiceData, byte[] preInvoiceExport, PreInvoiceDataDto data)
         {
-            return true;
+            return base.Channel.UpdatePreInvoiceHistory(preInvoiceNumber, preInvoiceData, preInvoiceExport, data);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateRestrictedPart(RestrictedPartDto restrictedPartDto)
         {
+            base.Channel.UpdateRestrictedPart(restrictedPartDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateSyvoZoChoiceIfUnconfirmedFailure(int claimId, bool getProductBackIfUnconfirmedFailure)
         {
+            base.Channel.UpdateSyvoZoChoiceIfUnconfirmedFailure(claimId, getProductBackIfUnconfirmedFailure);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateSyvoZoRequestedAttachmentFile(AgoraContextDto agoraContextDto, string atsCode, int claimId, string typeCodes, int lngId, string status)
         {
-            return true;
+            return base.Channel.UpdateSyvoZoRequestedAttachmentFile(agoraContextDto, atsCode, claimId, typeCodes, lngId, status);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateStatusOfSyvoZoOffreDeComptoir(int claimId, string statusClaimCode, string itcStatus, string manufacturerComment, string lastActionToDo, string spokesperson, string statusWarrantyClaimCode)
         {
+            base.Channel.UpdateStatusOfSyvoZoOffreDeComptoir(claimId, statusClaimCode, itcStatus, manufacturerComment, lastActionToDo, spokesperson, statusWarrantyClaimCode);
         }
 
         /// <summary>
@@ -2693,7 +2487,7 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateUserRoleForSyvoZo2Access2(List<string> AtsCodes, int ManufacturerId)
         {
-            return true;
+            return base.Channel.UpdateUserRoleForSyvoZo2Access2(AtsCodes, ManufacturerId);
         }
 
         /// <summary>
@@ -2703,24 +2497,25 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateUserRoleForSyvoZo2AccessBySubsidiaries(UpdateUserRoleForSyvoZo2AccessParamDto parameters)
         {
-            return true;
+            return base.Channel.UpdateUserRoleForSyvoZo2AccessBySubsidiaries(parameters);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool UpdateUserRoleForSyvoZo2AccessBySubsidiariesAdmin(UpdateUserRoleForSyvoZo2AdminAccessParamDto parameters)
         {
-            return true;
+            return base.Channel.UpdateUserRoleForSyvoZo2AccessBySubsidiariesAdmin(parameters);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto UpdateWarrantyClaim(AgoraContextDto agoraContextDto, WarrantyClaimDto warrantyClaimDto)
         {
-            return null;
+            return base.Channel.UpdateWarrantyClaim(agoraContextDto, warrantyClaimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateWarrantyClaimAdministratorData(WarrantyClaimAdministratorDataDto warrantyClaimAdministratorDataDto)
         {
+            base.Channel.UpdateWarrantyClaimAdministratorData(warrantyClaimAdministratorDataDto);
         }
 
         /// <summary>
@@ -2730,17 +2525,19 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateWarrantyClaimFees(int warrantyClaimId, decimal otherFees, decimal warrantyFixedPriceTTC, int lngId, string warrantyClaimStatusCode, string adminUserCode)
         {
+            base.Channel.UpdateWarrantyClaimFees(warrantyClaimId, otherFees, warrantyFixedPriceTTC, lngId, warrantyClaimStatusCode, adminUserCode);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateWarrantyClaimFeesAll(UpdateWarrantyClaimFeesDto claimFeesAllDto)
         {
+            base.Channel.UpdateWarrantyClaimFeesAll(claimFeesAllDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto UpdateWarrantyClaimFromWS(WarrantyClaimDto warrantyClaimDto, bool transferIfValid)
         {
-            return null;
+            return base.Channel.UpdateWarrantyClaimFromWS(warrantyClaimDto, transferIfValid);
         }
 
         /// <summary>
@@ -2749,51 +2546,49 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateWarrantyClaimPartPrice(int claimId, short lineNb, decimal priceNet)
         {
+            base.Channel.UpdateWarrantyClaimPartPrice(claimId, lineNb, priceNet);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto UpdateWarrantyClaimWithMandateClosingOption(AgoraContextDto agoraContextDto, WarrantyClaimDto warrantyClaimDto, bool allowMandateClosing)
         {
-            return null;
+            return base.Channel.UpdateWarrantyClaimWithMandateClosingOption(agoraContextDto, warrantyClaimDto, allowMandateClosing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateWarrantyFixedRate(int claimId, string warrantyFixedRateCode, int manufacturerId)
         {
+            base.Channel.UpdateWarrantyFixedRate(claimId, warrantyFixedRateCode, manufacturerId);
         }
 
-        /// <summary>
-        /// Returns null, not the validated claim, for any claimId and language.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ClaimDto ValidateClaim(int claimId, int lngid)
         {
-            return null;
+            return base.Channel.ValidateClaim(claimId, lngid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ValidateImportedClaims(string agoraFileName, string atsCode)
         {
+            base.Channel.ValidateImportedClaims(agoraFileName, atsCode);
         }
 
-        /// <summary>
-        /// Always null, like ValidateClaim.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto ValidateWarrantyClaim(int claimId, int lngid)
         {
-            return null;
+            return base.Channel.ValidateWarrantyClaim(claimId, lngid);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public WarrantyClaimDto WarrantyClaimManufacturerInformation(WarrantyClaimDto warrantyClaimDto)
         {
-            return null;
+            return base.Channel.WarrantyClaimManufacturerInformation(warrantyClaimDto);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void WarrantyClaimUpdateComment(int claimId, string manufacturerComment)
         {
+            base.Channel.WarrantyClaimUpdateComment(claimId, manufacturerComment);
         }
     }
 }
