@@ -156,11 +156,16 @@ namespace TelteRix.Communication
         public bool SyvoZoAccessAllowed => true;
 
         /// <summary>
-        /// The arguments are not stored, so User, Ats, ClientDtos and AgoraContext stay null until
-        /// assigned through their setters.
+        /// The user and ATS codes come from the user and ATS given here.
         /// </summary>
         public UserInformation(UserBo userDto, AtsDto atsDto, ObservableCollection<ClientDto> clientDtos, AgoraContextDto agoraContext)
         {
+            userCode = userDto?.UserCode;
+            atsCode = atsDto?.ATSCode;
+            User = userDto;
+            Ats = atsDto;
+            ClientDtos = clientDtos;
+            AgoraContext = agoraContext;
         }
 
         private void Initialize()
