@@ -9,6 +9,8 @@ namespace Valtador.Tests
 {
     /// <summary>
     /// A one-request HTTP server on 127.0.0.1 that records what it receives and answers with a fixed body.
+    /// Optionally: another content type than JSON, one extra "Name: value" header, and more requests
+    /// answered alike (the last one is recorded).
     /// </summary>
     public sealed class LoopbackServer : IDisposable
     {
@@ -21,7 +23,7 @@ namespace Valtador.Tests
         public string Query { get; private set; }
         public string Body { get; private set; }
 
-        public LoopbackServer(string answerJson)
+        public LoopbackServer(string answerJson, string contentType = "application/json", string header = null, int requests = 1)
         {
             var socket = new TcpListener(IPAddress.Loopback, 0);
             socket.Start();
@@ -32,17 +34,22 @@ namespace Valtador.Tests
             listener.Start();
             serving = Task.Run(async () =>
             {
-                var context = await listener.GetContextAsync();
-                Method = context.Request.HttpMethod;
-                Path = context.Request.Url.AbsolutePath;
-                Query = context.Request.Url.Query;
-                using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                    Body = reader.ReadToEnd();
-                var bytes = Encoding.UTF8.GetBytes(answerJson ?? "");
-                context.Response.ContentType = "application/json";
-                context.Response.ContentLength64 = bytes.Length;
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
+                for (int i = 0; i < requests; i++)
+                {
+                    var context = await listener.GetContextAsync();
+                    Method = context.Request.HttpMethod;
+                    Path = context.Request.Url.AbsolutePath;
+                    Query = context.Request.Url.Query;
+                    using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                        Body = reader.ReadToEnd();
+                    var bytes = Encoding.UTF8.GetBytes(answerJson ?? "");
+                    context.Response.ContentType = contentType;
+                    if (header != null)
+                        context.Response.Headers.Add(header);
+                    context.Response.ContentLength64 = bytes.Length;
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
             });
         }
 

@@ -103,7 +103,7 @@ namespace TelteRix.Proxies
                     foreach (var postalCodeInfo in countryPostalCodes.PostalCodes.Where(pc => pc.IsValid))
                     {
                         var department = postalCodeInfo.ToDepartment();
-                        if (!departmentList.Any(d => d.Equals(department)))
+                        if (!departmentList.Any(d => d.Code == department.Code && d.CountryCode == department.CountryCode))
                             departmentList.Add(department);
                     }
 

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using AutoMapper;
+using CommonServiceLocator;
+using TelteRix.Helper;
+using TelteRix.Lib.Parameters;
+using TelteRix.Log;
+using TelteRix.Log.BusinessObject;
+using TelteRix.Proxies;
+using TelteRix.Security.BusinessObject;
+using Valtador.Server.Api.Log.Contracts.DataTransferObjects;
+using Valtador.Server.Api.Referential.Contracts;
+using Valtador.Server.Api.Security.Contracts.Dto;
+using Valtador.Server.Order.Contracts.DataTransferObjects;
+using Xunit;
+
+namespace Valtador.Tests
+{
+    [Collection("ServiceLocator")]
+    public class TelteRixTests
+    {
+        /// <summary>
+        /// Hands the repositories the one client the test gives, as the shell's container does.
+        /// </summary>
+        private sealed class SingleServiceLocator : ServiceLocatorImplBase
+        {
+            private readonly object service;
+
+            public SingleServiceLocator(object service) { this.service = service; }
+
+            protected override object DoGetInstance(Type serviceType, string key) => service;
+
+            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) => new[] { service };
+        }
+
+        [Fact]
+        public void LogMapper_ReadsServerDatesAsLocalTimeAndSendsThemBackInUniversalTime()
+        {
+            var mapper = new MapperConfiguration(LogMapper.Configure).CreateMapper();
+            var utc = new DateTime(2026, 3, 1, 10, 0, 0, DateTimeKind.Utc);
+
+            var bo = mapper.Map<LogContextBo>(new LogContextDto { Date = utc, LoggerName = "Shell", MessageContextDto = new MessageContextDto { Message = "boom" } });
+            var dto = mapper.Map<LogContextDto>(bo);
+
+            Assert.Equal(DateTimeKind.Local, bo.Date.Kind);
+            Assert.Equal(utc.ToLocalTime(), bo.Date);
+            Assert.Equal("boom", bo.MessageContextDto.Message);
+            Assert.Equal(DateTimeKind.Utc, dto.Date.Kind);
+            Assert.Equal(utc, dto.Date);
+            Assert.Equal("Shell", dto.LoggerName);
+        }
+
+        [Fact]
+        public void SecurityMapper_MapsAUserAndItsRolesBothWays()
+        {
+            var mapper = new MapperConfiguration(SecurityMapper.Configure).CreateMapper();
+
+            var bo = mapper.Map<UserBo>(new UserDto { UserCode = "U1", ATSCode = "ATS1", RoleDtos = new List<RoleDto> { new RoleDto { RoleName = "Admin", ManufacturerId = 3 } } });
+            var dto = mapper.Map<UserDto>(bo);
+
+            Assert.Equal("ATS1", bo.ATSCode);
+            Assert.Equal(3, Assert.Single(bo.RoleDtos).ManufacturerId);
+            Assert.Equal("U1", dto.UserCode);
+            Assert.Equal("Admin", Assert.Single(dto.RoleDtos).RoleName);
+        }
+
+        [Fact]
+        public async Task ReferentialRepository_GetManufacturerSettingsByCountry_CallsTheRefitClientOfServiceInstance()
+        {
+            using (var server = new LoopbackServer("{\"DeliveryDelay\":\"3\",\"Currency\":\"EUR\"}"))
+            {
+                var api = RefitExtensions.For<IApiReferential>(server.BaseAddress);
+                Assert.Equal("Refit.Implementation.GeneratedValtador_Server_Api_Referential_Contracts+ValtadorServerApiReferentialContractsIApiReferential", api.GetType().FullName);
+                ServiceLocator.SetLocatorProvider(() => new SingleServiceLocator(api));
+
+                var settings = await ReferentialRepository.GetManufacturerSettingsByCountry(7, "FR");
+
+                Assert.Equal("POST", server.Method);
+                Assert.Equal("/GetManufacturerSettingsByCountry", server.Path);
+                Assert.Equal("?manufacturerId=7&countryCode=FR", server.Query);
+                Assert.Equal("EUR", settings["Currency"]);
+                Assert.Equal(2, settings.Count);
+            }
+        }
+
+        [Fact]
+        public void ProxyOrder_RegisterOrderReturnOrderIdNew_SendsASoapCallThroughItsWcfChannel()
+        {
+            const string answer = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
+                "<RegisterOrderReturnOrderIdNewResponse xmlns=\"http://tempuri.org/\"><RegisterOrderReturnOrderIdNewResult>42</RegisterOrderReturnOrderIdNewResult></RegisterOrderReturnOrderIdNewResponse>" +
+                "</s:Body></s:Envelope>";
+            using (var server = new LoopbackServer(answer, "text/xml; charset=utf-8"))
+            {
+                var proxy = new ProxyOrder(new BasicHttpBinding(), new EndpointAddress(server.BaseAddress + "OrderService.svc"));
+
+                var orderId = proxy.RegisterOrderReturnOrderIdNew(new RegisterOrderParamDto { BasketId = 7, ClientCode = "C1", BasketDetailIds = new[] { 3, 4 } });
+
+                Assert.Equal("POST", server.Method);
+                Assert.Equal("/OrderService.svc", server.Path);
+                Assert.Contains("<RegisterOrderReturnOrderIdNew xmlns=\"http://tempuri.org/\">", server.Body);
+                Assert.Contains(":BasketId>7</", server.Body);
+                Assert.Contains(":ClientCode>C1</", server.Body);
+                Assert.Equal(42, orderId);
+            }
+        }
+
+        [Fact]
+        public async Task PostalCodeElasticAccess_GetDepartmentsByCountriesAsync_SearchesTheIndexOnceThenAnswersFromTheCache()
+        {
+            const string answer = "{\"took\":1,\"timed_out\":false,\"_shards\":{\"total\":1,\"successful\":1,\"skipped\":0,\"failed\":0},\"hits\":{\"total\":{\"value\":2,\"relation\":\"eq\"},\"hits\":[" +
+                "{\"_index\":\"postal_cd_idx\",\"_id\":\"FR\",\"_source\":{\"countryCode\":\"FR\",\"postalCodes\":[" +
+                "{\"countryCode\":\"FR\",\"postalCode\":\"75001\",\"adminCode2\":\"75\",\"adminName2\":\"Paris\"}," +
+                "{\"countryCode\":\"FR\",\"postalCode\":\"75002\",\"adminCode2\":\"75\",\"adminName2\":\"Paris\"}," +
+                "{\"countryCode\":\"FR\",\"postalCode\":\"98000\"}]}}," +
+                "{\"_index\":\"postal_cd_idx\",\"_id\":\"BE\",\"_source\":{\"countryCode\":\"BE\",\"postalCodes\":[" +
+                "{\"countryCode\":\"BE\",\"postalCode\":\"1000\",\"adminCode2\":\"BRU\",\"adminName2\":\"Bruxelles\"}]}}]}}";
+            var countries = new List<string> { "FR", "BE" };
+            Dictionary<string, List<Valtador.Server.Common.Contracts.DataTransferObjects.DepartmentDto>> first;
+            // The client first checks on the root path that the server is Elasticsearch, then searches.
+            using (var server = new LoopbackServer(answer, "application/json", "X-elastic-product: Elasticsearch", 2))
+            {
+                ParametersManagerWS.ElasticSearch.Url = server.BaseAddress;
+                ParametersManagerWS.ElasticSearch.IndexPostalCode = "postal_cd_idx";
+                ParametersManagerWS.ElasticSearch.IndexPostalCodesCache = 1;
+                PostalCodeElasticAccess.Init();
+
+                first = await PostalCodeElasticAccess.GetDepartmentsByCountriesAsync(countries, 0);
+
+                Assert.Equal("POST", server.Method);
+                Assert.Equal("/postal_cd_idx/_search", server.Path);
+                var body = server.Body.Replace(" ", "");
+                Assert.Contains("\"terms\":{\"countryCode\":[\"FR\",\"BE\"]}", body);
+                Assert.Contains("\"size\":2", body);
+            }
+
+            // The server is gone: only the cache can answer.
+            var second = await PostalCodeElasticAccess.GetDepartmentsByCountriesAsync(countries, 0);
+
+            Assert.Same(first, second);
+            // 75001 and 75002 lie in one department; 98000 names none.
+            Assert.Equal("Paris", Assert.Single(first["FR"]).Name);
+            Assert.Equal("BRU", Assert.Single(first["BE"]).Code);
+        }
+    }
+}
