@@ -7,6 +7,11 @@ namespace PluginMailbox
 {
 	public class MessageManager : MessageManagerBase
 	{
+		public MessageManager(IPlugin plugin)
+			: base(plugin)
+		{
+		}
+
 		/// <summary>
 		///     This method subscribes the plugin to specific message topics of interest to the client solution.
 		/// </summary>

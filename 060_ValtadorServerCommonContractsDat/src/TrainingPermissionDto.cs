@@ -35,5 +35,11 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
 
         [DataMember]
         public bool CanAddSubscriptionsOnly { get; set; }
+
+        [DataMember]
+        public bool HasTrainingSchoolAssignation { get; set; }
+
+        [DataMember]
+        public bool HasTrainingSchoolCoFormation { get; set; }
     }
 }

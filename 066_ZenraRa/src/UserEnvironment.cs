@@ -5,7 +5,6 @@ namespace ZenraRa
     using System.Threading;
 
     using TelteRix.Security.BusinessObject;
-    using TelteRix.Security.Service.UserEnvironmentService;
 
     using TelteRix.Cache;
     using TelteRix.Communication;

@@ -6,14 +6,14 @@ namespace ZenraRa.Converters
 {
     public class IntToStringConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Only boxed ints convert; anything else, null included, yields null.
             if (!(value is int v)) return null;
             return v.ToString();
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             if (!(value is string v)) return null;
 

@@ -1,5 +1,4 @@
 using ZenraRa.ClientSettings;
-using ZenraRa.Documents;
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -50,13 +49,13 @@ namespace ZenraRa.Converters
             return bitmapImage;
         }
 
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return Binding.DoNothing;
 
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

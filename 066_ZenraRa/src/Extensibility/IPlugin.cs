@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Windows;
 using ZenraRa.Business;
-using ZenraRa.ViewModel;
 
 #endregion
 

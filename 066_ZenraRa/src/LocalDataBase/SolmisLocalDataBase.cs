@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using TelteRix.Common.BusinessObject;
 using ZenraRa.Business;
-using Dorritix.SmartClient.Framework.Context;
 using Dorritix.SmartClient.Framework.Threading;
-using Dorritix.SmartClient.Framework.Service;
 using System.Collections.ObjectModel;
 
 namespace ZenraRa.LocalDataBase

@@ -11,4 +11,8 @@ namespace ZenraRa.Messages;
 /// </summary>
 public class CheckIfInterOrBillTabsIsOpenMessage : MessageWithCallback<bool>
 {
+    public CheckIfInterOrBillTabsIsOpenMessage(System.Action<bool> callback)
+        : base(callback)
+    {
+    }
 }

@@ -12,4 +12,9 @@ namespace ZenraRa.Messages;
 public class CheckPermissionAccessMessage : MessageWithCallback<bool>
 {
     public string Permission { get; set; }
+
+    public CheckPermissionAccessMessage(System.Action<bool> callback)
+        : base(callback)
+    {
+    }
 }

@@ -7,4 +7,8 @@ namespace ZenraRa.Messages;
 /// </summary>
 public class CheckWorkspaceIfExistMessage : MessageWithCallback<bool>
 {
+    public CheckWorkspaceIfExistMessage(System.Action<bool> callback)
+        : base(callback)
+    {
+    }
 }

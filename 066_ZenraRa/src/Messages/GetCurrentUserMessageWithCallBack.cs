@@ -11,4 +11,8 @@ namespace ZenraRa.Messages;
 /// </summary>
 public class GetCurrentUserMessageWithCallBack : MessageWithCallback<string>
 {
+    public GetCurrentUserMessageWithCallBack(System.Action<string> callback)
+        : base(callback)
+    {
+    }
 }

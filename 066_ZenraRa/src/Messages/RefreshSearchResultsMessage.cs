@@ -19,6 +19,10 @@ namespace ZenraRa.Messages
         /// Stored by reference, so the sender and receivers share one observable collection.
         /// </summary>
         public ObservableCollection<ActionButton> AvailableActionButtons { get; set; }
+        /// <summary>
+        /// The refreshed result that replaces the one with the same Id.
+        /// </summary>
+        public QuickSearch.SearchResults SearchResult { get; set; }
 
         #endregion
 

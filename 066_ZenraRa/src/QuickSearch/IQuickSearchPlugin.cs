@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using ZenraRa.QuickSearch;
-using ZenraRa.ViewModel;
 
 #endregion
 

@@ -9,10 +9,6 @@ using ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Dorritix.SmartClient.Documentation.Core;
-using Dorritix.SmartClient.Framework.Common.Documentation.Models;
-using Dorritix.SmartClient.Framework.Security;
-using Valtador.Client.Presentation.Wpf.Services.ResourceManager;
-using Valtador.Client.Presentation.Wpf.Helpers;
 
 namespace ZenraRa.QuickSearch
 {
@@ -101,6 +97,12 @@ namespace ZenraRa.QuickSearch
 
         public string AreaType { get; set; }
         public string AreaValue { get; set; }
+        /// <summary>
+        /// The name of the property whose value the area shows, read from Instance, or from the
+        /// results view model when Instance is null.
+        /// </summary>
+        public string Property { get; set; }
+        public object Instance { get; set; }
 
         public QuickSearchResultArea(string areaType, string areaValue)
         {

@@ -3,19 +3,16 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Dorritix.SmartClient.Framework.Threading;
 using Dorritix.SmartClient.Framework.Configuration;
-using ZenraRa.Presentation.Wpf.Documentation.Services;
 using Dorritix.SmartClient.Documentation.Core;
+using ZenraRa.Presentation.Wpf.Documentation.Services;
 using ZenraRa.Presentation.Wpf;
 using System.Linq.Expressions;
 using ZenraRa.Helpers;
 using System.Windows;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication;
-using Valtador.Client.Presentation.Wpf.Services.ResourceManager;
-using Valtador.Client.Presentation.Wpf.Helpers;
 using System.Windows.Threading;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Warranty.Contracts.DataTransferObjects.UnitWarranty;
 
 namespace ZenraRa.QuickSearch
 {
@@ -91,11 +88,11 @@ namespace ZenraRa.QuickSearch
             {
                 if (result.Error != null)
                     UIServiceProvider.ReportError(result.Error, new MessageReporting() { Scope = "", Source = this.GetType().DeclaringType.Name });
-                ResultsViewModel.QuickSearchButtonsTrillBar = null;
+                ResultsViewModel.QuickSearchSortButtonsBar = null;
                 // Zero is passed here as the display limit, unlike the success path, which passes
                 // CountMaxItems.
                 ResultsList = new QuickSearchResults(new List<SearchResults>(), 0);
-                ResultsViewModel.SearchResultsTitle = String.Format(ResourceFrameworkHelper.GetResourceStringForkey("NoResult"), ParamsList.SearchText);
+                ResultsViewModel.SearchResultsTitle = String.Format(ResourceFramework.ResourceHelper.GetValue("NoResult"), ParamsList.SearchText);
             }
             else
             {
@@ -107,7 +104,7 @@ namespace ZenraRa.QuickSearch
                 // The title check reads results through the sort bar of the view model, so it sees
                 // the bar still set from an earlier search, or null on the first one.
                 SetNoResultOnTitle();
-                ResultsViewModel.QuickSearchButtonsTrillBar = GetQuickSearchSortButtonsBar();
+                ResultsViewModel.QuickSearchSortButtonsBar = GetQuickSearchSortButtonsBar();
                 ResultsViewModel.SearchResultsMainImage = GetMainImage(GetResultsTitleImage());
             }
 
@@ -118,15 +115,15 @@ namespace ZenraRa.QuickSearch
         private void SetNoResultOnTitle()
         {
             // A missing bar, source or list counts as no result, just like an empty list.
-            if (ResultsViewModel?.QuickSearchButtonsTrillBar?.QuickSearchResultsSource?.Results == null)
+            if (ResultsViewModel?.QuickSearchSortButtonsBar?.QuickSearchResultsSource?.Results == null)
             {
-                ResultsViewModel.SearchResultsTitle = String.Format(ResourceFrameworkHelper.GetResourceStringForkey("NoResult"), ParamsList?.SearchText);
+                ResultsViewModel.SearchResultsTitle = String.Format(ResourceFramework.ResourceHelper.GetValue("NoResult"), ParamsList?.SearchText);
                 // The sub-header only shows when at least one result exists.
                 ResultsViewModel.DisplayResultsSubHeader = false;
             }
-            else if (ResultsViewModel.QuickSearchButtonsTrillBar.QuickSearchResultsSource.Results.Count == 0)
+            else if (ResultsViewModel.QuickSearchSortButtonsBar.QuickSearchResultsSource.Results.Count == 0)
             {
-                ResultsViewModel.SearchResultsTitle = String.Format(ResourceFrameworkHelper.GetResourceStringForkey("NoResult"), ParamsList.SearchText);
+                ResultsViewModel.SearchResultsTitle = String.Format(ResourceFramework.ResourceHelper.GetValue("NoResult"), ParamsList.SearchText);
                 ResultsViewModel.DisplayResultsSubHeader = false;
             }
             else

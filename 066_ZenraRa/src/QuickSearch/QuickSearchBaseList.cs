@@ -1,4 +1,3 @@
-using Valtador.Client.Wpf.Controls.Services.QuickSearch;
 using System;
 using System.Collections.Generic;
 

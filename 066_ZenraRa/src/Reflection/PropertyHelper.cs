@@ -16,14 +16,14 @@ namespace ZenraRa.Reflection
 			return Enumerable.FirstOrDefault(propertyInfos, (PropertyInfo propertyInfo) => propertyInfo.Name == propertyName);
 		}
 
-		public static List<string> GetAllFilteredPropertiesFromType(Type type)
+		public static List<string> GetAllFilteredPropertiesFromType(System.Type type)
 		{
 			// Only public instance and static properties that pass SystemMethodPropertiesPredicate
 			// are listed, by name.
 			return Enumerable.ToList(Enumerable.Select(Enumerable.Where(type.GetProperties(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public), SystemMethodPropertiesPredicate), (PropertyInfo pt) => pt.Name));
 		}
 
-		public static List<string> GetAllPropertiesFromType(Type type, string pattern)
+		public static List<string> GetAllPropertiesFromType(System.Type type, string pattern)
 		{
 			// Each name is prefixed with the pattern and a dot, so pattern "Order" and property Id
 			// give "Order.Id".

@@ -4,7 +4,6 @@ using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Security.BusinessObject;
 using ZenraRa.Messages;
 using ZenraRa.Presentation.Converters;
-using TelteRix.Services.Contract;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -257,28 +256,25 @@ namespace ZenraRa.Security
 
                 foreach (var role in _allUserRoleDto) //Pour chaque role du User
                 {
-                    foreach (var roleToPermission in role.RoleToPermissions) //On prend la liste des permissions associées à ce rôle
+                    foreach (var roleToPermission in role.PermissionDtos) //On prend la liste des permissions associées à ce rôle
                     {
-                        // Inherited child permissions are added before their parent; each one is
-                        // skipped if its PermissionId is already present.
-                        if (roleToPermission.HasHerit)
+                        // Child permissions are added before their parent; each one is
+                        // skipped if its PermissionName is already present.
+                        if (roleToPermission.ChildPermission != null)
                         {
-                            // Reads PermissionBo.Herits before the null check below, so a link
-                            // with HasHerit set and no PermissionBo throws.
-                            foreach (var child in roleToPermission.PermissionBo.Herits)
+                            foreach (var child in roleToPermission.ChildPermission)
                             {
-                                if (_permissions.FirstOrDefault(x => x.PermissionId == child.PermissionId) == null)
+                                if (_permissions.FirstOrDefault(x => x.PermissionName == child.PermissionName) == null)
                                 {
                                     _permissions.Add(child);
                                 }
                             }
                         }
 
-                        // Links with no PermissionBo are skipped. Only the first PermissionBo with
-                        // a given PermissionId is kept.
-                        if (roleToPermission.PermissionBo != null && _permissions.FirstOrDefault(x => x.PermissionId == roleToPermission.PermissionBo.PermissionId) == null) //si la permission n'est pas déjà dans L'objet permission
+                        // Only the first PermissionBo with a given PermissionName is kept.
+                        if (_permissions.FirstOrDefault(x => x.PermissionName == roleToPermission.PermissionName) == null) //si la permission n'est pas déjà dans L'objet permission
                         {
-                            _permissions.Add(roleToPermission.PermissionBo);
+                            _permissions.Add(roleToPermission);
                         }
                     }
                 }
@@ -299,8 +295,8 @@ namespace ZenraRa.Security
             /// <returns>TRUE si le user a la permission, FALSE sinon</returns>
             public bool CheckPermission(string permission)
             {
-                // An exact, case-sensitive match on Code; a null or unknown code returns false.
-                return _permissions.FirstOrDefault(p => p.Code == permission) != null;
+                // An exact, case-sensitive match on PermissionName; a null or unknown name returns false.
+                return _permissions.FirstOrDefault(p => p.PermissionName == permission) != null;
             }
 
             /// <summary>
@@ -359,8 +355,8 @@ namespace ZenraRa.Security
             /// <returns>TRUE si le user a le rôle, FALSE sinon</returns>
             public bool CheckRole(string role)
             {
-                // Compares against the role Code, with exact, case-sensitive matching.
-                return _allUserRoleDto.FirstOrDefault(p => p.Code == role) != null;
+                // Compares against the RoleName, with exact, case-sensitive matching.
+                return _allUserRoleDto.FirstOrDefault(p => p.RoleName == role) != null;
             }
 
             /// <summary>
@@ -394,7 +390,7 @@ namespace ZenraRa.Security
                 List<string> returnValue = new List<string>();
 
                 // Returns either an empty list or a list holding only "TrainingCRM".
-                if (_allUserRoleDto.Where(x => x.Code == "TrainingCRM").FirstOrDefault() != null)
+                if (_allUserRoleDto.Where(x => x.RoleName == "TrainingCRM").FirstOrDefault() != null)
                 {
                     returnValue.Add("TrainingCRM");
                 }
@@ -404,16 +400,13 @@ namespace ZenraRa.Security
 
             public List<ManufacturerDto> GetManufacturersByPermission(string permission)
             {
-                // Gathers the manufacturers linked to the given permission across all roles.
-                // Distinct uses ManufacturerDto equality, so without an override it only removes
-                // identical references, and duplicates of the same manufacturer from different
-                // roles can remain. Throws if any role link has a null PermissionBo.
-                return _allUserRoleDto.Where(x => x.RoleToPermissions.Where(y => y.PermissionBo.Code == permission).Any()).SelectMany(r => r.RoleToPermissions.Select(p => p.PermissionBo).Where(rp => rp.Code == permission).SelectMany(rp => rp.RoleToPermissionToManufacturers.Select(pm => pm.ManufacturerBo).Select(m => new ManufacturerDto
+                // Gathers the manufacturers of the roles that hold the given permission, one per
+                // manufacturer id.
+                return _allUserRoleDto.Where(x => x.ManufacturerId.HasValue && x.PermissionDtos.Any(y => y.PermissionName == permission)).GroupBy(r => r.ManufacturerId).Select(g => new ManufacturerDto
                 {
-                    Description = m.Description,
-                    ManufacturerId = m.ManufacturerId,
-                    Name = m.Name
-                })).ToList()).Distinct().ToList();
+                    Label = g.First().ManufacturerName,
+                    ManufacturerId = g.Key
+                }).ToList();
             }
 
             #endregion

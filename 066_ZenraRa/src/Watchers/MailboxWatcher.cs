@@ -1,10 +1,8 @@
-using Dorritix.SmartClient.Framework.Logger;
 using TelteRix.Communication;
 using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Threading;
-using REMailboxBusinessObject = TelteRix.Mailbox.BusinessObject;
 using REParameterBusinessObject = TelteRix.Common.BusinessObject;
 
 namespace ZenraRa.Watchers

@@ -1,6 +1,3 @@
-using Dorritix.SmartClient.Framework.Logger;
-using TelteRix.Common.BusinessService;
-using Valtador.ClientServer.Framework.Command;
 using TelteRix.Communication;
 using TelteRix.Security;
 using System;
@@ -10,7 +7,6 @@ using ZenraRa.Watchers;
 using System.ComponentModel;
 using REWarrantyBo = TelteRix.Warranty.BusinessObject;
 using System.Windows.Threading;
-using Valtador.Server.Common.Contracts.Constants;
 
 
 namespace ZenraRa.Watchers

@@ -1,12 +1,8 @@
-using Dorritix.SmartClient.Framework.Logger;
-using Valtador.Server.Common.Contracts.Constants;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Security.BusinessObject;
-using SolmisClientServerCommon;
 using TelteRix.Security;
 using System;
 using REWarrantyBo = TelteRix.Warranty.BusinessObject;
-using DtoClaim = SolmisClientServerCommon.Business.Dto.ClaimDto;
 
 namespace ZenraRa.Watchers
 {

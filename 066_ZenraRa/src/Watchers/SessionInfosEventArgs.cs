@@ -1,4 +1,3 @@
-using Dorritix.SmartClient.Framework.Logger;
 using System;
 using TelteRix.Security.BusinessObject;
 

@@ -9,57 +9,32 @@ using System.Security.Cryptography;
 using System.Text.Json;
 using System.Threading.Tasks;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
+using Valtador.Server.Api.Security.Contracts.Dto;
+using TelteRix.Helper;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Security.BusinessObject;
 
 using MessageBox = System.Windows.MessageBox;
 using CheckInvoiceForIntPackParamDto = Valtador.Server.Billing.Contracts.DataTransferObjects.CheckInvoiceForIntPackParamDto;
-using ComputeAdjustmentParamDto = Valtador.Server.Billing.Contracts.DataTransferObjects.ComputeAdjustmentParamDto;
 using CreateIntAtsPackParamDto = Valtador.Server.Billing.Contracts.DataTransferObjects.CreateIntAtsPackParamDto;
-using DateRangeDto = Valtador.Server.Common.Contracts.DataTransferObjects.DateRangeDto;
-using ManufacturerAccountResultDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerAccountResultDto;
 using AdminPeriodTestResultBo = TelteRix.Common.BusinessObject.AdminPeriodTestResultBo;
 using AdminPeriodTestResultDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.AdminPeriodTestResultDto;
-using AgoraApiErrorFormatted = TelteRix.Common.BusinessObject.AgoraApiErrorFormatted;
-using AtsBo = TelteRix.Common.BusinessObject.AtsBo;
-using AtsDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.AtsDto;
-using CentralizedBillReportParamDto = Valtador.Server.Billing.Contracts.DataTransferObjects.CentralizedBillReportParamDto;
-using ChangeAtsStatusDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ChangeAtsStatusDto;
-using ClientDiskSpaceBo = TelteRix.Common.BusinessObject.ClientDiskSpaceBo;
-using ClientDiskSpaceDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ClientDiskSpaceDto;
+using AtsDto = Valtador.Server.Api.Security.Contracts.Dto.AtsDto;
 using EcosystemPartnerDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.EcosystemPartnerDto;
 using InternationalPackBillDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.InternationalPackBillDto;
-using InvoiceAddressDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.InvoiceAddressDto;
-using InvoiceSoloDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.InvoiceSoloDto;
-using IpAdressContract = Valtador.Server.Api.Common.Contracts.DataTransferObjects.IpAdressContract;
-using IPAdressParamBo = TelteRix.Common.BusinessObject.IPAdressParamBo;
-using IPAdressResultBo = TelteRix.Common.BusinessObject.IPAdressResultBo;
-using OrderedDocDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.OrderedDocDto;
-using PackChoiceDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PackChoiceDto;
+using InvoiceAddressDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.InvoiceAdressDto;
+using InvoiceSoloDto = Valtador.Server.Api.Security.Contracts.Dto.InvoiceSoloDto;
+using CreateDirectoryAccountParamDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.UserAccountDto;
+using CreateOdcAccountParamDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.UserAccountDto;
+using UserWithoutManufacturerDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.UserAccountDto;
 using PackTerminatedBo = TelteRix.Common.BusinessObject.PackTerminatedBo;
 using PackTerminatedDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PackTerminatedDto;
-using PackTypeDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PackTypeDto;
 using PaidPackCodeBo = TelteRix.Common.BusinessObject.PaidPackCodeBo;
 using PaidPackCodeDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PaidPackCodeDto;
-using PromoFormatBo = TelteRix.Common.BusinessObject.PromoFormatBo;
-using PromoFormatDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PromoFormatDto;
 using PromotionBo = TelteRix.Common.BusinessObject.PromotionBo;
 using PromotionDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PromotionDto;
-using QueuedDocDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.QueuedDocDto;
-using RefundFeeDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.RefundFeeDto;
-using ReimbursementFeeDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.ReimbursementFeeDto;
-using RunningPackDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.RunningPackDto;
-using SalesPersonBo = Valtador.Server.Api.Common.Contracts.DataTransferObjects.SalesPersonBo;
-using SubsiPackBoDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.SubsiPackBoDto;
-using TimeInfosDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.TimeInfosDto;
-using TrsStatBoDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.TrsStatBoDto;
-using TrsStatDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.TrsStatDto;
-using UserBankruptcyHistoryBo = TelteRix.Common.BusinessObject.UserBankruptcyHistoryBo;
-using UserBankruptcyHistoryDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.UserBankruptcyHistoryDto;
 using UserInvoicesHistoryBo = TelteRix.Common.BusinessObject.UserInvoicesHistoryBo;
 using UserInvoicesHistoryDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.UserInvoicesHistoryDto;
-using WarrantyBo = TelteRix.Common.BusinessObject.WarrantyBo;
-using WarrantyDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects.WarrantyDto;
 
 #endregion Using Directives
 
@@ -83,7 +58,7 @@ namespace TelteRix.Proxies
                 Code = ATSCode,
                 DeviceCode = DeviceCode,
             };
-            var result = await serviceClient.AddBarCodeScannerDevicesAsync(b);
+            var result = await serviceClient.AddBarCodeScannerDevices(JwtStorage.GetToken(), b.Code, b.DeviceCode);
             return await Task.FromResult(result);
         }
 
@@ -94,7 +69,7 @@ namespace TelteRix.Proxies
         public static async Task<bool> AddTestPeriodForInternationalAccount(string atsCode, int quantity, DateTime dtToDay)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.AddTestPeriodForInternationalAccountAsync(atsCode, quantity, dtToDay);
+            return await serviceClient.AddTestPeriodForInternationalAccount(JwtStorage.GetToken(), atsCode, quantity, dtToDay);
         }
 
         /// <summary>
@@ -105,7 +80,7 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<APIAccountDto>(apiAccount);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.AddUpdateDeleteAPIAccountAsync(paramDto, mode);
+            return await serviceClient.AddUpdateDeleteAPIAccount(JwtStorage.GetToken(), paramDto, mode);
         }
 
         /// <summary>
@@ -116,7 +91,7 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<APIKeyTypeDto>(apiKeyType);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.AddUpdateDeleteAPIKeyTypeAsync(paramDto, mode);
+            return await serviceClient.AddUpdateDeleteAPIKeyType(JwtStorage.GetToken(), paramDto, mode);
         }
 
         /// <summary>
@@ -127,13 +102,13 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<UserAccountAgoraDto>(userAccountAgora);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.AddUpdateDeleteUserAccountAgoraAsync(paramDto);
+            return await serviceClient.AddUpdateDeleteUserAccountAgora(JwtStorage.GetToken(), paramDto);
         }
 
         public static async Task<bool> AdminPackUnlock(string atsCode, int? manager, int? moduleId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.AdminPackUnlockAsync(atsCode, manager, moduleId);
+            var result = await serviceClient.AdminPackUnlock(JwtStorage.GetToken(), atsCode, manager, moduleId);
             return await Task.FromResult(result);
         }
 
@@ -143,7 +118,7 @@ namespace TelteRix.Proxies
         public static async Task<bool> AdminResilCompte(string atsCode, short? testDaysNumber, string comment, int? manager, int? moduleId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.AdminResilCompteAsync(atsCode, testDaysNumber, comment, manager, moduleId);
+            var result = await serviceClient.AdminResilCompte(JwtStorage.GetToken(), atsCode, testDaysNumber, comment, manager, moduleId);
             return await Task.FromResult(result);
         }
 
@@ -154,7 +129,7 @@ namespace TelteRix.Proxies
         public static async Task<AdminPeriodTestResultBo> AdminSasPeriodTest(string username)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.AdminSasPeriodTestAsync(username);
+            var result = await serviceClient.AdminSasPeriodTest(JwtStorage.GetToken(), username);
             var resultMap = Mapper.Map<AdminPeriodTestResultBo>(result);
             return await Task.FromResult(resultMap);
         }
@@ -166,7 +141,7 @@ namespace TelteRix.Proxies
         public static async Task<int> AdminSasPeriodTestUpdate(string username, int timeremain, DateTime datefin, int? manager, int? moduleid)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.AdminSasPeriodTestUpdateAsync(username, timeremain, datefin, manager, moduleid);
+            var result = await serviceClient.AdminSasPeriodTestUpdate(JwtStorage.GetToken(), username, timeremain, datefin, manager, moduleid);
             return await Task.FromResult(result);
         }
 
@@ -178,32 +153,32 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<AuthenticationSimplyParamDto>(param);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.EvtadorAuthenticationAsync(paramDto);
+            var result = await serviceClient.EvtadorAuthentication(paramDto);
             return Mapper.Map<AuthenticationSimplyBo>(result);
         }
 
         public static async Task<string> EvtaDorInsertUser(string UserCode, string Password, string AtsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.EvtaDorInsertUserAsync(UserCode, Password, AtsCode);
+            return await serviceClient.EvtaDorInsertUser(JwtStorage.GetToken(), UserCode, Password, AtsCode);
         }
 
         public static async Task<bool> EvtaDorPackActivation(string atsCode, int quantity, string comment, int? manager, int? moduleId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.EvtaDorPackActivationAsync(atsCode, quantity, comment, manager, moduleId);
+            return await serviceClient.EvtaDorPackActivation(JwtStorage.GetToken(), atsCode, quantity, comment, manager, moduleId);
         }
 
         public static async Task<bool> EvtaDorPackDeactivate(string atsCode, string comment, int? manager, int? moduleId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.EvtaDorPackDeactivateAsync(atsCode, comment, manager, moduleId);
+            return await serviceClient.EvtaDorPackDeactivate(JwtStorage.GetToken(), atsCode, comment, manager, moduleId);
         }
 
         public static async Task AtsCountryCodeUpdate(string atsCode, string countryCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            await serviceClient.AtsCountryCodeUpdateAsync(atsCode, countryCode);
+            await serviceClient.AtsCountryCodeUpdate(JwtStorage.GetToken(), atsCode, countryCode);
         }
 
         /// <summary>
@@ -213,7 +188,7 @@ namespace TelteRix.Proxies
         public static async Task<AuthenticationApiKeyDto> AuthenticateByApiKey(AuthenticateByApiKeyParamDto param)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.AuthenticateByApiKeyAsync(param);
+            return await serviceClient.AuthenticateByApiKey(param);
         }
 
         /// <summary>
@@ -224,7 +199,7 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<AuthenticateParamDto>(parameter);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.AuthenticateParameterAsync(paramDto);
+            var result = await serviceClient.AuthenticateParameter(paramDto);
             return Mapper.Map<AuthenticationBo>(result);
         }
 
@@ -232,20 +207,20 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<AuthenticationSimplyParamDto>(param);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.AuthenticateSimplyAsync(paramDto);
+            var result = await serviceClient.AuthenticateSimply(paramDto);
             return Mapper.Map<AuthenticationSimplyBo>(result);
         }
 
         public static async Task CanLoginUpdate(string UserCode, bool State)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            await serviceClient.CanLoginUpdateAsync(UserCode, State);
+            await serviceClient.CanLoginUpdate(JwtStorage.GetToken(), UserCode, State);
         }
 
         public static async Task<bool> CanRoleBeDeleted(string roleName)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CanRoleBeDeletedAsync(roleName);
+            return await serviceClient.CanRoleBeDeleted(JwtStorage.GetToken(), roleName);
         }
 
         /// <summary>
@@ -255,25 +230,25 @@ namespace TelteRix.Proxies
         public static async Task<ObservableCollection<UserInvoicesHistoryBo>> CentralizedInvoicesHistory(string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CentralizedInvoicesHistoryAsync(atsCode);
+            var result = await serviceClient.CentralizedInvoicesHistory(JwtStorage.GetToken(), atsCode);
             return new ObservableCollection<UserInvoicesHistoryBo>(Mapper.Map<UserInvoicesHistoryBo[]>(result));
         }
 
         /// <summary>
-        /// The address is mapped to InvoiceAddressDto and passed to the non-async
+        /// The address is mapped to InvoiceAddressDto and passed to the
         /// ChangeInvoiceAddress member of the client.
         /// </summary>
         public static async Task<bool> ChangeInvoiceAddress(InvoiceAdressBo invoiceAddress)
         {
             var paramDto = Mapper.Map<InvoiceAddressDto>(invoiceAddress);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return serviceClient.ChangeInvoiceAddress(paramDto);
+            return await serviceClient.ChangeInvoiceAddress(JwtStorage.GetToken(), paramDto);
         }
 
         public static async Task<bool> ChangeOdcPackToAts(string atsCode, string nextPackCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.ChangeOdcPackToAtsAsync(atsCode, nextPackCode);
+            return await serviceClient.ChangeOdcPackToAts(JwtStorage.GetToken(), atsCode, nextPackCode);
         }
 
         /// <summary>
@@ -292,13 +267,13 @@ namespace TelteRix.Proxies
             int? moduleid)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.ChangePackAdminAsync(atsCode, newPack, consumedTime, additionalTime, newTime, withFee, comment, manager, moduleid);
+            return await serviceClient.ChangePackAdmin(JwtStorage.GetToken(), atsCode, newPack, consumedTime, additionalTime, newTime, withFee, comment, manager, moduleid);
         }
 
         public static async Task ChangePassword(string UserCode, string NewPassword)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            await serviceClient.ChangePasswordAsync(UserCode, NewPassword);
+            await serviceClient.ChangePassword(JwtStorage.GetToken(), UserCode, NewPassword);
         }
 
         /// <summary>
@@ -308,7 +283,7 @@ namespace TelteRix.Proxies
         public static async Task<bool> ChangeUserBankruptcyStatus(string UserCode, UserBankruptcyStatus NewBankruptcyStatus, DateTime StatusChangeDate, string Reason)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.ChangeUserBankruptcyStatusAsync(UserCode, NewBankruptcyStatus, StatusChangeDate, Reason);
+            return await serviceClient.ChangeUserBankruptcyStatus(JwtStorage.GetToken(), UserCode, NewBankruptcyStatus, StatusChangeDate, Reason);
         }
 
         /// <summary>
@@ -324,32 +299,32 @@ namespace TelteRix.Proxies
         public static async Task<bool> CheckClientCodeInAtsClient(string clientCode, int manufacturerId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckClientCodeInAtsClientAsync(clientCode, manufacturerId);
+            return await serviceClient.CheckClientCodeInAtsClient(JwtStorage.GetToken(), clientCode, manufacturerId);
         }
 
         public static async Task<bool> CheckCountryFromIp(string countryCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckCountryFromIpAsync(countryCode);
+            return await serviceClient.CheckCountryFromIp(JwtStorage.GetToken(), countryCode);
         }
 
         public static async Task<bool> CheckEmailExists(string email)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckEmailExistsAsync(email);
+            return await serviceClient.CheckEmailExists(JwtStorage.GetToken(), email);
         }
 
         public static async Task<bool> CheckIntPack(string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CheckIntPackAsync(atsCode);
+            var result = await serviceClient.CheckIntPack(JwtStorage.GetToken(), atsCode);
             return result;
         }
 
         public static async Task<bool> CheckIntPackIsTest(string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CheckIntPackIsTestAsync(atsCode);
+            var result = await serviceClient.CheckIntPackIsTest(JwtStorage.GetToken(), atsCode);
             return result;
         }
 
@@ -361,14 +336,14 @@ namespace TelteRix.Proxies
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
             var paramDto = new CheckInvoiceForIntPackParamDto() { AtsCode = atsCode };
-            var result = await serviceClient.CheckInvoiceForIntPackAsync(paramDto);
+            var result = await serviceClient.CheckInvoiceForIntPack(JwtStorage.GetToken(), paramDto.AtsCode);
             return result;
         }
 
         public static async Task<PackTerminatedBo> CheckIsPackTerminated(string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CheckIsPackTerminatedAsync(atsCode);
+            var result = await serviceClient.CheckIsPackTerminated(JwtStorage.GetToken(), atsCode);
             var resultBo = Mapper.Map<PackTerminatedBo>(result);
             return resultBo;
         }
@@ -395,7 +370,7 @@ namespace TelteRix.Proxies
                 Manufacturers = Mapper.Map<ManufacturerAccountDto[]>(lstManufacturer),
                 UserCountryCode = userCountryCode,
             };
-            var result = await serviceClient.CheckManufacturerAccountsV2Async(paramDto);
+            var result = await serviceClient.CheckManufacturerAccountsV2(JwtStorage.GetToken(), new List<ManufacturerAccountDto>(paramDto.Manufacturers), paramDto.UserCountryCode);
             return new ObservableCollection<ManufacturerResultBo>(Mapper.Map<ManufacturerResultBo[]>(result));
         }
 
@@ -413,13 +388,13 @@ namespace TelteRix.Proxies
         public static async Task<bool> CheckManufacturerLicences(ClientDto client)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckManufacturerLicencesAsync(client);
+            return await serviceClient.CheckManufacturerLicences(JwtStorage.GetToken(), client);
         }
 
         public static async Task<bool> CheckPackRunning(string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckPackRunningAsync(atsCode);
+            return await serviceClient.CheckPackRunning(JwtStorage.GetToken(), atsCode);
         }
 
         /// <summary>
@@ -428,7 +403,7 @@ namespace TelteRix.Proxies
         public static async Task<int> CheckPackType(string packCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckPackTypeAsync(packCode);
+            return await serviceClient.CheckPackType(JwtStorage.GetToken(), packCode);
         }
 
         /// <summary>
@@ -437,14 +412,14 @@ namespace TelteRix.Proxies
         public static async Task<PromotionBo> CheckPromoCode(string promoCode, int manufacturerId, string countryCode, int lngId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CheckPromoCodeAsync(promoCode, manufacturerId, countryCode, lngId);
+            var result = await serviceClient.CheckPromoCode(JwtStorage.GetToken(), promoCode, manufacturerId, countryCode, lngId);
             return Mapper.Map<PromotionBo>(result);
         }
 
         public static async Task<bool> CheckPromotionAtsHistory(string promoCode, int manufacturerId, string countryCode, string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckPromotionAtsHistoryAsync(promoCode, manufacturerId, countryCode, atsCode);
+            return await serviceClient.CheckPromotionAtsHistory(JwtStorage.GetToken(), promoCode, manufacturerId, countryCode, atsCode);
         }
 
         /// <summary>
@@ -454,7 +429,7 @@ namespace TelteRix.Proxies
         public static async Task<CheckRemainTimeBo> CheckRemainTime(string userName, string machineKey)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CheckRemainTimeAsync(userName, machineKey);
+            var result = await serviceClient.CheckRemainTime(userName, machineKey);
             return Mapper.Map<CheckRemainTimeBo>(result);
         }
 
@@ -464,45 +439,45 @@ namespace TelteRix.Proxies
         public static async Task<ObservableCollection<ManufacturerRightsBo>> CheckRights(string userCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CheckRightsAsync(userCode);
+            var result = await serviceClient.CheckRights(JwtStorage.GetToken(), userCode);
             return new ObservableCollection<ManufacturerRightsBo>(Mapper.Map<ManufacturerRightsBo[]>(result));
         }
 
         public static async Task<bool> CheckSoloMobilePhone(string mobilePhone)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckSoloMobilePhoneAsync(mobilePhone);
+            return await serviceClient.CheckSoloMobilePhone(JwtStorage.GetToken(), mobilePhone);
         }
 
         public static async Task<bool> Checkuser(string user, string password)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckuserAsync(user, password);
+            return await serviceClient.Checkuser(JwtStorage.GetToken(), user, password);
         }
 
         public static async Task<bool> CheckUserExists(string userCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CheckUserExistsAsync(userCode);
+            return await serviceClient.CheckUserExists(JwtStorage.GetToken(), userCode);
         }
 
         public static async Task<bool> CreateAccountForAgoraManufacturer(string userCode, string countryCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateAccountForAgoraManufacturerAsync(userCode, countryCode);
+            return await serviceClient.CreateAccountForAgoraManufacturer(JwtStorage.GetToken(), userCode, countryCode);
         }
 
         public static async Task<bool> CreateCentralizedBilling(string atsCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateCentralizedBillingAsync(atsCode);
+            return await serviceClient.CreateCentralizedBilling(JwtStorage.GetToken(), atsCode);
         }
 
         public static async Task<bool> CreateDirectoryAccount(UserAccountBo user)
         {
             var paramDto = Mapper.Map<CreateDirectoryAccountParamDto>(user);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateDirectoryAccountAsync(paramDto);
+            return await serviceClient.CreateDirectoryAccount(JwtStorage.GetToken(), paramDto);
         }
 
         /// <summary>
@@ -519,7 +494,7 @@ namespace TelteRix.Proxies
                 Request = Mapper.Map<EcosystemPartnerDto>(request),
             };
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateEcosystemAccountAsync(paramDto);
+            return await serviceClient.CreateEcosystemAccount(JwtStorage.GetToken(), paramDto.AtsCode, paramDto.ClientCode, paramDto.Password, paramDto.Request);
         }
 
         /// <summary>
@@ -536,7 +511,7 @@ namespace TelteRix.Proxies
                 EndDate = endDate,
             };
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateIntAtsPackAsync(paramDto);
+            return await serviceClient.CreateIntAtsPack(JwtStorage.GetToken(), paramDto.AtsCode, paramDto.Quantity, paramDto.StartDate, paramDto.EndDate);
         }
 
         /// <summary>
@@ -545,10 +520,10 @@ namespace TelteRix.Proxies
         /// </summary>
         public static async Task<bool> CreateIntAtsPackV2(CreateIntAtsPackV2Bo paramDto)
         {
-            var paramServerDto = Mapper.Map<Valtador.Server.Api.Common.Contracts.DataTransferObjects.CreateIntAtsPackV2Dto>(paramDto);
+            var paramServerDto = Mapper.Map<Valtador.Server.Api.Security.Contracts.Dto.CreateIntAtsPackV2Dto>(paramDto);
 
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateIntAtsPackV2Async(paramServerDto);
+            return await serviceClient.CreateIntAtsPackV2(JwtStorage.GetToken(), paramServerDto);
         }
 
         /// <summary>
@@ -565,7 +540,7 @@ namespace TelteRix.Proxies
                 Duration = duration,
                 PaymentMethod = paymentMethod
             };
-            return await serviceClient.CreateInternationalPackBillV2Async(paramDto);
+            return await serviceClient.CreateInternationalPackBillV2(JwtStorage.GetToken(), paramDto.UserCode, paramDto.InternationalPackBillDto, paramDto.Duration, paramDto.PaymentMethod);
         }
 
         /// <summary>
@@ -592,14 +567,14 @@ namespace TelteRix.Proxies
                 CountryCode = countryCode,
                 UserType = userTypeExt,
             };
-            return await serviceClient.CreateManufacturerAccountsWithTypeAsync(paramDto);
+            return await serviceClient.CreateManufacturerAccountsWithType(JwtStorage.GetToken(), paramDto.ListManufacturerAccounts, paramDto.AgoraAccount, paramDto.AgoraPassword, paramDto.CountryCode, paramDto.UserType);
         }
 
         public static async Task<bool> CreateOdcAccount(UserAccountBo user)
         {
             var paramDto = Mapper.Map<CreateOdcAccountParamDto>(user);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateOdcAccountAsync(paramDto);
+            return await serviceClient.CreateOdcAccount(JwtStorage.GetToken(), paramDto);
         }
 
         /// <summary>
@@ -619,7 +594,7 @@ namespace TelteRix.Proxies
                 InvoiceStatus = invoiceStatus,
                 LngIdInvoice = lngIdInvoice,
             };
-            return await serviceClient.CreateOdcInvoiceAsync(paramDto);
+            return await serviceClient.CreateOdcInvoice(JwtStorage.GetToken(), paramDto.AtsCode, paramDto.InvoiceAdress, paramDto.PackCode, paramDto.PaymentMode, paramDto.InvoiceStatus, paramDto.LngIdInvoice);
         }
 
         /// <summary>
@@ -634,7 +609,7 @@ namespace TelteRix.Proxies
                 AtsCode = atsCode,
                 PackCodeList = packCodeList,
             };
-            var result = await serviceClient.CreatePaidAtsPackAsync(paramDto);
+            var result = await serviceClient.CreatePaidAtsPack(JwtStorage.GetToken(), paramDto.AtsCode, paramDto.PackCodeList);
             return new ObservableCollection<PaidPackCodeBo>(Mapper.Map<PaidPackCodeBo[]>(result));
         }
 
@@ -644,9 +619,9 @@ namespace TelteRix.Proxies
         /// </summary>
         public static async Task<string> CreatePrepaidInvoice(CreatePrepaidInvoiceBo paramDto)
         {
-            var paramServerDto = Mapper.Map<Valtador.Server.Api.Common.Contracts.DataTransferObjects.CreatePrepaidInvoiceDto>(paramDto);
+            var paramServerDto = Mapper.Map<Valtador.Server.Api.Security.Contracts.Dto.CreatePrepaidInvoiceDto>(paramDto);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreatePrepaidInvoiceAsync(paramServerDto);
+            return await serviceClient.CreatePrepaidInvoice(JwtStorage.GetToken(), paramServerDto);
         }
 
         /// <summary>
@@ -655,15 +630,15 @@ namespace TelteRix.Proxies
         public static async Task<string> CreatePrepaidInvoiceWithQuantity(CreatePrepaidInvoiceWithQuantityBo paramDto)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var paramServerDto = Mapper.Map<Valtador.Server.Api.Common.Contracts.DataTransferObjects.CreatePrepaidInvoiceWithQuantityDto>(paramDto);
-            var result = await serviceClient.CreatePrepaidInvoiceWithQuantityAsync(paramServerDto);
+            var paramServerDto = Mapper.Map<Valtador.Server.Api.Security.Contracts.Dto.CreatePrepaidInvoiceWithQuantityDto>(paramDto);
+            var result = await serviceClient.CreatePrepaidInvoiceWithQuantity(JwtStorage.GetToken(), paramServerDto);
             return result;
         }
 
         public static async Task CreateSession(string userCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            await serviceClient.CreateSessionAsync(userCode);
+            await serviceClient.CreateSession(JwtStorage.GetToken(), userCode);
         }
 
         /// <summary>
@@ -678,7 +653,7 @@ namespace TelteRix.Proxies
             var resultBo = await CreateSingleManufacturerAccounts(manufacturerAccounts.Account, manufacturerAccounts.AgoraAccount, manufacturerAccounts.AgoraPassword, manufacturerAccounts.UserCountryCode);
 
             var result = new CreateSingleManufacturerAccountBo();
-            result.IsSuccess = resultBo;
+            result.IsInserted = resultBo;
 
             return result;
         }
@@ -707,14 +682,14 @@ namespace TelteRix.Proxies
                 CountryCode = countryCode,
                 UserType = userType,
             };
-            return await serviceClient.CreateSingleManufacturerAccountsWithTypeAsync(paramDto);
+            return await serviceClient.CreateSingleManufacturerAccountsWithType(JwtStorage.GetToken(), paramDto.ClientAccount, paramDto.AgoraAccount, paramDto.AgoraPassword, paramDto.CountryCode, paramDto.UserType);
         }
 
         public static async Task<string> CreateSoloInvoice(InvoiceSoloBo invoiceSolo)
         {
             var paramDto = Mapper.Map<InvoiceSoloDto>(invoiceSolo);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateSoloInvoiceAsync(paramDto);
+            return await serviceClient.CreateSoloInvoice(JwtStorage.GetToken(), paramDto);
         }
 
         /// <summary>
@@ -731,7 +706,7 @@ namespace TelteRix.Proxies
             byte? rejectCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateSoloRecurringInvoiceAsync(userCode, montant, devise, transactioncb, autorisationcb, invoiceStatus, rejectCode);
+            return await serviceClient.CreateSoloRecurringInvoice(JwtStorage.GetToken(), userCode, montant, devise, transactioncb, autorisationcb, invoiceStatus, rejectCode);
         }
 
         /// <summary>
@@ -740,7 +715,7 @@ namespace TelteRix.Proxies
         public static async Task<UserBo> CreateSpecialUser(string atsCode, string password)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CreateSpecialUserAsync(atsCode, password);
+            var result = await serviceClient.CreateSpecialUser(JwtStorage.GetToken(), atsCode, password);
             return Mapper.Map<UserBo>(result);
         }
 
@@ -758,21 +733,22 @@ namespace TelteRix.Proxies
             var paramDto = Mapper.Map<UserDto>(userDto);
             // These two values are set after mapping, so the mapper cannot overwrite them and they
             // win over whatever the BO held.
-            paramDto.ClientId = clientId;
-            paramDto.Ip = Utility.GetLocalIpAddress();
+            // UserDto of the security contract holds neither ClientId nor Ip.
+            //paramDto.ClientId = clientId;
+            //paramDto.Ip = Utility.GetLocalIpAddress();
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var result = await serviceClient.CreateUserAsync(paramDto);
+            var result = await serviceClient.CreateUser(JwtStorage.GetToken(), paramDto);
             return Mapper.Map<UserBo>(result);
         }
 
         /// <summary>
-        /// The BO is passed straight to the client with no mapping, unlike
+        /// The BO is mapped to CreateUserAccountWithManufacturersDto, as in
         /// CreateUserAccountWithSingleManufacturer.
         /// </summary>
         public static async Task<bool> CreateUserAccountWithManufacturers(CreateUserAccountWithManufacturersBo paramDto)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateUserAccountWithManufacturersAsync(paramDto);
+            return await serviceClient.CreateUserAccountWithManufacturers(JwtStorage.GetToken(), Mapper.Map<CreateUserAccountWithManufacturersDto>(paramDto));
         }
 
         /// <summary>
@@ -782,16 +758,16 @@ namespace TelteRix.Proxies
         public static async Task<bool> CreateUserAccountWithSingleManufacturer(CreateUserAccountWithSingleManufacturerBo paramDto)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            var paramServerDto = Mapper.Map<Valtador.Server.Api.Common.Contracts.DataTransferObjects.CreateUserAccountWithSingleManufacturerDto>(paramDto);
+            var paramServerDto = Mapper.Map<Valtador.Server.Api.Security.Contracts.Dto.CreateUserAccountWithSingleManufacturerDto>(paramDto);
 
-            return await serviceClient.CreateUserAccountWithSingleManufacturerAsync(paramServerDto);
+            return await serviceClient.CreateUserAccountWithSingleManufacturer(JwtStorage.GetToken(), paramServerDto);
         }
 
         public static async Task<bool> CreateUserWithoutManufacturer(UserAccountBo user)
         {
             var paramDto = Mapper.Map<UserWithoutManufacturerDto>(user);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.CreateUserWithoutManufacturerAsync(paramDto);
+            return await serviceClient.CreateUserWithoutManufacturer(JwtStorage.GetToken(), paramDto);
         }
 
         /// <summary>
@@ -801,7 +777,7 @@ namespace TelteRix.Proxies
         {
             var paramDto = Mapper.Map<AccountInvoiceParamDto>(param);
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.DeleteAccountInvoiceAsync(paramDto);
+            return await serviceClient.DeleteAccountInvoice(JwtStorage.GetToken(), paramDto);
         }
 
         /// <summary>
@@ -814,7 +790,7 @@ namespace TelteRix.Proxies
             {
                 Role = Mapper.Map<RoleDto>(role),
             };
-            await serviceClient.DeleteRoleAsync(paramDto);
+            await serviceClient.DeleteRole(JwtStorage.GetToken(), paramDto.Role);
         }
 
         /// <summary>
@@ -823,13 +799,13 @@ namespace TelteRix.Proxies
         public static async Task DeleteSession(Guid sessionId)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            await serviceClient.DeleteSessionAsync(sessionId);
+            await serviceClient.DeleteSession(JwtStorage.GetToken(), sessionId);
         }
 
         public static async Task DeleteUser(string UserCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            await serviceClient.DeleteUserAsync(UserCode);
+            await serviceClient.DeleteUser(JwtStorage.GetToken(), UserCode);
         }
 
         /// <summary>
@@ -838,7 +814,7 @@ namespace TelteRix.Proxies
         public static async Task<bool> DeleteUserWithDocOnly(string userCode)
         {
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
-            return await serviceClient.DeleteUserWithDocOnlyAsync(userCode);
+            return await serviceClient.DeleteUserWithDocOnly(JwtStorage.GetToken(), userCode);
         }
 
         #endregion Public Methods

@@ -10,4 +10,11 @@ public class DismantlingItemListRequestWithCallback : MessageWithCallback<Disman
 {
     public int ItemId { get; private set; }
     public PackageTimeContextDto PackageTimeContext { get; private set; }
+
+    public DismantlingItemListRequestWithCallback(int itemId, PackageTimeContextDto packageTimeContext, System.Action<DismantlingItemListResponseMessage> callback)
+        : base(callback)
+    {
+        ItemId = itemId;
+        PackageTimeContext = packageTimeContext;
+    }
 }

@@ -10,4 +10,11 @@ public class ItemPartListRequestWithCallback : MessageWithCallback<ItemPartListR
 {
     public int ItemId { get; private set; }
     public PackageTimeContextDto PackageTimeContext { get; private set; }
+
+    public ItemPartListRequestWithCallback(int itemId, PackageTimeContextDto packageTimeContext, System.Action<ItemPartListResponseMessage> callback)
+        : base(callback)
+    {
+        ItemId = itemId;
+        PackageTimeContext = packageTimeContext;
+    }
 }

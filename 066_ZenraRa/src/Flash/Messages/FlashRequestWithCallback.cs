@@ -7,4 +7,8 @@ namespace ZenraRa.Flash.Messages;
 /// </summary>
 public class FlashRequestWithCallback : MessageWithCallback<FlashResponseMessage>
 {
+    public FlashRequestWithCallback(System.Action<FlashResponseMessage> callback)
+        : base(callback)
+    {
+    }
 }

@@ -1,5 +1,5 @@
 using WelnoTix.Messaging;
-using TelteRix.Intervention.BusinessObject;
+using TelteRix.PublicOrchestrator.BusinessObject;
 
 namespace ZenraRa.Messages.AfterSales;
 
@@ -9,4 +9,9 @@ namespace ZenraRa.Messages.AfterSales;
 public class DialogBoxCheckConsumerWithSameNameMessage : MessageWithCallback<int?>
 {
     public ConsumerBo Client { get; set; }
+
+    public DialogBoxCheckConsumerWithSameNameMessage(System.Action<int?> callback)
+        : base(callback)
+    {
+    }
 }

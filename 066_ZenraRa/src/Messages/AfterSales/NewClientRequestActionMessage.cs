@@ -7,5 +7,9 @@ namespace ZenraRa.Messages.AfterSales
     /// </summary>
     public class NewClientRequestActionMessage : ActionMessage
     {
+        public NewClientRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

@@ -1,4 +1,3 @@
-using Valtador.Server.Api.Mandate.Contracts.DataTransferObjects;
 using ZenraRa.Messages.UIActionElements;
 
 namespace ZenraRa.Messages.AfterSales

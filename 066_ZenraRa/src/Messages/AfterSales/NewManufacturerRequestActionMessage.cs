@@ -5,5 +5,9 @@ namespace ZenraRa.Messages.AfterSales
     /// </summary>
     public class NewManufacturerRequestActionMessage : UIActionElements.ActionMessage
     {
+        public NewManufacturerRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

@@ -5,5 +5,9 @@ namespace ZenraRa.Messages.AfterSales
     /// </summary>
     public class NewResellerRequestActionMessage : UIActionElements.ActionMessage
     {
+        public NewResellerRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

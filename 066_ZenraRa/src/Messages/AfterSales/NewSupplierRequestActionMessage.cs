@@ -5,6 +5,9 @@ namespace ZenraRa.Messages.AfterSales
     /// </summary>
     public class NewSupplierRequestActionMessage : UIActionElements.ActionMessage
     {
-
+        public NewSupplierRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

@@ -5,5 +5,9 @@ namespace ZenraRa.Messages.AfterSales
     /// </summary>
     public class NewThirdPartyRequestActionMessage : UIActionElements.ActionMessage
     {
+        public NewThirdPartyRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

@@ -1,6 +1,5 @@
 using WelnoTix.Model;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Common.Contracts.OperationContracts;
 
 namespace ZenraRa.Messages.AfterSales
 {

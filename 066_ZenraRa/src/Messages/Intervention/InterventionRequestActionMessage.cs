@@ -1,5 +1,3 @@
-using ZenraRa.Client.Models.Intervention;
-using ZenraRa.Client.ViewModel.Intervention;
 using ZenraRa.Messages.UIActionElements;
 
 namespace ZenraRa.Messages.Intervention
@@ -9,6 +7,9 @@ namespace ZenraRa.Messages.Intervention
     /// </summary>
     public class InterventionRequestActionMessage : ActionMessage
     {
-        
+        public InterventionRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

@@ -1,7 +1,4 @@
 using WelnoTix.Model;
-using ZenraRa.Model.Base;
-using ZenraRa.Client.ViewModel.Intervention;
-using ZenraRa.Client.Models.Intervention;
 
 namespace ZenraRa.Messages.Intervention
 {

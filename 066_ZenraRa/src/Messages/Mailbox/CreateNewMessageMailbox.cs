@@ -1,7 +1,6 @@
 namespace ZenraRa.Messages.Mailbox
 {
     using System.Collections.Generic;
-    using QueryType = TelteRix.Common.Enums.QueryType;
 
     /// <summary>
     /// Request to compose a new mailbox message, prefilled with a manufacturer, body lines and a

@@ -12,4 +12,14 @@ public class AvailabilityRequestMessage : MessageWithCallback<AvailabilityRespon
     public int? ItemId { get; private set; }
     public int Manufacturer { get; private set; }
     public object Tag { get; private set; }
+
+    public AvailabilityRequestMessage(string code, string code2, int? itemId, int manufacturer, object tag, System.Action<AvailabilityResponseMessage> callback)
+        : base(callback)
+    {
+        Code = code;
+        Code2 = code2;
+        ItemId = itemId;
+        Manufacturer = manufacturer;
+        Tag = tag;
+    }
 }

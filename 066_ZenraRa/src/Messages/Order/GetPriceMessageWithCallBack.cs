@@ -9,4 +9,9 @@ public class GetPriceMessageWithCallBack : MessageWithCallback<decimal>
 {
     public int? ItemId { get; set; }
     public int? ManufacturerId { get; set; }
+
+    public GetPriceMessageWithCallBack(System.Action<decimal> callback)
+        : base(callback)
+    {
+    }
 }

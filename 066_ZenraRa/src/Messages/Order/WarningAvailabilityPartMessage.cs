@@ -17,4 +17,9 @@ public class WarningAvailabilityPartMessage : MessageWithCallback<List<ItemWarni
     public string PartLabel { get; set; }
     public int ManufacturerId { get; set; }
     public List<ItemWarningReplace> resultObj { get; set; }
+
+    public WarningAvailabilityPartMessage(System.Action<List<ItemWarningReplace>> callback)
+        : base(callback)
+    {
+    }
 }

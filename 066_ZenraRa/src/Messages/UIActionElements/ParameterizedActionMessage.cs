@@ -1,4 +1,5 @@
 using ZenraRa.Extensibility;
+using ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication;
 
 namespace ZenraRa.Messages.UIActionElements
 {
@@ -16,6 +17,16 @@ namespace ZenraRa.Messages.UIActionElements
         public ParameterizedActionMessage(string actionName, params object[] parameters)
         {
             Parameters = parameters;
+        }
+
+        /// <summary>
+        /// Built by the action button that sends it: takes the button's identifiers and parameters.
+        /// </summary>
+        public ParameterizedActionMessage(ActionButton actionButton)
+            : this(actionButton.ActionElementName, actionButton.Parameters)
+        {
+            ViewName = actionButton.ViewName;
+            ActionElementName = actionButton.ActionElementName;
         }
 
         #region IUIActionElementIdentifier implementation

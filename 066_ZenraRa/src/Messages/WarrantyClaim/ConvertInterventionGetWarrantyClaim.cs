@@ -1,4 +1,4 @@
-using TelteRix.Warranty.BusinessObject;
+using TelteRix.PublicOrchestrator.BusinessObject;
 
 namespace ZenraRa.Messages.WarrantyClaim
 {

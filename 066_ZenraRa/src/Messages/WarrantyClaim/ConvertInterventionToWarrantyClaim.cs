@@ -2,7 +2,6 @@ using TelteRix.Intervention.BusinessObject;
 using TelteRix.Warranty.BusinessObject;
 using System;
 using System.Collections.Generic;
-using static TelteRix.Intervention.InterventionServices;
 
 namespace ZenraRa.Messages.WarrantyClaim
 {

@@ -10,4 +10,8 @@ namespace ZenraRa.Messages.WarrantyClaim;
 public class GetListAvailableUICulturesWithCallBack :
     MessageWithCallback<ObservableCollection<ValtadorCultureInfo>>
 {
+    public GetListAvailableUICulturesWithCallBack(System.Action<ObservableCollection<ValtadorCultureInfo>> callback)
+        : base(callback)
+    {
+    }
 }

@@ -11,5 +11,10 @@ namespace ZenraRa.Messages.WarrantyClaim
     {
         public SelectedWarrantyClaimType WarrantyClaimType { get; set; }
         public IItem Item { get; set; }
+
+        public NewWarrantyClaimRequestActionMessage(string actionName)
+            : base(actionName)
+        {
+        }
     }
 }

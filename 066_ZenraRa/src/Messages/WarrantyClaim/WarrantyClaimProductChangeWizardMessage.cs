@@ -1,4 +1,3 @@
-using Valtador.Server.Api.Common.Contracts.Dtos;
 using TelteRix.Warranty.BusinessObject;
 
 namespace ZenraRa.Messages.WarrantyClaim

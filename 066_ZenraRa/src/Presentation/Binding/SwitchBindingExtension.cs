@@ -63,7 +63,7 @@ namespace ZenraRa.Presentation.Binding
                 Extension = extension;
             }
 
-            public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+            public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
             {
                 // Any non-bool source value, including null, yields null.
                 if (value is bool)
@@ -71,7 +71,7 @@ namespace ZenraRa.Presentation.Binding
                 return null;
             }
 
-            public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+            public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
             {
                 return null;
             }

@@ -27,7 +27,7 @@ namespace ZenraRa.Presentation.Converters
         /// example, "a=false,b" is visible when a is denied or b is granted. A null value is always
         /// visible.
         /// </summary>
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             string permission = value as string;
 
@@ -54,7 +54,7 @@ namespace ZenraRa.Presentation.Converters
             return Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

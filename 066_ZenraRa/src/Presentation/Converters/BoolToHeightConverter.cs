@@ -6,7 +6,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class BoolToHeightConverter :  IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             if (value != null)
             {
@@ -19,7 +19,7 @@ namespace ZenraRa.Presentation.Converters
             return null;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

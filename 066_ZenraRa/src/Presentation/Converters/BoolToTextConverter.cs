@@ -6,7 +6,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class BoolToTextConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // A null or any non-bool value yields null rather than "N".
             if (value is bool)
@@ -16,7 +16,7 @@ namespace ZenraRa.Presentation.Converters
                 
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

@@ -15,7 +15,7 @@ namespace ZenraRa.Presentation.Converters
         /// entries count, and longer ones are ignored. For example, value {"A","BC"} with parameter
         /// {"A"} gives Collapsed.
         /// </summary>
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             foreach (var prefix in value as IEnumerable<string>)
                 if (prefix.Length == 1)
@@ -29,7 +29,7 @@ namespace ZenraRa.Presentation.Converters
             return Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

@@ -5,7 +5,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class EnumBooleanConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             if (value == null)
                 return null;
@@ -22,7 +22,7 @@ namespace ZenraRa.Presentation.Converters
             return parameterValue.Equals(value);
         }
         
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             if (value == null)
                 return null;

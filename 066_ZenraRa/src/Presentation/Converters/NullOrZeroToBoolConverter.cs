@@ -12,7 +12,7 @@ namespace ZenraRa.Presentation.Converters
         /// Gives true only for a numeric value other than zero. Bool, char, string and every other
         /// type give false.
         /// </summary>
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Boxing turns a nullable into either null or a plain boxed value. Null therefore
             // never matches these tests and ends at false, and a plain byte already matches here.
@@ -109,7 +109,7 @@ namespace ZenraRa.Presentation.Converters
             return false;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

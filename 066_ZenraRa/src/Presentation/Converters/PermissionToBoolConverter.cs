@@ -8,7 +8,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class PermissionToBoolConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // The whole string is passed as one name, without the comma and "=" handling of
             // AccessPermissionToVisibilityConverter.
@@ -20,7 +20,7 @@ namespace ZenraRa.Presentation.Converters
             return ApplicationAccessService.GetAccess(permission);
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

@@ -13,7 +13,7 @@ namespace ZenraRa.Presentation.Converters
     /// </summary>
     public class PermissionToVisibilityConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             if (value is string)
             {
@@ -38,7 +38,7 @@ namespace ZenraRa.Presentation.Converters
             return Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             throw new NotSupportedException();
         }
@@ -56,6 +56,31 @@ namespace ZenraRa.Presentation.Converters
                 this.Value = value;
                 this.IsTrue = isTrue;
             }
+
+            /// <summary>
+            /// How the entry joins the entries before it; null on the first entry.
+            /// </summary>
+            public OperatorDataType? Operator { get; set; }
+
+            public PermissionToCheck(string value, OperatorDataType? operatorDataType, bool isTrue)
+                : this(value, isTrue)
+            {
+                this.Operator = operatorDataType;
+            }
+
+            public enum OperatorDataType
+            {
+                AND
+            }
+        }
+
+        /// <summary>
+        /// True when every entry matches the current user, the entries being joined with AND; for
+        /// example "A" then AND "B" holds only when the user has both.
+        /// </summary>
+        public static bool CheckPermissionWithall(List<PermissionToCheck> permissionsToCheck)
+        {
+            return permissionsToCheck.All(a => WelnoTix.Resources.Services.Hierarchy.AuthorizationHierarchy.CURRENTUSER.CheckPermission(a.Value) == a.IsTrue);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class RemoveNewLineConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Without a parameter, only strings and StringBuilders lose their newlines.
             // Environment.NewLine is "\r\n" on Windows, so a lone "\n" stays. Other values are
@@ -39,7 +39,7 @@ namespace ZenraRa.Presentation.Converters
             return GetPropertyText(viewModel, property);
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

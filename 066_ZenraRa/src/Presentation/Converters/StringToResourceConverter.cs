@@ -9,7 +9,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class StringToResourceConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Reads the text as base 2, so "101" gives 5. Characters other than 0 and 1 throw
             // FormatException. A 32-digit string starting with 1 gives a negative number.
@@ -22,7 +22,7 @@ namespace ZenraRa.Presentation.Converters
             return null;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

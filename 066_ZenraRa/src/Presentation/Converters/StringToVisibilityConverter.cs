@@ -8,7 +8,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class StringToVisibilityConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Any other value is visible only when it is a string containing a non-whitespace
             // character. For an Exception, the parameter must be a boxed bool, because a null or
@@ -20,7 +20,7 @@ namespace ZenraRa.Presentation.Converters
             else return Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
             return null;
         }

@@ -6,7 +6,7 @@ namespace ZenraRa.Presentation.Converters
 {
     public class SumValueMultiConverter : IMultiValueConverter
     {
-        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
+        public object Convert(object[] values, System.Type targetType, object parameter, CultureInfo culture)
         {
             // Only int values add to the sum, and null or any other type counts as 0. For example,
             // {2, null, 3, "4"} gives 5.
@@ -21,7 +21,7 @@ namespace ZenraRa.Presentation.Converters
             return sum;
         }
 
-        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
+        public object[] ConvertBack(object value, System.Type[] targetTypes, object parameter, CultureInfo culture)
         {
             return null;
         }

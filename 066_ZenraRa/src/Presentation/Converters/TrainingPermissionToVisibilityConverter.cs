@@ -11,7 +11,7 @@ namespace ZenraRa.Presentation.Converters
     /// </summary>
     public class TrainingPermissionToVisibilityConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             // Any other value, including null, collapses the element.
             if (value is AuthorizationHierarchy aut)
@@ -19,7 +19,7 @@ namespace ZenraRa.Presentation.Converters
             return Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             throw new NotSupportedException();
         }

@@ -11,7 +11,7 @@ namespace ZenraRa.Presentation.Converters
     /// </summary>
     public class ValidationErrorToVisibilityConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             bool res = false;
             // Accepts only a Validation array or a single Validation; a null value throws
@@ -32,7 +32,7 @@ namespace ZenraRa.Presentation.Converters
             return res ? Visibility.Visible : Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             throw new NotSupportedException();
         }

@@ -9,7 +9,7 @@ namespace ZenraRa.Presentation.Converters
     /// </summary>
     public class ValidationToStringConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             // A null value throws NullReferenceException here.
             if (value.GetType() == typeof(Validation))
@@ -22,7 +22,7 @@ namespace ZenraRa.Presentation.Converters
             }
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             throw new NotSupportedException();
         }

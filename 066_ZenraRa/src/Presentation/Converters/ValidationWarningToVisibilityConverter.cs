@@ -10,7 +10,7 @@ namespace ZenraRa.Presentation.Converters
     /// </summary>
     class ValidationWarningToVisibilityConverter : IValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object Convert(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             bool res = false;
             // Null throws here; an array is visible if any entry is an invalid level-1 validation.
@@ -29,7 +29,7 @@ namespace ZenraRa.Presentation.Converters
             return res ? Visibility.Visible : Visibility.Collapsed;
         }
 
-        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        public object ConvertBack(object value, System.Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             throw new NotSupportedException();
         }

@@ -6,10 +6,8 @@ using System.IO;
 using System.Windows.Media;
 using System.Windows;
 using WebSupergoo.ABCpdf9;
-using WebSupergoo.ABCpdf9.Atoms;
 using System.Windows.Threading;
 using System.Diagnostics;
-using WebSupergoo.ABCpdf9.Objects;
 
 namespace ZenraRa.Printing.Pdf
 {

@@ -22,7 +22,7 @@ namespace ZenraRa.Reflection.Attributes
 			return propertyInfo.GetCustomAttribute<PropertyMappingAttribute>();
 		}
 
-		public static IDictionary<string, string> GetMappingsFrom(Type t)
+		public static IDictionary<string, string> GetMappingsFrom(System.Type t)
 		{
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
 			PropertyInfo[] properties = t.GetProperties();

@@ -48,7 +48,7 @@ namespace ZenraRa.Reflection.Attributes
 			return Enumerable.ToList(propertyInfo.GetCustomAttributes<ResxMappingAttribute>());
 		}
 
-		public static IDictionary<string, List<ResxMappingAttribute>> GetMappingsFrom(Type t)
+		public static IDictionary<string, List<ResxMappingAttribute>> GetMappingsFrom(System.Type t)
 		{
 			Dictionary<string, List<ResxMappingAttribute>> dictionary = new Dictionary<string, List<ResxMappingAttribute>>();
 			PropertyInfo[] properties = t.GetProperties();

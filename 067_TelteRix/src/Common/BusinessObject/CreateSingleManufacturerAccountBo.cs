@@ -42,6 +42,15 @@ namespace TelteRix.Common.BusinessObject
         /// Carries no validation rule.
         /// </summary>
         public bool IsInserted { get; set; }
+
+        /// <summary>
+        /// The client account row, in the column layout the security service reads.
+        /// </summary>
+        public string[] Account { get; set; }
+
+        public string AgoraAccount { get; set; }
+
+        public string AgoraPassword { get; set; }
         #endregion
     }
 }

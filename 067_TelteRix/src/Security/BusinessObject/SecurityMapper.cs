@@ -35,6 +35,11 @@ namespace TelteRix.Security.BusinessObject
             cfg.CreateMap<UsersByFilterDto, UsersByFilterBo>().ReverseMap();
             cfg.CreateMap<UserSessionDto, UserSessionBo>().ReverseMap();
             cfg.CreateMap<UserTokensDto, UserTokensBo>().ReverseMap();
+            // The log-on request and its answer; the answer nests the user, its roles and tokens
+            // mapped above, and the solo product's answer.
+            cfg.CreateMap<AuthenticateParamDto, AuthenticateParamBo>().ReverseMap();
+            cfg.CreateMap<SoloAuthenticationDto, SoloAuthenticationBo>().ReverseMap();
+            cfg.CreateMap<AuthenticationDto, AuthenticationBo>().ReverseMap();
         }
     }
 }

@@ -50,8 +50,6 @@ namespace TelteRix.Validation.Client
         /// </summary>
         public bool UppercaseFirst
         {
-            // The property initializer sets true, but both constructors default uppercaseFirst to
-            // false and do not assign it, so a new instance keeps true.
             get; set;
         } = true;
 
@@ -60,7 +58,7 @@ namespace TelteRix.Validation.Client
         /// </summary>
         public string Message
         {
-            // Message has only a getter and neither constructor sets it, so it stays null.
+            // The message of the validation info given at construction.
             get;
         }
         #endregion
@@ -75,8 +73,9 @@ namespace TelteRix.Validation.Client
         /// <param name="uppercaseFirst">Indicate if the first character of the message should be capitalized.</param>
         public PropertyValidationInfoSummary(string propertyName, string title,
             PropertyValidationInfo propertyValidationInfo, bool uppercaseFirst = false)
+            : this(propertyName, propertyValidationInfo, uppercaseFirst)
         {
-
+            Title = title;
         }
             
         /// <summary>
@@ -88,7 +87,10 @@ namespace TelteRix.Validation.Client
         public PropertyValidationInfoSummary(string propertyName, PropertyValidationInfo propertyValidationInfo,
            bool uppercaseFirst = false)
         {
-
+            FrameworkElementName = propertyName;
+            PropertyValidationInfo = propertyValidationInfo;
+            UppercaseFirst = uppercaseFirst;
+            Message = propertyValidationInfo?.Message;
         }
         #endregion
         

@@ -10,21 +10,21 @@ namespace ZenraRa.Presentation.Wpf.UI
         public string EditPermissionName { get; set; }
 
         /// <summary>
-        /// An empty or null permission name grants access. Otherwise the indexer on RuleLoaded
-        /// decides, and "== true" keeps the comparison valid if it returns a nullable bool.
+        /// An empty or null permission name grants access. Otherwise the user's permission manager
+        /// decides.
         /// </summary>
         public bool EditPermission(IBaseFoundation iBaseFoundation)
         {
             if (string.IsNullOrEmpty(EditPermissionName))
                 return true;
-            return iBaseFoundation.CustomInformation.RuleLoaded[EditPermissionName] == true;
+            return iBaseFoundation.GetUserPermissionManager().CheckPermission(EditPermissionName) == true;
         }
 
         public bool IsReadOnlyPermission(IBaseFoundation iBaseFoundation)
         {
             if (string.IsNullOrEmpty(ReadOnlyPermissionName))
                 return true;
-            return iBaseFoundation.CustomInformation.RuleLoaded[ReadOnlyPermissionName] == true;
+            return iBaseFoundation.GetUserPermissionManager().CheckPermission(ReadOnlyPermissionName) == true;
         }
 
 

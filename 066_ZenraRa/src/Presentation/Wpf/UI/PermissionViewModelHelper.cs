@@ -42,7 +42,7 @@ namespace ZenraRa.Presentation.Wpf.UI
         /// Works from the type, so it can be checked before a view model is created. Without the
         /// attribute, access is granted; otherwise read or edit permission is enough.
         /// </summary>
-        public static bool IsAnyAccessPermission(Type typeViewModel, IBaseFoundation iBaseFoundation)
+        public static bool IsAnyAccessPermission(System.Type typeViewModel, IBaseFoundation iBaseFoundation)
         {
             var attributs = typeViewModel.GetCustomAttributes(typeof(PermissionAttribute), true);
             if (attributs == null || attributs.Count() == 0)

@@ -15,7 +15,7 @@ namespace ZenraRa.Presentation.Wpf.Validators
 		/// </summary>
 		public static bool IsValid(this DependencyObject obj)
 		{
-			return Validation.GetHasError(obj) == false;
+			return System.Windows.Controls.Validation.GetHasError(obj) == false;
 		}
 		public static IEnumerable<ValidationError> GetErrors(this DependencyObject obj)
 		{

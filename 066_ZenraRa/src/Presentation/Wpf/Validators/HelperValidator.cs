@@ -1,4 +1,3 @@
-using Valtador.Server.Api.Common.Contracts.Miscellaneous.Dtos;
 using TelteRix.Validation.Client;
 using System;
 using System.Collections.Generic;
@@ -39,7 +38,7 @@ namespace ZenraRa.Presentation.Wpf.Validators
 			Brush brush = null;
 
 			// ValidatorInfos must not be null, because Where throws on a null source.
-			foreach (var item in ValidatorInfos.Where(i => i.HasError))
+			foreach (var item in ValidatorInfos.Where(i => i.PropertyValidationInfo != null))
 			{
 				// Switching on a constant always reaches default, so every error row uses
 				// RequiredFieldBrush.
@@ -51,7 +50,7 @@ namespace ZenraRa.Presentation.Wpf.Validators
 				}
 
 
-				SetvalidationInfoSummary(stackPanel, brush, string.Empty, item.Message.Message);
+				SetvalidationInfoSummary(stackPanel, brush, string.Empty, item.Message);
 			}
 		}
 
@@ -72,7 +71,7 @@ namespace ZenraRa.Presentation.Wpf.Validators
 
 			// Only the first failing entry is surfaced. With none failing, key and message are
 			// reset to null so the control shows no error.
-			var oftheRequiredProperty = validators.FirstOrDefault(i => i.HasError == true);
+			var oftheRequiredProperty = validators.FirstOrDefault(i => i.PropertyValidationInfo != null);
 
 			if (oftheRequiredProperty == null)
 			{
@@ -82,8 +81,8 @@ namespace ZenraRa.Presentation.Wpf.Validators
 			else
 			{
 
-				iValidatorUserControl.ValidationKey = oftheRequiredProperty.Property.Name;
-				iValidatorUserControl.ValidationMessage = oftheRequiredProperty.Message.Message;
+				iValidatorUserControl.ValidationKey = oftheRequiredProperty.FrameworkElementName;
+				iValidatorUserControl.ValidationMessage = oftheRequiredProperty.Message;
 			}
 
 		}

@@ -20,4 +20,13 @@ public interface IValidatorUserControl
     IEnumerable<PropertyValidationInfoSummary> PropertyValidationInfoSummaries { get; set; }
     bool IsLockedValidateOnError { get; set; }
     bool? IsReadOnly { get; set; }
+    /// <summary>
+    /// The brush that error rows of the validation summary are drawn in.
+    /// </summary>
+    Brush RequiredFieldBrush { get; }
+    /// <summary>
+    /// The property and message of the first failing validation; null when none fails.
+    /// </summary>
+    string ValidationKey { get; set; }
+    string ValidationMessage { get; set; }
 }

@@ -6,14 +6,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using Dorritix.SmartClient.Resources.ResourcesManagement;
 using TelteRix.Validation.Client;
-using Dorritix.SmartClient.Framework.Extensions;
-using ZenraRa.Presentation.Wpf.Controls.Grids;
-using SolmisResources.Application;
-using SolmisResources.Application.Types;
-using SolmisResources.Application.Languages;
 using ZenraRa.Presentation.Wpf.Validators;
+using GalaSoft.MvvmLight.Command;
 
 namespace ZenraRa.Presentation.Wpf.Controls.Cards
 {
@@ -238,7 +233,7 @@ namespace ZenraRa.Presentation.Wpf.Controls.Cards
                 // afterwards, so every binding to ClickExpand shares one command. The command
                 // parameter is ignored.
                 if (this.clickExpandCommand == null)
-                    this.clickExpandCommand = new RelayCommand(q => OnClickExpand());
+                    this.clickExpandCommand = new RelayCommand<object>(q => OnClickExpand());
                 return this.clickExpandCommand;
             }
         }

@@ -149,6 +149,15 @@ namespace ZenraRa.Presentation.Wpf.Controls.Cards
             }
         }
 
+        public Brush RequiredFieldBrush
+        {
+            get { return Brushes.Red; }
+        }
+
+        public string ValidationKey { get; set; }
+
+        public string ValidationMessage { get; set; }
+
         public override void OnApplyTemplate()
         {
             base.OnApplyTemplate();

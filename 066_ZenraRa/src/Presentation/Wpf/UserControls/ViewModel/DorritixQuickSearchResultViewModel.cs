@@ -1,15 +1,12 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
-using WelnoTix.Popup;
-using WelnoTix.Popup.TabControls;
+using CommonServiceLocator;
 using ZenraRa;
 using ZenraRa.Messages;
-using ZenraRa.Presentation.Wpf.UserControls.Model;
 using ZenraRa.QuickSearch;
 using ZenraRa.Reflection;
+using ZenraRa.Extensions;
 using ZenraRa.Utilities;
-using ZenraRa.Window;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -363,9 +360,9 @@ namespace ZenraRa.Presentation.Wpf.UserControls.ViewModel
             if (SearchResultsTypeResults == null) return;
             // Returning early means the null check below never fires for an ID that is not
             // present.
-            if (SearchResultsTypeResults.Any(resultDto => resultDto.ID == message.Id) == false) return;
+            if (SearchResultsTypeResults.Any(resultDto => resultDto.UniqueId == message.Id) == false) return;
 
-            SearchResults formatResult = SearchResultsTypeResults.FirstOrDefault(resultDto => resultDto.ID == message.Id);
+            SearchResults formatResult = SearchResultsTypeResults.FirstOrDefault(resultDto => resultDto.UniqueId == message.Id);
             Validate.IsNotNull(formatResult, "Search results is null.");
 
             SearchResultsTypeResults.Remove(formatResult);
@@ -378,9 +375,9 @@ namespace ZenraRa.Presentation.Wpf.UserControls.ViewModel
         private void OnRefreshSearchResultsMessage(RefreshSearchResultsMessage message)
         {
             if (SearchResultsTypeResults == null || SearchResultsTypeResults.Any() == false) return;
-            if (SearchResultsTypeResults.Any(resultDto => resultDto.ID == message.Id) == false) return;
+            if (SearchResultsTypeResults.Any(resultDto => resultDto.UniqueId == message.Id) == false) return;
 
-            SearchResults formatResult = SearchResultsTypeResults.FirstOrDefault(resultDto => resultDto.ID == message.Id);
+            SearchResults formatResult = SearchResultsTypeResults.FirstOrDefault(resultDto => resultDto.UniqueId == message.Id);
             Validate.IsNotNull(formatResult, "Search results is null.");
 
             SearchResultsTypeResults.Remove(formatResult);

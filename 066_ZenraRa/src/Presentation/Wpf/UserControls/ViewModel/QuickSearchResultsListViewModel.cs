@@ -1,18 +1,7 @@
-using WelnoTix.Core;
-using WelnoTix.Core.Services;
-using WelnoTix.Presentation.Wpf.Services;
-using WelnoTix.Presentation.Wpf.ToolTipCommandBar;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using ZenraRa.Core.Base.Common.Entities;
-using ZenraRa.Core.Base.Common.Entities.EntityCodes;
-using ZenraRa.Presentation.Wpf.Components.QuickSearchResults;
-using ZenraRa.Presentation.Wpf.Controls.Containers.TabToolTip.TabToolTipInfo;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using System.Collections.Generic;
-using ZenraRa.Resources;
-using ZenraRa.Resources.Strings;
 using ZenraRa.QuickSearch;
-using ZenraRa.Controller;
 
 namespace ZenraRa.Presentation.Wpf.UserControls.ViewModel
 {

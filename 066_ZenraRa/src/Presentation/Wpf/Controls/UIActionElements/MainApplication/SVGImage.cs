@@ -16,6 +16,11 @@ namespace ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication
         }
 
         /// <summary>
+        /// True when the Content is shown in the designer only.
+        /// </summary>
+        public bool ContentDesignTimeOnly { get; set; }
+
+        /// <summary>
         /// Registered with a null default, so the key is null until something sets it through the
         /// property system.
         /// </summary>

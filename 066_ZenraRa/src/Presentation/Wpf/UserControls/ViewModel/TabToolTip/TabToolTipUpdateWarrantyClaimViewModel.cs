@@ -81,7 +81,7 @@ namespace ZenraRa.Presentation.Wpf.UserControls.ViewModel.TabToolTip
         /// but not read, so the other fields keep their defaults unless they are assigned
         /// elsewhere.
         /// </summary>
-        public void Initialize(System.Resources.ResourceManager resourceManager, string title, TelteRix.Warranty.BusinessObject.WarrantyClaimBo warrantyClaimDto)
+        public void Initialize(System.Resources.ResourceManager resourceManager, string title, TelteRix.PublicOrchestrator.BusinessObject.WarrantyClaimBo warrantyClaimDto)
         {
             SubTitle = title;
         }

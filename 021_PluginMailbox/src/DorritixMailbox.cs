@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Windows;
+using ZenraRa.Business;
+using ZenraRa.Extensibility;
+
+namespace PluginMailbox
+{
+	/// <summary>
+	/// Entry point of the mailbox plugin: the shell creates it with its foundation and reaches the
+	/// plugin's message manager through it. The plugin holds no widget, resource, item manager or
+	/// user setting.
+	/// </summary>
+	public class DorritixMailbox : IPlugin
+	{
+		/// <summary>
+		/// The base foundation
+		/// </summary>
+		public static IBaseFoundation DorritixBaseFoundation { get; set; }
+
+		public MessageManagerBase MessageManager { get; private set; }
+
+		public DorritixMailbox(IBaseFoundation baseFoundation)
+		{
+			DorritixBaseFoundation = baseFoundation;
+			this.MessageManager = new MessageManager(this);
+		}
+
+		public IEnumerable<IWidget> GetWidget()
+		{
+			return null;
+		}
+
+		public ResourceDictionary GetResourceDictionary()
+		{
+			return null;
+		}
+
+		public IItemManager GetItemManager()
+		{
+			return null;
+		}
+
+		public MessageManagerBase GetMessageManager()
+		{
+			return this.MessageManager;
+		}
+
+		/// <summary>
+		/// The message manager subscribes again each time permissions change.
+		/// </summary>
+		public void OnUserPermissionChanged()
+		{
+			this.MessageManager.Initialize();
+		}
+
+		public void OnMainWindowLoaded(Window mainWindow)
+		{
+		}
+
+		public void OnUserLoggedOut()
+		{
+		}
+
+		public void OnApplicationClosing()
+		{
+		}
+
+		public void ResetUIUserSettings()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace ZenraRa.Printing.Pdf.PrinterInfo
+{
+    /// <summary>
+    /// The failure details of a printed report: IRIS pairs, free text, or none.
+    /// </summary>
+    public interface IFailureInfo
+    {
+    }
+}

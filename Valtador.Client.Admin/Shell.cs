@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.Threading.Tasks;
+using CommonServiceLocator;
+using GalaSoft.MvvmLight.Ioc;
+using TelteRix.Cache;
+using TelteRix.Helper;
+using TelteRix.Proxies;
+using TelteRix.Security.BusinessObject;
+using Valtador.Server.Api.AfterSales.Orchestrator.Contracts;
+using Valtador.Server.Api.Bulletin.Contracts;
+using Valtador.Server.Api.Documentation.Contracts;
+using Valtador.Server.Api.File.Contracts;
+using Valtador.Server.Api.Flash.Contracts;
+using Valtador.Server.Api.Log.Contracts;
+using Valtador.Server.Api.Mandate.Contracts;
+using Valtador.Server.Api.Notification.Contracts;
+using Valtador.Server.Api.Planning.Contracts;
+using Valtador.Server.Api.Printing.Contracts;
+using Valtador.Server.Api.Referential.Contracts;
+using Valtador.Server.Api.Security.Contracts;
+using Valtador.Server.Api.Support.Contract;
+using Valtador.Server.Api.Translation.Contract;
+using Valtador.Server.Intervention.Contracts;
+using Valtador.Server.Order.Contracts;
+using Valtador.Server.PublicOrchestrator.Contracts;
+using Valtador.Server.Warranty.Contracts;
+using ZenraRa.Extensibility;
+
+namespace Valtador.Client.Admin
+{
+    /// <summary>
+    /// What the shell does before and after its window: the services that the parts resolve through the
+    /// service locator, the login and the plug-ins.
+    /// </summary>
+    public static class Shell
+    {
+        /// <summary>
+        /// Registers in MvvmLight's SimpleIoc, behind the service locator, the cache manager and a client
+        /// for each back-end service, each at its own name under the back-end address.
+        /// </summary>
+        public static void RegisterServices(string backEndAddress)
+        {
+            ServiceLocator.SetLocatorProvider(() => SimpleIoc.Default);
+            SimpleIoc.Default.Reset();
+            MapperHelper.Configure();
+
+            SimpleIoc.Default.Register<ICacheManager>(() => new CacheManager());
+
+            RegisterApi<IApiAfterSalesOrchestrator>(backEndAddress, "AfterSalesOrchestrator");
+            RegisterApi<IApiBulletin>(backEndAddress, "Bulletin");
+            RegisterApi<IApiDocumentation>(backEndAddress, "Documentation");
+            RegisterApi<IApiFile>(backEndAddress, "File");
+            RegisterApi<IApiFlash>(backEndAddress, "Flash");
+            RegisterApi<IApiLog>(backEndAddress, "Log");
+            RegisterApi<IApiMandate>(backEndAddress, "Mandate");
+            RegisterApi<IApiNotification>(backEndAddress, "Notification");
+            RegisterApi<IApiPlanning>(backEndAddress, "Planning");
+            RegisterApi<IApiPrinting>(backEndAddress, "Printing");
+            RegisterApi<IApiReferential>(backEndAddress, "Referential");
+            RegisterApi<IApiSecurity>(backEndAddress, "Security");
+            RegisterApi<IApiSupport>(backEndAddress, "Support");
+            RegisterApi<IApiTranslation>(backEndAddress, "Translation");
+
+            SimpleIoc.Default.Register<IInterventionService>(() => new ProxyIntervention(new BasicHttpBinding(), Endpoint(backEndAddress, "Intervention")));
+            SimpleIoc.Default.Register<IWarrantyService>(() => new ProxyWarranty(new BasicHttpBinding(), Endpoint(backEndAddress, "Warranty")));
+            SimpleIoc.Default.Register<IOrderService>(() => new ProxyOrder(new BasicHttpBinding(), Endpoint(backEndAddress, "Order")));
+            SimpleIoc.Default.Register<IManufacturerOrchestratorService>(() => new ProxyManufacturerOrchestrator(new BasicHttpBinding(), Endpoint(backEndAddress, "ManufacturerOrchestrator")));
+            SimpleIoc.Default.Register<Agora.Mandate.Contracts.IValtadorMandateService>(() => new ProxyMandate(new BasicHttpBinding(), Endpoint(backEndAddress, "Mandate")));
+            SimpleIoc.Default.Register<Valtador.Server.Printing.Contracts.IPrintingService>(() => new ProxyPrinting(new BasicHttpBinding(), Endpoint(backEndAddress, "Printing")));
+        }
+
+        /// <summary>
+        /// Sends the log-on and password to the security service; the answer says whether the user may log in.
+        /// </summary>
+        public static Task<AuthenticationBo> LoginAsync(string logOn, string password, Guid machineKey)
+        {
+            return SecurityRepository.AuthenticateParameter(new AuthenticateParamBo
+            {
+                ClientVersion = typeof(Shell).Assembly.GetName().Version.ToString(),
+                LogOn = logOn,
+                Password = password,
+                MachineKey = machineKey.ToString(),
+                ComputerName = Environment.MachineName,
+                SessionName = Environment.UserName
+            });
+        }
+
+        /// <summary>
+        /// Creates each plug-in with the shell as its foundation.
+        /// </summary>
+        public static List<IPlugin> CreatePlugins(IBaseFoundation foundation)
+        {
+            return new List<IPlugin>
+            {
+                new PluginMailbox.DorritixMailbox(foundation)
+            };
+        }
+
+        private static void RegisterApi<T>(string backEndAddress, string serviceName) where T : class
+        {
+            SimpleIoc.Default.Register<T>(() => RefitExtensions.For<T>(new Uri(new Uri(backEndAddress), serviceName).ToString()));
+        }
+
+        private static EndpointAddress Endpoint(string backEndAddress, string serviceName)
+        {
+            return new EndpointAddress(new Uri(new Uri(backEndAddress), serviceName));
+        }
+    }
+}
