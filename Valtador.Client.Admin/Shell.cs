@@ -2,12 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using AutoMapper;
 using CommonServiceLocator;
 using GalaSoft.MvvmLight.Ioc;
+using TelteRix.Bulletin.BusinessObject;
 using TelteRix.Cache;
+using TelteRix.Documentation.BusinessObject;
+using TelteRix.File.BusinessObject;
 using TelteRix.Helper;
+using TelteRix.Log;
 using TelteRix.Proxies;
+using TelteRix.PublicOrchestrator.BusinessObject;
+using TelteRix.Referential.BusinessObject;
 using TelteRix.Security.BusinessObject;
+using TelteRix.Support.BusinessObject;
 using Valtador.Server.Api.AfterSales.Orchestrator.Contracts;
 using Valtador.Server.Api.Bulletin.Contracts;
 using Valtador.Server.Api.Documentation.Contracts;
@@ -45,6 +53,18 @@ namespace Valtador.Client.Admin
             ServiceLocator.SetLocatorProvider(() => SimpleIoc.Default);
             SimpleIoc.Default.Reset();
             MapperHelper.Configure();
+            Mapper.Reset();
+            Mapper.Initialize(cfg =>
+            {
+                BulletinMapper.Configure(cfg);
+                DocumentationMapper.Configure(cfg);
+                FileMapper.Configure(cfg);
+                LogMapper.Configure(cfg);
+                PublicOrchestratorMapper.Configure(cfg);
+                ReferentialMapper.Configure(cfg);
+                SecurityMapper.Configure(cfg);
+                SupportMapper.Configure(cfg);
+            });
 
             SimpleIoc.Default.Register<ICacheManager>(() => new CacheManager());
 

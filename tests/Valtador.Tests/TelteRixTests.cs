@@ -12,6 +12,7 @@ using TelteRix.Proxies;
 using TelteRix.Security.BusinessObject;
 using Valtador.Server.Api.Log.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Referential.Contracts;
+using Valtador.Server.Api.Security.Contracts;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using Xunit;
@@ -82,6 +83,30 @@ namespace Valtador.Tests
                 Assert.Equal("?manufacturerId=7&countryCode=FR", server.Query);
                 Assert.Equal("EUR", settings["Currency"]);
                 Assert.Equal(2, settings.Count);
+            }
+        }
+
+        [Fact]
+        public async Task SecurityRepository_AuthenticateParameter_SendsTheLogOnToTheSecurityClientAndMapsTheAnswer()
+        {
+            using (var server = new LoopbackServer("{\"IsAuth\":true,\"CanLogin\":false,\"UserDto\":{\"UserCode\":\"U1\"},\"RoleDtos\":[{\"RoleName\":\"Admin\"}]}"))
+            {
+                var api = RefitExtensions.For<IApiSecurity>(server.BaseAddress);
+                Assert.Equal("Refit.Implementation.GeneratedValtador_Server_Api_Security_Contracts+ValtadorServerApiSecurityContractsIApiSecurity", api.GetType().FullName);
+                ServiceLocator.SetLocatorProvider(() => new SingleServiceLocator(api));
+                Mapper.Reset();
+                Mapper.Initialize(SecurityMapper.Configure);
+
+                var answer = await SecurityRepository.AuthenticateParameter(new AuthenticateParamBo { LogOn = "U1", Password = "pw", MachineKey = "M1" });
+
+                Assert.Equal("POST", server.Method);
+                Assert.Equal("/AuthenticateParameter", server.Path);
+                Assert.Contains("\"LogOn\":\"U1\"", server.Body);
+                Assert.Contains("\"MachineKey\":\"M1\"", server.Body);
+                Assert.True(answer.IsAuth);
+                Assert.False(answer.CanLogin);
+                Assert.Equal("U1", answer.UserDto.UserCode);
+                Assert.Equal("Admin", Assert.Single(answer.RoleDtos).RoleName);
             }
         }
 

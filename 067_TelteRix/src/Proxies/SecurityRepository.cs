@@ -733,9 +733,8 @@ namespace TelteRix.Proxies
             var paramDto = Mapper.Map<UserDto>(userDto);
             // These two values are set after mapping, so the mapper cannot overwrite them and they
             // win over whatever the BO held.
-            // UserDto of the security contract holds neither ClientId nor Ip.
-            //paramDto.ClientId = clientId;
-            //paramDto.Ip = Utility.GetLocalIpAddress();
+            paramDto.ClientId = clientId;
+            paramDto.Ip = Utility.GetLocalIpAddress();
             var serviceClient = Api.ApiRefitClientTools.GetSecurity();
             var result = await serviceClient.CreateUser(JwtStorage.GetToken(), paramDto);
             return Mapper.Map<UserBo>(result);

@@ -6,6 +6,8 @@ namespace Valtador.Server.Api.Security.Contracts.Dto
     public class UserDto
     {
         public string UserCode { get; set; }
+        public string ClientId { get; set; }
+        public string Ip { get; set; }
         public string ATSCode { get; set; }
         /// <summary>
         /// Holds a password value, so keep it out of logs; ToString leaves it out on purpose.
