@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Valtador.Client.Common.Business.BusinessObject.Security;
+using TelteRix.Security.BusinessObject;
 using Valtador.Server.Security.Contracts.Dto;
 using AutoMapper;
 using TelteRix.Intervention.BusinessObject;
@@ -8,7 +8,6 @@ using TelteRix.Intervention.BusinessObject;
 namespace Valtador.Client.Common.Business.Map
 {
     using global::AutoMapper;
-    using Valtador.Client.Common.Business.BusinessObject.Invoice;
     using Valtador.Server.Common.Contracts.DataTransferObjects;
     using System;
     using Valtador.Server.Security.Contracts.Dto;

@@ -1,7 +1,7 @@
 namespace Valtador.Client.Common.Business.Repositories
 {
     using GalaSoft.MvvmLight.Messaging;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using ZenraRa;
     using ZenraRa.Messages;
     using ZenraRa.Printing;
@@ -14,7 +14,6 @@ namespace Valtador.Client.Common.Business.Repositories
     using Valtador.Server.Common.Contracts.DataTransferObjects;
     using Valtador.Server.Printing.Contracts;
     using Valtador.Server.Printing.Contracts.Dtos;
-    using Valtador.ClientServer.Framework.Repository;
 
     public abstract class AbstractPrintingRepository
     { 

@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using ZenraRa.Reflection.Attributes;
 using TelteRix.Cache;
 using TelteRix.Validation.Client;

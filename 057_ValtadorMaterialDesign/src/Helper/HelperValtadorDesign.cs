@@ -1,4 +1,5 @@
 using Valtador.MaterialDesign.Componants.Forms;
+using WelnoTix.Presentation.Wpf.Controls;
 using System;
 using System.Collections.Generic;
 using System.Linq;

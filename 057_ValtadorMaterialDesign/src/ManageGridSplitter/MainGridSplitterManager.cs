@@ -9,6 +9,8 @@ using System.Windows.Controls;
 
 namespace Valtador.MaterialDesign.ManageGridSplitter
 {
+    using Settings = ZenraRa.Properties.Settings;
+
     /// <summary>
     /// Keeps the left (column 0) and right (column 2) widths of splitGrid per view, keyed by the
     /// control's type name, in Settings and in per-user isolated storage files.

@@ -1,10 +1,7 @@
-using Microsoft.Practices.ServiceLocation;
-using Valtador.Common.Bo.Api;
+using CommonServiceLocator;
 using Valtador.MaterialDesign.Componants;
-using Valtador.MaterialDesign.Componants.UI;
 using System.Windows;
 using System.Windows.Controls;
-using Valtador.MaterialDesign.ManageSearchCriteria.Map;
 using Telerik.Windows.Data;
 using Telerik.Windows.DragDrop;
 using Telerik.Windows.DragDrop.Behaviors;

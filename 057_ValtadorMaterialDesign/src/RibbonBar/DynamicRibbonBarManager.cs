@@ -1,4 +1,5 @@
 using WelnoTix.DiagnosticsDebug;
+using WelnoTix.Presentation.Wpf.Controls;
 using Valtador.MaterialDesign.Componants.Forms;
 using Valtador.MaterialDesign.Helper;
 using Valtador.MaterialDesign.Properties;

@@ -1,5 +1,3 @@
-using Valtador.MaterialDesign.Applicatif;
-using Valtador.MaterialDesign.Constant;
 using Valtador.MaterialDesign.Settings;
 using System.Windows;
 using System.Windows.Controls;

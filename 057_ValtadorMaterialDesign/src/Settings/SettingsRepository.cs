@@ -1,5 +1,4 @@
 using PhoneNumbers;
-using Valtador.MaterialDesign.Constant;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Proxies;
 using System.Collections.Generic;

@@ -11,6 +11,10 @@ namespace ZenraRa.Helpers
         /// </summary>
         public static void ForEach<T>(this IEnumerable<T> enumerable, Action<T> action)
         {
+            foreach (var item in enumerable)
+            {
+                action(item);
+            }
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace ZenraRa.Helpers
 {
     public static class EmailHelper
@@ -15,7 +17,7 @@ namespace ZenraRa.Helpers
 
         public static bool IsMatchEmail(string emailAdddress)
         {
-            return true;
+            return Regex.IsMatch(emailAdddress, rgxMailValue);
         }
     }
 }

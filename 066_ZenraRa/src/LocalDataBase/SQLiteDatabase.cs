@@ -24,6 +24,7 @@ namespace ZenraRa.LocalDataBase
         /// </summary>
         public SQLiteDatabase(String inputFile)
         {
+            m_dbConnection = String.Format("Data Source={0}", inputFile);
         }
 
         public SQLiteDatabase(Dictionary<string, string> connectionOpts)
@@ -37,12 +38,32 @@ namespace ZenraRa.LocalDataBase
 
         public DataTable GetDataTable(string sql)
         {
-            return null;
+            var dataTable = new DataTable();
+            using (var connection = new SQLiteConnection(m_dbConnection))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                using (var reader = command.ExecuteReader())
+                {
+                    dataTable.Load(reader);
+                }
+            }
+            return dataTable;
         }
 
+        /// <summary>
+        /// Returns the number of rows that the statement changed.
+        /// </summary>
         public int ExecuteNonQuery(string sql)
         {
-            return 0;
+            using (var connection = new SQLiteConnection(m_dbConnection))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                {
+                    return command.ExecuteNonQuery();
+                }
+            }
         }
 
         public void AddTranslations(IEnumerable<TranslationBo> translations)

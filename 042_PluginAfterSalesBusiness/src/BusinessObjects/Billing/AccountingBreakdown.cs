@@ -1,5 +1,6 @@
 using System;
 using Valtador.ClientServer.Framework.Enums;
+using TelteRix.Helper;
 using Telerik.Windows.Data;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing;

@@ -1,6 +1,4 @@
-using ZenraRa.CshResourcesNamespace;
 using TelteRix.Helper;
-using ResourceFramework.CshResourcesNamespace;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;

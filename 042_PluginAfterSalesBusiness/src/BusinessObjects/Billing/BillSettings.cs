@@ -1,4 +1,3 @@
-using ZenraRa.CshResourcesNamespace;
 using TelteRix.Helper;
 using System;
 using System.ComponentModel;

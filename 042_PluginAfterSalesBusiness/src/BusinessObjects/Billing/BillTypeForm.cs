@@ -1,5 +1,4 @@
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Helpers;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {

@@ -1,5 +1,3 @@
-using ResourceFramework.CshResourcesNamespace;
-using ZenraRa.CshResourcesNamespace;
 using TelteRix.Helper;
 using System;
 using System.ComponentModel;

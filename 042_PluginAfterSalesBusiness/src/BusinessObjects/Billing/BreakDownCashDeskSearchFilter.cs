@@ -1,5 +1,4 @@
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Helpers;
 using System;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing

@@ -1,15 +1,7 @@
 using System;
-using AfterSales.StockContracts.Operations;
-using AfterSales.StockContracts.Dtos.Operations;
 using System.Runtime.CompilerServices;
 using TelteRix.Helper;
-using AfterSales.ReferentialContractsDtos.Common;
-using TelteRix.TransformResult;
-using MemoryManager = Microsoft.Practices.ServiceLocation;
-using AfterSales.Server.Referential.Contracts.Common;
-using Valtador.Client.Common.Session;
-using Valtador.ClientServer.Framework.Exceptions;
-using ResourceExpert.Framework.Core;
+using MemoryManager = CommonServiceLocator;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {
@@ -17,7 +9,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
     /// Bank transfer export parameters, identified by AtsCode and BankId, carrying the account
     /// references used for the transfer.
     /// </summary>
-    public class ExportParameterTransferBank : AbstractBusinessObject
+    public partial class ExportParameterTransferBank : AbstractBusinessObject
     {
         #region Properties
 

@@ -1,4 +1,3 @@
-using PluginAfterSales.Business.Resources;
 using TelteRix.Helper;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing

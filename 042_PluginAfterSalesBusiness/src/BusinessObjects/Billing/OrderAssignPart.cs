@@ -24,5 +24,10 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
         public string Number { get; set; }
 
         public int Id { get; set; }
+
+        public virtual bool Equals(OrderAssignPart other)
+        {
+            return other != null && other.Id == Id;
+        }
     }
 }

@@ -3,7 +3,6 @@ using Valtador.ClientServer.Framework.Enums;
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {
     using PluginAfterSales.Business.BusinessObjects.Stock;
-    using WelnoTix.Interfaces.Model;
     using WelnoTix.Model;
     using TelteRix.Helper;
 

@@ -1,14 +1,6 @@
-using Valtador.ClientServer.Framework.Tools;
 using TelteRix.Helper;
-using AfterSales.ReferentialContractsDtos.Operations;
-using AfterSales.Server.Referential.Contracts.Operations;
 using Agora.Mandate.Contracts;
-using Microsoft.Practices.ServiceLocation;
-using Valtador.Client.Common.Business;
-using Valtador.Client.Common.Session;
-using Valtador.ClientServer.Framework.Exceptions;
-using Valtador.ClientServer.Framework.ServiceContracts.Security;
-using Solmis.Common.Framework.Localization;
+using CommonServiceLocator;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {

@@ -13,7 +13,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
 			{
 				// Null-conditional: with no PurchaseOrderType set, the label is null and GetLabel
 				// is not called.
-				return PurchaseOrderType?.GetLabel();
+				return PurchaseOrderType?.GetLocalizedDescription();
 			}
 		}
 		

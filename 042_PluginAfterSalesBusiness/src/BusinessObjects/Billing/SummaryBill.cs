@@ -1,8 +1,6 @@
 using System;
 using TelteRix.Helper;
-using ZenraRa.Localization;
 using PluginAfterSales.Business.Properties;
-using Valtador.ClientServer.Framework.Enums.AfterSales;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {

@@ -1,7 +1,5 @@
 using System;
-using ZenraRa.Localization;
 using PluginAfterSales.Business.Properties;
-using Valtador.ClientServer.Framework.Enums.AfterSales;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {

@@ -1,9 +1,7 @@
 using System;
 using Valtador.ClientServer.Framework.Enums;
 using TelteRix.Helper;
-using ZenraRa.Localization;
 using PluginAfterSales.Business.Properties;
-using Valtador.ClientServer.Framework.Enums.AfterSales;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {

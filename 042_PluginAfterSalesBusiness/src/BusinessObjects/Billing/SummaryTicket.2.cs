@@ -1,7 +1,5 @@
-using Dorritix.SmartClient.Core.Utilities;
 using Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos;
 using Valtador.Server.Api.AfterSales.Common.Contracts;
-using TelteRix.Configuration;
 using TelteRix.Helper;
 using System;
 
@@ -10,7 +8,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
     /// <summary>
     /// Ticket row in bill lists. It adds the intervention number to the shared summary.
     /// </summary>
-    public class SummaryTicket : SummaryBill
+    public partial class SummaryTicket : SummaryBill
     {
         public Int32? InterventionNumber { get; set; }
     }

@@ -1,16 +1,14 @@
 using System;
 using Valtador.ClientServer.Framework.Enums;
 using TelteRix.Helper;
-using ZenraRa.Localization;
 using PluginAfterSales.Business.Properties;
-using Valtador.ClientServer.Framework.Enums.AfterSales;
 
 namespace PluginAfterSales.Business.BusinessObjects.Billing
 {
     /// <summary>
     /// Ticket row. It adds nothing to SummaryBill, so it has the same columns and labels.
     /// </summary>
-    public class SummaryTicket : SummaryBill
+    public partial class SummaryTicket : SummaryBill
     {
         // Attribute
 

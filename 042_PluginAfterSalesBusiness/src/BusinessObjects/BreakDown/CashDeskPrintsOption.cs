@@ -1,5 +1,4 @@
 using Valtador.ClientServer.Framework.Enums;
-using ZenraRa.CshResourcesNamespace;
 using TelteRix.Helper;
 using System;
 using System.ComponentModel;

@@ -80,5 +80,9 @@ namespace PluginAfterSales.Business.BusinessObjects.Dismantling
         /// Intervention selected for this order
         /// </summary>
         public int? InterventionId { get; set; }
+        /// <summary>
+        /// Second code of the device
+        /// </summary>
+        public string Code2 { get; }
     }
 }

@@ -1,5 +1,4 @@
 using PluginAfterSales.Business.BusinessObjects.Stock;
-using PluginAfterSales.Business.BusinessObjects.UserSecurity;
 using TelteRix.Helper;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,6 @@
 using PluginAfterSales.Business.Helper;
-using Valtador.Server.Intervention.Contracts.Dtos.Recondition;
 using ZenraRa;
-using ZenraRa.Context;
-using ZenraRa.Enum;
-using ZenraRa.Helper;
 using ZenraRa.Type;
-using TelteRix.DataHandler;
 using TelteRix.Helper;
 using System;
 using System.Windows.Controls;

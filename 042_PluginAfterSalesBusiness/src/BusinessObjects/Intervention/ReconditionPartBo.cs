@@ -1,9 +1,5 @@
 using PluginAfterSales.Business.Helper;
 using ZenraRa;
-using ZenraRa.Context;
-using ZenraRa.Enum;
-using ZenraRa.Helper;
-using TelteRix.DataHandler;
 using TelteRix.Helper;
 using System.Windows.Controls;
 using System.Windows.Media;

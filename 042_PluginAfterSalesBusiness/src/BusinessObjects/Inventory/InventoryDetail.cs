@@ -2,6 +2,7 @@
 
 using System.Windows;
 using Valtador.ClientServer.Framework.Enums;
+using Valtador.Server.Api.AfterSales.Common.Contracts;
 using TelteRix.Helper;
 
 #endregion

@@ -1,5 +1,3 @@
-using WelnoTix;
-using ZenraRa.Util;
 
 namespace PluginAfterSales.Business.BusinessObjects.Referential
 {

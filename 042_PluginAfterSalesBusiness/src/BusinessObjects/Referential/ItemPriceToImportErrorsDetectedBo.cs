@@ -1,4 +1,3 @@
-using ZenraRa.Util;
 
 namespace PluginAfterSales.Business.BusinessObjects.Referential
 {

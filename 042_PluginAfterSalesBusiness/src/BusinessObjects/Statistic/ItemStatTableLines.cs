@@ -28,9 +28,9 @@ namespace PluginAfterSales.Business.BusinessObjects.Statistic
 
         public int ITableYear { get; set; } = 0;
 
-        public Valtador.Server.AfterSales.Statistic.Contracts.TypeSalesStatItems EnumTypeSales { get; set; }
+        public Valtador.Server.Api.AfterSales.Statistic.Contracts.TypeSalesStatItems EnumTypeSales { get; set; }
 
-        public Valtador.Server.AfterSales.Statistic.Contracts.LineInformation EnumLineInfo { get; set; }
+        public Valtador.Server.Api.AfterSales.Statistic.Contracts.LineInformation EnumLineInfo { get; set; }
         public ObservableCollection<decimal> ListMonth { get; set; } = new ObservableCollection<decimal>();
     }
 }

@@ -1,4 +1,3 @@
-using AfterSales.ReferentialContractsDtos;
 
 namespace PluginAfterSales.Business.BusinessObjects.Stock
 {

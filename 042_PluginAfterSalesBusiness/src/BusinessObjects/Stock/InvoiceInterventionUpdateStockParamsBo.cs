@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AfterSales.Intervention.Contracts.Dtos.Stock;
 using AutoMapper;
 using TelteRix.Helper;
 

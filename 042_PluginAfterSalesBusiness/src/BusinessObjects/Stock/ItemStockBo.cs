@@ -1,4 +1,3 @@
-using AfterSales.Intervention.Contracts.Dtos.Stock;
 using AutoMapper;
 using TelteRix.Helper;
 

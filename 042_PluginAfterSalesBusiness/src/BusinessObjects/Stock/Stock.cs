@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using Valtador.Client.Common;
-using Valtador.Client.Common.Business.Security;
 using TelteRix.Helper;
-using PluginAfterSales.Business.BusinessObjects.Distributor;
 using PluginAfterSales.Business.BusinessObjects.Referential;
-using PluginAfterSales.Business.BusinessTables.Referential;
-using PluginAfterSales.Business.BusinessObjects.Absence;
-using TelteRix.Compare.Bo;
 
 namespace PluginAfterSales.Business.BusinessObjects.Stock
 {

@@ -9,14 +9,13 @@ namespace Valtador.Client.Common.Business.BusinessObject.Filter
     using System.Resources;
     using Properties;
     using WelnoTix.Log.Server;
-    using WelnoTix.MvvmLight.Core;
     using Valtador.MaterialDesign;
     using Valtador.MaterialDesign.ManageFilter.Business;
     using Valtador.MaterialDesign.ManageFilter.Filter;
     using Valtador.Server.Common.Contracts.DataTransferObjects;
     using Valtador.Server.Security.Contracts;
     using TelteRix.Common.BusinessObject;
-    using Business.BusinessObject.Invoice;
+    using TelteRix.Security.BusinessObject;
     #endregion
 
     /// <summary>

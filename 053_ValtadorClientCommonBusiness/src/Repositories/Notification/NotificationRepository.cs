@@ -117,7 +117,7 @@ namespace Valtador.Client.Common.Business.Repositories.Notification
         {
             // Sends the whole collection in one call and returns the list produced by the server.
             // The cached template list is not changed here.
-            return proxyNotification.InsertUpdateNotificationTemplateV3(notifications.ToNotificationsDto(), atsCode, userCode, isAgora).Result.ToNotifications();
+            return proxyNotification.InsertUpdateNotificationTemplateV4(new InsertUpdateNotificationTemplateDto { Notifications = notifications.ToNotificationsDto(), AtsCode = atsCode, UserCode = userCode, IsAgora = isAgora }).Result.ToNotifications();
         }
 
         /// <summary>
@@ -551,5 +551,10 @@ namespace Valtador.Client.Common.Business.Repositories.Notification
         /// Méthode pour renvoyer les notifications
         /// </summary>
         public ResendNotificationResponseDto ReSendNotification(ResendNotificationRequestDto resendNotificationRequestDto) => proxyNotification.ResendNotification(resendNotificationRequestDto).Result;
+
+        /// <summary>
+        /// Asks the server to send the generic notification of the given context, type and code.
+        /// </summary>
+        public void GenerateNotifSendGenericNotification(GenerateNotifSendGenericNotificationDto generateNotifSendGenericNotificationDto) => proxyNotification.GenerateNotifSendGenericNotification(generateNotifSendGenericNotificationDto).Wait();
     }
 }

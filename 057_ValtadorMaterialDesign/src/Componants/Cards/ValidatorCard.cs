@@ -450,7 +450,7 @@ namespace Valtador.MaterialDesign.Componants.Cards
                             stackPanel.Margin = new Thickness(15, 15, 15, 15);
 
                             // tous les messages d'erreurs
-                            var validationError = validationSummariesFound.Where(v => v.PropertyValidationInfo != null && v.PropertyValidationInfo.Severity == Server.Common.Contracts.DataTransferObjects.SeverityLevel.Validation_Error).ToArray();
+                            var validationError = validationSummariesFound.Where(v => v.PropertyValidationInfo != null && v.PropertyValidationInfo.Severity == Server.Common.Contracts.DataTransferObjects.SeverityLevel.Error).ToArray();
                             if (validationError != null && validationError.Any())
                             {
                                 // IsOnError must be set before IsExpand is set below, because
@@ -478,7 +478,7 @@ namespace Valtador.MaterialDesign.Componants.Cards
                             }
 
                             // tous les warning
-                            var validationWarning = validationSummariesFound.Where(v => v.PropertyValidationInfo != null && v.PropertyValidationInfo.Severity == Server.Common.Contracts.DataTransferObjects.SeverityLevel.Validation_Warning).ToArray();
+                            var validationWarning = validationSummariesFound.Where(v => v.PropertyValidationInfo != null && v.PropertyValidationInfo.Severity == Server.Common.Contracts.DataTransferObjects.SeverityLevel.Warning).ToArray();
                             if (validationWarning != null && validationWarning.Any())
                             {
                                 // The warning status icon and IsOnWarning are set only when there

@@ -10,7 +10,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using Valtador.MaterialDesign.Componants.Forms.flags;
 using Valtador.MaterialDesign.Validators;
-using ZenraRa.Core;
 
 namespace Valtador.MaterialDesign.Componants.Forms
 {

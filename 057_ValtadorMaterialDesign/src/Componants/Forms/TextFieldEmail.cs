@@ -1,4 +1,4 @@
-using WelnoTix.Enum;
+using WelnoTix.Presentation.Wpf.Controls;
 using ZenraRa.Helpers;
 using ZenraRa.Properties;
 using System;

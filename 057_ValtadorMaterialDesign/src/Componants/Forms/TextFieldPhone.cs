@@ -10,6 +10,7 @@ using System.Windows.Media;
 using PhoneNumbers;
 using WelnoTix.DiagnosticsDebug;
 using WelnoTix.Log.Server;
+using WelnoTix.Presentation.Wpf.Controls;
 
 namespace Valtador.MaterialDesign.Componants.Forms
 {

@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
 using Dorritix.SmartClient.Framework;
-using Dorritix.SmartClient.Framework.Extensions;
 using WelnoTix.Log.Server;
-using Valtador.MaterialDesign.IndividualCustomers;
 using Valtador.MaterialDesign.ManageFilter;
 using Valtador.MaterialDesign.ManageFilter.Business;
 using Valtador.MaterialDesign.ManageFilter.Manager;

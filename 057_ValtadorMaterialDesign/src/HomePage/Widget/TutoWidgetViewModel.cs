@@ -1,6 +1,6 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using ZenraRa.Business;
 using ZenraRa.Helpers;
 using TelteRix.Proxies;
@@ -70,7 +70,7 @@ namespace Valtador.MaterialDesign.HomePage.Widget
         {
             // Default position when the user has not placed the widget: first in the after-sales
             // app, second in any other app.
-            if (DorritixMaterialDesign.DorritixBaseFoundation.GetValtadorClientAppType() == ValtadorClientAppType.eAfterSalesApp)
+            if (DorritixMaterialDesign.DorritixBaseFoundation.GetValtadorClientAppType() == ValtadorClientAppType.Agora)
                 OrderId = 1;
             else
                 OrderId = 2;

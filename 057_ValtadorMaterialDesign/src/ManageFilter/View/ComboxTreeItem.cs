@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using Valtador.MaterialDesign.Componants.Extensions;
+using Valtador.MaterialDesign.Componants.Forms;
 
 namespace Valtador.MaterialDesign.ManageFilter.View
 {
@@ -20,7 +20,7 @@ namespace Valtador.MaterialDesign.ManageFilter.View
             if (!(item is IFilterComboxTreeItem))
                 return null;
 
-            var parentComboxItem = DependencyObjectExtensions.GetVisualParent<ComboBoxItem>(container);
+            var parentComboxItem = DependencyObjectExtension.FindAncestorOfType(container, typeof(ComboBoxItem)) as ComboBoxItem;
             // With no ComboBoxItem ancestor, the item is being shown as the current selection.
             if (parentComboxItem == null)
             {

@@ -1,7 +1,7 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Ioc;
-using DorritixMaterialDesign;
+using Valtador.MaterialDesign;
 using Valtador.MaterialDesign.ManageListColumn.View;
 using System;
 using System.Collections.Generic;

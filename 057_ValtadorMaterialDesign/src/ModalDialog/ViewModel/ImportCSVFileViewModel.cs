@@ -923,12 +923,12 @@ namespace Valtador.MaterialDesign.ModalDialog.ViewModel
                             TextAlignment = TextAlignment.Center,
                             DisplayMemberPath = item.DisplayMemberPath,
                             SelectedValueMemberPath = item.DisplayMemberPath,
-                            DataMemberBinding = HelperValtadorDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged),
+                            DataMemberBinding = HelperSolmisDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged),
                             IsComboBoxEditable = true,
                         };
                         // ItemSourceProperty is a binding path for the list of choices, not the
                         // list itself.
-                        column.SetBinding(GridViewComboBoxColumn.ItemsSourceProperty, HelperValtadorDesign.CreateBinding(item.ItemSourceProperty, BindingMode.TwoWay, UpdateSourceTrigger.LostFocus));
+                        column.SetBinding(GridViewComboBoxColumn.ItemsSourceProperty, HelperSolmisDesign.CreateBinding(item.ItemSourceProperty, BindingMode.TwoWay, UpdateSourceTrigger.LostFocus));
                         if(item.CellStyle != null)
                         {
                             column.CellStyle = item.CellStyle;
@@ -950,7 +950,7 @@ namespace Valtador.MaterialDesign.ModalDialog.ViewModel
                                 AllowDrop = false,
                                 Header = headerName,
                                 TextAlignment = TextAlignment.Right,
-                                DataMemberBinding = HelperValtadorDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged),
+                                DataMemberBinding = HelperSolmisDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged),
                                 Mask = "#9.2",
                                 MaskType = MaskType.Numeric,
                             };
@@ -969,7 +969,7 @@ namespace Valtador.MaterialDesign.ModalDialog.ViewModel
                                 AllowDrop = false,
                                 Header = headerName,
                                 TextAlignment = TextAlignment.Left,
-                                DataMemberBinding = HelperValtadorDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged)
+                                DataMemberBinding = HelperSolmisDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged)
                             };
                             if (item.CellStyle != null)
                             {
@@ -989,7 +989,7 @@ namespace Valtador.MaterialDesign.ModalDialog.ViewModel
                             AllowDrop = false,
                             IsReadOnly = true,
                             Header = headerName,
-                            DataMemberBinding = HelperValtadorDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged),
+                            DataMemberBinding = HelperSolmisDesign.CreateBinding(columnName, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged),
                             CellStyle = item.CellStyle
                         };
                         if (item.CellStyle != null)
@@ -1022,8 +1022,8 @@ namespace Valtador.MaterialDesign.ModalDialog.ViewModel
                 Hint = hint,
             };
             var itemsourcePath = string.IsNullOrEmpty(itemsource) ? "DataColumns" : itemsource;
-            comboBox.SetBinding(Combobox.ItemsSourceProperty, HelperValtadorDesign.CreateBinding(itemsourcePath, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged));
-            comboBox.SetBinding(Combobox.SelectedItemProperty, HelperValtadorDesign.CreateBinding(selectedItem, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged));
+            comboBox.SetBinding(Combobox.ItemsSourceProperty, HelperSolmisDesign.CreateBinding(itemsourcePath, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged));
+            comboBox.SetBinding(Combobox.SelectedItemProperty, HelperSolmisDesign.CreateBinding(selectedItem, BindingMode.TwoWay, UpdateSourceTrigger.PropertyChanged));
             // Components is created on first use and then appended to in place. Later additions
             // raise no property change, because only assigning Components notifies.
             if (Components == null)

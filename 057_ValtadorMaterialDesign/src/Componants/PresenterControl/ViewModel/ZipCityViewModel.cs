@@ -8,11 +8,9 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using ZenraRa.Reflection;
 using ZenraRa.Reflection.Attributes;
-using TelteRix.BusinessObjects;
-using TelteRix.Common.Helpers;
 using TelteRix.Validation.Helper;
 using ZenraRa.Properties;
 using TelteRix.Common.BusinessObject;
@@ -1586,11 +1584,19 @@ namespace Valtador.MaterialDesign.Componants.PresenterControl.ViewModel
         {
             if (ObservableContentEvent != null)
             {
-                ObservableContentEvent(this, new ObservableContentEventArgs());
+                ObservableContentEvent(this, new ObservableContentEventArgs(State.Changed));
             }
         }
 
         #endregion
+
+        /// <summary>
+        /// Detaches every handler, as UnsubscribeEvent does, once the owner lets this view model go.
+        /// </summary>
+        public void Dispose()
+        {
+            UnsubscribeEvent();
+        }
 
         /// <summary>
         /// Unsubscribe all events handler from this object.

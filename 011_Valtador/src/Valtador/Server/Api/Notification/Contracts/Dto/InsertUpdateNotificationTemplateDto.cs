@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Valtador.Server.Api.Notification.Contracts.Dto
 {
     /// <summary>
@@ -5,5 +7,12 @@ namespace Valtador.Server.Api.Notification.Contracts.Dto
     /// </summary>
     public class InsertUpdateNotificationTemplateDto
     {
+        public IEnumerable<NotificationDto> Notifications { get; set; }
+
+        public string AtsCode { get; set; }
+
+        public string UserCode { get; set; }
+
+        public bool IsAgora { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+namespace Valtador.Client.Common.Business.BusinessObject.Notification
+{
+    /// <summary>
+    /// Answer of GenericSendMail.
+    /// </summary>
+    public class SendMailResponse
+    {
+    }
+}

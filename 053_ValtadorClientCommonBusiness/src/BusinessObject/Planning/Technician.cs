@@ -1,0 +1,24 @@
+namespace Valtador.Client.Common.Business.BusinessObject.Planning
+{
+    /// <summary>
+    /// Technician of the planning.
+    /// </summary>
+    public class Technician
+    {
+        public int TechnicianId { get; set; }
+
+        public string ATSCode { get; set; }
+
+        public string LastName { get; set; }
+
+        public string FirstName { get; set; }
+
+        public string Color { get; set; }
+
+        public bool IsDisplayInSchedule { get; set; }
+
+        public int? OrderDisplayInSchedule { get; set; }
+
+        public bool IsDisable { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valtador.MaterialDesign.Componants.Forms
+{
+    /// <summary>
+    /// Comment shown in the conversational view.
+    /// </summary>
+    public class CommentsPartialBo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Valtador.MaterialDesign.ManageFilter.Business
+{
+    /// <summary>
+    /// Colonne d'actions proposée par un gestionnaire de filtre
+    /// </summary>
+    public abstract class AbstractFilterActionColumn
+    {
+    }
+}
