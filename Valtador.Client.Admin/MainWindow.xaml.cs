@@ -17,6 +17,7 @@ using ZenraRa.Helpers;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Properties;
 using ZenraRa.Security;
+using WelnoTix.Resources.Services.Hierarchy;
 
 namespace Valtador.Client.Admin
 {
@@ -51,6 +52,8 @@ namespace Valtador.Client.Admin
                 new Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto(userCode, machineKey.ToString()));
             userPermissionManager = new UserPermissionManager((authentication.RoleDtos ?? Enumerable.Empty<RoleBo>()).ToList());
             notificationBoxManager = new NotificationBoxManager(ZenraRaResources.ResourceManager, this);
+            AuthorizationHierarchy.CURRENTUSER = new AuthorizationHierarchy(userPermissionManager);
+            Valtador.MaterialDesign.DorritixMaterialDesign.DorritixBaseFoundation = this;
             UserText.Text = userCode;
             Loaded += OnLoaded;
             Closing += OnClosing;
