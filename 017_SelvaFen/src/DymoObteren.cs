@@ -1,9 +1,4 @@
-using TelteRix.WcfDataParams;
-using ZenraRa.Framework.Agents;
-using Valtador.Server.Api.Common.Contracts.Requests;
-using Valtador.Server.Api.Printing.Contracts.Requests;
-using ZenraRa.Framework;
-using GenCode128;
+using WelnoTix.Barcodes;
 
 namespace SelvaFen
 {
@@ -44,7 +39,7 @@ namespace SelvaFen
         /// <summary>
         /// code barre du dossier de la pièce détachée
         /// </summary>
-        public string Barcode { get { return Code128Render.Encode(FolderPartId.ToString(), true); } }
+        public string Barcode { get { return BarcodeConverterCode128.StringToBarcodeSetB(FolderPartId.ToString(), true); } }
         /// <summary>
         /// Adresse à laquelle envoyer le matériel
         /// </summary>

@@ -8,6 +8,11 @@ namespace PluginFlash
 	/// </summary>
 	public class MessageManager : MessageManagerBase
 	{
+		public MessageManager(IPlugin plugin)
+			: base(plugin)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void SubscribeToMessages()
 		{
