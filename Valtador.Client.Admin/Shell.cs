@@ -114,6 +114,7 @@ namespace Valtador.Client.Admin
         {
             return new List<IPlugin>
             {
+                new Valtador.Client.Common.DorritixCommon(foundation),
                 new PluginFlash.DorritixFlash(foundation),
                 new PluginMailbox.DorritixMailbox(foundation)
             };

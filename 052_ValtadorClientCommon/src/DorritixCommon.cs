@@ -1,17 +1,20 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Resources;
 using System.Threading;
 using System.Windows;
-using ZenraRa.Cache;
+using TelteRix.Cache;
+using ZenraRa.Business;
 using ZenraRa.Event;
 using ZenraRa.Extensibility;
-using TelteRix.File;
+using Valtador.Server.Api.File.Contracts;
 using TelteRix.Intervention;
 using TelteRix.Referential;
 using TelteRix.Security;
 using WelnoTix.Presentation.Wpf;
-using TelteRix.Mandate;
+using Agora.Mandate.Contracts;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.Client.Common.Properties;
 
 namespace Valtador.Client.Common
@@ -32,29 +35,29 @@ namespace Valtador.Client.Common
         /// </summary>
         internal static IReferentialService ReferentialService
         {
-            get { return Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IReferentialService>(); }
+            get { return CommonServiceLocator.ServiceLocator.Current.GetInstance<IReferentialService>(); }
         }
 
         internal static IInterventionService InterventionService
         {
-            get { return Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IInterventionService>(); }
+            get { return CommonServiceLocator.ServiceLocator.Current.GetInstance<IInterventionService>(); }
         }
         internal static ISecurityService SecurityService
         {
-            get { return Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ISecurityService>(); }
+            get { return CommonServiceLocator.ServiceLocator.Current.GetInstance<ISecurityService>(); }
         }
         internal static IFileService FileService
         {
-            get { return Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IFileService>(); }
+            get { return CommonServiceLocator.ServiceLocator.Current.GetInstance<IFileService>(); }
         }
         internal static IValtadorMandateService MandateService
         {
-            get { return Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IValtadorMandateService>(); }
+            get { return CommonServiceLocator.ServiceLocator.Current.GetInstance<IValtadorMandateService>(); }
         }
 
         internal static ICacheManager CacheManager
         {
-            get { return Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ICacheManager>(); }
+            get { return CommonServiceLocator.ServiceLocator.Current.GetInstance<ICacheManager>(); }
         }
 
         /// <summary>
@@ -234,6 +237,16 @@ namespace Valtador.Client.Common
                 Source = new Uri(@"/Valtador.Client.Common;component/ResourceDictionaryCommon.xaml", UriKind.RelativeOrAbsolute)
             };
             return resourceRef;
+        }
+
+        /// <summary>
+        /// Gets the widgets.
+        /// </summary>
+        /// <returns></returns>
+        public IEnumerable<IWidget> GetWidget()
+        {
+            // This plugin contributes no widgets.
+            return null;
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using GalaSoft.MvvmLight.Messaging;
 using Valtador.Client.Common.Messages;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace Valtador.Client.Common
 {

@@ -1,5 +1,6 @@
 using Telerik.Windows.Controls;
 using TelteRix.Intervention;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 
 namespace Valtador.Client.Common
 {

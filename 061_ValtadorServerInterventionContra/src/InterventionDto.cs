@@ -218,6 +218,12 @@ namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
         public DateTime? PlannedEndDate { get; set; }
 
         [DataMember]
+        public DateTime? IntermediateStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? IntermediateEndDate { get; set; }
+
+        [DataMember]
         public int? PlannedTechnicianId { get; set; }
 
         [DataMember]

@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Windows.Data;
 using TelteRix.Intervention;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 
 namespace Valtador.Client.Common.Converters
 {

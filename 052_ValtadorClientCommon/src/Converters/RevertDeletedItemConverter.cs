@@ -17,10 +17,10 @@ namespace Valtador.Client.Common.Converters
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            if (value is List<Business.BusinessObject.Stock.StockDelayCountry>)
-                return (value as List<Business.BusinessObject.Stock.StockDelayCountry>).Where(w => w.State != PersistenceState.Deleted).ToList();
-            else if (value is ObservableCollection<Business.BusinessObject.Stock.StockDelayCountry>)
-                return new ObservableCollection<Business.BusinessObject.Stock.StockDelayCountry>((value as ObservableCollection<Business.BusinessObject.Stock.StockDelayCountry>).Where(w => w.State != PersistenceState.Deleted).ToList());
+            if (value is List<TelteRix.Common.BusinessObject.StockDelayCountryResultBo>)
+                return (value as List<TelteRix.Common.BusinessObject.StockDelayCountryResultBo>).Where(w => w.State != PersistenceState.Delete).ToList();
+            else if (value is ObservableCollection<TelteRix.Common.BusinessObject.StockDelayCountryResultBo>)
+                return new ObservableCollection<TelteRix.Common.BusinessObject.StockDelayCountryResultBo>((value as ObservableCollection<TelteRix.Common.BusinessObject.StockDelayCountryResultBo>).Where(w => w.State != PersistenceState.Delete).ToList());
             else
                 return value;
         }

@@ -4,6 +4,7 @@ using System.Windows.Data;
 using Telerik.Windows.Controls.ScheduleView;
 using Valtador.Client.Common.Scheduler;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
+using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
 using System.Windows.Media;
 
 namespace Valtador.Client.Common.Converters

@@ -6,7 +6,8 @@ namespace Valtador.Client.Common.Scheduler
         Current,
         Adding,
         Done,
-        Update
+        Update,
+        Drawing
     };
 
     /// <summary>
@@ -20,7 +21,8 @@ namespace Valtador.Client.Common.Scheduler
         Adding,
         Done,
         Update,
-        Cut
+        Cut,
+        Drawing
     };
 
     public enum TechnicianSlotType

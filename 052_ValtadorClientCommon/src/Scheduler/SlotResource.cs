@@ -1,6 +1,7 @@
 using Valtador.Client.Common.Business.BusinessObject.Planning;
 using Valtador.Client.Common.ViewModel.Planning;
 using Telerik.Windows.Controls;
+using Slot = Valtador.Client.Common.Business.BusinessObject.Planning.Slot;
 
 namespace Valtador.Client.Common.Scheduler
 {

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media;
 using Valtador.Client.Common.Business.BusinessObject.Planning;
-using Valtador.Client.Common.Business.Intervention;
 using Valtador.Client.Common.Properties;
 using TelteRix.Intervention;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.ScheduleView;
 
@@ -273,8 +273,8 @@ namespace Valtador.Client.Common.Scheduler
                 }
 
                 technicianAppointment = new TechnicianAppointment(appointmentBO, subjet);
-                technicianAppointment.Start = appointmentBO.StartDate.Value;
-                technicianAppointment.End = appointmentBO.EndDate.Value;
+                technicianAppointment.Start = appointmentBO.StartDate;
+                technicianAppointment.End = appointmentBO.EndDate;
                 technicianAppointment.TechnicianAppointmentType = type;
                 technicianAppointment.Resources.Add(resource);
                 // These extra resources tag the booking kind and its workflow status. A null

@@ -1,4 +1,5 @@
 using TelteRix.Intervention;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Telerik.Windows.Controls;
 using Valtador.Client.Common.ViewModel.Planning;
 using WelnoTix.Reflection;

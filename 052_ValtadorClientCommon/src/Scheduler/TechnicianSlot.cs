@@ -2,6 +2,7 @@ using System;
 using Telerik.Windows.Controls.ScheduleView;
 using Telerik.Windows.Controls;
 using TelteRix.Intervention;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 
 namespace Valtador.Client.Common.Scheduler
 {

@@ -8,7 +8,7 @@ using Telerik.Windows.Controls;
 using Valtador.Client.Common.Properties;
 using Telerik.Windows.Controls.ScheduleView;
 using TelteRix.Intervention;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using ResourceFramework;
 
 namespace Valtador.Client.Common.Scheduler

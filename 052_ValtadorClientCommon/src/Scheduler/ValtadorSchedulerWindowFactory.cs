@@ -7,7 +7,8 @@ using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.ScheduleView;
 
 using TelteRix.Intervention;
-using Microsoft.Practices.ServiceLocation;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
+using CommonServiceLocator;
 using ResourceFramework;
 using System.Linq;
 using System.Windows;

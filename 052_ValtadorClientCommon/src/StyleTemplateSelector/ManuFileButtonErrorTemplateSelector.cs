@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Valtador.Client.Common.Business.BusinessObject.Subsidiary;
+using ManuFilesState = TelteRix.Common.BusinessObject.ManuFilesStateBo;
 
 namespace Valtador.Client.Common.StyleTemplateSelector
 {

@@ -6,9 +6,9 @@ using System.Windows;
 using System.Windows.Input;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Dorritix.SmartClient.Framework.Presentation.Interaction;
-using DorritixCommon;
+using static Valtador.Client.Common.DorritixCommon;
 using Valtador.Client.Common.View;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using ZenraRa.Properties;
@@ -38,7 +38,7 @@ namespace Valtador.Client.Common.ViewModel
                                                         {"ManufacturerId", vm.SelectedManufacturer!= null ? vm.SelectedManufacturer.ManufacturerId.GetValueOrDefault().ToString(): string.Empty },
                                                 };
             // Values are read into the dictionary before disposal.
-            vm.Dispose();
+            vm.Cleanup();
             return result;
         }
     }

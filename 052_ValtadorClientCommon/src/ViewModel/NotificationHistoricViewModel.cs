@@ -44,7 +44,7 @@ namespace Valtador.Client.Common.ViewModel
             // For sales nothing is loaded; the list stays null and the panel collapsed.
             if (!isSale)
                 NotifHistoricItems = CommonRepositoryFactory.Instance.NotificationRepository
-                    .GetHistoricNotificationsIntervention(id, lngId, notificationContextEnum);
+                    .GetInterventionHistoricNotifications(id, lngId);
         }
 
         #endregion Constructor

@@ -239,6 +239,27 @@ namespace TelteRix.Cache
             return _countryBoList?.Where(c => c.CountryCode != ApplicationConstants.UNIVERSE_ALL_ID_STRING).ToList();
         }
 
+        /// <summary>
+        /// The countries of GetCountries as transfer objects; null while the list is unloaded.
+        /// </summary>
+        public List<CountryDto> Countries
+        {
+            get
+            {
+                return GetCountries()?.Select(c => new CountryDto
+                {
+                    CountryCode = c.CountryCode,
+                    Description = c.Description,
+                    CodeIsoA2 = c.CodeIsoA2,
+                    CodeIsoA3 = c.CodeIsoA3,
+                    Lng_Id = c.Lng_Id,
+                    Label = c.Label,
+                    ManufacturerId = c.ManufacturerId,
+                    IsSelected = c.IsSelected
+                }).ToList();
+            }
+        }
+
         public void GetCountriesAsync()
         {
         }

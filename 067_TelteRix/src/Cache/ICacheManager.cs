@@ -48,6 +48,7 @@ namespace TelteRix.Cache
 
         //Common
         List<CountryBo> GetCountries();
+        List<CountryDto> Countries { get; }
         List<CivilityBo> GetCivilities();
         List<ManufacturerDto> GetManufacturers();
         List<ManufacturerFileTypesBo> GetAttachmentFileTypesPerManufacturer();

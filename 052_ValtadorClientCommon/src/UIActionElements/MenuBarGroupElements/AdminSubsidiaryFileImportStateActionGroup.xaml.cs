@@ -1,5 +1,4 @@
 using System.Windows;
-using Valtador.Client.Common.UI.Languages;
 using Valtador.Client.Common.UIActionElements.MenuBarGroupElements.Base;
 using Application = System.Windows.Application;
 

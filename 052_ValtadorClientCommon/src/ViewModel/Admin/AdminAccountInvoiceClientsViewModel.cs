@@ -8,7 +8,7 @@ using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using WelnoTix.Presentation.Wpf.UI;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using Valtador.Client.Common.Business.BusinessObject.Invoice;
+using TelteRix.Security.BusinessObject;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.ClientServer.Framework.Enums;
@@ -19,9 +19,11 @@ using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Security;
 using TelteRix.Security;
+using Valtador.Server.Security.Contracts.Dto;
 using Telerik.Windows.Data;
 using Application = System.Windows.Application;
 using Visibility = System.Windows.Visibility;
+using PersistenceState = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PersistenceState;
 
 namespace Valtador.Client.Common.ViewModel.Admin
 {
@@ -360,7 +362,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             SelectedAccountInvoiceCode = null;
 
             // The map must be created before Map is called on the static mapper.
-            Mapper.CreateMap<AccountInvoiceDto, AccountInvoiceBo>();
+            Mapper.Initialize(cfg => cfg.CreateMap<AccountInvoiceDto, AccountInvoiceBo>());
 
             // comptesSource holds the server accounts without synthetic entries and is reused as
             // the base of the assignment list on each search.
@@ -398,7 +400,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 ClientCode = ClientCode,
                 AccountInvoiceCode = SelectedAccountInvoiceCode,
                 CountryCode = selectedCountry,
-                Countries = new ObservableCollection<CountryDto> { selectedCountry },
+                Countries = new List<CountryDto> { selectedCountry },
                 LngId = DorritixCommon.LCID
             };
 
@@ -429,13 +431,13 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     AccountInvoicesForList.Insert(0, new AccountInvoiceBo { AccountInvoiceCode = null, Label = ResourceCommon.None });
                 }
 
-                Mapper.CreateMap<AccountInvoiceClientDto, AccountInvoiceClientBo>();
+                Mapper.Initialize(cfg => cfg.CreateMap<AccountInvoiceClientDto, AccountInvoiceClientBo>());
                 ObservableCollection<AccountInvoiceClientBo> clients =
                 new ObservableCollection<AccountInvoiceClientBo>(Mapper.Map<ObservableCollection<AccountInvoiceClientDto>, ObservableCollection<AccountInvoiceClientBo>>(dtos));
 
                 // Every loaded row starts as Unchanged, because the save sends only rows whose
                 // State is Modified.
-                clients.ToList().ForEach(f => f.State = PersistenceState.Unchanged);
+                clients.ToList().ForEach(f => f.State = PersistenceState.Normal);
 
                 // Items are added through the UI dispatcher, since the collection is bound to the
                 // grid and the callback comes from the asynchronous service call.
@@ -518,17 +520,17 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
             // Only Modified rows are sent. With none, the loading window is closed straight away
             // and the service is not called.
-            List<AccountInvoiceClientBo> accountInvoiceClients = AccountInvoiceClients.Where(w => w.State == PersistenceState.Modified).ToList();
+            List<AccountInvoiceClientBo> accountInvoiceClients = AccountInvoiceClients.Where(w => w.State == PersistenceState.Dirty).ToList();
 
             if (accountInvoiceClients != null && accountInvoiceClients.Any())
             {
-                Mapper.CreateMap<AccountInvoiceClientBo, AccountInvoiceClientDto>();
+                Mapper.Initialize(cfg => cfg.CreateMap<AccountInvoiceClientBo, AccountInvoiceClientDto>());
 
                 List<AccountInvoiceClientDto> dtos = Mapper.Map<List<AccountInvoiceClientBo>, List<AccountInvoiceClientDto>>(accountInvoiceClients);
                 // The payload carries the manufacturer and user but no country.
                 AccountInvoiceParamDto paramDto = new AccountInvoiceParamDto
                 {
-                    AccountInvoiceClients = new ObservableCollection<AccountInvoiceClientDto>(dtos),
+                    AccountInvoiceClients = new List<AccountInvoiceClientDto>(dtos),
                     ManufacturerId = SelectedManufacturer,
                     UserCode = DorritixCommon.DorritixBaseFoundation.GetUserInformation().UserCode
                 };
@@ -556,7 +558,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 Application.Current.Dispatcher.Invoke(() =>
                 {
                     NotificationBoxMessage boxMessage = new NotificationBoxMessage(ResourceCommon.SaveModification, ResourceCommon.SaveSuccessMsg);
-                    Messenger.Default.Send(new ShowBoxActionMessage(this, boxMessage, BoxType.Ok)); 
+                    Messenger.Default.Send(new ShowBoxActionMessage(this, boxMessage, BoxType.Information)); 
                 });
 
             }

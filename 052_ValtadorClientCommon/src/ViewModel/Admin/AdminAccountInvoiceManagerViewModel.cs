@@ -8,24 +8,25 @@ using System.Windows;
 using AutoMapper;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Valtador.Client.Common.Business.BusinessObject;
-using Valtador.Client.Common.Business.BusinessObject.Invoice;
-using Valtador.Client.Common.Data;
+using TelteRix.Security.BusinessObject;
 using Valtador.Client.Common.Helper;
 using Valtador.Client.Common.Messages;
 using Valtador.Client.Common.Messages.UIActionElements;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using ZenraRa.Data;
 using ZenraRa.Helpers;
 using ZenraRa.Messages;
 using ZenraRa.Messages.NotificationBoxManager;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Security;
+using TelteRix.Common.BusinessObject;
+using Valtador.Server.Security.Contracts.Dto;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Data;
@@ -188,7 +189,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             // Gathers the distinct countries used by all loaded accounts, keyed on CountryCode;
             // the first occurrence wins. Passing null to the detail view means a new account.
-            var countries = new List<CountryDto>();
+            var countries = new List<CountryBo>();
             
             AccountInvoices.ToList().ForEach(f =>
             {
@@ -214,14 +215,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         public override bool Save()
         {
-            Mapper.CreateMap<AccountInvoiceBo, AccountInvoiceDto>();
+            Mapper.Initialize(cfg => cfg.CreateMap<AccountInvoiceBo, AccountInvoiceDto>());
             var accountInvoiceToSave = Mapper.Map<List<AccountInvoiceBo>, List<AccountInvoiceDto>>(AccountInvoicesToDelete.ToList());
 
             var paramAccount = new AccountInvoiceParamDto
             {
                 UserCode = DorritixCommon.DorritixBaseFoundation.GetUserInformation().UserCode,
                 LngId = DorritixCommon.LCID,
-                AccountInvoices = new ObservableCollection<AccountInvoiceDto>(accountInvoiceToSave)
+                AccountInvoices = new List<AccountInvoiceDto>(accountInvoiceToSave)
             };
 
             if (DorritixCommon.SecurityService != null)
@@ -237,12 +238,12 @@ namespace Valtador.Client.Common.ViewModel.Admin
         private void UpdateAccountInvoiceCallBack(IAsyncResult ar)
         {
             var res = DorritixCommon.SecurityService.EndUpdateAccountInvoice(ar);
-            if (res == AccountInvoiceProcedureState.RegisterSaved)
+            if (res == AccountInvoiceProcedureState.Ok)
             {
                 Application.Current.Dispatcher.Invoke(() =>
                 {
                     var notificationBox = new NotificationBoxMessage(ResourceCommon.SaveModification, ResourceCommon.SaveSuccessMsg);
-                    Messenger.Default.Send(new ShowBoxActionMessage(this, notificationBox, BoxType.Success));
+                    Messenger.Default.Send(new ShowBoxActionMessage(this, notificationBox, BoxType.Information));
                 });
             }
             else
@@ -261,7 +262,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         public void Update()
         {
             // Same country gathering as New, but the selected account is passed for editing.
-            var countries = new List<CountryDto>();
+            var countries = new List<CountryBo>();
 
             AccountInvoices.ToList().ForEach(f =>
             {
@@ -298,7 +299,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             var result = DorritixCommon.SecurityService.EndGetAccountInvoiceList(ar);
             if (result != null && result.Any())
             {
-                Mapper.CreateMap<AccountInvoiceDto, AccountInvoiceBo>();
+                Mapper.Initialize(cfg => cfg.CreateMap<AccountInvoiceDto, AccountInvoiceBo>());
 
                 Application.Current.Dispatcher.Invoke(() => AccountInvoices.AddRange(Mapper.Map<List<AccountInvoiceDto>, List<AccountInvoiceBo>>(result.ToList())));
                 
@@ -354,14 +355,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
             if (result != null && result.Any())
             {
                 var re = AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.DeleteAccountInvoiceWithClients, ResourceCommon.ConfirmationText,
-               DialogBoxEnum.Type.ConfirmationDialogBox, DialogBoxEnum.Image.Information);
+               DialogBoxEnum.Type.YesNo, DialogBoxEnum.Image.Information);
                 if (re == DialogBoxEnum.Result.No)
                     return;
             }
             else
             {
                 var re = AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.AccountInvoiceDeleteConfirmation, ResourceCommon.ConfirmationText,
-               DialogBoxEnum.Type.ConfirmationDialogBox, DialogBoxEnum.Image.Information);
+               DialogBoxEnum.Type.YesNo, DialogBoxEnum.Image.Information);
                 if (re == DialogBoxEnum.Result.No)
                     return;
             }
@@ -451,7 +452,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         public void RefreshUiActionElements()
         {
-            var pluginResetState = new ResetUIPluginElementStateMessage("AdminAccountInvoiceManager");
+            var pluginResetState = new ResetUIPluginElementStateMessage("AdminAccountInvoiceManager", null);
             Messenger.Default.Send(pluginResetState);
 
             var messageNew = new CommonChangeUIStateMessage("AdminAccountInvoiceManager", "New", Visibility.Visible, true);

@@ -6,8 +6,8 @@ using System.Windows;
 using System.Windows.Threading;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
-using DorritixCommon;
+using CommonServiceLocator;
+using static Valtador.Client.Common.DorritixCommon;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using ZenraRa.Messages.NotificationBoxManager;
 using ZenraRa.Messages.UIActionElements;
@@ -627,7 +627,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         public void RefreshUiActionElements()
         {
-            var resetUiActionElementMessage = new ResetUIPluginElementStateMessage("AdminParamExport");
+            var resetUiActionElementMessage = new ResetUIPluginElementStateMessage("AdminParamExport", null);
             Messenger.Default.Send(resetUiActionElementMessage);
 
             var changeUiActionElementMessage = new CommonChangeUIStateMessage("AdminSubsidiaryList",

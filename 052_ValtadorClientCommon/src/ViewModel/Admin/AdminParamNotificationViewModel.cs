@@ -9,16 +9,17 @@ using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.Client.Common.View;
 using Valtador.ClientServer.Framework.Enums;
-using ZenraRa.Enums;
 using ZenraRa.Helpers;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
+using Valtador.MaterialDesign.Componants.Dialog;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using Telerik.Windows.Data;
+using NotificationContextEnum = Valtador.Server.Api.Notification.Contracts.Dto.NotificationContextEnum;
 
 namespace Valtador.Client.Common.ViewModel.Admin
 {
@@ -465,36 +466,36 @@ namespace Valtador.Client.Common.ViewModel.Admin
             // The command parameter must be the editor control itself: a RichTextBox for mail
             // commands and a TextBox for SMS commands. Any other type makes the cast throw
             // InvalidCastException.
-            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.INTER_LABEL);
+            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.INTERVENTION);
         }
         private void ActionDisplayBaliseInterCommandSms(Object arg)
         {
-            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.INTER_LABEL);
+            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.INTERVENTION);
         }
         private void ActionDisplayBaliseOrderCommand(Object arg)
         {
-            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.ORDER_LABEL);
+            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.ORDER);
         }
         private void ActionDisplayBaliseOrderCommandSms(Object arg)
         {
-            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.ORDER_LABEL);
+            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.ORDER);
         }
 
         private void ActionDisplayBaliseEstimateCommand(Object arg)
         {
-            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.ESTIMATE_LABEL);
+            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.ESTIMATE);
         }
         private void ActionDisplayBaliseEstimateCommandSms(Object arg)
         {
-            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.ESTIMATE_LABEL);
+            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.ESTIMATE);
         }
         private void ActionDisplayBaliseBillCommand(Object arg)
         {
-            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.BILL_LABEL);
+            DisplayAvailableBalise((System.Windows.Controls.RichTextBox)arg, NotificationContextEnum.BILL);
         }
         private void ActionDisplayBaliseBillCommandSms(Object arg)
         {
-            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.BILL_LABEL);
+            DisplayAvailableBaliseSms((System.Windows.Controls.TextBox)arg, NotificationContextEnum.BILL);
         }
         #endregion
 
@@ -546,29 +547,29 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         private void LoadNotifications(ObservableCollection<Notification> notifications)
         {
-            NotificationConfirmAppointmentIntervention = GetNotificationOrDefault(notifications, "INTERVENTIONCONFIRMAPPOINTMENT", "MAIL", NotificationContextEnum.INTER_LABEL.ToString());
-            NotificationConfirmAppointmentInterventionSms = GetNotificationOrDefault(notifications, "INTERVENTIONCONFIRMAPPOINTMENT", "SMS", NotificationContextEnum.INTER_LABEL.ToString());
+            NotificationConfirmAppointmentIntervention = GetNotificationOrDefault(notifications, "INTERVENTIONCONFIRMAPPOINTMENT", "MAIL", NotificationContextEnum.INTERVENTION.ToString());
+            NotificationConfirmAppointmentInterventionSms = GetNotificationOrDefault(notifications, "INTERVENTIONCONFIRMAPPOINTMENT", "SMS", NotificationContextEnum.INTERVENTION.ToString());
 
-            NotificationRappelAppointmentIntervention = GetNotificationOrDefault(notifications, "INTERVENTIONRAPPELAPPOINTMENT", "MAIL", NotificationContextEnum.INTER_LABEL.ToString());
-            NotificationRappelAppointmentInterventionSms = GetNotificationOrDefault(notifications, "INTERVENTIONRAPPELAPPOINTMENT", "SMS", NotificationContextEnum.INTER_LABEL.ToString());
+            NotificationRappelAppointmentIntervention = GetNotificationOrDefault(notifications, "INTERVENTIONRAPPELAPPOINTMENT", "MAIL", NotificationContextEnum.INTERVENTION.ToString());
+            NotificationRappelAppointmentInterventionSms = GetNotificationOrDefault(notifications, "INTERVENTIONRAPPELAPPOINTMENT", "SMS", NotificationContextEnum.INTERVENTION.ToString());
 
-            NotificationFinishedIntervention = GetNotificationOrDefault(notifications, "INTERVENTIONFINISHED", "MAIL", NotificationContextEnum.INTER_LABEL.ToString());
-            NotificationFinishedInterventionSms = GetNotificationOrDefault(notifications, "INTERVENTIONFINISHED", "SMS", NotificationContextEnum.INTER_LABEL.ToString());
+            NotificationFinishedIntervention = GetNotificationOrDefault(notifications, "INTERVENTIONFINISHED", "MAIL", NotificationContextEnum.INTERVENTION.ToString());
+            NotificationFinishedInterventionSms = GetNotificationOrDefault(notifications, "INTERVENTIONFINISHED", "SMS", NotificationContextEnum.INTERVENTION.ToString());
 
-            NotificationConfirmOrder = GetNotificationOrDefault(notifications, "ORDERCONFIRMED", "MAIL", NotificationContextEnum.ORDER_LABEL.ToString());
-            NotificationConfirmOrderSms = GetNotificationOrDefault(notifications, "ORDERCONFIRMED", "SMS", NotificationContextEnum.ORDER_LABEL.ToString());
+            NotificationConfirmOrder = GetNotificationOrDefault(notifications, "ORDERCONFIRMED", "MAIL", NotificationContextEnum.ORDER.ToString());
+            NotificationConfirmOrderSms = GetNotificationOrDefault(notifications, "ORDERCONFIRMED", "SMS", NotificationContextEnum.ORDER.ToString());
 
-            NotificationSentPurchaseOrder = GetNotificationOrDefault(notifications, "ORDERPURCHASESENT", "MAIL", NotificationContextEnum.ORDER_LABEL.ToString());
-            NotificationSentPurchaseOrderSms = GetNotificationOrDefault(notifications, "ORDERPURCHASESENT", "SMS", NotificationContextEnum.ORDER_LABEL.ToString());
+            NotificationSentPurchaseOrder = GetNotificationOrDefault(notifications, "ORDERPURCHASESENT", "MAIL", NotificationContextEnum.ORDER.ToString());
+            NotificationSentPurchaseOrderSms = GetNotificationOrDefault(notifications, "ORDERPURCHASESENT", "SMS", NotificationContextEnum.ORDER.ToString());
 
-            NotificationAvailableItemOrder = GetNotificationOrDefault(notifications, "ORDERITEMAVAILABLE", "MAIL", NotificationContextEnum.ORDER_LABEL.ToString());
-            NotificationAvailableItemOrderSms = GetNotificationOrDefault(notifications, "ORDERITEMAVAILABLE", "SMS", NotificationContextEnum.ORDER_LABEL.ToString());
+            NotificationAvailableItemOrder = GetNotificationOrDefault(notifications, "ORDERITEMAVAILABLE", "MAIL", NotificationContextEnum.ORDER.ToString());
+            NotificationAvailableItemOrderSms = GetNotificationOrDefault(notifications, "ORDERITEMAVAILABLE", "SMS", NotificationContextEnum.ORDER.ToString());
 
-            NotificationSentEstimate = GetNotificationOrDefault(notifications, "ESTIMATESENT", "MAIL", NotificationContextEnum.ESTIMATE_LABEL.ToString());
-            NotificationSentEstimateSms = GetNotificationOrDefault(notifications, "ESTIMATESENT", "SMS", NotificationContextEnum.ESTIMATE_LABEL.ToString());
+            NotificationSentEstimate = GetNotificationOrDefault(notifications, "ESTIMATESENT", "MAIL", NotificationContextEnum.ESTIMATE.ToString());
+            NotificationSentEstimateSms = GetNotificationOrDefault(notifications, "ESTIMATESENT", "SMS", NotificationContextEnum.ESTIMATE.ToString());
 
-            NotificationSentBill = GetNotificationOrDefault(notifications, "BILLSENT", "MAIL", NotificationContextEnum.BILL_LABEL.ToString());
-            NotificationSentBillSms = GetNotificationOrDefault(notifications, "BILLSENT", "SMS", NotificationContextEnum.BILL_LABEL.ToString());
+            NotificationSentBill = GetNotificationOrDefault(notifications, "BILLSENT", "MAIL", NotificationContextEnum.BILL.ToString());
+            NotificationSentBillSms = GetNotificationOrDefault(notifications, "BILLSENT", "SMS", NotificationContextEnum.BILL.ToString());
         }
 
         /// <summary>
@@ -605,7 +606,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             AlwaysOpenInNewTab = false;
             DisplayName = ResourceCommon.TitleNotification;
-            DisplayImage = DisplayImageTab.NOTIF.ToString();
+            DisplayImage = "NOTIF";
         }
         private void DisplayAvailableBalise(System.Windows.Controls.RichTextBox container, NotificationContextEnum enumContext)
         {
@@ -698,7 +699,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 NotificationSentBill,
                 NotificationSentBillSms,
             };
-            var result = CommonRepositoryFactory.Instance.NotificationRepository.InsertUpdateNotificationTemplate(param, DorritixCommon.DorritixBaseFoundation.GetUserInformation().AtsCode, DorritixCommon.DorritixBaseFoundation.GetUserInformation().UserCode);
+            var result = CommonRepositoryFactory.Instance.NotificationRepository.InsertUpdateNotificationTemplate(param, DorritixCommon.DorritixBaseFoundation.GetUserInformation().AtsCode, DorritixCommon.DorritixBaseFoundation.GetUserInformation().UserCode, false);
             LoadNotifications(result);
             // The message tells the user a restart is needed for the saved templates to take
             // effect.

@@ -1,8 +1,7 @@
 #region Using Directives
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using DorritixCommon;
-using WelnoTix.Framework;
+using static Valtador.Client.Common.DorritixCommon;
 using WelnoTix.Presentation.Wpf.UI;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Client.Common.Business.BusinessObject.Notification;
@@ -18,12 +17,14 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Input;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using ActionMessage = ZenraRa.Messages.UIActionElements.ActionMessage;
 using Telerik.Windows.Data;
 using ZenraRa.Helpers;
+using Valtador.MaterialDesign.Componants.Dialog;
 using Valtador.ClientServer.Framework.Enums;
 using WelnoTix.Model;
+using FailureSendEmail = Valtador.Server.Api.Common.Contracts.DataTransferObjects.FailureSendEmail;
 #endregion
 
 namespace Valtador.Client.Common.ViewModel.Admin
@@ -143,7 +144,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             AlwaysOpenInNewTab = false;
             DisplayName = ResourceCommon.SmtpSettingsAdmin;
-            DisplayImage = DisplayImageTab.Folder.ToString();
+            DisplayImage = "Folder";
         }
 
         /// <summary>
@@ -160,7 +161,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         private void SendTestMessage(SettingsMail settingsMail)
         {
             var result = CommonRepositoryFactory.Instance.NotificationRepository.SendNotificationMail(new Notification(), settingsMail, settingsMail.DisplayedAdresseMail, ResourceCommon.TestLabel, ResourceCommon.TestLabel, null, null, DorritixBaseFoundation.GetUserInformation().AtsCode, DorritixBaseFoundation.GetUserInformation().UserCode);
-            if (result == FailureSendEmail.Success)
+            if (result == FailureSendEmail.NoProblem)
             {
                 AgoraDialogBox.Show(DorritixBaseFoundation.GetMainView(),
                     ResourceCommon.TestMessageMail,
@@ -238,7 +239,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             // Reset the plugin's elements before sending the new Save state, so that state is the
             // one left applied.
-            var resetMessage = new ResetUIPluginElementStateMessage("AdminParamSmtp");
+            var resetMessage = new ResetUIPluginElementStateMessage("AdminParamSmtp", null);
             Messenger.Default.Send<ResetUIPluginElementStateMessage>(resetMessage);
 
             var actionMessage = new CommonChangeUIStateMessage("AdminParamSmtp", "Save", Visibility.Visible, CanExecuteActionSaveCommandCommand());

@@ -9,9 +9,8 @@ using ZenraRa.Messages.NotificationBoxManager;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
-using Valtador.Client.Common.Business.BusinessObject.Stock;
-using Valtador.Client.Common.Cache;
-using Valtador.Client.Common.Proxies;
+using Valtador.MaterialDesign.Componants.Dialog;
+using StockDelayCountry = TelteRix.Common.BusinessObject.StockDelayCountryResultBo;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.ClientServer.Framework.Enums;
@@ -134,13 +133,13 @@ namespace Valtador.Client.Common.ViewModel.Admin
         public override void Init()
         {
             base.Init();
-            IsLoading = true;
+            IsInLoading = true;
             this.Countries = new ObservableCollection<CountryDto>(DorritixCommon.CacheManager.Countries);
             // Charger les Delay
             if (DorritixCommon.ReferentialService != null)
             {
                 // Loading is chained: delays, then manufacturers, then the first manufacturer is
-                // selected, then its stocks, then its rows. IsLoading is cleared only when the
+                // selected, then its stocks, then its rows. IsInLoading is cleared only when the
                 // rows arrive.
                 DorritixCommon.ReferentialService.BeginGetDelay(DorritixCommon.LCID, EndGetDelays, null);
             }
@@ -205,11 +204,11 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     StockDelayCountryResultDto[i].OldCode,
                     StockDelayCountryResultDto[i].OldCountryCode,
                     StockDelayCountryResultDto[i].OldStock)
-                { State = PersistenceState.Unchanged }
+                { State = PersistenceState.Normal }
                 );
             }
             RaisePropertyChanged(() => StockCountryDelays);
-            IsLoading = false;
+            IsInLoading = false;
         }
 
         /// <summary>
@@ -238,14 +237,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
             var duplicates = StockCountryDelays.GroupBy(x => new { x.Stock, x.CountryCode }).Select(group => Tuple.Create(group.Key.CountryCode + group.Key.Stock, group.Count()));
             if (duplicates.Any(a => a.Item2 > 1))
             {
-                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.IdenticalItemsDetected, ResourceCommon.Error, DialogBoxEnum.Type.OK, DialogBoxEnum.Image.Information);
+                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.IdenticalItemsDetected, ResourceCommon.Error, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Information);
                 return false;
             }
             List<StockDelayCountryResultDto> list = new List<StockDelayCountryResultDto>();
             for (int i = 0; i < StockCountryDelays.Count; i++)
             {
                 // Unchanged rows and rows with a blank Code are not sent.
-                if (StockCountryDelays[i].State != PersistenceState.Unchanged && !String.IsNullOrWhiteSpace(StockCountryDelays[i].Code) && !String.IsNullOrWhiteSpace(StockCountryDelays[i].Code))
+                if (StockCountryDelays[i].State != PersistenceState.Normal && !String.IsNullOrWhiteSpace(StockCountryDelays[i].Code) && !String.IsNullOrWhiteSpace(StockCountryDelays[i].Code))
                     list.Add(new StockDelayCountryResultDto
                     {
                         Code = StockCountryDelays[i].Code,
@@ -269,7 +268,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             if (StockCountryDelays == null || StockCountryDelays.Count < 1)
             {
-                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OK, DialogBoxEnum.Image.Warning);
+                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
                 return;
             }
             // This view model is passed as the report source provider, so the exported rows come
@@ -293,10 +292,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     GalaSoft.MvvmLight.Messaging.Messenger.Default.Send<ShowBoxActionMessage>(
                         new ShowBoxActionMessage(
                          this
-                         , msg, BoxType.Success));
+                         , msg, BoxType.Information));
                     // Reloading after success resets every row to Unchanged and refreshes the Old
                     // values sent with the next save.
-                    IsLoading = true;
+                    IsInLoading = true;
                     LoadStockCountryDelays();
                 }
                 else
@@ -319,7 +318,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             // without a Code is skipped by Save.
             this.StockCountryDelays.Add(new StockDelayCountry
             {
-                State = PersistenceState.Added,
+                State = PersistenceState.New,
                 CountryCode = DorritixCommon.DorritixBaseFoundation.GetUserInformation().ClientDtos.FirstOrDefault(f => f.ManufacturerId == SelectedManufacturer).CountryCode,
                 ManufacturerId = SelectedManufacturer.GetValueOrDefault()
             });
@@ -335,7 +334,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 {
                     // The row is only marked Deleted. It stays in the list and in the duplicate
                     // check until a successful save reloads the rows.
-                    item.State = PersistenceState.Deleted;
+                    item.State = PersistenceState.Delete;
                     RaisePropertyChanged(() => StockCountryDelays);
                 });
             }
@@ -382,7 +381,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             // Rows marked Deleted are left out of the export. Added rows are exported even when
             // they are not saved yet.
-            return new CsvSource(StockCountryDelays.Where(w => w.State != PersistenceState.Deleted),
+            return new CsvSource(StockCountryDelays.Where(w => w.State != PersistenceState.Delete),
                 new List<CsvColumn>{
                     new CsvColumn{  PropertyPath="Stock",  ColumnName="Stock"},
                     new CsvColumn { PropertyPath="CountryCode", ColumnName="CountryCode"},

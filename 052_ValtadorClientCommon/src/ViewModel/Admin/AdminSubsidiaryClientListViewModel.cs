@@ -17,25 +17,19 @@ using System.Linq;
 using WelnoTix.Presentation.Wpf.UI;
 using WelnoTix.Model;
 using WelnoTix.Reporting;
-using WelnoTix.Services;
-using Valtador.Client.Common.Business.Proxies.ContractProxies;
-using Valtador.Client.Common.Business.Services;
 using Valtador.Client.Common.Messages;
 using Valtador.Client.Common.Messages.UIActionElements;
+using Valtador.Client.Common.Enums;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.UIActionElements.Providers;
-using Valtador.Client.Common.UserControls.ViewModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using ZenraRa.DataAccess;
 using ZenraRa.Helpers;
 using FileHelper = ZenraRa.Helpers.FileHelper;
-using Valtador.Server.Common.Contracts.Enumerations;
 using TelteRix.Referential;
 using ZenraRa.Security;
-using Valtador.Client.Common.UserControls.View;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
-using Valtador.Client.Common.Proxies.ContractProxies;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Security;
 
 
@@ -124,8 +118,8 @@ namespace Valtador.Client.Common.ViewModel.Admin
             ActionElementProvider = new AdminSubsidiaryClientListElementsProvider();
             SubscribeToMessages();
 
-            referentialService = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IReferentialService>();
-            securityService = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ISecurityService>();
+            referentialService = CommonServiceLocator.ServiceLocator.Current.GetInstance<IReferentialService>();
+            securityService = CommonServiceLocator.ServiceLocator.Current.GetInstance<ISecurityService>();
 
             ConfigureTabControl();
             LoadManufacturersList();
@@ -154,7 +148,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             AlwaysOpenInNewTab = false;
             DisplayName = ResourceCommon.TitleSubsidiaryClientsList;
-            DisplayImage = DisplayImageTab.SubsidiaryClient.ToString();
+            DisplayImage = "SubsidiaryClient";
         }
 
         private void DeleteSubsidiaryClientAction()
@@ -204,7 +198,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             ExportClientsRequested = true;
             if (Clients == null || Clients.Count < 1)
-                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OC, DialogBoxEnum.Image.Warning);
+                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.Warning);
             else
                 FileHelper.OnExportToExcel(DorritixCommon.DorritixBaseFoundation, this, "ExportClients", true);
             ExportClientsRequested = false;
@@ -220,7 +214,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             AdressesList = referentialService.EndGetSubsidiaryClientsDeliveriesList(ar);
             if (AdressesList == null || AdressesList.Count < 1)
-                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OC, DialogBoxEnum.Image.Warning);
+                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.Warning);
             else
                 FileHelper.OnExportToExcel(DorritixCommon.DorritixBaseFoundation, this, "ExportDeliveries", true);
             ExportDeliveriesRequested = false;
@@ -415,7 +409,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         public void RefreshUiActionElements()
         {
             //Force a reset of the action elements of the current screen
-            var resetUiPluginElementStateMessage = new ResetUIPluginElementStateMessage("AdminSubsidiaryClientList");
+            var resetUiPluginElementStateMessage = new ResetUIPluginElementStateMessage("AdminSubsidiaryClientList", null);
             Messenger.Default.Send(resetUiPluginElementStateMessage);
 
             var commonChangeUiStateMessage = new CommonChangeUIStateMessage("AdminSubsidiaryClientList", "UpdateSubsidiaryClient", Visibility.Visible, SelectedClient != null);

@@ -13,7 +13,7 @@ using System.Windows.Input;
 using AutoMapper;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using WelnoTix.Model;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Client.Common.Business.BusinessObject;
@@ -21,23 +21,22 @@ using Valtador.Client.Common.Business.BusinessObject.Subsidiary;
 using Valtador.Client.Common.Messages;
 using Valtador.Client.Common.Messages.UIActionElements;
 using Valtador.Client.Common.UIActionElements.Providers;
-using Valtador.Client.Common.View.Admin.AdminSubsidiaryViews;
-using Valtador.Client.Common.ViewModel.DORRITIX;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using ZenraRa.Application.Implementation;
-using ZenraRa.Cache;
-using ZenraRa.Errors;
 using ZenraRa.Globalization;
 using ZenraRa.Helpers;
 using ZenraRa.Messages;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
+using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
 using ZenraRa.Security;
 using ZenraRa.Threading;
 using ZenraRa.Type;
+using TelteRix.Validation.Helper;
+using TelteRix.Threading;
+using TelteRix.Cache;
+using Valtador.MaterialDesign.Componants.Dialog;
 using Telerik.Windows.Controls;
-using Constants = ZenraRa.Globalization.Constants;
 
 #endregion
 
@@ -325,7 +324,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         public AdminSubsidiaryClientViewModel()
         {
-            CurrentMode = Mode.Insert;
+            CurrentMode = Mode.New;
             CommonLoad();
             Initialize();
 
@@ -404,8 +403,8 @@ namespace Valtador.Client.Common.ViewModel.Admin
         private void ConfigureTabControl()
         {
             AlwaysOpenInNewTab = false;
-            DisplayName = CurrentMode == Mode.Insert ? Properties.ResourceCommon.NewSubsidiaryClient : SubsidiaryClientFromList.ClientCode;
-            DisplayImage = DisplayImageTab.Client.ToString();
+            DisplayName = CurrentMode == Mode.New ? Properties.ResourceCommon.NewSubsidiaryClient : SubsidiaryClientFromList.ClientCode;
+            DisplayImage = "Client";
         }
 
         #endregion Configure
@@ -498,10 +497,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         // the setter, which overwrites SubsidiaryClient.Stock.
                         string actualClientStock = SubsidiaryClient.Stock;
                         StockList = new ObservableCollection<Stock>();
-                        Mapper.CreateMap<StockDto, Stock>();
-                        Mapper.CreateMap<StockDto, Stock>()
+                        Mapper.Initialize(cfg => cfg.CreateMap<StockDto, Stock>());
+                        Mapper.Initialize(cfg => cfg.CreateMap<StockDto, Stock>()
                             .ForMember(dest => dest.StockCode,
-                                opt => opt.MapFrom(src => src.Stock));
+                                opt => opt.MapFrom(src => src.Stock)));
 
 
                         // StockDto.Stock maps to Stock.StockCode through the map configured just
@@ -514,7 +513,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         // A single available stock is chosen automatically only when creating a
                         // client and only if no stock is already selected. On update an existing
                         // choice is never replaced.
-                        if (StockList != null && StockList.Count == 1 && CurrentMode == Mode.Insert &&
+                        if (StockList != null && StockList.Count == 1 && CurrentMode == Mode.New &&
                              (SelectedStock == null || string.IsNullOrWhiteSpace(SelectedStock.StockCode)))
                         {
                             this.SelectedStock = StockList.FirstOrDefault();
@@ -541,7 +540,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void LoadSubsidiaryClientCallback(IAsyncResult ar)
         {
-            Mapper.CreateMap<ClientDto, Valtador.Client.Common.Business.BusinessObject.Subsidiary.SubsidiaryClient>();
+            Mapper.Initialize(cfg => cfg.CreateMap<ClientDto, Valtador.Client.Common.Business.BusinessObject.Subsidiary.SubsidiaryClient>());
             // Only the first returned client is used. With no result, SubsidiaryClient becomes
             // null and none of the dependent loads below are started.
             SubsidiaryClient = Mapper.Map<ClientDto, Valtador.Client.Common.Business.BusinessObject.Subsidiary.SubsidiaryClient>(referentialService.EndGetClientByClientCode(ar).FirstOrDefault());
@@ -601,7 +600,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             // and stocks have loaded. Those loads assign client fields themselves, such as the
             // country through the selector and the stock through SelectedStock. In Insert mode
             // every change counts.
-            if (CurrentMode == Mode.Insert || (CurrentMode == Mode.Update && countriesLoaded && deliveryCountriesLoaded && stockIsLoaded))
+            if (CurrentMode == Mode.New || (CurrentMode == Mode.Update && countriesLoaded && deliveryCountriesLoaded && stockIsLoaded))
             {
                 IsContentChanged = true;
                 RefreshUiActionElements();
@@ -611,7 +610,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void LoadDeliveriesCallback(object sender, Dorritix.SmartClient.Framework.Threading.AsyncCompletedResult<ObservableCollection<DeliveryCodeDto>> result)
         {
-            Mapper.CreateMap<DeliveryCodeDto, DeliveryAdress>();
+            Mapper.Initialize(cfg => cfg.CreateMap<DeliveryCodeDto, DeliveryAdress>());
             DeliveryAdresses = Mapper.Map<ObservableCollection<DeliveryCodeDto>, ObservableCollection<DeliveryAdress>>(result.Result);
             // The main row is rebuilt from the client's Delivery fields and inserted at index 0.
             // The "<New>" placeholder with id 0 is appended last. LoadRule is then applied to
@@ -682,12 +681,12 @@ namespace Valtador.Client.Common.ViewModel.Admin
             // name.
             vm.ColumnsMapping.Add("CityValue", cityValueMapping);
             vm.ColumnsMapping.Add("ZipValue", zipValueMapping);
-            vm.RulesMapping.Add("ZipValue", new List<ClientValidationType>() { ClientValidationType.Required });
-            vm.RulesMapping.Add("CityValue", new List<ClientValidationType>() { ClientValidationType.Required });
+            vm.RulesMapping.Add("ZipValue", new List<ClientValidationType>() { ClientValidationType.RequiredField });
+            vm.RulesMapping.Add("CityValue", new List<ClientValidationType>() { ClientValidationType.RequiredField });
             vm.ValidationParametersMapping.Add("ZipValue", null);
             vm.ValidationParametersMapping.Add("CityValue", null);
-            vm.RulesMapping.Add(zipValueMapping, new List<ClientValidationType>() { ClientValidationType.Required });
-            vm.RulesMapping.Add(cityValueMapping, new List<ClientValidationType>() { ClientValidationType.Required });
+            vm.RulesMapping.Add(zipValueMapping, new List<ClientValidationType>() { ClientValidationType.RequiredField });
+            vm.RulesMapping.Add(cityValueMapping, new List<ClientValidationType>() { ClientValidationType.RequiredField });
             vm.ValidationParametersMapping.Add(zipValueMapping, null);
             vm.ValidationParametersMapping.Add(cityValueMapping, null);
             return vm;
@@ -697,14 +696,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             switch (observableContentEventArgs.State)
             {
-                case WelnoTix.Event.State.IsContentChanged:
+                case WelnoTix.Event.State.Changed:
                     break;
-                case WelnoTix.Event.State.IsContentLoaded:
+                case WelnoTix.Event.State.Reset:
                     break;
             }
         }
 
-        private void SubsidiaryClientZipCityVM_SearchCompleted(object sender, ZenraRa.Event.ZipCitySearchCompletedEventArgs e)
+        private void SubsidiaryClientZipCityVM_SearchCompleted(object sender, TelteRix.Cache.ZipCitySearchCompletedEventArgs e)
         {
             SubsidiaryClient.Zip = e.ZipCode;
             SubsidiaryClient.City = e.City;
@@ -748,7 +747,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 SubsidiaryClientStateCountryViewModel.SelectionCompleted += SubsidiaryClientStateCountryViewModelSelectionCompleted;
         }
 
-        private void SubsidiaryClientStateCountryViewModelSelectionCompleted(object sender, ZenraRa.Event.StateCountrySelectionCompletedEventArgs e)
+        private void SubsidiaryClientStateCountryViewModelSelectionCompleted(object sender, TelteRix.Cache.StateCountrySelectionCompletedEventArgs e)
         {
             SubsidiaryClientCountryCode = e.CountryCode;
 
@@ -759,7 +758,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         }
 
 
-        private void DeliveryZipCityVM_SearchCompleted(object sender, ZenraRa.Event.ZipCitySearchCompletedEventArgs e)
+        private void DeliveryZipCityVM_SearchCompleted(object sender, TelteRix.Cache.ZipCitySearchCompletedEventArgs e)
         {
             SelectedDeliveryAdress.Zip = e.ZipCode;
             SelectedDeliveryAdress.City = e.City;
@@ -806,7 +805,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             DeliveryStateCountryViewModel.SelectionCompleted += DeliveryStateCountryViewModelSelectionCompleted;
         }
 
-        private void DeliveryStateCountryViewModelSelectionCompleted(object sender, ZenraRa.Event.StateCountrySelectionCompletedEventArgs e)
+        private void DeliveryStateCountryViewModelSelectionCompleted(object sender, TelteRix.Cache.StateCountrySelectionCompletedEventArgs e)
         {
             SelectedDeliveryAdress.CountryCode = e.CountryCode;
             // The state is kept only when the client's country is UnitedStateCountryCode.
@@ -845,14 +844,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
             if (!string.IsNullOrWhiteSpace(errorMessage))
             {
-                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, errorMessage, Properties.ResourceCommon.RequiredFieldTitle, DialogBoxEnum.Type.OneButton, DialogBoxEnum.Image.Warning);
+                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, errorMessage, Properties.ResourceCommon.RequiredFieldTitle, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
                 return false;
             }
 
             if (CanSaveForm())
             {
 
-                if (CurrentMode == Mode.Insert)
+                if (CurrentMode == Mode.New)
                 {
 
                     // Duplicate check on insert is a synchronous call made before any save task
@@ -860,7 +859,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     Server.Common.Contracts.DataTransferObjects.SubsidiaryClientSummaryDto subsidiaryClientDto = referentialService.GetSummarySubsidiaryClient(SubsidiaryClient.ManufacturerId, SubsidiaryClient.ClientCode, DorritixCommon.LCID, DorritixCommon.DorritixBaseFoundation.GetUserInformation().AtsCode);
                     if (subsidiaryClientDto != null && !string.IsNullOrWhiteSpace(subsidiaryClientDto.ClientCode))
                     {
-                        AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, Properties.ResourceCommon.AlreadyExistsSubsidiaryClient, Properties.ResourceCommon.WarningText, DialogBoxEnum.Type.OneButton, DialogBoxEnum.Image.Warning);
+                        AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, Properties.ResourceCommon.AlreadyExistsSubsidiaryClient, Properties.ResourceCommon.WarningText, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
                         return false;
                     }
                 }
@@ -881,16 +880,16 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     SubsidiaryClient.DeliveryCountry = main.CountryCode;
                 }
 
-                Mapper.CreateMap<SubsidiaryClient, ClientDto>();
-                Mapper.CreateMap<Stock, StockDto>();
-                Mapper.CreateMap<Stock, StockDto>()
+                Mapper.Initialize(cfg => cfg.CreateMap<SubsidiaryClient, ClientDto>());
+                Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>());
+                Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>()
                     .ForMember(dest => dest.Stock,
-                        opt => opt.MapFrom(src => src.StockCode));
+                        opt => opt.MapFrom(src => src.StockCode)));
                 ClientDto client = null;
 
                 switch (CurrentMode)
                 {
-                    case Mode.Insert:
+                    case Mode.New:
                         client = Mapper.Map<SubsidiaryClient, ClientDto>(SubsidiaryClient);
                         StockDto stock = Mapper.Map<Stock, StockDto>(SelectedStock);
                         Func<bool> worker = () => this.referentialService.InsertClientForSubsidiary(client, stock);
@@ -898,7 +897,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         serviceTaskManager.Add(task);
                         break;
                     case Mode.Update:
-                        Mapper.CreateMap<SubsidiaryClient, ClientDto>();
+                        Mapper.Initialize(cfg => { cfg.CreateMap<SubsidiaryClient, ClientDto>(); cfg.CreateMap<Stock, StockDto>().ForMember(dest => dest.Stock, opt => opt.MapFrom(src => src.StockCode)); });
                         client = Mapper.Map<SubsidiaryClient, ClientDto>(SubsidiaryClient);
                         stock = Mapper.Map<Stock, StockDto>(SelectedStock);
                         Func<bool> worker2 = () => this.referentialService.UpdateClientLightVersion(client, stock);
@@ -923,7 +922,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     }
 
                 });
-                Mapper.CreateMap<DeliveryAdress, DeliveryCodeDto>();
+                Mapper.Initialize(cfg => cfg.CreateMap<DeliveryAdress, DeliveryCodeDto>());
                 // Rows with DeliveryCodeId 0 are the empty "add" placeholder and are never sent.
                 // If no client was mapped, the task returns false without calling the service.
                 Func<bool> worker3 = () => client != null && this.referentialService.UpdateDeliveryCodeRef(Mapper.Map <System.Collections.Generic.List<DeliveryAdress>, ObservableCollection<DeliveryCodeDto>>(DeliveryAdresses.Where(w => w.DeliveryCodeId != 0).ToList()), client.ClientCode);
@@ -981,9 +980,9 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         if (clientInserted && deliveriesInserted)
                         {
                             NotificationBoxMessage notification = new NotificationBoxMessage(Properties.ResourceCommon.SavingText, Properties.ResourceCommon.SuccessfulyRegistered);
-                            Messenger.Default.Send(new NotificationBoxManager.ShowBoxActionMessage(this, notification, NotificationBoxManager.BoxType.Information));
+                            Messenger.Default.Send(new ZenraRa.Messages.NotificationBoxManager.ShowBoxActionMessage(this, notification, ZenraRa.Messages.NotificationBoxManager.BoxType.Information));
                             CurrentMode = Mode.Update;
-                            Mapper.CreateMap<SubsidiaryClient, Valtador.Server.Common.Contracts.DataTransferObjects.SubsidiaryClientSummaryDto>();
+                            Mapper.Initialize(cfg => cfg.CreateMap<SubsidiaryClient, Valtador.Server.Common.Contracts.DataTransferObjects.SubsidiaryClientSummaryDto>());
                             SubsidiaryClientFromList = Mapper.Map<SubsidiaryClient,Valtador.Server.Common.Contracts.DataTransferObjects.SubsidiaryClientSummaryDto>(SubsidiaryClient);
                             Messenger.Default.Send(new UpdateSubsidiaryClientListMessage(SubsidiaryClientFromList));
                             ConfigureTabControl();
@@ -992,7 +991,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         else
                         {
                             NotificationBoxMessage notification = new NotificationBoxMessage(Properties.ResourceCommon.SavingText, Properties.ResourceCommon.ErrorOccuredWhileSavingText);
-                            Messenger.Default.Send(new NotificationBoxManager.ShowBoxActionMessage(this, notification, NotificationBoxManager.BoxType.Error));
+                            Messenger.Default.Send(new ZenraRa.Messages.NotificationBoxManager.ShowBoxActionMessage(this, notification, ZenraRa.Messages.NotificationBoxManager.BoxType.Error));
                         }
                     }), null);
 
@@ -1134,7 +1133,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         public void RefreshUiActionElements()
         {
-            ResetUIPluginElementStateMessage resetUIPluginElementStateMessage = new ResetUIPluginElementStateMessage("AdminSubsidiaryClient");
+            ResetUIPluginElementStateMessage resetUIPluginElementStateMessage = new ResetUIPluginElementStateMessage("AdminSubsidiaryClient", null);
             Messenger.Default.Send(resetUIPluginElementStateMessage);
 
             // The save button stays visible but is enabled only once a client code is entered.
@@ -1249,7 +1248,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             {
                 currentMode = value;
                 // The client code and the manufacturer can be edited only while creating a client.
-                CanUpdateClientCode = CanChangeManufacturer = currentMode == Mode.Insert; 
+                CanUpdateClientCode = CanChangeManufacturer = currentMode == Mode.New; 
                 RaisePropertyChanged("CurrentMode");
             }
         }

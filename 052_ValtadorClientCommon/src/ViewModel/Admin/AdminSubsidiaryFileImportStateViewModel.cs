@@ -12,9 +12,9 @@ using AutoMapper;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using Valtador.Client.Common.Business.BusinessObject.Subsidiary;
+using ManuFilesState = TelteRix.Common.BusinessObject.ManuFilesStateBo;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using ZenraRa.Helpers;
@@ -22,6 +22,7 @@ using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using ZenraRa.Security;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Referential;
 using TelteRix.Security;
 
@@ -331,7 +332,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
             if (response != null && response.Any())
             {
-                Mapper.CreateMap<ManuFilesStateDto, ManuFilesState>();
+                Mapper.Initialize(cfg => cfg.CreateMap<ManuFilesStateDto, ManuFilesState>());
 
                 // This replaces the cleared collection with a new instance, and the setter
                 // notifies the bindings.

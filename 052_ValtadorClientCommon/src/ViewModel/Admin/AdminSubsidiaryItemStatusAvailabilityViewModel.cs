@@ -10,26 +10,30 @@ using System.Windows.Threading;
 using AutoMapper;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
-using Valtador.Client.Common.Business.BusinessObject.Subsidiary;
+using CommonServiceLocator;
+using ItemAvailabilityStatus = TelteRix.Common.BusinessObject.ItemAvailabilityStatusBo;
+using ItemPricesAvailability = TelteRix.Common.BusinessObject.ItemPricesAvailabilityBo;
+using ItemStatusAvailability = TelteRix.Common.BusinessObject.ItemStatusAvailabilityBo;
 using Valtador.Client.Common.Messages.UIActionElements;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.ClientServer.Framework;
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Helpers;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using ZenraRa.Helpers;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using ZenraRa.Security;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Order;
+using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Referential;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Data;
 using WelnoTix.Model;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using WelnoTix.Reporting;
+using PersistenceState = Valtador.Server.Api.Common.Contracts.DataTransferObjects.PersistenceState;
 
 namespace Valtador.Client.Common.ViewModel.Admin
 {
@@ -300,7 +304,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 res.CountryLabel = dto.CountryLabel;
                 res.CurrencyCode = dto.CurrencyCode;
 
-                res.State = PersistenceState.Unchanged;
+                res.State = PersistenceState.Normal;
             }
 
             return res;
@@ -391,7 +395,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             AlwaysOpenInNewTab = false;
             DisplayName = Properties.ResourceCommon.PartsManagement;
-            DisplayImage = DisplayImageTab.Parts.ToString();
+            DisplayImage = "Parts";
         }
 
         #endregion
@@ -494,7 +498,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         private void GetItemAvailabilityStatusListCallback(IAsyncResult ar)
         {
             // The map is registered on every answer, before the statuses are mapped.
-            Mapper.CreateMap<ItemAvailabilityStatusDto, ItemAvailabilityStatus>();
+            Mapper.Initialize(cfg => cfg.CreateMap<ItemAvailabilityStatusDto, ItemAvailabilityStatus>());
 
             StatusList =
                 Mapper.Map<ObservableCollection<ItemAvailabilityStatusDto>, ObservableCollection<ItemAvailabilityStatus>>(
@@ -510,7 +514,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         {
             if (itemsStatusAvailabilityToRemove == null) { itemsStatusAvailabilityToRemove = new List<ItemStatusAvailability>(); }
 
-            ItemsStatusAvailability.Where(w => w.ItemCode == obj.ItemCode && w.OldToItemCode == obj.OldToItemCode).ToList().ForEach(f => { f.Mode = DtoEditMode.Remove; itemsStatusAvailabilityToRemove.Add(f); });
+            ItemsStatusAvailability.Where(w => w.ItemCode == obj.ItemCode && w.OldToItemCode == obj.OldToItemCode).ToList().ForEach(f => { f.Mode = DtoEditMode.Delete; itemsStatusAvailabilityToRemove.Add(f); });
 
             ItemsStatusAvailability.RemoveAll(w => w.ItemCode == obj.ItemCode && w.OldToItemCode == obj.OldToItemCode);
         }
@@ -538,7 +542,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 {
                     // Keeps the first DTO of each ManufacturerId, in the order in which each id
                     // first appears.
-                    List<ManufacturerDto> resNIU = resTmp.GroupBy(p => p.ManufacturerId, (g) => g.First()).ToList();
+                    List<ManufacturerDto> resNIU = resTmp.GroupBy(p => p.ManufacturerId, (k, g) => g.First()).ToList();
                     Manufacturers = new ObservableCollection<ManufacturerDto>(resNIU);
                 }
                 else
@@ -646,7 +650,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
                         if (itemStatusAvailabilityDeleted != null)
                         {
-                            itemStatusAvailabilityDeleted.Mode = DtoEditMode.Add;
+                            itemStatusAvailabilityDeleted.Mode = DtoEditMode.New;
                             ItemsStatusAvailability.Add(itemStatusAvailabilityDeleted);
                         }
 
@@ -702,7 +706,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
                     if (itemStatusAvailabilityDeleted != null)
                     {
-                        itemStatusAvailabilityDeleted.Mode = DtoEditMode.Add;
+                        itemStatusAvailabilityDeleted.Mode = DtoEditMode.New;
                         ItemsStatusAvailability.Add(itemStatusAvailabilityDeleted);
                     }
 
@@ -773,7 +777,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             IsContentChanged = false;
             RefreshUiActionElements();
 
-            Mapper.CreateMap<ItemStatusAvailabilityDto, ItemStatusAvailability>();
+            Mapper.Initialize(cfg => cfg.CreateMap<ItemStatusAvailabilityDto, ItemStatusAvailability>());
 
             ObservableCollection<ItemStatusAvailabilityDto> _itemsStatusAvailability = referentialService.EndGetItemStatusAvailability(ar);
 
@@ -787,7 +791,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 // Every row is set to Load before the handlers are attached. Loading therefore
                 // never flags the screen as modified, and Save later sends only rows whose mode
                 // differs from Load.
-                ItemsStatusAvailability.ToList().ForEach(f => f.Mode = DtoEditMode.Load);
+                ItemsStatusAvailability.ToList().ForEach(f => f.Mode = DtoEditMode.None);
             }
             else
             {
@@ -820,11 +824,11 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         public override bool Save()
         {
-            Mapper.CreateMap<ItemStatusAvailability, ItemStatusAvailabilityDto>();
+            Mapper.Initialize(cfg => cfg.CreateMap<ItemStatusAvailability, ItemStatusAvailabilityDto>());
 
             // Removed rows are no longer in ItemsStatusAvailability, so concatenating the removal
             // list does not send any row twice.
-            List<ItemStatusAvailability> test = ItemsStatusAvailability.Where(w => w.Mode != DtoEditMode.Load).ToList().Concat(itemsStatusAvailabilityToRemove).ToList();
+            List<ItemStatusAvailability> test = ItemsStatusAvailability.Where(w => w.Mode != DtoEditMode.None).ToList().Concat(itemsStatusAvailabilityToRemove).ToList();
 
             if (test != null && test.Any())
             {
@@ -836,7 +840,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
             if (IsStudioOrStandalone && ItemsPricesAvailability != null)
             {
-                List<ItemPricesAvailability> listForUpdatePrices = ItemsPricesAvailability.Where(w => w.State != PersistenceState.Unchanged).ToList();
+                List<ItemPricesAvailability> listForUpdatePrices = ItemsPricesAvailability.Where(w => w.State != PersistenceState.Normal).ToList();
 
                 if (listForUpdatePrices != null && listForUpdatePrices.Any())
                 {
@@ -968,7 +972,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
                             itemsStatusAvailabilityToRemove.Clear();
 
-                            ItemsStatusAvailability.ToList().ForEach(f => f.Mode = DtoEditMode.Load);
+                            ItemsStatusAvailability.ToList().ForEach(f => f.Mode = DtoEditMode.None);
                             // Cleared after the mode reset, so that any item change raised by that
                             // reset does not leave the screen marked as modified.
                             IsContentChanged = false;
@@ -1159,7 +1163,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         public void RefreshUiActionElements()
         {
-            var resetUiElementActionsMessage = new ResetUIPluginElementStateMessage("AdminSubsidiaryItemStatusAvailability");
+            var resetUiElementActionsMessage = new ResetUIPluginElementStateMessage("AdminSubsidiaryItemStatusAvailability", null);
             Messenger.Default.Send(resetUiElementActionsMessage);
 
             var resetUiActionMessage = new CommonChangeUIStateMessage("AdminSubsidiaryItemStatusAvailability", "SaveItemStatusAvailabilityList", Visibility.Visible, IsContentChanged);

@@ -4,10 +4,8 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Input;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
-using BusinessBase.Entity;
-using BusinessBase.Entity.Exception;
 
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
@@ -18,11 +16,10 @@ using Valtador.Server.Common.Contracts.DataTransferObjects;
 
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
-using ZenraRa.Presentation.Wpf.Common;
-using ZenraRa.Controller;
 using ZenraRa.Helpers;
 using ZenraRa.Messages;
 using ZenraRa.Messages.UIActionElements;
+using Valtador.MaterialDesign.Componants.Dialog;
 
 using WelnoTix.Presentation.Wpf.UI;
 using WelnoTix.Presentation.Wpf.ViewModel;
@@ -329,7 +326,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
     /// </summary>
     public void RefreshUiActionElements()
     {
-      var message = new ZenraRa.Messages.UIActionElements.ResetUIPluginElementStateMessage("AdminSubsidiaryList");
+      var message = new ZenraRa.Messages.UIActionElements.ResetUIPluginElementStateMessage("AdminSubsidiaryList", null);
       Messenger.Default.Send(message);
 
       CommonChangeUIStateMessage uiStateMessage;

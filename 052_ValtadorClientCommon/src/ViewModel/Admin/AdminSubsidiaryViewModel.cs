@@ -2,23 +2,21 @@ using AutoMapper;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using ZenraRa.Messages.NotificationBoxManager;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using ZenraRa.Security;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Referential;
 using Valtador.Client.Common.Business.BusinessObject.Subsidiary;
 using Valtador.Client.Common.Messages;
 using Valtador.Client.Common.Messages.UIActionElements;
 using Valtador.Client.Common.Properties;
-using Valtador.Client.Common.Resources.Theming;
-using Valtador.Client.Common.Resources.UIActionElements;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Logger;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System;
 using System.Collections;
@@ -31,8 +29,6 @@ using System.Threading;
 using System.Windows;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Data;
-using Valtador.Server.Common.Contracts.ReferentialContracts;
-using Valtador.Server.Common.Contracts.TechnicalContracts;
 using System.Windows.Threading;
 
 namespace Valtador.Client.Common.ViewModel.Admin
@@ -640,7 +636,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                               new NotificationBoxMessage(ResourceCommon.Error,
                                                          ResourceCommon.SavingText);
 
-                            Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.SaveError));
+                            Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.Error));
                         }));
                 }
                 // A failed save keeps the tab marked as changed, so the edits are not treated as
@@ -704,7 +700,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                               new NotificationBoxMessage(ResourceCommon.Error,
                                                          ResourceCommon.SavingText);
 
-                            Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.SaveError));
+                            Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.Error));
                         }));
                 }
                 IsContentChanged = true;
@@ -910,7 +906,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             // the next save sends the deletion even though the stock leaves the visible list.
             SubsidiaryStocks.Where(w => w.StockCode == stock.StockCode).ToList().ForEach(f =>
             {
-                f.Mode = DtoEditMode.ContentRemove;
+                f.Mode = DtoEditMode.Delete;
                 stockToRemoveList.Add(f);
             });
 
@@ -937,7 +933,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             if (stockToRemoveList != null && stockToRemoveList.Any(a => a.StockCode == StockToAdd))
             {
                 var stock = stockToRemoveList.FirstOrDefault(f => f.StockCode == StockToAdd);
-                stock.Mode = DtoEditMode.ContentAddList;
+                stock.Mode = DtoEditMode.None;
                 SubsidiaryStocks.Add(stock);
                 stockToRemoveList.RemoveAll(r => r.StockCode == StockToAdd);
             }
@@ -955,7 +951,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                                          {
                                              ManufacturerId = selection,
                                              StockCode = StockToAdd,
-                                             Mode = DtoEditMode.ContentAdd
+                                             Mode = DtoEditMode.New
                                          });
             }
         }
@@ -973,7 +969,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
                 if (!regex.Match(subsidiaryCode).Success || !regex.Match(subsidiaryName).Success)
                 {
-                    ZenraRa.Presentation.Wpf.UserControls.ViewModel.AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, Valtador.Client.Common.Properties.ResourceCommon.SubsidiaryCodeFalseFormat, Valtador.Client.Common.Properties.ResourceCommon.Error, ZenraRa.Helpers.DialogBoxEnum.Type.OnlyOK, ZenraRa.Helpers.DialogBoxEnum.Image.Failed);
+                    AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, Valtador.Client.Common.Properties.ResourceCommon.SubsidiaryCodeFalseFormat, Valtador.Client.Common.Properties.ResourceCommon.Error, ZenraRa.Helpers.DialogBoxEnum.Type.Ok, ZenraRa.Helpers.DialogBoxEnum.Image.Error);
                     return false;
                 }
                 IsSaving = true;
@@ -1005,12 +1001,12 @@ namespace Valtador.Client.Common.ViewModel.Admin
                             // The map is reconfigured on every save so that UseValue takes the
                             // manufacturer id that is current at that moment. This fills the null
                             // ManufacturerId of stocks added in creation mode.
-                            Mapper.CreateMap<Stock, StockDto>();
-                            Mapper.CreateMap<Stock, StockDto>()
+                            Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>());
+                            Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>()
                                 .ForMember(dest => dest.Stock,
                                            opt => opt.MapFrom(src => src.StockCode))
                                 .ForMember(dest => dest.ManufacturerId,
-                                            opt => opt.UseValue(SelectedManufacturer.ManufacturerId));
+                                            opt => opt.MapFrom(src => SelectedManufacturer.ManufacturerId)));
 
                             // The stocks that remain and the removed ones (in ContentRemove mode)
                             // are sent together, so the service receives additions and deletions
@@ -1039,7 +1035,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     else
                     {
                         NotificationBoxMessage message = new NotificationBoxMessage(ResourceCommon.Error, ResourceCommon.AlreadyExists);
-                        Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.SaveError));
+                        Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.Error));
                     }
                     
                 }
@@ -1059,10 +1055,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
                     // No ManufacturerId override here, so each stock keeps the id it was loaded or
                     // created with.
-                    Mapper.CreateMap<Stock, StockDto>();
-                    Mapper.CreateMap<Stock, StockDto>()
+                    Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>());
+                    Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>()
                                 .ForMember(dest => dest.Stock,
-                                           opt => opt.MapFrom(src => src.StockCode));
+                                           opt => opt.MapFrom(src => src.StockCode)));
 
                     referentialService.BeginUpdateStock(Mapper.Map<List<Stock>, ObservableCollection<StockDto>>(SubsidiaryStocks.ToList().Concat(stockToRemoveList).ToList()),
                                                         new AsyncCallback(UpdateStockCallback),
@@ -1097,12 +1093,12 @@ namespace Valtador.Client.Common.ViewModel.Admin
                             new AsyncCallback(EndInsertSubsidiary),
                             null);
 
-                Mapper.CreateMap<Stock, StockDto>();
-                Mapper.CreateMap<Stock, StockDto>()
+                Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>());
+                Mapper.Initialize(cfg => cfg.CreateMap<Stock, StockDto>()
                             .ForMember(dest => dest.Stock,
                                        opt => opt.MapFrom(src => src.StockCode))
                             .ForMember(dest => dest.ManufacturerId,
-                                        opt => opt.UseValue(newManuId));
+                                        opt => opt.MapFrom(src => newManuId)));
 
                 referentialService.BeginUpdateStock(Mapper.Map<List<Stock>, ObservableCollection<StockDto>>(SubsidiaryStocks.ToList().Concat(stockToRemoveList).ToList()),
                     new AsyncCallback(UpdateStockCallback),
@@ -1255,10 +1251,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
             // Runs on the async callback thread. The collection is replaced rather than updated,
             // and the mapping copies Stock from the DTO into StockCode.
             SubsidiaryStocks = new ObservableCollection<Stock>();
-            Mapper.CreateMap<StockDto, Stock>();
-            Mapper.CreateMap<StockDto, Stock>()
+            Mapper.Initialize(cfg => cfg.CreateMap<StockDto, Stock>());
+            Mapper.Initialize(cfg => cfg.CreateMap<StockDto, Stock>()
                 .ForMember(dest => dest.StockCode,
-                           opt => opt.MapFrom(src => src.Stock));
+                           opt => opt.MapFrom(src => src.Stock)));
 
             SubsidiaryStocks = Mapper.Map<ObservableCollection<StockDto>, ObservableCollection<Stock>>(
                 (referentialService.EndGetStockListForManufacturerId(ar)));
@@ -1293,7 +1289,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         public void RefreshUiActionElements()
         {
-            var parameterPlugin = new ResetUIPluginElementStateMessage("AdminParamExport");
+            var parameterPlugin = new ResetUIPluginElementStateMessage("AdminParamExport", null);
             Messenger.Default.Send(parameterPlugin);
 
             // The save element stays visible and is enabled only when no save is running.

@@ -10,6 +10,7 @@ using GalaSoft.MvvmLight.Command;
 using Dorritix.SmartClient.Framework.Threading;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Client.Common.Business.BusinessObject.Document;
+using TelteRix.Common.BusinessObject;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.ViewModel.Filter;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
@@ -259,7 +260,7 @@ namespace Valtador.Client.Common.ViewModel.Document
             // AllAttachmentFiles has been assigned.
             var attachmentFilesSelected = filter.AttachmentFiles.Where(a => a.IsChecked);
 
-            filter.AllAttachmentFiles = allAttachmentFiles;
+            filter.AllAttachmentFiles = allAttachmentFiles.ToDictionary(k => k.Key.ManufacturerId.GetValueOrDefault(), v => v.Value);
 
             foreach (var attachmentFileSelected in attachmentFilesSelected)
             {
@@ -314,7 +315,7 @@ namespace Valtador.Client.Common.ViewModel.Document
                 {
                     // The mapping must be registered before Map is called; it is registered again
                     // on every search.
-                    Mapper.CreateMap<DocumentSpaceDto, DocumentSpaceBo>();
+                    Mapper.Initialize(cfg => cfg.CreateMap<DocumentSpaceDto, DocumentSpaceBo>());
 
                     // The whole result list is replaced by the current page's rows.
                     DocumentSpaceResult =
@@ -354,15 +355,15 @@ namespace Valtador.Client.Common.ViewModel.Document
         /// </summary>
         private void ExecuteOpenFileCommand()
         {
-            IsLoading = true;
+            IsInLoading = true;
             
             // Content is kept on the selected document once downloaded, so later opens skip the
             // server call.
             if (DocumentSpaceSelected.ContentFile == null)
             {
-                // The download runs asynchronously; IsLoading is reset either in OpenFile or in
+                // The download runs asynchronously; IsInLoading is reset either in OpenFile or in
                 // the completion handler on failure.
-                ZenraRa.Threading.ServiceAsyncTask<byte[]>.StartNew(
+                TelteRix.Threading.ServiceAsyncTask<byte[]>.StartNew(
                     () => DorritixCommon.FileService.GetAttachmentFile(DocumentSpaceSelected.stream_id),
                     GetAttachmentFileCompleted,
                     null);
@@ -391,7 +392,7 @@ namespace Valtador.Client.Common.ViewModel.Document
                                         EnableRaisingEvents = true
                                     };
                 myProcess.Start();
-                IsLoading = false;
+                IsInLoading = false;
             }
         }
 
@@ -425,7 +426,7 @@ namespace Valtador.Client.Common.ViewModel.Document
             }
             else
             {
-                IsLoading = false;
+                IsInLoading = false;
                 if (result != null)
                 {
                     // The service error is rethrown as is; a null result only clears the loading

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Input;
-using Valtador.Client.Common.Business.Filter;
+using Valtador.MaterialDesign.ManageFilter.Business;
 
 namespace Valtador.Client.Common.ViewModel.Filter
 {

@@ -8,9 +8,8 @@ using System.Windows.Input;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using WelnoTix.Log.Server;
-using Valtador.Client.Common.Business.Filter;
+using Valtador.MaterialDesign.ManageFilter.Business;
 using Valtador.Client.Common.Business.Repositories.Filter;
-using Valtador.ClientServer.Container.Session;
 using Telerik.Windows.Data;
 
 namespace Valtador.Client.Common.ViewModel.Filter
@@ -263,7 +262,7 @@ namespace Valtador.Client.Common.ViewModel.Filter
         #region Consctructor
         public UserControlFilterViewModel(List<string> listColumn, bool isFilterSynchroMode)
         {
-            filterRepository = new FilterRepository<T>(DorritixCommon.ReferentialService, DorritixCommon.AtsCode, DorritixCommon.UserCode);
+            filterRepository = new FilterRepository<T>(DorritixCommon.AtsCode, DorritixCommon.UserCode);
             MyResearches = filterRepository.GetMyResearches();
 
             // The favourite saved search is the starting filter. If there is none, or its Filter

@@ -1,7 +1,4 @@
 using GalaSoft.MvvmLight.Command;
-using WelnoTix.Base;
-using WelnoTix.Localization;
-using WelnoTix.Log4Net;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.ClientServer.Framework.Enums;
 

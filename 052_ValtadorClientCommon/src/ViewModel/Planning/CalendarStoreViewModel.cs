@@ -8,8 +8,7 @@ using System.Threading;
 using System.Windows.Input;
 using AutoMapper;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
-using WelnoTix.Common.DataContract.BusinessObject;
+using CommonServiceLocator;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Client.Common.Business;
 using Valtador.Client.Common.Business.BusinessObject.Planning;
@@ -17,16 +16,17 @@ using Valtador.Client.Common.Business.Repositories;
 using Valtador.Client.Common.Helper;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.Scheduler;
-using Valtador.Client.Common.Valtador.Slot.Domain;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.ClientServer.Framework.Enums;
-using ZenraRa.Communication;
 using ZenraRa.Helpers;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Referential;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.ScheduleView;
 using Telerik.Windows.Data;
+using Slot = Valtador.Client.Common.Business.BusinessObject.Planning.Slot;
+using AppointmentNotifCode = Valtador.Server.Api.Common.Contracts.DataTransferObjects.AppointmentNotifCode;
 
 namespace Valtador.Client.Common.ViewModel.Planning
 {
@@ -552,7 +552,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                             CommonRepositoryFactory.Instance.NotificationRepository.SendSlotAppointmentNotification(
                                 DorritixCommon.DorritixBaseFoundation.GetUserInformation().AtsCode,
                                 DorritixCommon.DorritixBaseFoundation.GetUserInformation().UserCode,
-                                AppointmentNotifCode.SupprPreresa,
+                                AppointmentNotifCode.PRERESERVEDTODELETE,
                                 null,
                                 null,
                                 appointment.Appointment.Email,
@@ -565,7 +565,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                             CommonRepositoryFactory.Instance.NotificationRepository.SendSlotAppointmentNotification(
                                 DorritixCommon.DorritixBaseFoundation.GetUserInformation().AtsCode,
                                 DorritixCommon.DorritixBaseFoundation.GetUserInformation().UserCode,
-                                AppointmentNotifCode.SupprResa,
+                                AppointmentNotifCode.RESERVEDTODELETE,
                                 null,
                                 null,
                                 appointment.Appointment.Email,
@@ -666,7 +666,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                 if (currentSlotResource != null && ((SlotAppointment)appointment.Appointment).Appointment.SlotId != ((SlotResource)currentSlotResource).SlotViewModel.Slot.SlotId && ((SlotResource)currentSlotResource).SlotViewModel.Slot.IsActive == false)
                 {
                     //message d'erreur pour empecher le déplacement.
-                    AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.SlotForbiddenForDragAndDrop, ResourceCommon.WarningText, DialogBoxEnum.Type.OK, DialogBoxEnum.Image.Warning);
+                    AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.SlotForbiddenForDragAndDrop, ResourceCommon.WarningText, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
                 }
                 else
                 {
@@ -712,7 +712,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                         // envoi de notification
                         if (!String.IsNullOrWhiteSpace(this.SelectedAppointmentStateCode) && this.SelectedAppointmentStateCode != CurrentAppointment.Appointment.SlotAppointmentStateCode)
                         {
-                            AppointmentNotifCode notifCode = AppointmentNotifCode.Update;
+                            AppointmentNotifCode notifCode = AppointmentNotifCode.AVAILABLETORESERVED;
 
                             // This maps the old state to the new state. For example, RESERVED to
                             // PRERESERVED gives Preresa, PRERESERVED to AVAILABLE gives
@@ -724,10 +724,10 @@ namespace Valtador.Client.Common.ViewModel.Planning
                                     switch (CurrentAppointment.Appointment.SlotAppointmentStateCode)
                                     {
                                         case "PRERESERVED":
-                                            notifCode = AppointmentNotifCode.Bloque;
+                                            notifCode = AppointmentNotifCode.AVAILABLETOPRERESERVED;
                                             break;
                                         case "RESERVED":
-                                            notifCode = AppointmentNotifCode.Update;
+                                            notifCode = AppointmentNotifCode.AVAILABLETORESERVED;
                                             break;
                                     }
                                     break;
@@ -735,10 +735,10 @@ namespace Valtador.Client.Common.ViewModel.Planning
                                     switch (CurrentAppointment.Appointment.SlotAppointmentStateCode)
                                     {
                                         case "AVAILABLE":
-                                            notifCode = AppointmentNotifCode.SupprPreresa;
+                                            notifCode = AppointmentNotifCode.PRERESERVEDTOAVAILABLE;
                                             break;
                                         case "RESERVED":
-                                            notifCode = AppointmentNotifCode.ValidResa;
+                                            notifCode = AppointmentNotifCode.PRERESERVEDTORESERVED;
                                             break;
                                     }
                                     break;
@@ -746,10 +746,10 @@ namespace Valtador.Client.Common.ViewModel.Planning
                                     switch (CurrentAppointment.Appointment.SlotAppointmentStateCode)
                                     {
                                         case "AVAILABLE":
-                                            notifCode = AppointmentNotifCode.SupprResa;
+                                            notifCode = AppointmentNotifCode.RESERVEDTOAVAILABLE;
                                             break;
                                         case "PRERESERVED":
-                                            notifCode = AppointmentNotifCode.Preresa;
+                                            notifCode = AppointmentNotifCode.RESERVEDTOPRERESERVED;
                                             break;
                                     }
                                     break;

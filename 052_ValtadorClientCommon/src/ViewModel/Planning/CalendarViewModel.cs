@@ -13,7 +13,7 @@ using System.Windows.Threading;
 using AutoMapper;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginAfterSales.Messages;
 using WelnoTix.Event;
 using WelnoTix.Log.Server;
@@ -26,27 +26,28 @@ using Valtador.Client.Common.Business.BusinessObject.Planning;
 using Valtador.Client.Common.Business.Messages;
 using Valtador.Client.Common.Business.Parameters;
 using Valtador.Client.Common.Business.Repositories;
-using Valtador.Client.Common.Business.Services;
 using Valtador.Client.Common.Messages;
 using Valtador.Client.Common.Messages.UIActionElements;
 using Valtador.Client.Common.Properties;
 using Valtador.Client.Common.Scheduler;
 using Valtador.Client.Common.UIActionElements.Providers;
 using Valtador.ClientServer.Framework.Enums;
-using ZenraRa.Communication;
 using ZenraRa.Helpers;
 using ZenraRa.Messages.Intervention;
 using ZenraRa.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.UserControls.ViewModel;
 using ZenraRa.Security;
 using ZenraRa.Type;
-using TelteRix.ExtendedDtos;
+using Valtador.MaterialDesign.Componants.Dialog;
 using TelteRix.Intervention;
-using TelteRix.Mandate;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
+using Agora.Mandate.Contracts;
 using TelteRix.Referential;
+using TelteRix.Communication;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.ScheduleView;
 using Telerik.Windows.Data;
+using Slot = Telerik.Windows.Controls.Slot;
 
 #endregion
 
@@ -203,7 +204,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                         interventionDto.PlannedEndDate = CurrentAppointment.End;
                         if (interventionDto.MandateId != null)
                         {
-                            ISolmisMandateService service = DorritixCommon.MandateService;
+                            IValtadorMandateService service = DorritixCommon.MandateService;
                             service.AddAppointment((int) interventionDto.MandateId, "PLACON",
                                                    interventionDto.PlannedStartDate.ToString(),
                                                    interventionDto.PlannedEndDate.ToString(), "", true);
@@ -608,7 +609,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
             get { return currentDate; }
             set
             {
-                if (!(SelectedViewDef is SolmisDayViewDefinition))
+                if (!(SelectedViewDef is ValtadorDayViewDefinition))
                 {
                     currentDateSaveWhenViewDefinitionChange = value;
                 }
@@ -776,7 +777,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
             {
                 selectedViewDef = value;
 
-                if (SelectedViewDef is SolmisDayViewDefinition) // Mode représentation jour
+                if (SelectedViewDef is ValtadorDayViewDefinition) // Mode représentation jour
                 {
                     currentDateSaveWhenViewDefinitionChange = new DateTime(currentDate.Ticks);
                     currentDate = DateTime.Now;
@@ -1108,7 +1109,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     Messenger.Default.Send(new InsertWorkflowStatusInterventionWithStartDate(
                         (int)interventionId,
                         insertedStatus != null ? insertedStatus.InterventionWorkflowStatusCode : null,
-                        appointment.Comment, appointment.StartDate.GetValueOrDefault()));
+                        appointment.Comment, appointment.StartDate));
 
                     if (TypeCalendar == TypeCalendarHelper.InterventionPlanning)
                     {
@@ -1175,7 +1176,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     if (interventionDto != null && interventionDto.InterventionKindCode == Enum.GetName(typeof(InterventionKind), InterventionKind.Intervention))
                     {
                         byte[] logoImg = response.LogoImg ?? new byte[0];
-                        NotificationNewInterventionDialogBox.Show(DorritixCommon.DorritixBaseFoundation.GetMainView(), NotificationContextEnum.Notify, interventionDto,
+                        NotificationNewInterventionDialogBox.Show(DorritixCommon.DorritixBaseFoundation.GetMainView(), NotificationContextEnum.INTERVENTION, interventionDto,
                             new SmartAppointment() { AppointmentId = response.AppointmentId, Start = response.Start, End = response.End }, logoImg);
                     }
                 }
@@ -1334,8 +1335,8 @@ namespace Valtador.Client.Common.ViewModel.Planning
                         if (CurrentAppointment != null)
                         {
                             CurrentAppointment.Appointment.Comment = appointment.Comment;
-                            CurrentAppointment.Appointment.StartDate = appointment.StartDate ?? default(DateTime);
-                            currentAppointment.Appointment.EndDate = appointment.EndDate ?? default(DateTime);
+                            CurrentAppointment.Appointment.StartDate = appointment.StartDate;
+                            currentAppointment.Appointment.EndDate = appointment.EndDate;
                             CurrentAppointment.TechnicianAppointmentType = TechnicianAppointmentType.Planned;
                         }
                         // The steps below run only for appointments linked to an intervention.
@@ -1422,8 +1423,8 @@ namespace Valtador.Client.Common.ViewModel.Planning
                                 )
                            {
                                Messenger.Default.Send(new GetLogoImgMessageWithCallBack(this, AtsCode,
-                                                appointment.AppointmentId, appointment.StartDate.GetValueOrDefault(),
-                                                appointment.EndDate.GetValueOrDefault(), curAppointment.Appointment.InterventionId.Value,
+                                                appointment.AppointmentId, appointment.StartDate,
+                                                appointment.EndDate, curAppointment.Appointment.InterventionId.Value,
                                                 GetLogoImgMessageResponse));
                            }
                         }
@@ -1530,7 +1531,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     {
                         deleteAppointmentConfirm = true;
                         Messenger.Default.Send(new InsertWorkflowStatusInterventionWithStartDate((int)appointmentToDelete.Appointment.InterventionId,
-                            "1103", result.InputResult, appointmentToDelete.Appointment.StartDate.GetValueOrDefault()));
+                            "1103", result.InputResult, appointmentToDelete.Appointment.StartDate));
                     }
                 }
                 else
@@ -1538,7 +1539,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     DialogBoxEnum.Result result = AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation.GetMainView(), ResourceCommon.DeleteAppointmentQuestion,
                          ResourceCommon.DeleteAppointment,
                          DialogBoxEnum.Type.YesNo,
-                         DialogBoxEnum.Image.YellowQuestion,
+                         DialogBoxEnum.Image.Question,
                          false);
 
 
@@ -1669,14 +1670,14 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     // la source est TechnicianDto mais je met SelectableTechnician le système n'a pas l'air de bien fonctionner, si j'enlève l'initialisation, si on rajoute des mapResultWithInterventionDto,
                     // pour IsDisplayedOnItsIntervention, IsDroped, IsAlreadyAssociated,SelectableTechnicianName (SelectableTechnicianDto.SelectableTechnician) ils ont des valeurs nulle or on ne souhaite pas mapper d’office ces proprietés le système s’en charge correctement, 
                     //on veut limiter les mapResultWithInterventionDto pour ceux la. Sauf besoin avéré l’initialisation suffit.)
-                    Mapper.CreateMap<TechnicianDto, SelectableTechnician>().ForMember(src => src.IsChecked, opt => opt.UseValue(false));
+                    Mapper.Initialize(cfg => cfg.CreateMap<TechnicianDto, SelectableTechnician>().ForMember(src => src.IsChecked, opt => opt.MapFrom(src => false)));
                     // Si Tous est selectionné on rajoute ceux attaché et affecté
                     if (selectedTechnicalCenter == 0)
                     {
                         // Walks every listed centre, including "All" with id 0. Technicians with
                         // no affected centre, which read as 0, are therefore included too.
                         // Distinct removes only repeats of the same instance.
-                        ListTechnicalCenter.Each(e => selectableTechnicianAttachAndAffected.AddRange(ListTechnicianDtos.Where(w => w.TechnicalCenterAffected.GetValueOrDefault() == e.TechnicalCenterId).ToList()));
+                        ListTechnicalCenter.ForEach(e => selectableTechnicianAttachAndAffected.AddRange(ListTechnicianDtos.Where(w => w.TechnicalCenterAffected.GetValueOrDefault() == e.TechnicalCenterId).ToList()));
                     }
                     else
                     {
@@ -1768,7 +1769,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
         {
             AlwaysOpenInNewTab = false;
             DisplayName = string.Format("{0} ", ResourceCommon.GeneralPlanning);
-            DisplayImage = DisplayImageTab.Plan.ToString();
+            DisplayImage = "Plan";
         }
 
         #endregion
@@ -1862,10 +1863,10 @@ namespace Valtador.Client.Common.ViewModel.Planning
             this.AppointementTypes = new ObservableCollection<AppointementTypes>();
             AppointementTypes newType = new AppointementTypes();
             newType.Label = ResourceCommon.Intervention;
-            newType.Code = AppointementTypeEnum.Intervention;
+            newType.Code = AppointementTypeEnum.INTERVENTION;
             AppointementTypes otherType = new AppointementTypes();
             otherType.Label = ResourceCommon.Other;
-            otherType.Code = AppointementTypeEnum.Other;
+            otherType.Code = AppointementTypeEnum.OTHER;
 
             this.AppointementTypes.Add(newType);
             this.AppointementTypes.Add(otherType);
@@ -2099,7 +2100,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
 
                 var geographicalAreaTechniciansDto = new GeographicalAreaTechniciansDto();
                 geographicalAreaTechniciansDto.Name = string.Empty;
-                geographicalAreaTechniciansDto.FriendlyTechnicianDtos = new ObservableCollection<FriendlyTechnicianDto>();
+                geographicalAreaTechniciansDto.FriendlyTechnicianDtos = new List<FriendlyTechnicianDto>();
 
                 allTechnicianDtos = interventionService.GetTechnicians(AtsCode);
 
@@ -2122,9 +2123,9 @@ namespace Valtador.Client.Common.ViewModel.Planning
 
                 if (SelectableTechnicians == null || SelectableTechnicians.Count == 0 || SelectableTechnicians.Count(c => c.IsChecked == true) == 0)
                 {
-                    Mapper.CreateMap<TechnicianDto, SelectableTechnician>().ForMember(src => src.IsChecked, opt => opt.UseValue(false)).
-                        ForMember(src => src.IsCheckedPrint, opt => opt.UseValue(false)).
-                        ForMember(src => src.OptionIsChecked, opt => opt.UseValue(false));
+                    Mapper.Initialize(cfg => cfg.CreateMap<TechnicianDto, SelectableTechnician>().ForMember(src => src.IsChecked, opt => opt.MapFrom(src => false)).
+                        ForMember(src => src.IsCheckedPrint, opt => opt.MapFrom(src => false)).
+                        ForMember(src => src.OptionIsChecked, opt => opt.MapFrom(src => false)));
 
                     SelectableTechnicians = Mapper.Map<ObservableCollection<TechnicianDto>, ObservableCollection<SelectableTechnician>>(ListTechnicianDtos);
                 }                
@@ -2267,7 +2268,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
 
                 if (technicianWorkScheduleDtos != null)
                 {
-                    AddNotWorkingSlotsInCurrentList(technicianWorkScheduleDtos.NotWorkingTimes, TechnicianSlotType.NotWorkingSlot);
+                    AddNotWorkingSlotsInCurrentList(new ObservableCollection<OffDaysDto>(technicianWorkScheduleDtos.NotWorkingTimes), TechnicianSlotType.NotWorkingSlot);
 
                     // The single-technician path reads tempDateTime, which only
                     // GetTechniciansWorkScheduleAsync sets, and loads 10 days on either side of
@@ -2309,7 +2310,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
 
                             if (technicianWorkScheduleDtos != null)
                             {
-                                AddNotWorkingSlotsInCurrentList(technicianWorkScheduleDtos.NotWorkingTimes, TechnicianSlotType.NotWorkingSlot);
+                                AddNotWorkingSlotsInCurrentList(new ObservableCollection<OffDaysDto>(technicianWorkScheduleDtos.NotWorkingTimes), TechnicianSlotType.NotWorkingSlot);
 
 
                                 // Steps back to the Monday of tempDateTime's week, with Sunday
@@ -2471,11 +2472,11 @@ namespace Valtador.Client.Common.ViewModel.Planning
                             else
                             {
                                 AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation.GetMainView(), "Veuillez sélectionner un rendez vous avec une intervention",
-                                    "Information", DialogBoxEnum.Type.OkOnly, DialogBoxEnum.Image.BlueInformation);
+                                    "Information", DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Information);
                             }
                             break;
                         case "PrintRoadMap":
-                            Messenger.Default.Send(new PrintRoadMapMessage(SelectableTechnicians, CurrentDate, SelectedViewDef is SolmisDayViewDefinition, DorritixCommon.DayStartTime, DorritixCommon.DayEndTime));
+                            Messenger.Default.Send(new PrintRoadMapMessage(Mapper.Map<ObservableCollection<TelteRix.Intervention.BusinessObject.SelectableTechnicianBo>>(SelectableTechnicians), CurrentDate, SelectedViewDef is ValtadorDayViewDefinition, DorritixCommon.DayStartTime, DorritixCommon.DayEndTime, DorritixCommon.NbWorkingDay));
                             break;
                         case "Refresh":
                             RefreshViewModel();
@@ -2502,7 +2503,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
         /// </summary>
         public void RefreshUiActionElements()
         {
-            var resetUiMsg = new ResetUIPluginElementStateMessage("Calendar");
+            var resetUiMsg = new ResetUIPluginElementStateMessage("Calendar", null);
             Messenger.Default.Send(resetUiMsg);
 
             var interSelected = SelectedAppointment as TechnicianAppointment;

@@ -1,9 +1,7 @@
 using GalaSoft.MvvmLight;
-using WelnoTix.Localization;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using TelteRix.Intervention;
-using TelteRix.Reporting;
-using TelteRix.Technician;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;

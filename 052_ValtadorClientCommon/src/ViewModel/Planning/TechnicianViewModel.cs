@@ -1,4 +1,5 @@
 using TelteRix.Intervention;
+using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using System.ComponentModel;
 using System.Windows;
 

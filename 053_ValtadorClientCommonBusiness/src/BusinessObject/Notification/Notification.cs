@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 
 namespace Valtador.Client.Common.Business.BusinessObject.Notification
 {
@@ -47,5 +48,7 @@ namespace Valtador.Client.Common.Business.BusinessObject.Notification
         public int InterventionId { get; set; }
 
         public List<int> InterventionWorkflowStatusIds { get; set; }
+
+        public ObservableCollection<RappelNotif> RappelNotif { get; set; } = new ObservableCollection<RappelNotif>();
     }
 }

@@ -22,5 +22,7 @@ namespace Valtador.Client.Common.Business.BusinessObject.Notification
         public bool UseSsl { get; set; }
 
         public int LimitSizeAttachment { get; set; }
+
+        public int IndexTab { get; set; }
     }
 }

@@ -12,6 +12,8 @@ namespace Valtador.Client.Common.Business.BusinessObject.Planning
 
         public int ManufacturerId { get; set; }
 
+        public string Label { get; set; }
+
         public string LabelForSaving { get; set; }
 
         public string AtsCode { get; set; }
@@ -27,5 +29,7 @@ namespace Valtador.Client.Common.Business.BusinessObject.Planning
         public ICollection<SlotAppointmentBo> SlotAppointments { get; set; }
 
         public InterProductType InterProductType { get; set; }
+
+        public bool IsChecked { get; set; }
     }
 }

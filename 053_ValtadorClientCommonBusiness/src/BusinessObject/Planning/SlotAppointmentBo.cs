@@ -1,4 +1,5 @@
 using System;
+using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
 
 namespace Valtador.Client.Common.Business.BusinessObject.Planning
 {
@@ -50,5 +51,7 @@ namespace Valtador.Client.Common.Business.BusinessObject.Planning
         public Slot Slot { get; set; }
 
         public SlotAppointmentState SlotAppointmentState { get; set; }
+
+        public StateCountryViewModel StateCountryViewModel { get; set; }
     }
 }

@@ -14,6 +14,9 @@ namespace ZenraRa.Helpers
             OkCancel,
             YesNo,
             YesNoCancel,
+            MessageBox,
+            Error,
+            AlertActionPositive,
         }
 
         /// <summary>
@@ -26,6 +29,16 @@ namespace ZenraRa.Helpers
             Warning,
             Error,
             Question,
+            Done,
+            QuestionWithComment,
+        }
+
+        /// <summary>
+        /// Kind of text box of an input dialog.
+        /// </summary>
+        public enum TypeTextBox
+        {
+            Normal,
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 using System.Windows;
 using GalaSoft.MvvmLight.Messaging;
-using DorritixCommon;
+using static Valtador.Client.Common.DorritixCommon;
 using Valtador.Client.Common.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication;
 using ZenraRa.QuickSearch;

@@ -1,5 +1,5 @@
 using GalaSoft.MvvmLight.Messaging;
-using DorritixCommon;
+using static Valtador.Client.Common.DorritixCommon;
 using Valtador.Client.Common.Messages.UIActionElements;
 using ZenraRa.Presentation.Wpf.Controls.UIActionElements.MenuBar;
 

@@ -1,5 +1,5 @@
 using GalaSoft.MvvmLight.Messaging;
-using DorritixCommon;
+using static Valtador.Client.Common.DorritixCommon;
 using ZenraRa.Presentation.Wpf.Controls.UIActionElements.MenuBar;
 
 namespace Valtador.Client.Common.UIActionElements.MenuBarGroupElements.Base

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using TelteRix.Cache;
 using TelteRix.Common.BusinessObject;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
 
 namespace Valtador.MaterialDesign.Componants.PresenterControl.ViewModel
 {
@@ -13,8 +15,38 @@ namespace Valtador.MaterialDesign.Componants.PresenterControl.ViewModel
     {
         private string selectedStateCode;
         private ObservableCollection<StateBo> states;
+        private ObservableCollection<CountryDto> countries;
 
         public event EventHandler<StateCountrySelectionCompletedEventArgs> SelectionCompleted;
+
+        /// <summary>
+        /// Starts on the given country, offering every country of the cache (none while the cache
+        /// has not loaded them).
+        /// </summary>
+        public StateCountryViewModel(ICacheManager cacheManager, string countryCode, bool showStates)
+        {
+            SelectedCountryCode = countryCode;
+            ShowStates = showStates;
+            Countries = new ObservableCollection<CountryDto>(cacheManager.Countries ?? new List<CountryDto>());
+        }
+
+        /// <summary>
+        /// Whether the state choice is shown beside the country.
+        /// </summary>
+        public bool ShowStates { get; }
+
+        /// <summary>
+        /// Pays proposés
+        /// </summary>
+        public ObservableCollection<CountryDto> Countries
+        {
+            get { return countries; }
+            set
+            {
+                countries = value;
+                RaisePropertyChanged(nameof(Countries));
+            }
+        }
 
         /// <summary>
         /// Code du pays choisi
