@@ -115,6 +115,8 @@ namespace Valtador.Client.Admin
             return new List<IPlugin>
             {
                 new Valtador.Client.Common.DorritixCommon(foundation),
+                new PluginSettings.DorritixSettings(foundation),
+                new PluginBulletin.DorritixBulletin(foundation),
                 new PluginFlash.DorritixFlash(foundation),
                 new PluginMailbox.DorritixMailbox(foundation)
             };

@@ -4,11 +4,10 @@ namespace PluginSettings
     using System.Collections.Generic;
     using System.Threading;
     using System.Windows;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using ZenraRa.Business;
     using ZenraRa.Extensibility;
     using TelteRix.Cache;
-    using WelnoTix.Extensibility;
 
     /// <summary>
     /// DorritixSettings

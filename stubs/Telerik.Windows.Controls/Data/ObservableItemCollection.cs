@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WPF: ObservableItemCollection<T> and ItemChangedEventArgs<T> (Telerik.Windows.Data).
+// Stand-in for Telerik UI for WPF: ObservableItemCollection<T>, ItemChangedEventArgs<T> and CompositeFilterDescriptorCollection (Telerik.Windows.Data).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -193,5 +193,12 @@ namespace Telerik.Windows.Data
         public T Item { get; private set; }
 
         public string PropertyName { get; private set; }
+    }
+
+    /// <summary>
+    /// The filters of a <see cref="Telerik.Windows.Controls.RadGridView"/>.
+    /// </summary>
+    public class CompositeFilterDescriptorCollection : ObservableItemCollection<object>
+    {
     }
 }

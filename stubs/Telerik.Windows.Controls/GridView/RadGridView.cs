@@ -27,6 +27,8 @@ namespace Telerik.Windows.Controls
 
         private readonly GridViewColumnCollection columns = new GridViewColumnCollection();
 
+        private readonly Telerik.Windows.Data.CompositeFilterDescriptorCollection filterDescriptors = new Telerik.Windows.Data.CompositeFilterDescriptorCollection();
+
         public RadGridView()
         {
             this.CanSelectMultipleItems = true;
@@ -40,6 +42,14 @@ namespace Telerik.Windows.Controls
         public GridViewColumnCollection Columns
         {
             get { return this.columns; }
+        }
+
+        /// <summary>
+        /// The filters applied to the rows; the stand-in does not apply them.
+        /// </summary>
+        public Telerik.Windows.Data.CompositeFilterDescriptorCollection FilterDescriptors
+        {
+            get { return this.filterDescriptors; }
         }
 
         public bool AutoGenerateColumns
@@ -191,6 +201,13 @@ namespace Telerik.Windows.Controls
         public virtual FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
         {
             return new TextBlock();
+        }
+
+        /// <summary>
+        /// Removes the filter set on the column; the stand-in columns hold none.
+        /// </summary>
+        public void ClearFilters()
+        {
         }
 
         public virtual bool CanSort()

@@ -72,7 +72,7 @@ namespace PluginBulletin.ViewModel.Base
         /// </summary>
         protected void RaiseSelectionChanged()
         {
-            EventUtils.RaiseAsyncEvent<SelectionChangedEventArgs<T>>(SelectionChanged, this, new SelectionChangedEventArgs<T>(SelectedItems));
+            EventUtils.RaiseAsyncEvent<SelectionChangedEventArgs<T>>(SelectionChanged, this, new SelectionChangedEventArgs<T>(SelectedItem));
         }
         #endregion internal METHODS
     }

@@ -188,7 +188,7 @@ namespace PluginSettings.ViewModel
             ServiceAsyncTask<UserLightBo>.StartNew(() =>
             {
                 return TelteRix.Proxies.MandateRepository.GetUserInformationByUserCode(DorritixSettings.UserCode).Result;
-            }, GetUserInformationByUserCodeCompleted);
+            }, GetUserInformationByUserCodeCompleted, null);
 
 
         }
@@ -291,7 +291,7 @@ namespace PluginSettings.ViewModel
                 TelteRix.Proxies.MandateRepository.SetNotification(DorritixSettings.UserCode, notificationType, notificationInformation);
 
                 return true;
-            }, SetNotificationCompleted);
+            }, SetNotificationCompleted, null);
 
             // The other three saves are started right after the notification call without waiting
             // for it, so each shows its own success or failure message independently.
@@ -379,7 +379,7 @@ namespace PluginSettings.ViewModel
             {
                 case "Email":
                     list.Add(ClientValidationType.Required);
-                    list.Add(ClientValidationType.Email);
+                    list.Add(ClientValidationType.EmailFormatCheck);
                     break;
 
             }
@@ -748,7 +748,7 @@ namespace PluginSettings.ViewModel
             ServiceAsyncTask<Ats2Bo>.StartNew(() =>
             {
                 return TelteRix.Proxies.SecurityRepository.GetAts(DorritixSettings.UserCode).Result;
-            }, GetcontactEMailForSyvoZoCompleted);
+            }, GetcontactEMailForSyvoZoCompleted, null);
         }
 
         private void GetcontactEMailForSyvoZoCompleted(object sender, AsyncCompletedResult<Ats2Bo> e)
@@ -798,7 +798,7 @@ namespace PluginSettings.ViewModel
                 // surfaces in UpdateCompleted as e.Error instead of being lost.
                 TelteRix.Proxies.SecurityRepository.UpdateAtsContactEMailForSyvoZoWithIsToBeNotified(DorritixSettings.AtsCode, ContactEMailForSyvoZo, IsToBeSyvoZoNotified).Wait();
                 return true;
-            }, UpdateCompleted);
+            }, UpdateCompleted, null);
 
 
 
@@ -823,7 +823,7 @@ namespace PluginSettings.ViewModel
             ServiceAsyncTask<Ats2Bo>.StartNew(() =>
             {
                 return TelteRix.Proxies.SecurityRepository.GetAts(DorritixSettings.UserCode).Result;
-            }, GetPreInvoiceEmailsCompleted);
+            }, GetPreInvoiceEmailsCompleted, null);
         }
 
         private void GetPreInvoiceEmailsCompleted(object sender, AsyncCompletedResult<Ats2Bo> e)
@@ -871,7 +871,7 @@ namespace PluginSettings.ViewModel
                 // show the same success message.
                 TelteRix.Proxies.SecurityRepository.UpdateAtsPreInvoiceEmails(DorritixSettings.AtsCode, PreInvoiceEmails).Wait();
                 return true;
-            }, UpdateCompleted);
+            }, UpdateCompleted, null);
 
 
 
@@ -885,13 +885,13 @@ namespace PluginSettings.ViewModel
         private void ShowFailedSaveMessage()
         {
             NotificationBoxMessage defaultBox = new NotificationBoxMessage(ResourceWarranty.Saving, ResourceWarranty.SaveFailled);
-            Messenger.Default.Send(new ShowBoxActionMessage(this, defaultBox, BoxType.ErrorBox));
+            Messenger.Default.Send(new ShowBoxActionMessage(this, defaultBox, BoxType.Error));
         }
 
         private void ShowSuccessMessage()
         {
             NotificationBoxMessage defaultBox = new NotificationBoxMessage(ResourceWarranty.Saving, ResourceWarranty.SaveSuccessful);
-            Messenger.Default.Send(new ShowBoxActionMessage(this, defaultBox, BoxType.CommonBox));
+            Messenger.Default.Send(new ShowBoxActionMessage(this, defaultBox, BoxType.Information));
 
             this.SetChanged(false);
         }
@@ -928,7 +928,7 @@ namespace PluginSettings.ViewModel
             var listOfRibbonBar = new List<AbstractItemRibbonBar>();
             var saveButton = new ItemRibbonBarButton(PluginMandatePropMandate.RadRibbonButtonSave, PluginMandatePropMandate.RadRibbonGroupAction, PluginMandatePropMandate.MySettings, SaveUserChoice)
             {
-                keyboardShortcut = keyboardShortcut.CTRL_S,
+                keyboardShortcut = keyboardShortcut.CtrlS,
                 SvgKeyResource = "Save_36px_Independance",
             };
             listOfRibbonBar.Add(saveButton);
@@ -945,7 +945,7 @@ namespace PluginSettings.ViewModel
         {
             // The workspace closes only on an explicit yes; unsaved values are discarded without
             // any save.
-            if (ZenraRa.Helpers.DialogBoxEnum.Result.YES == Valtador.MaterialDesign.Componants.Dialog.AgoraDialogBox.Show(DorritixSettings.DorritixBaseFoundation.GetMainView(), PluginSetting.Properties.ResourceSettings.CloseWihtoutSavingQuestion, PluginSetting.Properties.ResourceSettings.Close))
+            if (ZenraRa.Helpers.DialogBoxEnum.Result.Yes == Valtador.MaterialDesign.Componants.Dialog.AgoraDialogBox.Show(DorritixSettings.DorritixBaseFoundation, PluginSetting.Properties.ResourceSettings.CloseWihtoutSavingQuestion, PluginSetting.Properties.ResourceSettings.Close, ZenraRa.Helpers.DialogBoxEnum.Type.YesNo, ZenraRa.Helpers.DialogBoxEnum.Image.None))
             {
                 Messenger.Default.Send(new CloseWorkspaceMessage(this));
             }
@@ -960,7 +960,7 @@ namespace PluginSettings.ViewModel
 	        // a hidden workspace do not enable another screen's buttons.
 	        if (IsActive)
 	        {
-		        var reset = new ResetUIPluginElementStateMessage("MyMandateNotification");
+		        var reset = new ResetUIPluginElementStateMessage("MyMandateNotification", null);
 		        Messenger.Default.Send(reset);
 
 		        // The save and cancel buttons are enabled only while there are unsaved changes,
