@@ -1,5 +1,5 @@
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginZASRValtaDor.BusinessObject.Filter;
 using PluginZASRValtaDor.Map;
 using PluginZASRValtaDor.Properties;
@@ -211,7 +211,7 @@ namespace PluginZASRValtaDor
             NavigationMenuItem ZASRMainMenuItem = new NavigationMenuItem(3, "AdminWarranty", ResourceZASR.ZASR, "Wrench_24px_White")
             {
                 SubMenuItems = new ObservableItemCollection<NavigationSubMenuItem>(),
-                UserPermission = new List<string> { NavigationType.ADMINISTRATION.ToString() }
+                UserPermission = new List<string> { NavigationType.Admin.ToString() }
             };
 
             ZASRMainMenuItem.SubMenuItems.Add(new NavigationSubMenuItem()
@@ -225,7 +225,7 @@ namespace PluginZASRValtaDor
                     // separate workspace.
                     Messenger.Default.Send(new AddWorkspaceMessage(new AfterSalesReturnSearchViewModel()));
                 },
-                UserPermission = new List<string>() { "ZASRValtaDor Access", "ZASRValtaDorReadOnly Access", NavigationType.ADMINISTRATION.ToString() }
+                UserPermission = new List<string>() { "ZASRValtaDor Access", "ZASRValtaDorReadOnly Access", NavigationType.Admin.ToString() }
             });
 
             mainMenuNavigationCollection.Add(ZASRMainMenuItem);
@@ -241,7 +241,7 @@ namespace PluginZASRValtaDor
         {
             var filterList = new List<IFilterManager>();
 
-            if (CanSeeZASR() && DorritixCommon.DorritixBaseFoundation.GetSolmisClientAppType() == SolmisClientAppType.Modular)
+            if (CanSeeZASR() && DorritixCommon.DorritixBaseFoundation.GetValtadorClientAppType() == ValtadorClientAppType.Admin)
             {
                 filterList.Add(new ZASRFilterManager { SvgKeyResource = "Wrench_36px_Independance" });
             }

@@ -23,7 +23,6 @@ namespace PluginZASRValtaDor
             var actionResultRefresh = false;
             switch (customActionItem)
             {
-                case CustomActionItem.Unknown:
                 default:
                     break;
             }

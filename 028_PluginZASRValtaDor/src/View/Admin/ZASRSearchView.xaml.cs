@@ -18,7 +18,7 @@ namespace PluginZASRValtaDor.View.Admin
             InitializeComponent();
 
             // The two columns are passed by their x:Name values.
-            mainColumnManager = new MainColumnManager(this, ZASRListSearchX001, new System.Collections.Generic.List<string> { ExternalClaimNumber.Name, AsrNbManufacturer.Name });
+            mainColumnManager = new MainColumnManager(this, ZASRListSearchX001, new System.Collections.Generic.List<string> { ExternalClaimNumber.Name, AsrNbManufacturer.Name }, null);
             mainRowManager = new MainRowManager(this, ZASRListSearchX001, ResultBar);
             mainGridSplitterManager = new MainGridSplitterManager(this, SplitGrid);
         }

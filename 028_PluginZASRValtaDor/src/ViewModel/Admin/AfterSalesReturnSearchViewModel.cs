@@ -4,26 +4,19 @@ using GalaSoft.MvvmLight.Messaging;
 using PluginZASRValtaDor.BusinessObject.Filter;
 using PluginZASRValtaDor.Messages;
 using PluginZASRValtaDor.Properties;
-using WelnoTix.Exceptions;
 using WelnoTix.Log.Server;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using WelnoTix.Reporting;
 using ZenraRa.Helpers;
-using ZenraRa.Localization;
 using ZenraRa.Messages;
 using ZenraRa.Presentation.Wpf.UI;
-using ZenraRa.Util.BusinessObject.Filter;
 using TelteRix.Proxies;
-using Valtador.Client.Common.Interface;
-using Valtador.Client.Common.Message;
 using Valtador.Client.Common.Properties;
 using Valtador.MaterialDesign.ManageFilter.ViewModel;
 using Valtador.MaterialDesign.ManageListColumn.Message;
 using Valtador.MaterialDesign.Properties;
 using Valtador.MaterialDesign.RibbonBar;
 using Valtador.MaterialDesign.RibbonBar.Button;
-using Valtador.MaterialDesign.SidePopup.Message;
-using Valtador.MaterialDesign.Navigation.Items;
 using TelteRix.ZASR.BusinessObject;
 using System;
 using System.Collections.Generic;
@@ -79,10 +72,10 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
             string nameRadRibbonGroup = DisplayName;
 
-            ItemRibbonBarButton item = new ItemRibbonBarButton(ResourceMaterialDesign.ColumnsParameter, ResourceCommon.Display, nameRadRibbonGroup, ColumnsParameter) { SvgKeyResource = "Edit_Column" };
+            ItemRibbonBarButton item = new ItemRibbonBarButton(ResourceMaterialDesign.ColumnsParameter, ResourceMaterialDesign.Display, nameRadRibbonGroup, ColumnsParameter) { SvgKeyResource = "Edit_Column" };
             listButtonRibbon.Add(item);
 
-            item = new ItemRibbonBarButton(ResourceZASR.Save, ResourceZASR.RadRibbonGroupActionTitle, nameRadRibbonGroup, SaveAfterSalesReturnAction) { keyboardShortcut = keyboardShortcut.Ctrl_S, SvgKeyResource = "Save_36px_Independance" };
+            item = new ItemRibbonBarButton(ResourceZASR.Save, ResourceZASR.RadRibbonGroupActionTitle, nameRadRibbonGroup, SaveAfterSalesReturnAction) { keyboardShortcut = keyboardShortcut.CtrlS, SvgKeyResource = "Save_36px_Independance" };
             listButtonRibbon.Add(item);
 
             item = new ItemRibbonBarButton(ResourceZASR.ExportToExcel, ResourceZASR.RadRibbonGroupActionTitle, nameRadRibbonGroup, ExportASRsToExcel) { SvgKeyResource = "XLS" };
@@ -102,9 +95,9 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         /// disabled for files already exported (IsExport true) and hidden without edit permission.
         /// Export needs at least one result, and History needs a selection.
         /// </summary>
-        public Task RefreshItemRibbonBars()
+        public Task RefreshItemRibbonBarsAsync()
         {
-            return Task.Run(() =>
+            return Task.Run(async () =>
             {
                 // The view name key is set here, before the buttons are updated, so the ribbon
                 // manager targets this view.
@@ -112,15 +105,15 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
                 // Save requires the detail view model to be loaded, not just a row selected,
                 // because the save is delegated to it.
-                DynamicRibbonBarManager.SetEnableButton("SaveAfterSalesReturnAction", AfterSalesReturn != null && this.AfterSalesReturnViewModel != null && SelectedAsr != null && SelectedAsr.IsExport != true);
-                DynamicRibbonBarManager.SetEnableButton("ExportASRsToExcel", AsrsList != null && AsrsList.Count > 0);
-                DynamicRibbonBarManager.SetEnableButton("DeleteSelectedASRs", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null && SelectedAsr.IsExport != true);
-                DynamicRibbonBarManager.SetEnableButton("OpenAfterSalesReturnHistory", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("SaveAfterSalesReturnAction", AfterSalesReturn != null && this.AfterSalesReturnViewModel != null && SelectedAsr != null && SelectedAsr.IsExport != true);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("ExportASRsToExcel", AsrsList != null && AsrsList.Count > 0);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteSelectedASRs", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null && SelectedAsr.IsExport != true);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("OpenAfterSalesReturnHistory", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null);
 
-                DynamicRibbonBarManager.SetVisibilityButton("SaveAfterSalesReturnAction", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()));
-                DynamicRibbonBarManager.SetVisibilityButton("DeleteSelectedASRs", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()));
+                await DynamicRibbonBarManager.SetVisibilityButtonAsync("SaveAfterSalesReturnAction", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()));
+                await DynamicRibbonBarManager.SetVisibilityButtonAsync("DeleteSelectedASRs", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()));
 
-                DynamicRibbonBarManager.CheckRibbonTabsVisibility();
+                await DynamicRibbonBarManager.CheckRibbonTabsVisibilityAsync();
             });
         }
 
@@ -139,7 +132,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
         private void ExportASRsToExcel()
         {
-            FileHelper.OnExportToCsv(DorritixZASRValtaDor.DorritixBaseFoundation, this, DisplayName);
+            FileHelper.OnExportToExcel(DorritixZASRValtaDor.DorritixBaseFoundation, this, DisplayName, true);
         }
 
         private void DeleteSelectedASRs()
@@ -156,8 +149,8 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 // Only the single selected file is deleted, even though the repository takes a
                 // list.
                 List<int> asrIdList = new List<int> { SelectedAsr.AsrId };
-                var result = AgoraDialogBox.Show(DorritixZASRValtaDor.DorritixBaseFoundation.GetMainView(), ResourceZASR.ConfirmASRsDeletion, "AGORA", DialogBoxEnum.Type.OKCancel);
-                if (result == DialogBoxEnum.Result.OK)
+                var result = AgoraDialogBox.Show(DorritixZASRValtaDor.DorritixBaseFoundation, ResourceZASR.ConfirmASRsDeletion, "AGORA", DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.None);
+                if (result == DialogBoxEnum.Result.Ok)
                 {
                     ZASRRepository.DeleteAfterSalesReturns(asrIdList);
                     // A new search refreshes the list after deletion. This may reselect the
@@ -494,7 +487,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
                 // This is not awaited, so ribbon state is updated asynchronously after the list
                 // changes.
-                RefreshItemRibbonBars();
+                RefreshItemRibbonBarsAsync();
 
                 // A reselection after a refresh works only because SelectedAsr loading sets
                 // LastLoadedAsrId, and a save or delete message then triggers a new search.
@@ -545,7 +538,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
                 // This is called again once the details exist, because the Save button depends on
                 // AfterSalesReturn and AfterSalesReturnViewModel being set.
-                RefreshItemRibbonBars();
+                RefreshItemRibbonBarsAsync();
                 ASRFormVisibility = Visibility.Visible;
             }
 

@@ -578,7 +578,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                     ZASRRepository.GetAfterSalesReturn(
                         asrId,
                         DorritixZASRValtaDor.LCID),
-                    Mode.Edit);
+                    Mode.Update);
 
             Messenger.Default.Send(new AddWorkspaceMessage(newASR));
         }
@@ -753,7 +753,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 this.IsContentChanged = true;
             }
 
-            this.RefreshItemRibbonBars();
+            this.RefreshItemRibbonBarsAsync();
         }
 
         private void WorkspaceResetContentChanged()
@@ -766,7 +766,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 this.ResetContentChanged();
             }
 
-            this.RefreshItemRibbonBars();
+            this.RefreshItemRibbonBarsAsync();
         }
 
         #endregion
@@ -917,7 +917,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 // fresh validation results.
                 GetAfterSalesReturn(AfterSalesReturnBo.AsrId);
                 AfterLoad();
-                RefreshItemRibbonBars();
+                RefreshItemRibbonBarsAsync();
 
                 // Zero is sent when the reloaded return is null.
                 Messenger.Default.Send(new AfterSalesReturnSavedOrDeletedMessage(AfterSalesReturnBo?.AsrId ?? 0));
@@ -967,7 +967,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                     ResourceZASR.RadRibbonGroupActionTitle,
                     groupName,
                     SaveAfterSalesReturnAction);
-            button.keyboardShortcut = keyboardShortcut.CTRL_S;
+            button.keyboardShortcut = keyboardShortcut.CtrlS;
             button.SvgKeyResource = "Save_36px_Independance";
             items.Add(button);
 
@@ -996,19 +996,19 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         /// RefreshItemRibbonBars
         /// from  IWorkSpaceRibbonBar
         /// </summary>
-        public Task RefreshItemRibbonBars()
+        public Task RefreshItemRibbonBarsAsync()
         {
-            return Task.Run(() =>
+            return Task.Run(async () =>
             {
                 // The button keys are the names of the action methods passed to the ribbon buttons
                 // in GetItemRibbonBars.
-                DynamicRibbonBarManager.SetEnableButton("SaveAfterSalesReturnAction",
+                await DynamicRibbonBarManager.SetEnableButtonAsync("SaveAfterSalesReturnAction",
                     AsrId > 0 && AfterSalesReturnBo != null && AfterSalesReturnBo?.IsExport != true
                 );
-                DynamicRibbonBarManager.SetEnableButton("DeleteASR",
+                await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteASR",
                     (AsrId > 0 && AfterSalesReturnBo != null && AfterSalesReturnBo?.IsExport != true)
                 );
-                DynamicRibbonBarManager.SetEnableButton("OpenAfterSalesReturnHistory",
+                await DynamicRibbonBarManager.SetEnableButtonAsync("OpenAfterSalesReturnHistory",
                     AsrId > 0 && AfterSalesReturnBo != null
                 );
             });
@@ -1039,12 +1039,11 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 List<int> ids = new List<int> { (int)AsrId };
                 DialogBoxEnum.Result result =
                            AgoraDialogBox.Show(
-                                 DorritixZASRValtaDor.DorritixBaseFoundation.GetMainView(),
+                                 DorritixZASRValtaDor.DorritixBaseFoundation,
                                  ResourceZASR.ConfirmASRsDeletion,
                                  "AGORA",
                                  DialogBoxEnum.Type.YesNo,
-                                 DialogBoxEnum.Image.Information,
-                                 false);
+                                 DialogBoxEnum.Image.Information);
 
                 // Only an explicit Yes deletes; any other answer leaves the return and the
                 // workspace open.
