@@ -117,6 +117,7 @@ namespace Valtador.Client.Admin
                 new Valtador.Client.Common.DorritixCommon(foundation),
                 new PluginSettings.DorritixSettings(foundation),
                 new PluginZASRValtaDor.DorritixZASRValtaDor(foundation),
+                new PluginOrder.DorritixOrder(foundation),
                 new PluginBulletin.DorritixBulletin(foundation),
                 new PluginFlash.DorritixFlash(foundation),
                 new PluginMailbox.DorritixMailbox(foundation)

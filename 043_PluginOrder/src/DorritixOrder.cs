@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Business.Filter;
 using PluginOrder.Map;
 using PluginOrder.QuickSearch;
@@ -175,7 +175,7 @@ namespace PluginOrder
                     (!DorritixBaseFoundation.GetUserPermissionManager().CheckPermission("SoldManagement NoAccess") &&
                     !DorritixBaseFoundation.GetUserPermissionManager().CheckPermission("Order NoAccess")))
                 {
-                    quickSearchChoice = new QuickSearchChoice(Properties.ResourceOrder.ComboItemOrder, QuickSearchType.Order, "AgoraOrder Access",
+                    quickSearchChoice = new QuickSearchChoice(Properties.ResourceOrder.ComboItemOrder, QuickSearchType.AgoraOrder, "AgoraOrder Access",
                                                               () => InitializeQuickSearchBase());
                 }
                 return quickSearchChoice;
@@ -234,7 +234,7 @@ namespace PluginOrder
             Telerik.Windows.Data.ObservableItemCollection<NavigationMenuItem> observableItemCollection = new Telerik.Windows.Data.ObservableItemCollection<NavigationMenuItem>();
 
             // Desktop navigation gets no entry. The collection is returned empty, never null.
-            if (CanSeeOrder() && navigationType != NavigationType.Desktop)
+            if (CanSeeOrder() && navigationType != NavigationType.Agora)
             {
                 NavigationMenuItem navigationMenuItem = new NavigationMenuItem(2, "Order", Properties.ResourceOrder.ToolTipModuleOrder, "Shopping Cart_32px")
                 {
@@ -258,7 +258,7 @@ namespace PluginOrder
                         "AfterSales Access",
                         "!StockManagement NoAccess",
                         "!Order NoAccess",
-                        NavigationType.Client.ToString() + NavigationType.Tablet.ToString(),
+                        NavigationType.Admin.ToString() + NavigationType.EvtaDor.ToString(),
                     }
                 };
                 observableItemCollection.Add(navigationMenuItem);
@@ -305,7 +305,7 @@ namespace PluginOrder
         {
             List<IWidget> widgetList = null;
 
-            if (DorritixBaseFoundation.GetSolmisClientAppType() == SolmisClientAppType.Desktop)
+            if (DorritixBaseFoundation.GetValtadorClientAppType() == ValtadorClientAppType.Agora)
             {
 
                 widgetList = new List<IWidget>();
@@ -331,11 +331,11 @@ namespace PluginOrder
         {
             List<IFilterManager> presentationManagerList = new List<IFilterManager>();
 
-            if (Valtador.Client.Common.DorritixCommon.NavigationType != NavigationType.Desktop)
+            if (Valtador.MaterialDesign.DorritixMaterialDesign.NavigationType != NavigationType.Agora)
             {
                 if (CanSeeOrder())
                 {
-                    if (Valtador.Client.Common.DorritixCommon.NavigationType == NavigationType.Client)
+                    if (Valtador.MaterialDesign.DorritixMaterialDesign.NavigationType == NavigationType.Admin)
                     {
                         presentationManagerList.Add(new OrderListFilterManager() { SvgKeyResource = "Wrench_36px_Independance" });
                     }

@@ -7,7 +7,6 @@ using PluginOrder.Map;
 using PluginOrder.Messages;
 using PluginOrder.Messages.UIActionElements;
 using PluginOrder.Properties;
-using PluginOrder.UserControls.Contralte;
 using PluginOrder.View;
 using PluginOrder.ViewModel;
 using PluginOrder.ViewModel.ModalDialog;
@@ -36,7 +35,7 @@ using TelteRix;
 using TelteRix.Communication;
 using TelteRix.Order.BusinessObject.Messages;
 using TelteRix.Proxies;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -239,9 +238,9 @@ namespace PluginOrder
                     AddressInfoBo otherAddressInfoBo = new AddressInfoBo
                     {
                         IsOtherCase = true,
-                        AddressInfoType = AddressInfoBoType.Delivery,
+                        AddressInfoType = AddressInfoBoType.DeliveryAddressEDI,
                         CountryCode = country,
-                        DeliveryStateCountryViewModel = new StateCountryViewModel(country, null, true)
+                        DeliveryStateCountryViewModel = new StateCountryViewModel(DorritixOrder.CacheManager, country, true)
                     };
                     addressInfoBos.Add(otherAddressInfoBo);
                 }
@@ -579,7 +578,7 @@ namespace PluginOrder
                 switch (message.ActionElementName)
                 {
                     case "View":
-                        Plugin?.GetItemManager()?.DoCustomActionOnItem(CustomActionItem.View, message.Id, message.ManufacturerId ?? -1);
+                        Plugin?.GetItemManager()?.DoCustomActionOnItem(CustomActionItem.ViewOrderDetail, message.Id, message.ManufacturerId ?? -1);
                         break;
                 }
             }
@@ -655,7 +654,7 @@ namespace PluginOrder
                                                 PluginOrder.Properties.ResourceOrder.ErrorMessageInfoNotProvided,
                                                 PluginOrder.Properties.ResourceOrder.Warning,
                                                 ZenraRa.Helpers.DialogBoxEnum.Type.Ok,
-                                                ZenraRa.Helpers.DialogBoxEnum.Image.Info);
+                                                ZenraRa.Helpers.DialogBoxEnum.Image.Information);
                         }
                     }
                     catch (Exception ex)
@@ -705,7 +704,7 @@ namespace PluginOrder
                     }
                     else
                     {
-                        var dialogResult = AgoraDialogBoxOrder.Show(DorritixOrder.DorritixBaseFoundation, AgoraDialogBoxOrderEnum.Type.OkPrintPdrItems, ZenraRa.Helpers.DialogBoxEnum.Image.Specified, PluginOrder.Properties.ResourceOrder.OrderAllowed);
+                        var dialogResult = AgoraDialogBoxOrder.Show(DorritixOrder.DorritixBaseFoundation, AgoraDialogBoxOrderEnum.Type.OkPrintPdrItems, ZenraRa.Helpers.DialogBoxEnum.Image.None, PluginOrder.Properties.ResourceOrder.OrderAllowed);
                         // Even when ordering is refused, the print choice opens the details dialog
                         // with the message's own part data, not in wholesaler mode.
                         if (dialogResult == AgoraDialogBoxOrderEnum.Result.PrintPdrItems)
@@ -742,7 +741,7 @@ namespace PluginOrder
                                     PluginOrder.Properties.ResourceOrder.ErrorMessageInfoNotProvided,
                                     PluginOrder.Properties.ResourceOrder.Warning, 
                                     ZenraRa.Helpers.DialogBoxEnum.Type.Ok, 
-                                    ZenraRa.Helpers.DialogBoxEnum.Image.Info);
+                                    ZenraRa.Helpers.DialogBoxEnum.Image.Information);
             } 
         }
 
@@ -834,7 +833,7 @@ namespace PluginOrder
         {
             if (!string.IsNullOrEmpty(dropFileMessage.FilePath))
             {
-                byte[] fileByte = ZenraRa.Helpers.FileHelper.LoadFileFromUrl(dropFileMessage.FilePath);
+                byte[] fileByte = WelnoTix.IO.FileHelper.LoadFileFromUrl(dropFileMessage.FilePath);
                 string fileName = Path.GetFileName(dropFileMessage.FilePath);
 
 
@@ -844,7 +843,7 @@ namespace PluginOrder
                 {
                     Messenger.Default.Send(new OpenLoadingWindowMessage());
                     result = OrderRepository.CheckFile(DorritixOrder.AgoraContext,
-                                                        new Valtador.Server.Common.Contracts.DataTransferObjects.PackageTimeContextDto(Valtador.Server.Common.Contracts.DataTransferObjects.PackageTimeType.Wholesaler, true, true, 0),
+                                                        new Valtador.Server.Common.Contracts.DataTransferObjects.PackageTimeContextDto(Valtador.Server.Common.Contracts.DataTransferObjects.PackageTimeType.Order, true, true, 0),
                                                         DorritixOrder.UserCode, fileName, fileByte);
 
                     // The loading window is closed on both the success and the failure path. A
@@ -919,7 +918,7 @@ namespace PluginOrder
                 }
                 else
                 {
-                    var priceFactory = new PartPriceFactory(message.MultiReplaces, message.Item.ManufacturerId);
+                    var priceFactory = new PartPriceFactory(message.MultiReplaces, message.Item.ManufacturerId, null);
                 }
             }
             

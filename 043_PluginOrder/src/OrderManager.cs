@@ -73,7 +73,7 @@ namespace PluginOrder
                                 string.Format(ResourceOrder.ErrorRestrictedPart,
                                     part.RestrictedPartMotiveDto.Label),
                                 ResourceOrder.Warning,
-                                ZenraRa.Helpers.DialogBoxEnum.Type.OK,
+                                ZenraRa.Helpers.DialogBoxEnum.Type.Ok,
                                 ZenraRa.Helpers.DialogBoxEnum.Image.Warning);
                 result = false;
             }
@@ -84,10 +84,10 @@ namespace PluginOrder
                 var userResponse = Valtador.MaterialDesign.Componants.Dialog.AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation,
                         string.Format(ResourceOrder.WarningRestrictedPart, part.RestrictedPartMotiveDto.Label),
                         ResourceOrder.Warning,
-                        ZenraRa.Helpers.DialogBoxEnum.Type.YES_NO,
+                        ZenraRa.Helpers.DialogBoxEnum.Type.YesNo,
                         ZenraRa.Helpers.DialogBoxEnum.Image.None);
 
-                if (userResponse != DialogBoxEnum.Result.YES)
+                if (userResponse != DialogBoxEnum.Result.Yes)
                 {
                     result = false;
                 }
@@ -102,7 +102,7 @@ namespace PluginOrder
         public void OnRefreshBasketItems(bool reloadAction)
         {
             // The null check avoids a NullReferenceException when nobody subscribed.
-            if (RefreshItemsLoaded != null) RefreshItemsLoaded(this, new RefreshItemsEventArgs(reloadAction, RefreshType.ORDER));
+            if (RefreshItemsLoaded != null) RefreshItemsLoaded(this, new RefreshItemsEventArgs(reloadAction, RefreshType.AgoraOrderBasket));
         }
 
         /// <summary>

@@ -27,7 +27,9 @@ namespace Valtador.Server.Order.Contracts.DataTransferObjects
             [EnumMember]
             SetInterventionIrisRepairCodeToZ8,
             [EnumMember]
-            SendRCA
+            SendRCA,
+            [EnumMember]
+            Closure
         }
 
         // Some parts to order are out of manufacturer stock (message to be displayed will be included within MainMessage and User could not continue)

@@ -16,12 +16,12 @@ namespace PluginOrder.Converters
         {
             if (value is OrderStatus && value != null)
             {
-                if (value.ToString().Equals(OrderStatus.Delivered.ToString()))
+                if (value.ToString().Equals(OrderStatus.ENTIRELYSENT.ToString()))
                 { 
                     return new SolidColorBrush(Colors.Green);
                 }
 
-                else if (value.ToString().Equals(OrderStatus.ReadyToBeRelased.ToString()))
+                else if (value.ToString().Equals(OrderStatus.BLOCKED.ToString()))
                 { 
                     return new SolidColorBrush(Colors.Red);
                 }

@@ -120,13 +120,13 @@ namespace PluginOrder.Factory
                 {
                     ServiceAsyncTask<ObservableCollection<ItemPricesBo>>.StartNew(
                         () => OrderRepository.GetItemsPrices_Wholesaler(myAgoraContext, new List<int>(itemIds), myClient.ClientCode, myClient.CurrencyCode, myManufacturerId),
-                        GetItemPricesCompleted);
+                        GetItemPricesCompleted, null);
                 }
                 else
                 {
                     ServiceAsyncTask<ObservableCollection<ItemPricesBo>>.StartNew(
                         () => OrderRepository.GetItemsPricesFromFile_Wholesaler(myAgoraContext, myPackageTimeContext, new List<int>(itemIds), myClient.ClientCode, myClient.CurrencyCode, myManufacturerId),
-                        GetItemPricesCompleted);
+                        GetItemPricesCompleted, null);
                 }
                 
             }

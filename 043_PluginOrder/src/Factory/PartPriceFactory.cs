@@ -1,12 +1,10 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.View;
 using PluginOrder.ViewModel;
 using Dorritix.SmartClient.Documentation.Core.Interface;
 using Dorritix.SmartClient.Framework.Threading;
 using Valtador.Client.Common.Interaction;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using ZenraRa.Error;
-using ZenraRa.MessageCircuit;
 using TelteRix.Threading;
 using System.Collections.Generic;
 using System.Windows;

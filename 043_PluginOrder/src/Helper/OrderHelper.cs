@@ -76,8 +76,8 @@ namespace PluginOrder.Helper
                 // Stored statically so the completion callback can name the workspace; a second
                 // import started before the first completes replaces it.
                 DisplayName = displayName;
-                ServiceAsyncTask<ImportOrderFileBo>.StartNew(() => OrderRepository.CheckFile(DorritixOrder.AgoraContext, new PackageTimeContextDto(PackageTimeType.Low, true, true), DorritixOrder.UserCode, filename, File),
-                                                               CheckFileCompleted);
+                ServiceAsyncTask<ImportOrderFileBo>.StartNew(() => OrderRepository.CheckFile(DorritixOrder.AgoraContext, new PackageTimeContextDto(PackageTimeType.Order, true, true), DorritixOrder.UserCode, filename, File),
+                                                               CheckFileCompleted, null);
             }
             catch (Exception ex)
             {
@@ -103,12 +103,12 @@ namespace PluginOrder.Helper
             bool? result = openFileDialog.ShowDialog();
             if (result == true)
             {
-                byte[] File = FileHelper.LoadFileFromUrl(openFileDialog.FileName);
+                byte[] File = WelnoTix.IO.FileHelper.LoadFileFromUrl(openFileDialog.FileName);
                 string filename = Path.GetFileName(openFileDialog.FileName);
                 Messenger.Default.Send(new OpenLoadingWindowMessage());
                 DisplayName = displayName;
-                ServiceAsyncTask<ImportOrderFileBo>.StartNew(() => OrderRepository.CheckFile(DorritixOrder.AgoraContext, new PackageTimeContextDto(PackageTimeType.Low, true, true), DorritixOrder.UserCode, filename, File),
-                                                               CheckFileCompleted);
+                ServiceAsyncTask<ImportOrderFileBo>.StartNew(() => OrderRepository.CheckFile(DorritixOrder.AgoraContext, new PackageTimeContextDto(PackageTimeType.Order, true, true), DorritixOrder.UserCode, filename, File),
+                                                               CheckFileCompleted, null);
             }
         }
         /// <summary>
@@ -293,7 +293,7 @@ namespace PluginOrder.Helper
         {
             var manufacturer = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturers().FirstOrDefault(f => f.ManufacturerId == clientAlvoLix.ManufacturerId);
             var countryBo = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetCountries()?.FirstOrDefault(f => f.CountryCode == clientAlvoLix.CountryCode);
-            if (DorritixOrder.DorritixBaseFoundation.GetSolmisClientAppType() == ZenraRa.Helpers.SolmisClientAppType.BackOffice)
+            if (DorritixOrder.DorritixBaseFoundation.GetValtadorClientAppType() == ZenraRa.Helpers.ValtadorClientAppType.Admin)
             {
                 if (ImpersonateCache != null && !string.IsNullOrEmpty(ImpersonateCache.ClientCode))
                 {

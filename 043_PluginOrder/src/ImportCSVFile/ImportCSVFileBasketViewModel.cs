@@ -1,8 +1,7 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Win32;
-using PluginAfterSales.Business.Model;
 using PluginOrder.Helper;
-using DorritixOrder;
+using static PluginOrder.DorritixOrder;
 using Valtador.MaterialDesign.ModalDialog.ViewModel;
 using Valtador.MaterialDesign.Componants.Forms;
 using Valtador.MaterialDesign.Properties;
@@ -106,7 +105,7 @@ namespace PluginOrder.ImportCSVFile
             };
             AbstractImportCSVFile = new T();
             // Three steps in this order: file and mapping, preview, confirmation.
-            Story = new StepWizard[] { StepWizard.Step0, StepWizard.Step1, StepWizard.Step2 };
+            Story = new StepWizard[] { StepWizard.Step1, StepWizard.Step2, StepWizard.Step3 };
             ShowStep();
         }
         /// <summary>

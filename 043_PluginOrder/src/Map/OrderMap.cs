@@ -27,10 +27,10 @@ namespace PluginOrder.Map
             ServiceMapper = new Mapper(new MapperConfiguration(cfg =>
             {
                 cfg.CreateMap<DeliveryCodeDto, AddressInfoBo>()
-                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryCode));
+                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryAddressEDI));
 
                 cfg.CreateMap<DeliveryCodeBo, AddressInfoBo>()
-                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryCode));
+                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryAddressEDI));
 
                 // Only the Delivery* fields are copied into the address lines, zip, city and
                 // country, so the client's other address fields never reach the shared model
@@ -42,14 +42,14 @@ namespace PluginOrder.Map
                    .ForMember(dest => dest.Zip, opt => opt.MapFrom(src => src.DeliveryZip))
                    .ForMember(dest => dest.City, opt => opt.MapFrom(src => src.DeliveryCity))
                    .ForMember(dest => dest.CountryCode, opt => opt.MapFrom(src => src.DeliveryCountry))
-                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryCode))
+                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryAddressEDI))
                    .ForMember(dest => dest.DeliveryCodeId, opt => opt.MapFrom(src => DeliveryCodeIdInFilter_Default));
 
-                // Ship-to-party records are tagged ClientAddress, while delivery codes and client
-                // delivery addresses are tagged DeliveryCode; code that branches on
+                // Ship-to-party records are tagged DeliveryAddressTradeXML, while delivery codes and
+                // client delivery addresses are tagged DeliveryAddressEDI; code that branches on
                 // AddressInfoType depends on this split.
                 cfg.CreateMap<ShippingToPartyBo, AddressInfoBo>()
-                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.ClientAddress))
+                   .ForMember(dest => dest.AddressInfoType, opt => opt.MapFrom(src => AddressInfoBoType.DeliveryAddressTradeXML))
                    .ForMember(dest => dest.DeliveryCode, opt => opt.MapFrom(src => src.ShipToPartyCode))
                    .ForMember(dest => dest.Name, opt => opt.MapFrom(src => src.ShipToPartyName))
                    .ForMember(dest => dest.CompanyName, opt => opt.MapFrom(src => src.ShipToPartyName2))

@@ -1,4 +1,3 @@
-using Valtador.ClientServer.Framework.Printing.Html;
 using ZenraRa.Printing;
 using System.IO;
 using System.Reflection;

@@ -1,18 +1,15 @@
 using ZenraRa.Printing;
 using Valtador.ClientServer.Framework.Enums;
-using Valtador.ClientServer.Framework.Printing.Html;
 using PluginOrder.Printing.PrinterInfo;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using PluginAfterSales.Business.Repositories.Printing;
 
 namespace PluginOrder.Printing
 {
     public class OrdersPrinter : HtmlPrinter
     {
-        private readonly SettingPrintingRepository printingRepository;
         private readonly PrintTemplateType templateType;
         /// <summary>
         /// Manifest resource name: the default namespace followed by the folder path of the

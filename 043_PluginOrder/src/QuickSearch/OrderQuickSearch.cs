@@ -81,26 +81,26 @@ namespace PluginOrder.QuickSearch
             mainImage.Width = 16;
             mainImage.Height = 16;
             
-            var Status = OrderStatus.Unknown;
+            var Status = OrderStatus.Null;
             // The match ignores letter case. A string that does not parse leaves Status at the
             // enum's zero value. Any value without a case below gets the "unknown" icon and no
             // tooltip.
             Enum.TryParse(status, true, out Status);
             switch (Status)
             {
-                case OrderStatus.Transmitting:
+                case OrderStatus.TRANSMITTING:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipTransmitting = new System.Windows.Controls.ToolTip();
                     toolTipTransmitting.Content = ResourceOrder.TRANSMITTING;
                     mainImage.ToolTip = toolTipTransmitting;
                     break;
-                case OrderStatus.Transmitted:
+                case OrderStatus.TRANSMITTED:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipTransmitted = new System.Windows.Controls.ToolTip();
                     toolTipTransmitted.Content = ResourceOrder.TRANSMITTED;
                     mainImage.ToolTip = toolTipTransmitted;
                     break;
-                case OrderStatus.Inprogress:
+                case OrderStatus.INPROGRESS:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipInprogress = new System.Windows.Controls.ToolTip
                     {
@@ -108,25 +108,25 @@ namespace PluginOrder.QuickSearch
                     };
                     mainImage.ToolTip = toolTipInprogress;
                     break;
-                case OrderStatus.Partiallysent:
+                case OrderStatus.PARTIALLYSENT:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipPartiallysent = new System.Windows.Controls.ToolTip();
                     toolTipPartiallysent.Content = ResourceOrder.PARTIALLYSENT;
                     mainImage.ToolTip = toolTipPartiallysent;
                     break;
-                case OrderStatus.Entirelysent:
+                case OrderStatus.ENTIRELYSENT:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipEntirelysent = new System.Windows.Controls.ToolTip();
                     toolTipEntirelysent.Content = ResourceOrder.ENTIRELYSENT;
                     mainImage.ToolTip = toolTipEntirelysent;
                     break;
-                case OrderStatus.Remainder:
+                case OrderStatus.REMAINDER:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipRemainder = new System.Windows.Controls.ToolTip();
                     toolTipRemainder.Content = ResourceOrder.REMAINDER;
                     mainImage.ToolTip = toolTipRemainder;
                     break;
-                case OrderStatus.Cancelled:
+                case OrderStatus.CANCELLED:
                     // Cancelled is the only status with its own icon. Every other status shares
                     // "unknown" and is told apart only by its tooltip.
                     mainImage.SvgKeyResource = "Delete_36px_sinopia";
@@ -134,13 +134,13 @@ namespace PluginOrder.QuickSearch
                     toolTipCancelled.Content = ResourceOrder.CANCELLED;
                     mainImage.ToolTip = toolTipCancelled;
                     break;
-                case OrderStatus.Notavailable:
+                case OrderStatus.NOTAVAILABLE:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipNotavailable = new System.Windows.Controls.ToolTip();
                     toolTipNotavailable.Content = ResourceOrder.NOTAVAILABLE;
                     mainImage.ToolTip = toolTipNotavailable;
                     break;
-                case OrderStatus.Nolongerdeliverable:
+                case OrderStatus.NOLONGERDELIVERABLE:
                     mainImage.SvgKeyResource = "unknown";
                     var toolTipNolongerdeliverable = new System.Windows.Controls.ToolTip();
                     toolTipNolongerdeliverable.Content = ResourceOrder.NOLONGERDELIVERABLE;
@@ -198,15 +198,14 @@ namespace PluginOrder.QuickSearch
         private ObservableCollection<ActionButton> GetAvailableActionButtons(string foundStatus, int id, int? manufacturerId = null)
         {
             var actionButtonList = new ObservableCollection<ActionButton>();
-            // The button is created with QuickSearchType.CreateOrderReport, while its message
-            // carries QuickSearchType.Order. Each type goes to a different consumer.
+            // The button and its message both carry QuickSearchType.AgoraOrder.
             actionButtonList.Add(
-                new OrderActionButton(id, QuickSearchType.CreateOrderReport, manufacturerId)
+                new OrderActionButton(id, QuickSearchType.AgoraOrder, manufacturerId)
             {
                 ActionElementName = "View",
                 ToolTip = ResourceOrder.RadRibbonButtonView,
                 SvgKeyResource = "Document_36px_Independance",
-                ParameterizedActionMessage = new Messages.UIActionElements.OrderParameterizedActionMessage("View", id, QuickSearchType.Order, manufacturerId)
+                ParameterizedActionMessage = new Messages.UIActionElements.OrderParameterizedActionMessage("View", id, QuickSearchType.AgoraOrder, manufacturerId)
             }
             );
             return actionButtonList;

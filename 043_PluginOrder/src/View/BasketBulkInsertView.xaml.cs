@@ -32,7 +32,7 @@ namespace PluginOrder.View
             {
                 this.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    var comboBox = HelperSolmisDesign.FindChild<ComboBox>(Manufacturers, "Combo");
+                    var comboBox = HelperValtadorDesign.FindChild<ComboBox>(Manufacturers, "Combo");
                     if (comboBox != null)
                     {
                         comboBox.Focus();
@@ -44,7 +44,7 @@ namespace PluginOrder.View
         ~BasketBulkInsertView()
         {
             if (radGridView != null && radGridView.Items != null)
-                radGridView.Items.CollectionChanged -= Items_CollectionChanged;
+                ((INotifyCollectionChanged)radGridView.Items).CollectionChanged -= Items_CollectionChanged;
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace PluginOrder.View
         /// </summary>
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
-            var comboBox = HelperSolmisDesign.FindChild<ComboBox>(Manufacturers, "Combo");
+            var comboBox = HelperValtadorDesign.FindChild<ComboBox>(Manufacturers, "Combo");
             if (comboBox != null)
             {
                 comboBox.Focus();

@@ -1,4 +1,3 @@
-using Valtador.MaterialDesign.Extensions;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -20,7 +20,7 @@ namespace PluginOrder.View
             InitializeComponent();
             // Must follow InitializeComponent, since the named columns are null before it; the
             // OrderId and IsAttachmentFiles names are passed to the column manager.
-            this.mainColumnManager = new MainColumnManager(this, this.RadGridViewOrders, new List<string>() { this.OrderId.Name, this.IsAttachmentFiles.Name});
+            this.mainColumnManager = new MainColumnManager(this, this.RadGridViewOrders, new List<string>() { this.OrderId.Name, this.IsAttachmentFiles.Name}, null);
             // The row manager reports through ResultBar.
             this.mainRowManager = new MainRowManager(this, this.RadGridViewOrders, ResultBar);
         }

@@ -1,7 +1,5 @@
 using PluginOrder.ViewModel;
-using Dorritix.SmartClient.Framework.Core.Extensions;
 using Valtador.MaterialDesign.Componants.Forms;
-using Solmis.Utilities.Common;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

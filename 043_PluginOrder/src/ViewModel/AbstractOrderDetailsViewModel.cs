@@ -1,6 +1,5 @@
 using GalaSoft.MvvmLight;
 using Valtador.MaterialDesign.Business;
-using Valtador.MaterialDesign.Data;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System.Linq;
 using System.Windows;

@@ -10,9 +10,7 @@ using Valtador.MaterialDesign.RibbonBar;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Order.BusinessObject;
-using ZenraRa.Helper.PackageDetailHelper;
 using ZenraRa.Messages.Bulletin;
-using ZenraRa.Messages.Common;
 using ZenraRa.Properties;
 using TelteRix.Order.BusinessObject.Messages;
 using TelteRix.Validation.Client;
@@ -861,10 +859,10 @@ namespace PluginOrder.ViewModel
                     // Order matters only for which rule ClientValidation reports first. Each type
                     // needs a matching entry in additionalRulesMapping for its limit to appear in
                     // the message.
-                    validations.Add(ClientValidationType.MinValue);
+                    validations.Add(ClientValidationType.AgoraOrderMinQuantity);
 
-                    validations.Add(ClientValidationType.MaxValue);
-                    validations.Add(ClientValidationType.MultipleOrDivisible);
+                    validations.Add(ClientValidationType.AgoraOrderMaxQuantity);
+                    validations.Add(ClientValidationType.AgoraOrderPackingQuantity);
 
                     break;
             }
@@ -890,12 +888,12 @@ namespace PluginOrder.ViewModel
                 additionalRulesMapping.Clear();
 
                 ///** Creates Validation on Column 
-                additionalRulesMapping.Add(ClientValidationType.MinValue, this.BasketResultDetail.MinQuantity);
-                additionalRulesMapping.Add(ClientValidationType.MaxValue, this.BasketResultDetail.MaxQuantity);
+                additionalRulesMapping.Add(ClientValidationType.AgoraOrderMinQuantity, this.BasketResultDetail.MinQuantity);
+                additionalRulesMapping.Add(ClientValidationType.AgoraOrderMaxQuantity, this.BasketResultDetail.MaxQuantity);
                 // The limits are captured once at construction. If the detail's min, max or
                 // packing quantity change later, error messages show the old values, while the
                 // indexer validates against the current ones.
-                additionalRulesMapping.Add(ClientValidationType.MultipleOrDivisible, this.BasketResultDetail.PackingQuantity);
+                additionalRulesMapping.Add(ClientValidationType.AgoraOrderPackingQuantity, this.BasketResultDetail.PackingQuantity);
             }
         }
 

@@ -10,7 +10,6 @@ using WelnoTix.Presentation.Wpf.ViewModel;
 using Dorritix.SmartClient.Framework.Threading;
 using Valtador.MaterialDesign.RibbonBar;
 using Valtador.MaterialDesign.RibbonBar.Button;
-using Valtador.Server.Api.Common.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Order.BusinessObject;
@@ -32,7 +31,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Valtador.Client.Common.Business.Helper;
 using Valtador.Client.Common.Business.Repositories;
 using Valtador.MaterialDesign.Componants.Dialog;
@@ -209,7 +208,7 @@ namespace PluginOrder.ViewModel
         {
             AlwaysOpenInNewTab = false;
             DisplayName = displayName ?? ResourceOrder.ImportFile;
-            DisplayImage = DisplayImageTab.PriceSearch.ToString();
+            DisplayImage = DisplayImageTab.SearchPart.ToString();
         }
 
         public ObservableCollection<ManufacturerDto> Manufacturers
@@ -667,7 +666,7 @@ namespace PluginOrder.ViewModel
             }
 
             ServiceAsyncTask<ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo>>.StartNew(
-                                                                                                    () => OrderRepository.SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(DorritixOrder.AgoraContext, new PackageTimeContextDto(PackageTimeType.Online, true, true, 0),
+                                                                                                    () => OrderRepository.SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(DorritixOrder.AgoraContext, new PackageTimeContextDto(PackageTimeType.Order, true, true, 0),
                                                                                                                                                 atsCode, true, DorritixOrder.LngId, DorritixOrder.UserCode, searchPartByRefResultMultiReplaceParamBoList),
                                                                                                     SearchPartByRefCompleted,
                                                                                                     importBasketResult);
@@ -743,7 +742,7 @@ namespace PluginOrder.ViewModel
         private void ActionDeletePartCommand(BasketItemRowViewModel basketItemRowViewModel)
         {
             DialogBoxEnum.Result result;
-            result = AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, ResourceOrder.DeleteConfirmation, ResourceOrder.Warning, DialogBoxEnum.Type.YesNo, DialogBoxEnum.Image.Interogation);
+            result = AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, ResourceOrder.DeleteConfirmation, ResourceOrder.Warning, DialogBoxEnum.Type.YesNo, DialogBoxEnum.Image.Question);
             if (result == DialogBoxEnum.Result.Yes)
             {
                 // The row is removed from a copy and a new collection is assigned, which makes the
@@ -773,7 +772,7 @@ namespace PluginOrder.ViewModel
                 PartPriceFactory newViewPart = new PartPriceFactory(basketItemRowViewModel.BasketResultDetail.ReplacedItemId,
                                           basketItemRowViewModel.BasketResultDetail.ReplacedItemCode, null,
                                           basketItemRowViewModel.BasketResultDetail.ManufacturerId, true,
-                                          basketItemRowViewModel.BasketResultDetail.ManufacturerId);
+                                          basketItemRowViewModel.BasketResultDetail.ManufacturerId, null);
             }
             else
             {
@@ -800,7 +799,7 @@ namespace PluginOrder.ViewModel
                      // count is passed in the time context.
                      OrderRepository.BasketDetailInsertFromFile(
                          DorritixOrder.AgoraContext,
-                         new PackageTimeContextDto(PackageTimeType.Online, true, false, basketResultDetails.Count),
+                         new PackageTimeContextDto(PackageTimeType.Order, true, false, basketResultDetails.Count),
                          basketResultDetails, atsCode, false);
                      return null;
                  }, BasketDetailInsertCompleted, null);
@@ -839,7 +838,7 @@ namespace PluginOrder.ViewModel
         {
             if (RefreshItemsLoaded != null)
             {
-                RefreshItemsLoaded(this, new RefreshItemsEventArgs(reloadAction, RefreshType.CommonRead));
+                RefreshItemsLoaded(this, new RefreshItemsEventArgs(reloadAction, RefreshType.AgoraOrderBasket));
             }
         }
 

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using AutoMapper;
 
 using Telerik.Windows.Data;
@@ -16,16 +16,12 @@ using WelnoTix.Reporting;
 using WelnoTix.Presentation.Wpf.ViewModel;
 
 using Dorritix.SmartClient.Framework.Threading;
-using Dorritix.SmartClient.Framework.ComponentModel;
-using Dorritix.SmartClient.Documentation.Controls.ViewModel;
 
 using ZenraRa.Messages;
 using ZenraRa.Helpers;
-using ZenraRa.Core.Business.Helper;
 using ZenraRa.Presentation.Wpf.UserControls;
 
 using GalaSoft.MvvmLight.Command;
-using GalaSoft.MvvmLight.Extras;
 using GalaSoft.MvvmLight.Messaging;
 
 using PluginOrder.Helper;
@@ -352,9 +348,9 @@ namespace PluginOrder.ViewModel
                     AddressInfoBo addressCustom = new AddressInfoBo() 
                     {
                         IsOtherCase = true,
-                        AddressInfoType = AddressInfoBoType.DELIVERY,
+                        AddressInfoType = AddressInfoBoType.DeliveryAddressEDI,
                         CountryCode = userCountryCode,
-                        DeliveryStateCountryViewModel = new StateCountryViewModel(userCountryCode,null,true) // for delivery : use state and country viewModel
+                        DeliveryStateCountryViewModel = new StateCountryViewModel(DorritixOrder.CacheManager, userCountryCode, true) // for delivery : use state and country viewModel
                     };
                     addressInfoBos.Add(addressCustom);
                 }
@@ -363,14 +359,14 @@ namespace PluginOrder.ViewModel
                 if (transformToOrderDialogEDIViewModel != null)
                 {
                     transformToOrderDialogEDIViewModel.Cleanup();
-                    transformToOrderDialogEDIViewModel.Dispose();
+                    transformToOrderDialogEDIViewModel.Cleanup();
                     transformToOrderDialogEDIViewModel = null;
                 }
 
                 if (transformToOrderDialogTradeXmlViewModel != null)
                 {
                     transformToOrderDialogTradeXmlViewModel.Cleanup();
-                    transformToOrderDialogTradeXmlViewModel.Dispose();
+                    transformToOrderDialogTradeXmlViewModel.Cleanup();
                     transformToOrderDialogTradeXmlViewModel = null;
                 }
 
@@ -401,7 +397,7 @@ namespace PluginOrder.ViewModel
                 }
 
                 transformToOrderDialogEDIViewModel.Cleanup();
-                transformToOrderDialogEDIViewModel.Dispose();
+                transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel = null;
             }
         }
@@ -879,14 +875,14 @@ namespace PluginOrder.ViewModel
             if (transformToOrderDialogEDIViewModel != null)
             {
                 transformToOrderDialogEDIViewModel.Cleanup();
-                transformToOrderDialogEDIViewModel.Dispose();
+                transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel = null;
             }
 
             if (transformToOrderDialogTradeXmlViewModel != null)
             {
                 transformToOrderDialogTradeXmlViewModel.Cleanup();
-                transformToOrderDialogTradeXmlViewModel.Dispose();
+                transformToOrderDialogTradeXmlViewModel.Cleanup();
                 transformToOrderDialogTradeXmlViewModel = null;
             }
 
@@ -1131,7 +1127,7 @@ namespace PluginOrder.ViewModel
 
                 // await
                 ServiceAsyncTask<ObservableCollection<BasketResultDetailBo>>.StartNew(() => OrderRepository.GetAtsBasketDetailsWithUserCode_Wholesaler(DorritixOrder.AgoraContext, DorritixOrder.AtsCode, SelectedBasketManufacturerResults.ManufacturerId, DorritixOrder.LngId, UserCurrencyCode, clientCode, DorritixOrder.UserCode),
-                                                                    GetAtsBasketDetailsCompleted);
+                                                                    GetAtsBasketDetailsCompleted, null);
             }
             else
                 ProgressBarVisibility = Visibility.Collapsed;
@@ -1305,7 +1301,7 @@ namespace PluginOrder.ViewModel
 
                 // await
                 ServiceAsyncTask<bool>.StartNew(() => OrderRepository.UpdateBasketDetail(agoraContext, basketResultDetailDto),
-                                                UpdateBasketDetailCompleted);
+                                                UpdateBasketDetailCompleted, null);
 
                 result = true;
             }
@@ -1398,7 +1394,7 @@ namespace PluginOrder.ViewModel
 
                 // await
                 ServiceAsyncTask<bool>.StartNew(() => OrderRepository.DeleteListBasketDetail(DorritixOrder.AgoraContext, listItemToRemove),
-                                                DeleteBasketDetailCompleted);
+                                                DeleteBasketDetailCompleted, null);
             }
         }
 
@@ -1707,9 +1703,9 @@ namespace PluginOrder.ViewModel
             ServiceAsyncTask<object>.StartNew(() =>
             {
                 // The selected source lines, not the built copies, are sent for insertion.
-                OrderRepository.BasketDetailInsert(agoraContextDto, listItemToCopy, DorritixOrder.DorritixBaseFoundation.GetUserInformation().AtsCode);
+                OrderRepository.BasketDetailInsert(agoraContextDto, listItemToCopy, DorritixOrder.DorritixBaseFoundation.GetUserInformation().AtsCode, null);
                 return null;
-            }, null);
+            }, null, null);
 
 
             // The reload runs asynchronously, so Last() picks the last line of the list as it is
@@ -1767,7 +1763,7 @@ namespace PluginOrder.ViewModel
             {
                 importCSVFileBasketViewModel.InsertBasketItems -= new ImportCSVFileBasketViewModel<AbstractImportCSVFile>.InsertUpdateItemPricesHandler<AbstractImportCSVFile>(InsertBasketItemsHandler);
                 importCSVFileBasketViewModel.Cleanup();
-                importCSVFileBasketViewModel.Dispose();
+                importCSVFileBasketViewModel.Cleanup();
                 importCSVFileBasketViewModel = null;
             }
         }
@@ -1801,7 +1797,7 @@ namespace PluginOrder.ViewModel
             {
                 basicName = basicName.Replace("/", "");
             }
-            FileHelper.OnExportToCsv(DorritixOrder.DorritixBaseFoundation, this, basicName);
+            FileHelper.OnExportToExcel(DorritixOrder.DorritixBaseFoundation, this, basicName, true);
         }
 
         private void TransformToOrderAction()
@@ -1883,7 +1879,7 @@ namespace PluginOrder.ViewModel
                     parametersDto.OrderQuotationRequest.ShippingTo.ShipToPartyCountry = parametersDto.SalesOrganisationCode; 
                 }
                 ServiceAsyncTask<OrderQuotationBo>.StartNew(() => OrderRepository.GetOrderQuotation(parametersDto),
-                                                            GetOrderQuotationCompleted);
+                                                            GetOrderQuotationCompleted, null);
             }
         }
 
@@ -1955,7 +1951,7 @@ namespace PluginOrder.ViewModel
 
                                     if (e.MaterialSchedules.Any(a => !String.IsNullOrEmpty(a.StatusCode) && a.StatusCode.Equals("PA")))
                                     {
-                                        f.AvailableStatus = AvailableStatus.PartiallyAvailable;
+                                        f.AvailableStatus = AvailableStatus.PartialAvailable;
                                     }
 
                                     if (e.MaterialSchedules.Any(a => !String.IsNullOrEmpty(a.StatusCode) && a.StatusCode.Equals("NA")))
@@ -2033,14 +2029,14 @@ namespace PluginOrder.ViewModel
             if (transformToOrderDialogEDIViewModel != null)
             {
                 transformToOrderDialogEDIViewModel.Cleanup();
-                transformToOrderDialogEDIViewModel.Dispose();
+                transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel = null;
             }
 
             if (transformToOrderDialogTradeXmlViewModel != null)
             {
                 transformToOrderDialogTradeXmlViewModel.Cleanup();
-                transformToOrderDialogTradeXmlViewModel.Dispose();
+                transformToOrderDialogTradeXmlViewModel.Cleanup();
                 transformToOrderDialogTradeXmlViewModel = null;
             }
 
@@ -2053,7 +2049,7 @@ namespace PluginOrder.ViewModel
                 AddressInfoBo addressCustom = new AddressInfoBo()
                 {
                     IsOtherCase = true,
-                    AddressInfoType = AddressInfoBoType.SHIPPING,
+                    AddressInfoType = AddressInfoBoType.DeliveryAddressTradeXML,
                     CountryCode = userCountryCode,
                 };
                 addressInfoBos.Add(addressCustom);
@@ -2074,7 +2070,7 @@ namespace PluginOrder.ViewModel
             }
 
             transformToOrderDialogTradeXmlViewModel.Cleanup();
-            transformToOrderDialogTradeXmlViewModel.Dispose();
+            transformToOrderDialogTradeXmlViewModel.Cleanup();
             transformToOrderDialogTradeXmlViewModel = null;
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Factory;
 using PluginOrder.Properties;
 using Valtador.Client.Common.Interaction;

@@ -1,21 +1,19 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Helper;
 using PluginOrder.Printing;
 using PluginOrder.Printing.PrinterInfo;
 using PluginOrder.Properties;
 using PluginOrder.View;
 using PluginOrder.ViewModel.ModalDialog;
+using ResourceFramework;
 using WelnoTix;
 using WelnoTix.Model;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using WelnoTix.Reporting;
-using ZenraRa.Entities;
-using ZenraRa.Helpers.DialogBoxEnum;
 using ZenraRa.Messages;
 using ZenraRa.Messages.Mailbox;
 using ZenraRa.Messages.NotificationBoxManager;
 using ZenraRa.Presentation.Wpf.UserControls;
-using SolmisRe;
 using TelteRix.Communication;
 using TelteRix.Proxies;
 using TelteRix.Threading;
@@ -518,7 +516,7 @@ namespace PluginOrder.ViewModel
         {
             yourTotalPrice = new decimal();
             dateOfTheDay = DateTime.Now.Date.ToShortDateString();
-            AddressInfoBoType = AddressInfoBoType.BaseAddress;
+            AddressInfoBoType = Valtador.MaterialDesign.Business.AddressInfoBoType.DeliveryAddressEDI;
             SelectedItems = new ObservableItemCollection<OrderDetailBo>();
             SelectedItems.ItemChanged += SelectedItems_ItemChanged;
             SelectedItems.CollectionChanged += SelectedItems_CollectionChanged;
@@ -566,7 +564,7 @@ namespace PluginOrder.ViewModel
         {
             AlwaysOpenInNewTab = false;
             DisplayName = string.Format(ResourceOrder.OrderViewDisplayName, OrderId);
-            DisplayImage = DisplayImageTab.ReturnOrder.ToString();
+            DisplayImage = DisplayImageTab.View.ToString();
         }
 
         private void LoadOrderDetailsAsync()
@@ -574,7 +572,7 @@ namespace PluginOrder.ViewModel
             ServiceAsyncTask<ObservableCollection<OrderDetailBo>>
                 .StartNew(
                 () => OrderRepository.GetOrderDetails(DorritixOrder.AgoraContext, OrderId),
-                GetOrderDetailsByIdCompleted);
+                GetOrderDetailsByIdCompleted, null);
         }
 
         private void GetOrderDetailsByIdCompleted(object sender,
@@ -640,7 +638,7 @@ namespace PluginOrder.ViewModel
             ServiceAsyncTask<OrderBo>
                 .StartNew(
                 () => OrderRepository.GetOrderByOrderId(DorritixOrder.AgoraContext, OrderId, DorritixOrder.LCID),
-                GetOrderByOrderIdCompleted);
+                GetOrderByOrderIdCompleted, null);
         }
 
         private void GetOrderByOrderIdCompleted(object sender,
@@ -683,7 +681,7 @@ namespace PluginOrder.ViewModel
                 .StartNew(
                 () =>
                 OrderRepository.GetOrderAttachmentFiles(DorritixOrder.AgoraContext, OrderId, DorritixOrder.LCID),
-                GetOrderAttachmentFilesCompleted);
+                GetOrderAttachmentFilesCompleted, null);
         }
 
         private void GetOrderAttachmentFilesCompleted(object sender,
@@ -853,7 +851,7 @@ namespace PluginOrder.ViewModel
               .StartNew(
               () =>
                FileRepository.GetAttachmentFile(AttachmentFilesTableSelected.Stream_id).Result,
-              GetAttachmentFileCompleted);
+              GetAttachmentFileCompleted, null);
             }
             else
             {
@@ -1033,7 +1031,7 @@ namespace PluginOrder.ViewModel
             if (OrderDto != null)
             {
                 var parameters = new List<string> { Convert.ToString(OrderDto.ATSCode), Convert.ToString(OrderDto.OrderId), Convert.ToString(OrderDto.CreationDate) };
-                var byOrderMessageMailboxInfo = new CreateNewMessageMailbox(OrderDto.ManufacturerId, parameters, QueryType.OrderNumber);
+                var byOrderMessageMailboxInfo = new CreateNewMessageMailbox(OrderDto.ManufacturerId, parameters, QueryType.CO);
 
                 Messenger.Default.Send(new ShowMailboxViewMessage(byOrderMessageMailboxInfo));
             }
@@ -1045,12 +1043,12 @@ namespace PluginOrder.ViewModel
             {
                 var actionResult = AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, ResourceOrder.ConfirmCancelOrderReturn,
                 ResourceOrder.CancelReturnOrderTitle, ZenraRa.Helpers.DialogBoxEnum.Type.YesNo, ZenraRa.Helpers.DialogBoxEnum.Image.Question);
-                if (actionResult == Result.Ok)
+                if (actionResult == ZenraRa.Helpers.DialogBoxEnum.Result.Ok)
                 {
                     var oder = new OrderStatusHistoryBo
                     {
                         OrderId = orderDto.OrderId,
-                        OrderStatusCode = OrderStatus.Cancelled.ToString(),
+                        OrderStatusCode = OrderStatus.CANCELLED.ToString(),
                         OrderDetailsIds = orderDto.OrderDetails.Select(x => x.OrderDetailId).ToList()
                     };
                     OrderRepository.ChangeOrderStatus(oder);
@@ -1082,14 +1080,14 @@ namespace PluginOrder.ViewModel
 
         public async Task RefreshItemRibbonBarsAsync()
         {
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("ReturnOfOrder", CanCreateSupplierReturn && OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.Treated);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("ReturnOfOrder", CanCreateSupplierReturn && OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.PROCESSED);
             await DynamicRibbonBarManager.SetEnableButtonAsync("ReturnOfOrder", SelectedItems?.Count > 0);
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("CancelOrderRuturn", OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.ToBeValidated);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("CancelOrderRuturn", OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.TRANSMITTEDRETURN);
         }
 
         public void ExportToExcel()
         {
-            FileHelper.OnExportToCsv(DorritixOrder.DorritixBaseFoundation, this, ExportToExcelOrdersFileName);
+            FileHelper.OnExportToExcel(DorritixOrder.DorritixBaseFoundation, this, ExportToExcelOrdersFileName, true);
         }
 
         private void ReturnOfOrder()
@@ -1118,7 +1116,7 @@ namespace PluginOrder.ViewModel
                 NotificationBoxMessage boxMessage = new NotificationBoxMessage(DisplayName, ResourceOrder.ConfirmTransmitReturn);
                 Application.Current.Dispatcher.Invoke(() =>
                 {
-                    Messenger.Default.Send(new ShowBoxActionMessage(this, boxMessage, BoxType.Success));
+                    Messenger.Default.Send(new ShowBoxActionMessage(this, boxMessage, BoxType.Information));
                 });
 
                 Messenger.Default.Send(new CloseWorkspaceMessage(this));

@@ -7,7 +7,6 @@ namespace PluginOrder.ViewModel
     using PluginOrder.Messages;
     using PluginOrder.Printing;
     using WelnoTix.Log.Server;
-    using WelnoTix.Presentation.Wpf.Navigation;
     using WelnoTix.Presentation.Wpf.ViewModel;
     using WelnoTix.Reporting;
     using Valtador.Client.Common.Helper;
@@ -17,13 +16,10 @@ namespace PluginOrder.ViewModel
     using Valtador.MaterialDesign.ManageListColumn.Message;
     using Valtador.MaterialDesign.RibbonBar;
     using Valtador.MaterialDesign.RibbonBar.Button;
-    using Valtador.MaterialDesign.Theme.ViewModel;
     using Valtador.Server.Common.Contracts.DataTransferObjects;
     using Valtador.Server.Order.Contracts.DataTransferObjects;
     using TelteRix.Common.BusinessObject;
     using TelteRix.Order.BusinessObject;
-    using ZenraRa.AccessPrivilege;
-    using ZenraRa.Communication;
     using ZenraRa.Event;
     using ZenraRa.Flash;
     using ZenraRa.Helpers;
@@ -47,7 +43,6 @@ namespace PluginOrder.ViewModel
 
     using TelteRix.Communication;
     using TelteRix.Proxies;
-    using ZenraRa.CommunicationBusiness;
     using System.Threading.Tasks;
 
     public class OrderListViewModel : WorkspaceViewModel, IRefreshStatusCount, IReportSourceProvider, IFlashBase, IReplaceableWorkspace, IWorkSpaceRibbonBar
@@ -379,8 +374,8 @@ namespace PluginOrder.ViewModel
                 filter.OrderTypeList = new ObservableCollection<OrderTypeItem>
                 {
                     new OrderTypeItem{Code=null, Label=ResourceOrder.ALL },
-                    new OrderTypeItem{Code=OrderType.ORDER.ToString(), Label=ResourceOrder.SupplierOrder },
-                    new OrderTypeItem{Code=OrderType.RETURN.ToString(), Label=ResourceOrder.SupplierReturn }
+                    new OrderTypeItem{Code=OrderType.SupplierOrder.ToString(), Label=ResourceOrder.SupplierOrder },
+                    new OrderTypeItem{Code=OrderType.SupplierReturn.ToString(), Label=ResourceOrder.SupplierReturn }
                 };
                 // The same re-pointing applies to order types: with no prior choice the first
                 // entry ("All", Code null) is selected, otherwise the entry with the same Code.
@@ -495,13 +490,13 @@ namespace PluginOrder.ViewModel
                             foreach (var orderResult in ordersResult)
                             {
                                 // The order type is derived from the status alone. Only the four
-                                // RETURN_* statuses count as a supplier return, and every other
+                                // *RETURN statuses count as a supplier return, and every other
                                 // status counts as a supplier order.
                                 orderResult.OrderType =
-                                    orderResult.OrderStatusCode == OrderStatus.RETURN_VALIDATED ||
-                                        orderResult.OrderStatusCode == OrderStatus.RETURN_PARTIALLY_VALIDATED ||
-                                        orderResult.OrderStatusCode == OrderStatus.RETURN_REFUSED ||
-                                        orderResult.OrderStatusCode == OrderStatus.RETURN_PARTIALLY_REFUSED
+                                    orderResult.OrderStatusCode == OrderStatus.ACCEPTEDRETURN ||
+                                        orderResult.OrderStatusCode == OrderStatus.TRANSMITTEDRETURN ||
+                                        orderResult.OrderStatusCode == OrderStatus.REFUSEDRETURN ||
+                                        orderResult.OrderStatusCode == OrderStatus.CANCELLEDRETURN
                                         ? PluginOrder.Properties.ResourceOrder.SupplierReturn
                                         : PluginOrder.Properties.ResourceOrder.SupplierOrder;
                             }
@@ -644,7 +639,7 @@ namespace PluginOrder.ViewModel
         {
             if (this.RefreshStatusCountLoaded != null)
             {
-                this.RefreshStatusCountLoaded(this, new RefreshStatusCountEventArgs(RefreshType.Order));
+                this.RefreshStatusCountLoaded(this, new RefreshStatusCountEventArgs(RefreshType.AgoraOrder));
             }
         }
 
@@ -734,12 +729,12 @@ namespace PluginOrder.ViewModel
         {
             var buttonsList = new List<AbstractItemRibbonBar>
             {
-                new ItemRibbonBarButton(ResourceOrder.RadRibbonButtonRefresh,  Valtador.Client.Common.Properties.ResourceCommon.Display,
+                new ItemRibbonBarButton(ResourceOrder.RadRibbonButtonRefresh,  ResourceOrder.Display,
                     ResourceOrder.OrderInformation,  new System.Action(this.OnUserRefreshCommand)){
-                        keyboardShortcut = keyboardShortcut.Refresh,
+                        keyboardShortcut = keyboardShortcut.CtrlF5,
                         SvgKeyResource = "Refresh"
                 }
-                ,new ItemRibbonBarButton( Valtador.MaterialDesign.Properties.ResourceMaterialDesign.ColumnsParameter,  Valtador.Client.Common.Properties.ResourceCommon.Display,
+                ,new ItemRibbonBarButton( Valtador.MaterialDesign.Properties.ResourceMaterialDesign.ColumnsParameter,  ResourceOrder.Display,
                     ResourceOrder.OrderInformation , this.ColumnsParameter){
                         SvgKeyResource = "Edit_Column"
                 }
@@ -816,7 +811,7 @@ namespace PluginOrder.ViewModel
                     Convert.ToString(SelectedOrderResult.CreationDate)
                 };
 
-                var _tmpMessageContainer = new CreateNewMessageMailbox(SelectedOrderResult.ManufacturerId, customerInformation, QueryType.Order);
+                var _tmpMessageContainer = new CreateNewMessageMailbox(SelectedOrderResult.ManufacturerId, customerInformation, QueryType.CO);
                 Messenger.Default.Send(new ShowMailboxViewMessage(_tmpMessageContainer));
             }
         }
@@ -859,7 +854,7 @@ namespace PluginOrder.ViewModel
             {
                 this.importCSVFileBasketViewModel.InsertBasketItems -= this.InsertBasketItemsHandler;
                 this.importCSVFileBasketViewModel.Cleanup();
-                this.importCSVFileBasketViewModel.Dispose();
+                this.importCSVFileBasketViewModel.Cleanup();
                 this.importCSVFileBasketViewModel = null;
             }
         }
@@ -906,7 +901,7 @@ namespace PluginOrder.ViewModel
         }
         public void ExportToExcelAction()
         {
-            ZenraRa.Helpers.FileHelper.OnExportToCsv(DorritixOrder.DorritixBaseFoundation, this, ExportToExcelOrdersFileName);
+            ZenraRa.Helpers.FileHelper.OnExportToExcel(DorritixOrder.DorritixBaseFoundation, this, ExportToExcelOrdersFileName, true);
         }
 
         #endregion Commandes

@@ -10,7 +10,6 @@ using Valtador.Client.Common.View;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Order.BusinessObject;
-using ZenraRa.Constants;
 using ZenraRa.Messages;
 using ZenraRa.Messages.Intervention;
 using ZenraRa.Messages.Log;
@@ -791,7 +790,7 @@ namespace PluginOrder.ViewModel
                         OrderRepository.BasketDetailInsert(agoraContextDto, basketResultDetailDtoList, atsCode, false);
                         return null;
                     },
-                        BasketDetailInsertCompleted);
+                        BasketDetailInsertCompleted, null);
 
                     #endregion
 
@@ -1071,7 +1070,7 @@ namespace PluginOrder.ViewModel
                         PDRItemIds = labIds.ToArray(),
                     });
                     return null;
-                }, LogNewPDRSearchCompleted);
+                }, LogNewPDRSearchCompleted, null);
             }
         }
 
@@ -1087,7 +1086,7 @@ namespace PluginOrder.ViewModel
                 // handler may run off the UI thread.
                 Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
                 {
-                    NotificationBoxMessage notificationBoxM = new NotificationBoxMessage(InfoClient, Valtador.Client.Common.Properties.ResourceCommon.ErrorSaveSearchPDR);
+                    NotificationBoxMessage notificationBoxM = new NotificationBoxMessage(InfoClient, ResourceFramework.ResourceHelper.GetValue("Valtador.Client.Common.Properties.ResourceCommon.ErrorSaveSearchPDR"));
                     Messenger.Default.Send<ShowBoxActionMessage>(new ShowBoxActionMessage(notificationBoxM, BoxType.Error));
                     Messenger.Default.Send<SendClientExceptionToLogServiceMessage>(new SendClientExceptionToLogServiceMessage(result.Error));
                     throw result.Error;

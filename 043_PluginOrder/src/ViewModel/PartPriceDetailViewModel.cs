@@ -1,6 +1,6 @@
 using GalaSoft.MvvmLight.Command;
 using Valtador.Client.Common.Business;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Properties;
 using Valtador.Client.Common.Interaction;
 using TelteRix.Cache;

@@ -667,7 +667,7 @@ namespace PluginOrder.ViewModel
                     {
                         // A failed supplier lookup is logged and leaves SupplierPDRBos empty, so
                         // the counter shows zero suppliers and nothing is queried.
-                        SupplierPDRBos = TelteRix.Proxies.PublicOrchestratorRepository.GetSuppliersPDRBo(DorritixOrder.AtsCode);
+                        SupplierPDRBos = TelteRix.Proxies.OrderRepository.GetSuppliersPDR(DorritixOrder.AtsCode);
                     }
                     catch (Exception ex)
                     {

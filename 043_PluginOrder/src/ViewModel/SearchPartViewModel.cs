@@ -10,7 +10,7 @@ using System.Windows.Threading;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Model;
 using PluginOrder.Properties;
 using PluginOrder.View;
@@ -27,8 +27,6 @@ using ZenraRa.Type;
 using TelteRix.Communication;
 using TelteRix.Proxies;
 using TelteRix.Threading;
-using TelteRix.Utility;
-using TelteRix.Utility.ServiceErrors;
 using Valtador.Client.Common.Interaction;
 using Valtador.MaterialDesign.RibbonBar;
 using Valtador.MaterialDesign.RibbonBar.Button;
@@ -112,7 +110,7 @@ namespace PluginOrder.ViewModel
         private void LoadManufacturersUser()
         {
             ServiceAsyncTask<List<int>>
-                .StartNew(() => SecurityRepository.GetManufacturersIdByAts(atsCode).Result, GetManufacturersIdByAtsCompleted);
+                .StartNew(() => SecurityRepository.GetManufacturersIdByAts(atsCode).Result, GetManufacturersIdByAtsCompleted, null);
         }
 
         private void GetManufacturersIdByAtsCompleted(object sender, AsyncCompletedResult<List<int>> result)
@@ -159,7 +157,7 @@ namespace PluginOrder.ViewModel
         {
             AlwaysOpenInNewTab = false;
             DisplayName = ResourceOrder.SearchPartViewDisplayName;
-            DisplayImage = DisplayImageTab.OrdersTabSvg.ToString();
+            DisplayImage = DisplayImageTab.SearchPart.ToString();
         }
 
         public string PartRef
@@ -396,7 +394,7 @@ namespace PluginOrder.ViewModel
             CanViewMailbox = false;
             
             ServiceAsyncTask<SearchPartResultCountBo>
-                .StartNew(() => OrderRepository.CountSearchPartByRef(DorritixOrder.AgoraContext, atsCode, PartRef, null, false, DorritixOrder.LngId, useApproximativeSearch), SearchCountPartByRefCompleted);
+                .StartNew(() => OrderRepository.CountSearchPartByRef(DorritixOrder.AgoraContext, atsCode, PartRef, null, false, DorritixOrder.LngId, useApproximativeSearch), SearchCountPartByRefCompleted, null);
         }
 
         public void SearchPartsForManufacturer(int selectedManufacturerId)
@@ -407,7 +405,7 @@ namespace PluginOrder.ViewModel
             // The search uses internalPartRef rather than PartRef, so it follows the reference the
             // server matched in the count search.
             ServiceAsyncTask<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>
-                .StartNew(() => OrderRepository.SearchPartByRefWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, internalPartRef, selectedManufacturerId, false, DorritixOrder.LngId, DorritixOrder.UserCode), SearchPartByRefCompleted);
+                .StartNew(() => OrderRepository.SearchPartByRefWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, internalPartRef, selectedManufacturerId, false, DorritixOrder.LngId, DorritixOrder.UserCode), SearchPartByRefCompleted, null);
 
         }
 
@@ -579,13 +577,13 @@ namespace PluginOrder.ViewModel
             if (SelectedSearchResult == null)
             {
                 var listRefs = new List<string> { PartRef };
-                Messenger.Default.Send(new ShowMailboxViewMessage(new CreateNewMessageMailbox(null, listRefs, QueryType.P)));
+                Messenger.Default.Send(new ShowMailboxViewMessage(new CreateNewMessageMailbox(null, listRefs, QueryType.PP)));
             }
             else
             {
 
                 var listRefs = new List<string> { SelectedSearchResult.Code };
-                Messenger.Default.Send(new ShowMailboxViewMessage(new CreateNewMessageMailbox(SelectedSearchResult.ManufacturerId, listRefs, QueryType.P)));
+                Messenger.Default.Send(new ShowMailboxViewMessage(new CreateNewMessageMailbox(SelectedSearchResult.ManufacturerId, listRefs, QueryType.PP)));
             }
 
         }
@@ -753,7 +751,7 @@ namespace PluginOrder.ViewModel
         private void OnRefreshItemsLoaded(bool reloadAction)
         {
             if (RefreshItemsLoaded != null)
-                RefreshItemsLoaded(this, new RefreshItemsEventArgs(reloadAction, RefreshType.OrderScreen));
+                RefreshItemsLoaded(this, new RefreshItemsEventArgs(reloadAction, RefreshType.AgoraOrder));
         }
 
         #endregion

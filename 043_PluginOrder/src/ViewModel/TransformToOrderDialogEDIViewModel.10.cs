@@ -1,40 +1,25 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.CommandWpf;
 using GalaSoft.MvvmLight.Command;
-using WelnoTix.Presentation.Wpf.Command;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.ClientServer.Framework;
-using Valtador.ClientServer.Framework.Controls.DataGridColumns.Parameters.Selection;
 using Valtador.ClientServer.Framework.Enums;
 using ZenraRa;
-using ZenraRa.Controls.Interactivity.DataGridBehaviors;
 using Valtador.MaterialDesign.Business;
 using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
-using Valtador.MaterialDesign.Componants.UserControls.Controls;
-using Valtador.Request.Consultation.Base;
 using Valtador.Server.Api.Common.Contracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
-using Valtador.Server.User.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Intervention.BusinessObject;
 using TelteRix.Order.BusinessObject;
-using TelteRix.User.BusinessObject;
-using PluginOrder.Functionality;
-using PluginOrder.Functionality.ViewResources;
-using PluginOrder.Resources;
 using System.ComponentModel;
 using Telerik.Windows.Data;
 using Valtador.Client.Common;
-using Valtador.Client.Common.Business.Order;
-using PluginAfterSales.Parameters;
-using Valtador.Managers.ViewModel;
-using Valtador.Client.Common.Business.Common;
 using PluginAfterSales.Business;
 using Windows = System.Windows;
 using Business = Valtador.MaterialDesign.Business;
-using Valtador.Request.Consultation;
 
 namespace PluginOrder.ViewModel
 {

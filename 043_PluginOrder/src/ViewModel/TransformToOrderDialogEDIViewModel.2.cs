@@ -1,33 +1,25 @@
 using GalaSoft.MvvmLight.Command;
-using PluginOrder.PrinterService;
 using PluginOrder.Printing;
 using PluginOrder.Printing.PrinterInfo;
 using PluginOrder.Properties;
 using PluginOrder.Template.TransformToOrder;
-using WelnoTix.Presentation.Wpf.Event;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Client.Common.Business.BusinessObject;
 using Valtador.Client.Common.Business.BusinessObject.Notification;
-using Valtador.Client.Common.Business.BusinessObject.Referential;
 using Valtador.Client.Common.Business.Repositories;
 using Valtador.ClientServer.Framework;
-using Valtador.ClientServer.Framework.BusinessObject.Common;
 using Valtador.ClientServer.Framework.Constants;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.MaterialDesign.Business;
-using Valtador.MaterialDesign.Business.Valtador_UserInterface;
 using Valtador.MaterialDesign.Componants.NavPills.ViewModel;
 using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using TelteRix.Notification.BusinessObject;
 using TelteRix.Order;
 using TelteRix.Order.BusinessObject;
 using ZenraRa.Printing.Pdf;
 using ZenraRa.Printing.Pdf.PrinterInfo;
 using TelteRix.Communication;
-using TelteRix.Interventions;
 using TelteRix.Proxies;
-using ValtadorWpfApp.Printing;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -123,7 +115,7 @@ namespace PluginOrder.ViewModel
                 CompleteDeliveryFlag = orderDto.CompleteDeliveryFlag,
                 DeliveryCompanyName = orderDto.CompanyName,
                 DeliveryName = orderDto.Name,
-                DeliveryAddress = new Printing.PrinterInfo.OrderAddress
+                DeliveryAddress = new PluginOrder.Printing.PrinterInfo.OrderAddress
                 {
                     AddressLine1 = orderDto.Address1,
                     AddressLine2 = orderDto.Address2,

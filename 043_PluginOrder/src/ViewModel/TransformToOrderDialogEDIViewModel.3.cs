@@ -1,28 +1,17 @@
 #region Directives
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Helper;
-using PluginOrder.Presenter.PageComponent;
 using PluginOrder.Properties;
-using Dorritix.SmartClient.Framework.Navigation;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.MaterialDesign.Business;
 using Valtador.MaterialDesign.Componants.Dialog;
-using Valtador.MaterialDesign.Componants.NavPills.Presenter;
 using Valtador.MaterialDesign.Componants.NavPills.ViewModel;
 using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
-using Valtador.Server.Api.Common.Contracts.Models;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Intervention.Contracts.DataTransferObjects.Customer;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Intervention.BusinessObject.Basket;
 using TelteRix.Order.BusinessObject;
-using TelteRix.Order.Messages;
-using TelteRix.OrderEDI.BusinessObject;
-using TelteRix.OrderEDI.Proxies;
-using ZenraRa.Business.Utils;
 using ZenraRa.Helpers;
-using TelteRix.Filters;
 using TelteRix.Helper;
 using TelteRix.Proxies;
 using System;
@@ -209,11 +198,11 @@ namespace PluginOrder.ViewModel
                         // catch.
                         var messageTitle = ex.Message.Split(new string[] { "#;" }, StringSplitOptions.None)[1];
 
-                        AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, messageTitle, ResourceOrder.Warning, DialogBoxEnum.Type.INFORMATION, DialogBoxEnum.Image.WARNING);
+                        AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, messageTitle, ResourceOrder.Warning, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
                     }
                     else
                     {
-                        AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, $"{ResourceOrder.ErrorOrderQuotation}\n{ex.Message}", ResourceOrder.Warning, DialogBoxEnum.Type.INFORMATION, DialogBoxEnum.Image.WARNING);
+                        AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, $"{ResourceOrder.ErrorOrderQuotation}\n{ex.Message}", ResourceOrder.Warning, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
                     }
                 }
             }
@@ -315,19 +304,19 @@ namespace PluginOrder.ViewModel
             // confirmed.
             if (int.Parse(materialBo.QuantityRequested) == canBeDelivered && materialBo.MaterialSchedules.Count == 1)
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.Full;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsAvailable;
             }
             else if (int.Parse(materialBo.QuantityRequested) == canBeDelivered)
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.Split;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsSplitDelivery;
             }
             else if (canBeDelivered != 0)
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.Partial;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsPartialDelivery;
             }
             else
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.None;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsNotAvailable;
             }
 
             // StatusCode.Equals throws on a null code here, while GetStatusCodeProduct tolerates
@@ -349,7 +338,7 @@ namespace PluginOrder.ViewModel
             // The checks run from weakest to strongest status, so a later match overrides an
             // earlier one. "NA" on any schedule wins over "PA", and "PA" wins over "AV". With no
             // recognised code, the default is kept.
-            materialBo.availableStatus = AvailableStatus.AvailabilityInformationNotAvailable;
+            materialBo.availableStatus = AvailableStatus.Unknown;
             if (materialBo.MaterialSchedules != null)
             {
                 if (materialBo.MaterialSchedules.Any(a => !string.IsNullOrEmpty(a.StatusCode) && a.StatusCode.Equals("AV")))

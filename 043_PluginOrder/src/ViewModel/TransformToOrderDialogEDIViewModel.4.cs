@@ -8,22 +8,17 @@ using System.Linq;
 using System.Windows;
 using GalaSoft.MvvmLight.Messaging;
 using PluginOrder.Properties;
-using Dorritix.SmartClient.Framework.Async;
 using Dorritix.SmartClient.Framework.Threading;
 using WelnoTix;
-using WelnoTix.Logging.Wpf;
 using WelnoTix.Presentation.Wpf;
-using WelnoTix.Presentation.Wpf.BusinessServices;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using ZenraRa.Business;
 using ZenraRa.Helpers;
 using ZenraRa.Messages;
 using ZenraRa.Type;
-using ZenraRa.View.Dialog;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
 using Valtador.MaterialDesign.Business;
-using Valtador.MaterialDesign.Mapping;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Order.BusinessObject;
@@ -116,7 +111,7 @@ namespace PluginOrder.ViewModel
             {
                 DeliveryModeSelectedInIntervention = this.originatorIntervention.Data.DeliveryMode;
                 SetSelectedDeliveryModeFromIntervention();
-                if (this.originatorIntervention.Data.DeliveryMode.DeliveryTypeId == DeliveryModeType.HomeDelivery)
+                if (this.originatorIntervention.Data.DeliveryMode.DeliveryTypeId == DeliveryModeType.CONSOMMATEUR)
                 {
                     this.IsExpectedDateVisible = true;
                 }
@@ -302,7 +297,7 @@ namespace PluginOrder.ViewModel
             // int for the service call.
             var task = new Func<FileBo>(() =>
                 ReferentialRepository.GetInformationFile(
-                    Enum.GetName(typeof(FileInformationType), FileInformationType.OrderCgv).ToUpperInvariant(),
+                    Enum.GetName(typeof(FileInformationType), FileInformationType.CGVORDER).ToUpperInvariant(),
                     Convert.ToInt32(selectedCgvLanguage.Key), manufacturerId).Result);
 
             ServiceAsyncTask<FileBo>.StartNew(task, GetInformationFileCompleted, null);
@@ -394,7 +389,7 @@ namespace PluginOrder.ViewModel
                             && this.InterventionTransformParameters.interventionData == null
                             && this.InterventionTransformParameters.interventionsData == null))
                     {
-                        if (this.DeliveryModes.Any(dm => dm.DeliveryTypeId == DeliveryModeType.HomeDelivery))
+                        if (this.DeliveryModes.Any(dm => dm.DeliveryTypeId == DeliveryModeType.CONSOMMATEUR))
                         {
                             UserInformation userInfo = DorritixOrder.DorritixBaseFoundation.GetUserInformation();
                             ClientDto client = userInfo.ClientDtos.FirstOrDefault(s => s.ManufacturerId == this.ManufacturerId);
@@ -402,17 +397,17 @@ namespace PluginOrder.ViewModel
                             if (client != null && !String.IsNullOrWhiteSpace(client.CountryCode))
                             {
                                 defaultDeliveryModeForTransformToOrder
-                                    = this.DeliveryModes.FirstOrDefault(dm => dm.DeliveryTypeId == DeliveryModeType.HomeDelivery && dm.CountryCode == client.CountryCode);
+                                    = this.DeliveryModes.FirstOrDefault(dm => dm.DeliveryTypeId == DeliveryModeType.CONSOMMATEUR && dm.CountryCode == client.CountryCode);
                             }
                             if (defaultDeliveryModeForTransformToOrder == null)
                             {
                                 defaultDeliveryModeForTransformToOrder
-                                    = this.DeliveryModes.FirstOrDefault(dm => dm.DeliveryTypeId == DeliveryModeType.HomeDelivery && String.IsNullOrWhiteSpace(dm.CountryCode));
+                                    = this.DeliveryModes.FirstOrDefault(dm => dm.DeliveryTypeId == DeliveryModeType.CONSOMMATEUR && String.IsNullOrWhiteSpace(dm.CountryCode));
                             }
                             if (defaultDeliveryModeForTransformToOrder == null)
                             {
                                 defaultDeliveryModeForTransformToOrder
-                                    = this.DeliveryModes.FirstOrDefault(dm => dm.DeliveryTypeId == DeliveryModeType.HomeDelivery);
+                                    = this.DeliveryModes.FirstOrDefault(dm => dm.DeliveryTypeId == DeliveryModeType.CONSOMMATEUR);
                             }
                             if (defaultDeliveryModeForTransformToOrder != null)
                                 this.SelectedDeliveryMode = defaultDeliveryModeForTransformToOrder.DeliveryModeId;
@@ -454,7 +449,7 @@ namespace PluginOrder.ViewModel
 
 
             ObservableCollection<LngBo> lstLanguages = ReferentialRepository.GetAvailableLanguageForInformationFile(
-                    Enum.GetName(typeof(FileInformationType), FileInformationType.OrderCgv).ToUpperInvariant(),
+                    Enum.GetName(typeof(FileInformationType), FileInformationType.CGVORDER).ToUpperInvariant(),
                     Convert.ToInt32(manufacturerId)).Result;
 
             foreach (var lng in lstLanguages)

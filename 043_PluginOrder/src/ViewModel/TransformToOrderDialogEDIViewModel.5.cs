@@ -1,53 +1,21 @@
 using AutoMapper;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Business;
 using WelnoTix;
-using WelnoTix.CrossCutting.Log.Service;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using WelnoTix.Reflection;
 using Dorritix.SmartClient.Framework.Threading;
 using Valtador.ClientServer.Framework.Enums;
 using Valtador.ClientServer.Framework.Helper;
-using Valtador.Client.Common.Business.BaseApplication;
-using Valtador.Client.Common.Business.BillAddress;
-using Valtador.Client.Common.Business.Commercial;
-using Valtador.Client.Common.Business.Order;
-using Valtador.Client.Common.Business.Patient;
-using Valtador.Client.Common.Business.Referential;
-using Valtador.Client.Common.Business.Security;
-using Valtador.Client.Common.Business.Workgroup;
-using Valtador.Client.Common.Security;
 using Valtador.MaterialDesign.Business;
-using Valtador.MaterialDesign.Business.Order;
 using Valtador.MaterialDesign.Componants.Dialog;
-using Valtador.MaterialDesign.Componants.GridView.Filter;
-using Valtador.Server.Basket.Contracts.DataTransferObjects.BasketResultDetail;
-using Valtador.Server.Billing.Contracts.DataTransferObjects.OrderedBy;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerSettings;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
-using Valtador.Server.Order.Api.MarketWatch.DataTransferObjects;
-using Valtador.Server.Order.Api.MarketWatch.DataTransferObjects.MarketPartItemDto;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
-using Valtador.Server.Order.Contracts.DataTransferObjects.BasketResultDetail;
-using Valtador.Server.Order.Contracts.DataTransferObjects.DeliveryCode;
-using Valtador.Server.Order.Contracts.DataTransferObjects.DeliveryMode;
-using Valtador.Server.Order.Contracts.DataTransferObjects.OrderDetail;
-using Valtador.Server.Order.Contracts.DataTransferObjects.OrderFromInterventionState;
-using Valtador.Server.Order.Contracts.DataTransferObjects.PartPrices;
-using Valtador.Server.Order.Contracts.DataTransferObjects.PartsAvailability;
-using TelteRix.Api.BusinessObject;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Common.BusinessObject.ManufacturerSetting;
 using TelteRix.Intervention.BusinessObject;
 using TelteRix.Order.BusinessObject;
-using TelteRix.Referentiel.BusinessObject;
-using TelteRix.Workgorup.BusinessObject;
-using Solmis.SmartClient.Framework.Enums;
-using Solmis.SmartClient.Framework.Presentation.Wpf.Business;
-using Solmis.Tools.Helpers.Constant;
 using TelteRix.Order.BusinessObject;
-using TelteRix.Patient.BusinessObject;
 using TelteRix.Proxies;
 using TelteRix.Threading;
 using System;
@@ -64,16 +32,6 @@ using System.Windows;
 
 using System.Windows.Controls;
 
-using Abstraction.Communication.Contract.Extension;
-using Valtador.Client.Common.Extensions.ListExtension;
-using Abstraction.Domain.Contract.Client;
-using Valtador.ClientServer.Framework.Documents;
-using Valtador.ClientServer.Framework.DataContracts.Solmis.Server.Order.DeliverySchedule;
-using Valtador.Server.Common.Contracts.DataTransferObjects.Document;
-using TelteRix.Api.BusinessObject.Metadata;
-using Valtador.Server.Api.Common.Contracts.DataTransferObjects.CommercialItem;
-using Valtador.Server.Common.Contracts.DataTransferObjects.ItemOrigin;
-using Valtador.Server.Order.Api.MarketWatch.DataTransferObjects.MarketPartItemDto;
 
 namespace PluginOrder.ViewModel
 {
@@ -134,7 +92,7 @@ namespace PluginOrder.ViewModel
 
             // The server does the substitution. The flag chooses whether the lines already ordered
             // are marked as substituted.
-            var newCommercialItemId = TelteRix.Proxies.InterventionRepository.CommercialItemsSubstitutionDuringOrder(originatorIntervention.Data.InterventionId, this.DorritixOrder.AtsCode,
+            var newCommercialItemId = TelteRix.Proxies.InterventionRepository.CommercialItemsSubstitutionDuringOrder(originatorIntervention.Data.InterventionId, DorritixOrder.AtsCode,
                                                         substitutingCommercialItemDto, originatorIntervention.OrderFromInterventionState.MarkOrderedCommercialItemsAsSubstituted, commercialIdsCannotBeOrdered);
 
             // A null id means the substitution did not take place, and CreateOrder then returns no
@@ -146,7 +104,7 @@ namespace PluginOrder.ViewModel
             var interventionDetail = new InterventionPart(newCommercialItemId.Value, substitutingCommercialItemDto.ItemId.Value, Convert.ToInt32(substitutingCommercialItemDto.Quantity),
                                                           substitutingCommercialItemDto.Comment, substitutingCommercialItemDto.Code, substitutingCommercialItemDto.Label);
 
-            var getPriceByParamBo = new GetPriceByParamBo() { ItemId = substitutingCommercialItemDto.ItemId.Value, UserCode = this.DorritixOrder.UserCode };
+            var getPriceByParamBo = new GetPriceByParamBo() { ItemId = substitutingCommercialItemDto.ItemId.Value, UserCode = DorritixOrder.UserCode };
             // Null-conditional: when the repository returns null, itemPrices is null and the
             // FirstOrDefault below throws.
             List<ItemPriceIncludingWholesalersBo> itemPrices = TelteRix.Proxies.OrderRepository.GetPartPricesWithParam(DorritixOrder.AgoraContext, getPriceByParamBo)?.ToList();
@@ -157,7 +115,7 @@ namespace PluginOrder.ViewModel
             var getPartsAvailabilityParamBo = new GetPartsAvailabilityParamBo() {
                 ItemIds = priceList.ToArray(),
                 UserCode = DorritixOrder.DorritixBaseFoundation.GetUserInformation().UserCode ,
-                Lng_Id = base.DorritixOrder.LngId,
+                Lng_Id = DorritixOrder.LngId,
                 IsForcePrice = manufacturerId == 15004
             };
 
@@ -227,7 +185,7 @@ namespace PluginOrder.ViewModel
                 DeliveryModeId = deliveryModeId.HasValue ? deliveryModeId : SelectedDeliveryMode,
                 OrderNbClient = OrderClientNumber,
                 ManufacturerId = manufacturerId,
-                ATSCode = this.DorritixOrder.AtsCode,
+                ATSCode = DorritixOrder.AtsCode,
                 DeliveryCode = string.IsNullOrWhiteSpace(addressInfoBo.DeliveryCode) ? null : addressInfoBo.DeliveryCode,
                 Phone = addressInfoBo.Phone1,
                 Email = addressInfoBo.Email,
@@ -518,7 +476,7 @@ namespace PluginOrder.ViewModel
                     message = Properties.ResourceOrder.DepositOnGoingOrderFailed;
                 }
 
-                AgoraDialogBox.Show(this.DorritixOrder.DorritixBaseFoundation, message, Properties.ResourceOrder.Error, DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.Warning);                
+                AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, message, Properties.ResourceOrder.Error, DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.Warning);                
                 return;
             }
             finally

@@ -1,31 +1,20 @@
 using GalaSoft.MvvmLight.CommandWpf;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using ZenraRa.DorritixFoundation;
 using TelteRix.Proxies;
 using System.Collections.ObjectModel;
 using System;
 using System.Linq;
 using Valtador.MaterialDesign.Componants.Dialog;
-using Valtador.Client.Common.Controller;
 using TelteRix.Order.BusinessObject;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Intervention.BusinessObject;
-using TelteRix.Common.Infrastructure;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System.Data;
 using Valtador.Client.Common.Properties;
-using Valtador.Client.Common.Component.InfoDialogBox;
 using Valtador.Client.Common.Business;
-using Valtador.Client.Common.Constants;
-using TelteRix.Intervention.BusinessObject.Delivery;
 using ZenraRa.Helpers;
-using Valtador.Server.Api.Contracts.Constants;
-using WelnoTix.Presentation.Wpf.ViewModel.Commands;
-using Valtador.Client.Common.Component.Dialog.Users.Chef.SearchChef;
-using TelteRix.Intervention.BusinessObject.Chef;
-using WelnoTix.Persistency.Repository;
 
 namespace PluginOrder.ViewModel
 {
@@ -61,7 +50,7 @@ namespace PluginOrder.ViewModel
                         arbitrageIsExecuted = validators != null && validators.Any(c => c.ActionCode.Equals(ActionCodeEnum.Arbitration.ToString()) && c.IsExecuted);
                         if (arbitrageIsExecuted)
                         {
-                            AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, ResourceCommon.ArbitrageExcutedInfo, ResourceCommon.Information,DialogBoxEnum.Type.Valid,DialogBoxEnum.Image.Valid);
+                            AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, PluginOrder.Properties.ResourceOrder.ArbitrageExcutedInfo, ResourceCommon.Information,DialogBoxEnum.Type.Ok,DialogBoxEnum.Image.Information);
                             // The view model is reset before closing, so the dialog does not keep
                             // the interrupted transform's state.
                             InitializeViewModel();

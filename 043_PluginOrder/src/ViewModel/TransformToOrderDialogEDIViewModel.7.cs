@@ -3,23 +3,14 @@ using log4net;
 using Valtador.MaterialDesign.Business;
 using Valtador.MaterialDesign.Componants.Dialog;
 using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
-using Valtador.Modules.Common.UserControl.ControlViewModel;
-using Valtador.Modules.Order.Provider;
-using Valtador.MvvmBase.Helper;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Order.BusinessObject;
-using TelteRix.Order.Repository;
-using TelteRix.Proxy;
-using Valtador.StarterKit.Utils;
 using ZenraRa.Helpers;
-using ZenraRa.Interfaces.Repository.Order;
-using ZenraRa.Interfaces.Repository.Security;
 using ZenraRa.Messages.Log;
 using ZenraRa.Messages.NotificationBoxManager;
 using ZenraRa.Presentation.Wpf.UserControls;
-using TelteRix.Parameters.CommonOperation;
 using TelteRix.Proxies;
 using System;
 using System.Collections.Generic;
@@ -31,7 +22,6 @@ using PluginOrder.Printing.PrinterInfo;
 using PluginOrder.ViewModel;
 using PluginAfterSales.Business;
 using PluginOrder.Properties;
-using ZenraRa.Interfaces.Repository.Technician;
 using static PluginOrder.Map.OrderMap;
 
 namespace PluginOrder.ViewModel
@@ -426,10 +416,10 @@ namespace PluginOrder.ViewModel
 
             switch (originatorIntervention.OrderFromInterventionState.Action2ToBePerformedIfOrderIsConfirmed)
             {
-                case OrderFromInterventionStateDto.ActionsToBePerformed.LoanUnderWarranty:
+                case OrderFromInterventionStateDto.ActionsToBePerformed.SetInterventionIrisRepairCodeToZ8:
                     InterventionRepository.InterventionUpdateIrisCode(originatorIntervention.Data.InterventionId, "Z8");
                     break;
-                case OrderFromInterventionStateDto.ActionsToBePerformed.LoanOutsideWarranty:
+                case OrderFromInterventionStateDto.ActionsToBePerformed.SetInterventionIrisRepairCodeToZ3:
                     InterventionRepository.InterventionUpdateIrisCode(originatorIntervention.Data.InterventionId, "Z3");
                     break;
                 default:

@@ -1,39 +1,21 @@
 using AutoMapper;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Messaging;
-using PluginAfterSales.Business.Model;
 using PluginOrder.Printing.PrinterInfo;
 using PluginOrderModel = PluginOrder.Model;
-using DorritixSmartClient.ServiceConsumer.Business.Model;
 using WelnoTix.Presentation;
-using WelnoTix.Presentation.Wpf.Attribute;
-using WelnoTix.Presentation.Wpf.Command;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.MaterialDesign.Business;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Common.Contracts.ResultSet;
-using Valtador.Server.Api.Notification.Contracts.DataTransferObjects;
-using Valtador.Server.Api.Security.Contracts.DataTransferObjects;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Communication;
 using TelteRix.Order.BusinessObject;
-using TelteRix.Order.Internal;
-using TelteRix.ReferentialCacheManager;
 using ZenraRa.Messages.Intervention;
-using ZenraRa.Presentation.Wpf.Command;
-using ZenraRa.Presentation.Wpf.Dialog;
 using ZenraRa.Presentation.Wpf.ViewModel;
 
-using Valtador.MaterialDesign.AttachedProperties;
-using Valtador.Messages.AddressInfo;
-using Valtador.MaterialDesign.ViewModel.MultiRows;
-using Valtador.Client.Common.Business.Constant;
-using Valtador.Client.Common.Business.Model;
-using Valtador.Messages.Autocomplete;
-using Valtador.Client.Common.Constant;
 using Valtador.MaterialDesign;
 using Telerik.Windows.Controls;
 using System;
@@ -69,7 +51,7 @@ namespace PluginOrder.ViewModel
                     OrderOriginInterventionBo orderOriginInterventionData;
                     switch (originatorIntervention.OrderFromInterventionState.ActionToBePerformedIfOrderIsConfirmed)
                     {
-                        case OrderFromInterventionStateDto.ActionsToBePerformed.RepairService:
+                        case OrderFromInterventionStateDto.ActionsToBePerformed.SendRCA:
 
                             orderOriginInterventionData = GetOrderOriginInterventionData();
                             TelteRix.Proxies.OrderRepository.SendRCA(DorritixOrder.AgoraContext, orderOriginInterventionData, DorritixOrder.LngId);
@@ -154,13 +136,13 @@ namespace PluginOrder.ViewModel
                         OrderOriginInterventionBo orderOriginInterventionData;
                         switch (originatorIntervention.OrderFromInterventionState.ActionToBePerformedIfOrderIsConfirmed)
                         {
-                            case OrderFromInterventionStateDto.ActionsToBePerformed.RepairStandardNonRatedInLab:
+                            case OrderFromInterventionStateDto.ActionsToBePerformed.SetInterventionIrisRepairCodeToZ3:
                                 TelteRix.Proxies.InterventionRepository.InterventionUpdateIrisCode(originatorIntervention.Data.InterventionId, "Z3");
                                 break;
-                            case OrderFromInterventionStateDto.ActionsToBePerformed.RepairStandardNonRatedOnSite:
+                            case OrderFromInterventionStateDto.ActionsToBePerformed.SetInterventionIrisRepairCodeToZ8:
                                 TelteRix.Proxies.InterventionRepository.InterventionUpdateIrisCode(originatorIntervention.Data.InterventionId, "Z8");
                                 break;
-                            case OrderFromInterventionStateDto.ActionsToBePerformed.RepairService:
+                            case OrderFromInterventionStateDto.ActionsToBePerformed.SendRCA:
 
                                 orderOriginInterventionData = GetOrderOriginInterventionData();
                                 TelteRix.Proxies.OrderRepository.SendRCA(DorritixOrder.AgoraContext, orderOriginInterventionData, DorritixOrder.LngId);
@@ -182,11 +164,11 @@ namespace PluginOrder.ViewModel
                         UpdateInterventionAfterTransformToOrderMessage updateInterventionAfterTransformToOrder = null;
                         switch (originatorIntervention.OrderFromInterventionState.ActionToBePerformedIfOrderIsConfirmed)
                         {
-                            case OrderFromInterventionStateDto.ActionsToBePerformed.RepairStandardNonRatedInLab:
-                                updateInterventionAfterTransformToOrder = new UpdateInterventionAfterTransformToOrderMessage(originatorIntervention.Data.InterventionId, UpdateInterventionAfterTransformToOrderMessage.ActionsToBePerformed.ChangeIrisCode, "Z3");
+                            case OrderFromInterventionStateDto.ActionsToBePerformed.SetInterventionIrisRepairCodeToZ3:
+                                updateInterventionAfterTransformToOrder = new UpdateInterventionAfterTransformToOrderMessage(originatorIntervention.Data.InterventionId, UpdateInterventionAfterTransformToOrderMessage.ActionsToBePerformed.SetInterventionIrisRepairCode, "Z3");
                                 break;
-                            case OrderFromInterventionStateDto.ActionsToBePerformed.RepairStandardNonRatedOnSite:
-                                updateInterventionAfterTransformToOrder = new UpdateInterventionAfterTransformToOrderMessage(originatorIntervention.Data.InterventionId, UpdateInterventionAfterTransformToOrderMessage.ActionsToBePerformed.ChangeIrisCode, "Z8");
+                            case OrderFromInterventionStateDto.ActionsToBePerformed.SetInterventionIrisRepairCodeToZ8:
+                                updateInterventionAfterTransformToOrder = new UpdateInterventionAfterTransformToOrderMessage(originatorIntervention.Data.InterventionId, UpdateInterventionAfterTransformToOrderMessage.ActionsToBePerformed.SetInterventionIrisRepairCode, "Z8");
                                 break;
                         }
                         if (updateInterventionAfterTransformToOrder != null)
@@ -443,12 +425,12 @@ namespace PluginOrder.ViewModel
                 else
                     orderPart.OrderClientNumber = "NC";
 
-                ManufacturerDto manufacturers = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturers() != null ? DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturers().FirstOrDefault(f => f.ManufacturerId == this.ManufacturerId) : null;
+                Valtador.Server.Common.Contracts.DataTransferObjects.ManufacturerDto manufacturers = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturers() != null ? DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturers().FirstOrDefault(f => f.ManufacturerId == this.ManufacturerId) : null;
 
                 orderPrinterInfo = new OrderPrinterInfo();
                 orderPrinterInfo.IsTradPlace = false;
                 orderPrinterInfo.Id = OrderId.ToString();
-                orderPrinterInfo.AtsCode = this.DorritixOrder.AtsCode;
+                orderPrinterInfo.AtsCode = DorritixOrder.AtsCode;
                 orderPrinterInfo.ManufacturerLabel = manufacturers != null ? manufacturers.Label : string.Empty;
                 orderPrinterInfo.CreationDate = orderDto.CreationDate.ToString("dd/MM/yyyy");
                 orderPrinterInfo.OrderNumber = orderDto.OrderNumber;
@@ -498,7 +480,7 @@ namespace PluginOrder.ViewModel
                 var countries = AddressInfoViewModel.SelectedAddressInfos.Countries;
                 // The country code is replaced by its description. If the code is not found in the
                 // list, Country becomes null.
-                var countryDescription = countries.Where(x => x.CountryCode == orderPrinterInfo.DeliveryAddress.Country).FirstOrDefault();
+                var countryDescription = countries.Where(x => x.CountryCode == orderPrinterInfo.DeliveryAddress.Country?.Value).FirstOrDefault();
 
                 orderPrinterInfo.DeliveryAddress.Country = countryDescription?.Description;
 

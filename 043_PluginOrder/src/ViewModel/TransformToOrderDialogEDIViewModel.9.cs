@@ -3,9 +3,7 @@ using GalaSoft.MvvmLight.Messaging;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Client.Common.Helper;
 using Valtador.MaterialDesign.Business;
-using Valtador.Server.Common.Contracts.DataContracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
-using Valtador.Server.Order.Contracts.DataContracts;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Intervention.BusinessObject;
@@ -130,7 +128,7 @@ namespace PluginOrder.ViewModel
 			IEnumerable<CountryBo> countries = AddressInfoViewModel?.SelectedAddressInfos?.Countries;
 			// Matching uses the code as it was stored just above, so this must run after both
 			// address branches have filled DeliveryAddress.
-			CountryBo countryBo = ((countries != null) ? countries.Where((CountryBo x) => x.CountryCode == (string)orderPrinterInfo.DeliveryAddress.Country).FirstOrDefault() : null);
+			CountryBo countryBo = ((countries != null) ? countries.Where((CountryBo x) => x.CountryCode == orderPrinterInfo.DeliveryAddress.Country?.Value).FirstOrDefault() : null);
 			// Replaces the country code with its description from the selected address's country
 			// list. If no country matches or that list is absent, Country becomes null, even when
 			// the code came from orderAddress.
@@ -438,22 +436,22 @@ namespace PluginOrder.ViewModel
 			case CityKey:
 			case CountryCodeKey:
 			case Phone1Key:
-				list.Add(ClientValidationType.Mandatory);
+				list.Add(ClientValidationType.RequiredField);
 				break;
 			case OrderClientNumberKey:
-				list.Add(ClientValidationType.Mandatory);
+				list.Add(ClientValidationType.RequiredField);
 				// Only for this parent manufacturer, the client order number gets an extra format
 				// rule on top of being mandatory.
 				if ((int?)ManufacturerHelper.GetParentManufacturerId(ManufacturerId) == 15)
 				{
-					list.Add(ClientValidationType.OrderClientNumber);
+					list.Add(ClientValidationType.ValtaDorOrderClientNumberFormat);
 				}
 				break;
 			case ExpectedDateFieldKey:
-				list.Add(ClientValidationType.GreaterThan);
+				list.Add(ClientValidationType.DateAfterTodayCheck);
 				break;
 			case IsCgvBoxCheckedKey:
-				list.Add(ClientValidationType.MandatoryCgvText);
+				list.Add(ClientValidationType.CheckBoxIsChecked);
 				break;
 			}
 			return list;
@@ -555,13 +553,6 @@ namespace PluginOrder.ViewModel
 				}
 				return result;
 			}
-		}
-
-		private class OriginatorIntervention
-		{
-			public TransformToOrderConstructorParameters.InterventionData Data { get; set; }
-
-			public OrderFromInterventionStateBo OrderFromInterventionState { get; set; }
 		}
 	}
 }

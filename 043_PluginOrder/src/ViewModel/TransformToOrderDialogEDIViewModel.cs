@@ -30,12 +30,6 @@ namespace PluginOrder.ViewModel;
 public partial class TransformToOrderDialogEDIViewModel : WorkspaceViewModel, IDataErrorInfo {
     private readonly TransformToOrderEDIDialogView view;
 
-    /// <summary>
-    /// Derived from WarningMessage, so it has no setter; WarningMessage raises the change for it as
-    /// well.
-    /// </summary>
-    public bool IsMultiDeliveryWarningMessageVisible => !string.IsNullOrEmpty(WarningMessage);
-
     private string warningMessage;
 
     public string WarningMessage {

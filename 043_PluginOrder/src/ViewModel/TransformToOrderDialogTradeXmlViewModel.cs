@@ -12,20 +12,16 @@ using GalaSoft.MvvmLight;
 using Telerik.Windows.Data;
 using GalaSoft.MvvmLight.Command;
 using Telerik.Windows.Controls;
-using WelnoTix.Helpers;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using PluginOrder.Helper;
 using PluginOrder.Map;
 using PluginOrder.View;
-using PluginOrder.ViewServicesIntegration;
 using PluginOrder.Properties;
 using PluginOrder.Template.TransformToOrder;
-using DorritixOrder;
-using Valtador.Server.Api.Common.Contracts.ErrorManagement;
+using static PluginOrder.DorritixOrder;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Order.Contracts;
 using TelteRix.Common.BusinessObject;
-using TelteRix.Order.Contracts.Exception;
 using TelteRix.Helper;
 using Valtador.MaterialDesign.Business;
 using Valtador.MaterialDesign.Componants.NavPills.ViewModel;
@@ -363,12 +359,12 @@ namespace PluginOrder.ViewModel
                     {
                         string message = ex.Message.Split(new string[] { "#;" }, StringSplitOptions.None)[1];
                         AgoraDialogBox.Show(DorritixBaseFoundation, message, ResourceOrder.Warning,
-                                DialogBoxEnum.Type.WARNING, DialogBoxEnum.Image.INFORMATION);
+                                DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Information);
                     }
                     else
                     {
                         AgoraDialogBox.Show(DorritixBaseFoundation, string.Format("{0}\n{1}", ResourceOrder.ErrorOrderQuotation, ex.Message), ResourceOrder.Warning,
-                            DialogBoxEnum.Type.WARNING, DialogBoxEnum.Image.INFORMATION);
+                            DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Information);
                     }
                 }
             }
@@ -475,7 +471,7 @@ namespace PluginOrder.ViewModel
             {
                 pillViewModel.AutorizeActionNext = false;
                 AgoraDialogBox.Show(DorritixBaseFoundation, string.Format("{0}\n{1}", ResourceOrder.ErrorOrderPlacement, ex.Message), ResourceOrder.Warning,
-                    DialogBoxEnum.Type.WARNING, DialogBoxEnum.Image.INFORMATION);
+                    DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Information);
             }
         }
         /// <summary>
@@ -555,19 +551,19 @@ namespace PluginOrder.ViewModel
             // SomeConfirmedButNotAll; 0 gives NoConfirmedAtAll.
             if (int.Parse(materialBo.QuantityRequested) == totalConfirmedQuantity && materialBo.MaterialSchedules.Count == 1)
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.NoPartDelivery;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsAvailable;
             }
             else if (int.Parse(materialBo.QuantityRequested) == totalConfirmedQuantity)
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.AllConfirmedButAtDifferentDates;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsSplitDelivery;
             }
             else if (totalConfirmedQuantity != 0)
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.SomeConfirmedButNotAll;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsPartialDelivery;
             }
             else
             {
-                materialBo.PartDeliveryStatus = PartDeliveryStatus.NoConfirmedAtAll;
+                materialBo.PartDeliveryStatus = PartDeliveryStatus.IsNotAvailable;
             }
             // A line is unavailable as soon as any schedule carries status "NA". With no schedules
             // it counts as available.

@@ -33,6 +33,24 @@ namespace Valtador.ClientServer.Framework.Enums
         /// CONSOMMATEUR.
         /// </summary>
         [System.Runtime.Serialization.EnumMember]
-        CONSOMMATEUR
+        CONSOMMATEUR,
+
+        /// <summary>
+        /// Quote.
+        /// </summary>
+        [System.Runtime.Serialization.EnumMember]
+        Quote,
+
+        /// <summary>
+        /// Express.
+        /// </summary>
+        [System.Runtime.Serialization.EnumMember]
+        Express,
+
+        /// <summary>
+        /// Urgence.
+        /// </summary>
+        [System.Runtime.Serialization.EnumMember]
+        Urgence
     }
 }

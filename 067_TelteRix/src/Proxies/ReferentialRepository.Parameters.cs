@@ -29,6 +29,14 @@ namespace TelteRix.Proxies
         }
 
         /// <summary>
+        /// The id is nullable, so a manufacturer with no parent can come back as null.
+        /// </summary>
+        public static async Task<int?> GetParentManufacturerId(int manufacturerId)
+        {
+            return await ServiceInstance.ReferentialService.GetParentManufacturerId(manufacturerId).ConfigureAwait(false);
+        }
+
+        /// <summary>
         /// Every reseller brand.
         /// </summary>
         public static async Task<ObservableCollection<ResellerBrandBo>> GetResellerBrands()

@@ -112,6 +112,10 @@ namespace TelteRix.PublicOrchestrator
             cfg.CreateMap<RefBreakdownLocalizationDto, RefBreakdownLocalizationBo>();
             cfg.CreateMap<RefBreakdownReasonDto, RefBreakdownReasonBo>();
             cfg.CreateMap<RefErrorCodeDto, RefErrorCodeBo>();
+
+            // Spare parts of a supplier, and basket lines sent to the cart.
+            cfg.CreateMap<Valtador.Server.AfterSales.Stock.Contracts.Dtos.PDRItemDto, PDRItemBo>();
+            cfg.CreateMap<TelteRix.Order.BusinessObject.BasketResultDetailBo, Valtador.Server.Order.Contracts.DataTransferObjects.BasketResultDetailDto>();
         }
     }
 }

@@ -40,7 +40,7 @@ namespace TelteRix.Threading
         /// <summary>
         /// Neither builds nor starts a task, so the action and callback are never run from here.
         /// </summary>
-        public static void StartNew(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState)
+        public static void StartNew(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState = null)
         {
 
         }

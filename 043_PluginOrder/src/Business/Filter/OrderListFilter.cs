@@ -176,15 +176,15 @@ namespace PluginOrder.Business.Filter
                         // keeps only these or only the rest.
                         var returnStatusCodes = new List<string>()
                         {
-                            OrderStatus.NullReturnInwardOrder.ToString(),
-                            OrderStatus.NullReturnInvoiced.ToString(),
-                            OrderStatus.NullReturnOutwardOrder.ToString(),
-                            OrderStatus.NullReturnValidated.ToString()
+                            OrderStatus.ACCEPTEDRETURN.ToString(),
+                            OrderStatus.REFUSEDRETURN.ToString(),
+                            OrderStatus.CANCELLEDRETURN.ToString(),
+                            OrderStatus.TRANSMITTEDRETURN.ToString()
                         };
 
                         // Compared case-insensitively with the OrderType.Order name; this branch
                         // keeps the return statuses, every other code keeps the non-return ones.
-                        if (this.OrderTypeSelected.Code.ToUpperInvariant().Equals(OrderType.Order.ToString().ToUpperInvariant()))
+                        if (this.OrderTypeSelected.Code.ToUpperInvariant().Equals(OrderType.SupplierOrder.ToString().ToUpperInvariant()))
                         {
                             OrderStatusList = new ObservableCollection<OrderStatusItem>(this.AllOrderStatusList?.Where(r => r.Code != null && returnStatusCodes.Contains(r.Code)));
                         }

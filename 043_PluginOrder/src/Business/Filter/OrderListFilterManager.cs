@@ -4,8 +4,6 @@ using PluginOrder.Helper;
 using PluginOrder.Properties;
 using PluginOrder.ViewModel;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using Dorritix.SmartClient.Framework.Security.Server.Common.Contracts.QuickAccess;
-using DorritixOrder.Services.Manager;
 using Valtador.Client.Common;
 using Valtador.Client.Common.Business.Helper;
 using TelteRix.Helper;
@@ -14,12 +12,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using WelnoTix.Log.Server;
-using Valtador.Server.Framework.Criteria;
-using Valtador.Server.Api.Security.Contracts.DataTransferObject.QuickAccessDto;
 using Valtador.Client.Common.Properties;
 using Telerik.Windows.Data;
-using Valtador.Client.Framework;
-using Valtador.Server.Api.Security.Contracts.DataTransferObject.AccountParameters;
 using System.ComponentModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.MaterialDesign.ManageFilter.Manager;
@@ -206,7 +200,7 @@ namespace PluginOrder.Business.Filter
                         catch (Exception ex)
                         {
                             LogHelper.LogError(ex);
-                            AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, $"{ResourceOrder.ErrorGetOrderList}\n{ex.Message}", ResourceOrder.Warning, DialogBoxEnum.Type.OK, DialogBoxEnum.Image.ERROR, null);
+                            AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, $"{ResourceOrder.ErrorGetOrderList}\n{ex.Message}", ResourceOrder.Warning, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Error);
                         }
                     }
                 }

@@ -1,6 +1,5 @@
 using WelnoTix.Presentation.Wpf.Helpers;
 using Valtador.MaterialDesign.Componants.NavPills.Interface;
-using ZenraRa.Common.Helpers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;

@@ -1,12 +1,10 @@
 using GalaSoft.MvvmLight.Command;
 using PluginOrder.Business.Error;
 using Valtador.MaterialDesign.Business;
-using Valtador.MaterialDesign.Componants.NavPills.SFE.ViewModel;
 using Valtador.MaterialDesign.Componants.NavPills.ViewModel;
 using Valtador.MaterialDesign.Componants.PresenterControl.ViewModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Order.BusinessObject;
-using ZenraRa.Extension;
 using ZenraRa.Helpers;
 using ZenraRa.Printing.Pdf.PrinterInfo;
 using PluginOrder.Printing;
@@ -23,13 +21,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Input;
 using Telerik.Windows.Data;
-using ZenraRa.Validation;
-using ZenraRa.BusinessServices;
-using ZenraRa.Services.Helpers;
 using System.Windows.Media.Effects;
 using System.Windows;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using WelnoTix.Presentation.Wpf.Contractual.ViewModel;
 
 namespace PluginOrder.Template.TransformToOrder
 {
@@ -616,7 +610,7 @@ namespace PluginOrder.Template.TransformToOrder
                 case CityKey:
                 case Phone1Key:
                 case PurchaseOrderNumberKey:
-                    clientValidationTypes.Add(ClientValidationType.NotEmpty);
+                    clientValidationTypes.Add(ClientValidationType.RequiredField);
                     break;
                 case RequestedDeliveryDateKey:
                     // The delivery-date message is formatted with "1" in CalculateErrorDictionary.

@@ -1,4 +1,3 @@
-using Dorritix.SmartClient.Framework.Core.Diagnostics;
 using ZenraRa.Printing;
 using System;
 using System.Collections.Generic;

@@ -27,7 +27,7 @@ namespace PluginOrder.ViewModel.ModalDialog
             dialogBoxWindowViewExtendedModel.Show();
             // Read the result before Dispose, since the view model is released right after.
             var result = dialogBoxWindowViewExtendedModel.DialogBoxResult;
-            dialogBoxWindowViewExtendedModel.Dispose();
+            dialogBoxWindowViewExtendedModel.Cleanup();
             return result;
         }
 
@@ -49,7 +49,7 @@ namespace PluginOrder.ViewModel.ModalDialog
             var result = dialogBoxWindowViewExtendedModel.DialogBoxResult;
             // If the window was closed without a button, the result is still the enum's default
             // value.
-            dialogBoxWindowViewExtendedModel.Dispose();
+            dialogBoxWindowViewExtendedModel.Cleanup();
             return result;
         }
     }

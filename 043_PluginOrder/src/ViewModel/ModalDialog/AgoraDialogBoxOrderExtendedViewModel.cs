@@ -192,10 +192,10 @@ namespace PluginOrder.ViewModel.ModalDialog
                 case DialogBoxEnum.Image.Warning:
                     TextTitle = ZenraRaResources.Warning;
                     break;
-                case DialogBoxEnum.Image.YesNo:
+                case DialogBoxEnum.Image.Question:
                     TextTitle = ResourceCommon.ConfirmationText;
                     break;
-                case DialogBoxEnum.Image.Info:
+                case DialogBoxEnum.Image.Information:
                     TextTitle = ResourceCommon.Information;
                     break;
                 default:

@@ -1,12 +1,6 @@
-using PluginOrder.Business.View;
 using PluginOrder.Helper;
 using PluginOrder.Properties;
 using WelnoTix.Presentation.Wpf.ViewModel;
-using DorritixOrder.Services.Manager;
-using Valtador.MaterialDesign.Models;
-using Valtador.Server.Api.Common.Contracts.Dtos;
-using Valtador.Server.Api.Order.Contracts.Dtos;
-using Valtador.Server.Framework.Criteria;
 using ZenraRa.Helpers;
 using ZenraRa.Type;
 using System;

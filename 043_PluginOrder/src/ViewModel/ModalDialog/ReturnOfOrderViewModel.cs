@@ -2,45 +2,15 @@ namespace PluginOrder.ViewModel.ModalDialog
 {
     using GalaSoft.MvvmLight;
     using GalaSoft.MvvmLight.Command;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using PluginAfterSales.Business.Helper;
-    using WelnoTix.Database.Meta.LanguageMapping.AutoMapper;
     using WelnoTix.Presentation.Wpf.ViewModel;
-    using Valtador.Client.Common.Constants;
-    using Valtador.Client.Pharma.BusinessObject;
     using Valtador.Server.Common.Contracts.DataTransferObjects;
-    using TelteRix.Client.Request;
     using TelteRix.Common.BusinessObject;
-    using TelteRix.Common.Exceptions;
-    using TelteRix.Common.Request;
-    using TelteRix.Common.Response;
-    using TelteRix.Delivery.BusinessObject;
-    using TelteRix.Delivery.ResultObject;
     using TelteRix.Intervention.BusinessObject;
-    using TelteRix.Intervention.ResultObject;
     using TelteRix.Order.BusinessObject;
-    using TelteRix.Pharma.BusinessObject;
-    using TelteRix.Registration.BusinessObject;
-    using TelteRix.Registration.ResultObject;
-    using TelteRix.Reporting.BusinessObject;
-    using TelteRix.Reporting.ResultObject;
-    using TelteRix.ShoppingCart.BusinessObject;
-    using TelteRix.ShoppingCart.Request;
-    using TelteRix.ShoppingCart.ResultObject;
-    using TelteRix.Stock.BusinessObject;
-    using TelteRix.Stock.ResultObject;
-    using ZenraRa.Dto;
     using ZenraRa.Type;
-    using TelteRix.Client.Request;
-    using TelteRix.Common.Request;
     using TelteRix.Communication;
-    using TelteRix.Delivery.Request;
-    using TelteRix.Intervention.Request;
-    using TelteRix.Order.Request;
-    using TelteRix.Pharma.Request;
-    using TelteRix.Reporting.Request;
-    using TelteRix.ShoppingCart.Request;
-    using TelteRix.Stock.Request;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -50,7 +20,6 @@ namespace PluginOrder.ViewModel.ModalDialog
     using Services = TelteRix.Proxies;
     using Valtador.Server.Common.Contracts;
 
-    using TelteRix.Request;
     using TelteRix.Common;
     using System.Windows.Input;
     using System.Collections.ObjectModel;
@@ -179,7 +148,7 @@ namespace PluginOrder.ViewModel.ModalDialog
 
             // The order object itself is changed into the refund. OrderId 0 makes it register as a
             // new order that points back to the original through OriginOrderId.
-            Order.OrderTypeCode = OrderType.REFUND.ToString();
+            Order.OrderTypeCode = OrderType.SupplierReturn.ToString();
             Order.OriginOrderId = Order.OrderId;
             Order.OrderId = 0;
 
@@ -202,7 +171,7 @@ namespace PluginOrder.ViewModel.ModalDialog
                 }    
             }
 
-            Order.OrderStatusCode = Valtador.Server.Order.Contracts.DataTransferObjects.OrderStatus.CheckOrder;
+            Order.OrderStatusCode = Valtador.Server.Order.Contracts.DataTransferObjects.OrderStatus.TRANSMITTEDRETURN;
             Order.ReasonReturnCode = SelectedReasonReturn.ReasonReturnCode;
 
             RegisterOrderParamBo order = new RegisterOrderParamBo

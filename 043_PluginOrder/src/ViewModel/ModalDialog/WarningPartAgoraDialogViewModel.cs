@@ -1,11 +1,10 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using PluginOrder.Factory;
 using PluginOrder.Messages.UIActionElements;
 using PluginOrder.Properties;
 using PluginOrder.View.ModalDialog;
-using Dorritix.SmartClient.Documentation.Core.Helpers;
 using Dorritix.SmartClient.Documentation.Core.Interface;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using Valtador.Server.Common.Contracts.DataTransferObjects;

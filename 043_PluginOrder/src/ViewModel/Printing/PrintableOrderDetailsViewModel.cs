@@ -12,14 +12,13 @@ namespace PluginOrder.ViewModel.Printing
     using Valtador.Server.Common.Contracts.DataTransferObjects;
 
     using Services = TelteRix.Proxies;
-    using TelteRix.Request;
     using TelteRix.Common;
+    using TelteRix.Communication;
 
     using TelteRix.Common.BusinessObject;
     using TelteRix.Order.BusinessObject;
 
     using ZenraRa.Messages;
-    using ZenraRa.Context;
 
     using GalaSoft.MvvmLight.Command;
     using GalaSoft.MvvmLight.Messaging;
@@ -28,12 +27,8 @@ namespace PluginOrder.ViewModel.Printing
     using PluginOrder.Properties;
 
     using WelnoTix.Log.Server;
-    using ZenraRa.Log.Server.Log.Event;
-    using ZenraRa.Log.Server;
 
-    using WelnoTix.ExceptionHelper;
     using Valtador.Server.Api.Common.Contracts;
-    using Valtador.Server.Common.Contracts.DataTransferObjects.SolFlows;
     using Valtador.Server.Order.Contracts.DataTransferObjects;
 
     /// <summary>

@@ -16,7 +16,6 @@ namespace PluginOrder.ViewModel.Widget
     using WelnoTix.Presentation.Wpf.ViewModel;
 
     using TelteRix.Intervention.BusinessObject;
-    using TelteRix.Intervention.ResultObject;
     using TelteRix.Order.BusinessObject;
 
     using Services = TelteRix.Proxies;
@@ -30,9 +29,6 @@ namespace PluginOrder.ViewModel.Widget
     using Valtador.Server.Common.Contracts.DataTransferObjects;
 
     using Valtador.Client.Common.Business.Helper;
-    using TelteRix.Notification.BusinessObject;
-    using ZenraRa.Module.ModuleDisplay;
-    using TelteRix.Request;
     using TelteRix.Communication;
     using System.Threading.Tasks;
     using TelteRix.Common.BusinessObject;

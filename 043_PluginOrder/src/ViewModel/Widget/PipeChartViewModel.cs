@@ -16,7 +16,6 @@ namespace PluginOrder.ViewModel.Widget
     using WelnoTix.Presentation.Wpf.ViewModel;
 
     using TelteRix.Intervention.BusinessObject;
-    using TelteRix.Intervention.ResultObject;
     using TelteRix.Order.BusinessObject;
 
     using Services = TelteRix.Proxies;
@@ -30,8 +29,6 @@ namespace PluginOrder.ViewModel.Widget
     using Valtador.Server.Common.Contracts.DataTransferObjects;
 
     using Valtador.Client.Common.Helper;
-    using TelteRix.Notification.BusinessObject;
-    using ZenraRa.Module.ModuleDisplay;
     using GalaSoft.MvvmLight.Messaging;
     using ZenraRa.Messages;
 

@@ -5,5 +5,6 @@ namespace Valtador.Client.Common.Business.BusinessObject.Notification
     /// </summary>
     public class SendMailResponse
     {
+        public bool IsSent { get; set; }
     }
 }

@@ -7,5 +7,8 @@ namespace TelteRix.Order.BusinessObject
     /// </summary>
     public class GetMinimalValueForBillingBo : AbstractValidationObject
     {
+        public decimal MinimalValue { get; set; }
+
+        public string Symbol { get; set; }
     }
 }

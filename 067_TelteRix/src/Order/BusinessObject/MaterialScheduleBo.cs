@@ -1,5 +1,6 @@
 using TelteRix.Helper;
 using System;
+using System.Collections.ObjectModel;
 
 namespace TelteRix.Order.BusinessObject
 {
@@ -15,6 +16,8 @@ namespace TelteRix.Order.BusinessObject
         public DateTime? EstimatedDate { get; set; }
 
         public string StatusCode { get; set; }
+
+        public ObservableCollection<ItemPromotionByQtyBo> GrossPricePromos { get; set; }
 
         #endregion PROPERTIES
     }

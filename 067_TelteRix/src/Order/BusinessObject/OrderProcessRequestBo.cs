@@ -1,4 +1,5 @@
 using TelteRix.Helper;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
 using System;
 using System.Collections.ObjectModel;
 
@@ -30,6 +31,16 @@ namespace TelteRix.Order.BusinessObject
         public string OrderComment { get; set; }
 
         public ObservableCollection<MaterialRequestBo> Materials { get; set; }
+
+        /// <summary>
+        /// The validation errors of the request.
+        /// </summary>
+        public InfoErrorsDto Errors => InfoErrorsDto;
+
+        /// <summary>
+        /// True while the form is not to show its validation errors yet.
+        /// </summary>
+        public bool IsLockedValidateOnError { get; set; } = true;
 
         #endregion PROPERTIES
     }

@@ -170,6 +170,11 @@ namespace TelteRix.Validation.Helper
         /// <summary>
         /// An error sent by the server
         /// </summary>
-        ApiServer
+        ApiServer,
+
+        /// <summary>
+        /// The date lies too many days ahead
+        /// </summary>
+        MaximumDaysInTheFeature
     }
 }

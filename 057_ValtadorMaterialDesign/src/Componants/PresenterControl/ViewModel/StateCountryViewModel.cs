@@ -86,6 +86,16 @@ namespace Valtador.MaterialDesign.Componants.PresenterControl.ViewModel
         }
 
         /// <summary>
+        /// Whether a state must be chosen.
+        /// </summary>
+        public bool StateIsMandatory { get; set; }
+
+        /// <summary>
+        /// The number of errors of the choice as text: "1" while a mandatory state is not chosen, else null.
+        /// </summary>
+        public string Error => StateIsMandatory && string.IsNullOrEmpty(SelectedStateCode) ? "1" : null;
+
+        /// <summary>
         /// Drops every subscriber, so no further selection is reported.
         /// </summary>
         public void Dispose()

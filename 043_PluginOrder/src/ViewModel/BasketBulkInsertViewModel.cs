@@ -1,0 +1,95 @@
+using PluginOrder.Properties;
+using WelnoTix.Presentation.Wpf.ViewModel;
+using TelteRix.Order.BusinessObject;
+using TelteRix.Proxies;
+using System.Collections.ObjectModel;
+using System.Linq;
+
+namespace PluginOrder.ViewModel
+{
+    /// <summary>
+    /// Workspace where parts are typed in one line at a time (manufacturer, code, quantity) and each
+    /// line is added to the basket once its part is found. The last line is always an empty new line.
+    /// </summary>
+    public class BasketBulkInsertViewModel : WorkspaceViewModel
+    {
+        public BasketBulkInsertViewModel()
+        {
+            KeyMenu = "Order";
+            DisplayName = ResourceOrder.BasketBulkInsertViewDisplayName;
+            BasketItemList = new ObservableCollection<BasketItemRowViewModel>();
+            AddNewBasketItemRow();
+        }
+
+        /// <summary>
+        /// The lines of the grid, added ones first and the new line last.
+        /// </summary>
+        public ObservableCollection<BasketItemRowViewModel> BasketItemList { get; private set; }
+
+        /// <summary>
+        /// Set by the view when the part is added with the Enter key rather than by leaving the field.
+        /// </summary>
+        public bool IsEnterCommand { get; set; }
+
+        public void AddNewBasketItemRow()
+        {
+            BasketItemList.Add(CreateNewLine());
+        }
+
+        /// <summary>
+        /// Inserts an empty line just after <paramref name="basketItem"/>.
+        /// </summary>
+        public void ActionAddNewEmptyLine(BasketItemRowViewModel basketItem)
+        {
+            int index = BasketItemList.IndexOf(basketItem);
+            BasketItemList.Insert(index + 1, CreateNewLine());
+        }
+
+        /// <summary>
+        /// Looks the typed code up for the chosen manufacturer. A part found is written into the basket
+        /// with the typed quantity, its line stops being a new line and an empty line follows; a code
+        /// that gives no part leaves the line as it is, with the error shown.
+        /// </summary>
+        public void ActionAddPartCommand(BasketItemRowViewModel basketItem)
+        {
+            IsEnterCommand = false;
+            BasketResultDetailBo detail = basketItem.BasketResultDetail;
+            if (string.IsNullOrWhiteSpace(detail.Code))
+            {
+                return;
+            }
+
+            SearchPartByRefResultMultiReplaceBo part = OrderRepository.SearchPartByRefWithMultiReplaceWithUser_Wholesaler(DorritixOrder.AgoraContext,
+                                                                                                                            DorritixOrder.AtsCode,
+                                                                                                                            detail.Code.Trim(),
+                                                                                                                            detail.ManufacturerId,
+                                                                                                                            true,
+                                                                                                                            DorritixOrder.LngId,
+                                                                                                                            DorritixOrder.UserCode)?.FirstOrDefault();
+            if (part == null)
+            {
+                basketItem.ErrorMessage = ResourceOrder.PartDoesNotExistOrCannotBeOrdered;
+                return;
+            }
+
+            detail.Code = part.Code;
+            detail.ItemId = part.ItemId ?? 0;
+            detail.Label = part.Label;
+            detail.ItemType = part.ItemType;
+            detail.ManufacturerId = part.ManufacturerId;
+            OrderRepository.BasketDetailInsert(DorritixOrder.AgoraContext, new ObservableCollection<BasketResultDetailBo> { detail }, DorritixOrder.AtsCode, null);
+
+            basketItem.ErrorMessage = null;
+            basketItem.IsNewLine = false;
+            if (BasketItemList.LastOrDefault() == basketItem)
+            {
+                AddNewBasketItemRow();
+            }
+        }
+
+        private static BasketItemRowViewModel CreateNewLine()
+        {
+            return new BasketItemRowViewModel(new BasketResultDetailBo { Quantity = 1 }) { IsNewLine = true };
+        }
+    }
+}
