@@ -1,11 +1,58 @@
 using PluginAfterSales.Business.BusinessObjects.Billing;
 using PluginAfterSales.Business.BusinessObjects.Inventory;
+using PluginAfterSales.Business.Repositories.Intervention;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using CommonServiceLocator;
+using TelteRix.Proxies;
+using ZenraRa.Type;
 using Xunit;
 
 namespace Valtador.Tests
 {
     public class AfterSalesBusinessTests
     {
+        private sealed class SingleServiceLocator : ServiceLocatorImplBase
+        {
+            private readonly object service;
+
+            public SingleServiceLocator(object service) { this.service = service; }
+
+            protected override object DoGetInstance(Type serviceType, string key) => service;
+
+            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) => new[] { service };
+        }
+
+        [Fact]
+        public void InterventionSettingsRepository_ReadsTheManufacturerSettings_AndTurnsTheKindCodeIntoItsKind()
+        {
+            const string answer = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
+                "<GetnterventionSettingByManufacturerResponse xmlns=\"http://tempuri.org/\"><GetnterventionSettingByManufacturerResult " +
+                "xmlns:a=\"http://schemas.datacontract.org/2004/07/Valtador.Server.Intervention.Contracts.DataTransferObjects\">" +
+                "<a:InterventionSettingsDto><a:AtsCode>A1</a:AtsCode><a:InterventionKindCode>Workshop</a:InterventionKindCode>" +
+                "<a:ManufacturerId>5</a:ManufacturerId><a:isDelete>false</a:isDelete></a:InterventionSettingsDto>" +
+                "</GetnterventionSettingByManufacturerResult></GetnterventionSettingByManufacturerResponse></s:Body></s:Envelope>";
+            using (var server = new LoopbackServer(answer, "text/xml; charset=utf-8"))
+            {
+                var proxy = new ProxyIntervention(new BasicHttpBinding(), new EndpointAddress(server.BaseAddress + "InterventionService.svc"));
+                ServiceLocator.SetLocatorProvider(() => new SingleServiceLocator(proxy));
+                var repository = new InterventionSettingsRepository(null, null, null);
+
+                var settings = repository.GetnterventionSettingByManufacturer("A1", 5);
+
+                Assert.Equal("POST", server.Method);
+                Assert.Equal("/InterventionService.svc", server.Path);
+                Assert.Contains("<GetnterventionSettingByManufacturer xmlns=\"http://tempuri.org/\">", server.Body);
+                Assert.Contains(">A1</", server.Body);
+                Assert.Contains(">5</", server.Body);
+                var setting = Assert.Single(settings);
+                Assert.Equal(InterventionKind.Workshop, setting.InterventionKindDefault);
+                Assert.Equal(5, setting.ManufacturerId);
+                Assert.Equal("A1", setting.AtsCode);
+            }
+        }
+
         [Fact]
         public void BillingAssignment_MatchesOnItsOrderLineOrOnItsId_AndNeverAnotherKind()
         {

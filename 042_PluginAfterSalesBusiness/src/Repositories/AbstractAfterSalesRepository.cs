@@ -1,7 +1,6 @@
-using Valtador.ClientServer.Framework.Settings.Database.Contracts;
 using Valtador.Client.Common.Business.Repositories;
 using Valtador.Client.Common.Helpers;
-using Valtador.Client.Common.Resources;
+using static Valtador.Client.Common.Helpers.SessionData;
 using Valtador.Server.AfterSales.Orchestrator.Contracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using TelteRix.Communication;
@@ -27,7 +26,7 @@ namespace PluginAfterSales.Business.Repositories
             // set.
             if (agoraContextDto != null)
             {
-                SetLngId(agoraContextDto.Localization);
+                SetLngId(agoraContextDto.LanguageAgoraId);
                 AgoraContextDto = agoraContextDto;
             }
             else if (userInformation != null)

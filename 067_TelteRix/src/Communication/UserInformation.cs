@@ -125,6 +125,15 @@ namespace TelteRix.Communication
             set;
         }
 
+        /// <summary>
+        /// Language id (LCID) of the user, sent with after-sales requests.
+        /// </summary>
+        public int LngId
+        {
+            get;
+            set;
+        }
+
         public string AdminCountryCode
         {
             get;

@@ -7,6 +7,9 @@ using Valtador.Server.Intervention.Contracts;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
 using Valtador.ClientServer.Framework;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
+using Valtador.Server.AfterSales.Orchestrator.Contracts;
+using CommonServiceLocator;
+using TelteRix.Communication;
 
 namespace PluginAfterSales.Business.Repositories.Intervention
 {
@@ -17,6 +20,16 @@ namespace PluginAfterSales.Business.Repositories.Intervention
   {
     private IInterventionService _client;
 
+    public InterventionSettingsRepository(AgoraContextDto agoraContextDto, UserInformation userInformation, IOrchestratorService proxy)
+      : base(agoraContextDto, userInformation, proxy)
+    {
+    }
+
+    /// <summary>
+    /// The intervention service registered for the program, looked up on first use.
+    /// </summary>
+    private IInterventionService Client => _client ?? (_client = ServiceLocator.Current.GetInstance<IInterventionService>());
+
     /// <summary>
     /// Sauvegarde les informations de params classique 
     /// </summary>
@@ -25,7 +38,7 @@ namespace PluginAfterSales.Business.Repositories.Intervention
     public bool SaveInterventionSettings(InterventionSettings interventionSettings)
     {
       // Return
-      return this.Client.SaveInterventionSettings(interventionSettings.ToDataTransferObject(), this.Global.AtsCode);
+      return this.Client.SaveInterventionSettings(interventionSettings.ToDataTransferObject());
     }
 
     /// <summary>
@@ -68,7 +81,7 @@ namespace PluginAfterSales.Business.Repositories.Intervention
     public InterventionSettings GetInterventionSettings()
     {
       // A null result gives new default settings, never null.
-      return this.Client.GetInterventionSettings(this.Global.AtsCode) is { } results
+      return this.Client.GetInterventionSettings(this.UserInformation.AtsCode) is { } results
         ? results.ToBusinessObject()
         : new InterventionSettings();
     }
