@@ -1,12 +1,17 @@
 using PluginAfterSales.Business.BusinessObjects.Billing;
 using PluginAfterSales.Business.BusinessObjects.Inventory;
+using PluginAfterSales.Business.Repositories.Billing;
 using PluginAfterSales.Business.Repositories.Intervention;
+using PluginAfterSales.Business.Repositories.Notification;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using CommonServiceLocator;
 using TelteRix.Proxies;
 using ZenraRa.Type;
+using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
+using Valtador.Server.Api.Notification.Contracts.Dto;
 using Xunit;
 
 namespace Valtador.Tests
@@ -50,6 +55,53 @@ namespace Valtador.Tests
                 Assert.Equal(InterventionKind.Workshop, setting.InterventionKindDefault);
                 Assert.Equal(5, setting.ManufacturerId);
                 Assert.Equal("A1", setting.AtsCode);
+            }
+        }
+
+        [Fact]
+        public void LiaisonDeliveryRepository_ReadsTheLinksOfAnOriginNumber_ThroughTheOrchestrator()
+        {
+            const string answer = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
+                "<GetLiaisonDeliveryInfosResponse xmlns=\"http://tempuri.org/\"><GetLiaisonDeliveryInfosResult " +
+                "xmlns:a=\"http://schemas.datacontract.org/2004/07/Valtador.Server.AfterSales.Billing.Contracts.Dtos\">" +
+                "<a:LiaisonDeliveryInfosDto><a:BillNumber>BL9</a:BillNumber><a:BillingId>12</a:BillingId>" +
+                "<a:FromBillingId>4</a:FromBillingId><a:FromInterventionId>77</a:FromInterventionId><a:LiaisonType>RET</a:LiaisonType>" +
+                "</a:LiaisonDeliveryInfosDto></GetLiaisonDeliveryInfosResult></GetLiaisonDeliveryInfosResponse></s:Body></s:Envelope>";
+            using (var server = new LoopbackServer(answer, "text/xml; charset=utf-8"))
+            {
+                var proxy = new ProxyOrchestrator(new BasicHttpBinding(), new EndpointAddress(server.BaseAddress + "OrchestratorService.svc"));
+                var repository = new LiaisonDeliveryRepository(null, null, proxy);
+
+                var link = Assert.Single(repository.GetLiaisonDeliveryInfos("A1", "BL9").ToList());
+
+                Assert.Equal("POST", server.Method);
+                Assert.Equal("/OrchestratorService.svc", server.Path);
+                Assert.Contains("<GetLiaisonDeliveryInfos xmlns=\"http://tempuri.org/\"><atsCode>A1</atsCode><originNumber>BL9</originNumber>", server.Body);
+                Assert.Equal(12, link.BillingId);
+                Assert.Equal("BL9", link.BillNumber);
+                Assert.Equal("RET", link.LiaisonType);
+                Assert.Equal(4, link.FromBillingId);
+                Assert.Equal(77, link.FromInterventionId);
+            }
+        }
+
+        [Fact]
+        public void NotificationRepository_SendsTheMailThroughTheApiOperation_AndReturnsItsFailure()
+        {
+            const string answer = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
+                "<SendApiNotificationMailParametersDtoResponse xmlns=\"http://tempuri.org/\">" +
+                "<SendApiNotificationMailParametersDtoResult>WrongEmailAddress</SendApiNotificationMailParametersDtoResult>" +
+                "</SendApiNotificationMailParametersDtoResponse></s:Body></s:Envelope>";
+            using (var server = new LoopbackServer(answer, "text/xml; charset=utf-8"))
+            {
+                var proxy = new ProxyOrchestrator(new BasicHttpBinding(), new EndpointAddress(server.BaseAddress + "OrchestratorService.svc"));
+                var repository = new NotificationRepository(null, null, proxy);
+
+                var failure = repository.SendNotificationMailParametersDto(new SendNotificationParameterDto { AtsCode = "A1", MailTo = "x@y.z" });
+
+                Assert.Contains("<SendApiNotificationMailParametersDto xmlns=\"http://tempuri.org/\">", server.Body);
+                Assert.Contains(">x@y.z</", server.Body);
+                Assert.Equal(FailureSendEmail.WrongEmailAddress, failure);
             }
         }
 

@@ -1,21 +1,14 @@
-using PluginAfterSales.Business.Repositories.Common;
-using PluginAfterSales.Business.BusinessObjects.SearchBusinessObjects;
 using PluginAfterSales.Business.Repositories.Billing.Assemblers;
 using PluginAfterSales.Business.BusinessObjects.Billing;
-using PluginAfterSales.Business.BusinessObjects.EditableBusinessObjects.Assemblers;
-using PluginAfterSales.Business.BusinessObjects.EditableBusinessObjects.Intervention;
 using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
-using Valtador.Server.AfterSales.Intervention.Contracts.Dtos.Interventions;
 using System.Collections.Generic;
 using System.Linq;
 using PluginAfterSales.Business.Repositories.Intervention.Assemblers;
-using Valtador.Server.AfterSales.Billing.Contracts.DataTransferObjects;
-using Valtador.Client.Common.Business.Localization;
 using Valtador.Server.AfterSales.Referential.Contracts.Dtos;
-using Valtador.Server.AfterSales.Referential.Contracts.DataTransferObjects;
 using Valtador.Client.Common;
-using TelteRix.Common.Reference;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
+using Valtador.Server.AfterSales.Orchestrator.Contracts;
+using TelteRix.Communication;
 
 namespace PluginAfterSales.Business.Repositories.Billing
 {
@@ -24,6 +17,11 @@ namespace PluginAfterSales.Business.Repositories.Billing
   /// </summary>
   public class LiaisonDeliveryRepository : AbstractAfterSalesRepository
   {
+    public LiaisonDeliveryRepository(AgoraContextDto agoraContextDto, UserInformation userInformation, IOrchestratorService proxy)
+      : base(agoraContextDto, userInformation, proxy)
+    {
+    }
+
     #region Business Update Methods
 
     /// <summary>
@@ -35,7 +33,7 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public BillDto SaveLiaisonDelivery(IEnumerable<int> interventionIds, string atsCode)
     {
       // Builds one liaison delivery from the given interventions and returns its bill.
-      return this.Client.SaveLiaisonDelivery(interventionIds, atsCode);
+      return this.Proxy.SaveLiaisonDelivery(interventionIds, atsCode);
     }
 
 
@@ -45,7 +43,7 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public IEnumerable<LiaisonDeliveryInfosBo> GetLiaisonDeliveryInfos(string atsCode, string originNumber)
     {
       // Select is lazy, so conversion runs only when the caller enumerates the result.
-      IEnumerable<LiaisonDeliveryInfosBo> result = this.Client.GetLiaisonDelivery(atsCode, originNumber)?.Select(c => c.ToBusinessObject());
+      IEnumerable<LiaisonDeliveryInfosBo> result = this.Proxy.GetLiaisonDeliveryInfos(atsCode, originNumber)?.Select(c => c.ToBusinessObject());
 
       return result;
     }

@@ -1,20 +1,14 @@
 using Valtador.Client.Common;
-using PluginAfterSales.Business.Repositories.Common;
 using ResourceFramework;
-using static PluginAfterSales.Business.TelteRix.ValtadorServiceManager;
 using PluginAfterSales.Business.BusinessObjects.Referential;
 using Valtador.ClientServer.Framework;
-using PluginAfterSales.Business.TelteRix;
-using TelteRix.Email;
 using PluginAfterSales.Business.BusinessObjects.Billing;
 using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
 using Valtador.Server.Api.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Api.Notification.Contracts.Dto;
-using Valtador.Client.Common.Business.Localization;
-using Valtador.Server.AfterSales.Intervention.Contracts.Dtos.Intervention;
+using Valtador.Server.AfterSales.Orchestrator.Contracts;
+using TelteRix.Communication;
 using PluginAfterSales.Business.Repositories.Intervention.Assemblers;
-using Valtador.Server.AfterSales.Referential.Contracts.DataTransferObjects;
-using PluginAfterSales.Business.DataImplementations.Repositories;
 
 namespace PluginAfterSales.Business.Repositories.Notification
 {
@@ -23,6 +17,10 @@ namespace PluginAfterSales.Business.Repositories.Notification
   /// </summary>
   public class NotificationRepository : AbstractAfterSalesRepository
   {
+    public NotificationRepository(Valtador.Server.Common.Contracts.DataTransferObjects.AgoraContextDto agoraContextDto, UserInformation userInformation, IOrchestratorService proxy)
+      : base(agoraContextDto, userInformation, proxy)
+    {
+    }
 
     /// <summary>
     /// Returns the service's send-failure result directly. Report is not set here.
@@ -30,7 +28,7 @@ namespace PluginAfterSales.Business.Repositories.Notification
     public FailureSendEmail SendNotificationMailParametersDto(SendNotificationParameterDto param)
     {
       // Call Service to send email
-      return Client.SendMailing(param);
+      return Proxy.SendApiNotificationMailParametersDto(param);
 
     }
 
