@@ -15,6 +15,9 @@ using Valtador.Server.Api.Referential.Contracts;
 using Valtador.Server.Api.Security.Contracts;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
+using TelteRix.Validation.Client;
+using TelteRix.Validation.Helper;
+using InfoErrorsDto = Valtador.Server.Common.Contracts.DataTransferObjects.InfoErrorsDto;
 using Xunit;
 
 namespace Valtador.Tests
@@ -167,6 +170,24 @@ namespace Valtador.Tests
             // 75001 and 75002 lie in one department; 98000 names none.
             Assert.Equal("Paris", Assert.Single(first["FR"]).Name);
             Assert.Equal("BRU", Assert.Single(first["BE"]).Code);
+        }
+
+        [Fact]
+        public void ClientValidation_StopsAtTheFirstRuleThatFails()
+        {
+            var errors = new InfoErrorsDto();
+            var required = new List<ClientValidationType> { ClientValidationType.RequiredField, ClientValidationType.EmailFormatCheck };
+
+            ClientValidation.Validate(ref errors, new { Email = " " }, "Email", required);
+            Assert.Equal("RequiredField", Assert.Single(errors.PropertyValidationInfo).ErrorTypeCode);
+
+            errors = new InfoErrorsDto();
+            ClientValidation.Validate(ref errors, new { Email = "jean.dupont@valtador" }, "Email", required);
+            Assert.Equal("EmailFormatCheck", Assert.Single(errors.PropertyValidationInfo).ErrorTypeCode);
+
+            errors = new InfoErrorsDto();
+            ClientValidation.Validate(ref errors, new { Email = "jean.dupont@valtador.fr" }, "Email", required);
+            Assert.True(Assert.Single(errors.PropertyValidationInfo).Status);
         }
     }
 }

@@ -72,8 +72,6 @@ namespace TelteRix.Validation.Client
                 // validate the value through the type rule 
                 var validationRule = ClientValidationRuleHelper.GetValidationRule(validationType);
 
-                // GetValidationRule returns null for every type as written, so this call throws a
-                // NullReferenceException whenever the list holds at least one type.
                 bool isValid = validationRule.Validate(currentObjectToValidate, value, parameters);
 
                 // The first failing rule replaces the whole PropertyValidationInfo list with a

@@ -21,9 +21,42 @@ namespace TelteRix.Validation.Client
         /// /// <param name="validationTypeCode">Value of <see cref="ClientValidationType" /> to determine the rule.</param>
         public static IValidationRule GetValidationRule(ClientValidationType validationTypeCode)
         {
-            // Every type currently yields null, so the caller must handle a null rule before
-            // calling Validate.
-            return null;
+            // A type with no rule of its own passes through the generic rule.
+            switch (validationTypeCode)
+            {
+                case ClientValidationType.TwoCharactersRequired: return new TwoCharactersRequiredValidationRule();
+                case ClientValidationType.RequiredField: return new RequiredFieldValidationRule();
+                case ClientValidationType.ZipCheck: return new ZipCheckValidationRule();
+                case ClientValidationType.ZipCityCheck: return new ZipCityCheckValidationRule();
+                case ClientValidationType.InterventionTypeCheck: return new InterventionTypeValidationRule();
+                case ClientValidationType.EmailFormatCheck: return new EmailFormatCheckValidationRule();
+                case ClientValidationType.EmailOrEmptyFormatCheck: return new EmailFormatCheckOrEmptyValidationRule();
+                case ClientValidationType.RequiredNumericField: return new RequiredNumericFieldValidationRule();
+                case ClientValidationType.RequiredPositiveIntegerField: return new RequiredPositiveIntegerFieldValidationRule();
+                case ClientValidationType.DomainNameCheck: return new DomainCheckValidationRule();
+                case ClientValidationType.HourFormatCheck: return new HourFormatValidationRule();
+                case ClientValidationType.MinuteFormatCheck: return new MinuteFormatValidationRule();
+                case ClientValidationType.ScheduleCheck: return new ScheduleCheckValidationRule();
+                case ClientValidationType.SlotUnitFormatCheck: return new SlotUnitFormatValidationRule();
+                case ClientValidationType.OffDayCheck: return new OffDayCheckValidationRule();
+                case ClientValidationType.ValidOffDayCheck: return new ValidOffDayCheckValidationRule();
+                case ClientValidationType.WorkingDayScheduleCheck: return new WorkingDayScheduleCheckValidationRule();
+                case ClientValidationType.WorkingDayBreakTimeCheck: return new WorkingDayBreakTimeCheckValidationRule();
+                case ClientValidationType.MonitoringCheck: return new MonitoringCheckValidationRule();
+                case ClientValidationType.DateBeforeTodayCheck: return new DateBeforeTodayCheckValidationRule();
+                case ClientValidationType.AgoraOrderPackingQuantity: return new AgoraOrderPackingQuantityValidationRule();
+                case ClientValidationType.AgoraOrderMinQuantity: return new AgoraOrderMinQuantityValidationRule();
+                case ClientValidationType.AgoraOrderMaxQuantity: return new AgoraOrderMaxQuantityValidationRule();
+                case ClientValidationType.DateAfterTodayCheck: return new DateAfterTodayCheckValidationRule();
+                case ClientValidationType.PhoneFormatCorrect: return new PhoneFormatCorrectValidationRule();
+                case ClientValidationType.ListEmailFormatCheck: return new ListEmailFormatCheckValidationRule();
+                case ClientValidationType.WeekDayOrderCheck: return new WeekDayOrderCheckValidationRule();
+                case ClientValidationType.PasswordMatchCheck: return new PasswordMatchValidationRule();
+                case ClientValidationType.ProductStatusCheck: return new ProductStatusValidationRule();
+                case ClientValidationType.TelrizaOrderMissionFormatCheck: return new TelrizaOrderMissionFormatValidationRule();
+                case ClientValidationType.CheckBoxIsChecked: return new CheckBoxIsCheckedValidationRule();
+                default: return new GenericValidationRule();
+            }
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true: the checkbox state is never read, so an unchecked box passes as well.
-            return true;
+            return value is bool isChecked && isChecked;
         }
     }
 }

@@ -17,9 +17,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true: neither the inherited e-mail check nor the emptiness of the value is
-            // used.
-            return true;
+            return value == null || string.IsNullOrWhiteSpace(value.ToString()) || isValidEmail(value.ToString());
         }
     }
 }

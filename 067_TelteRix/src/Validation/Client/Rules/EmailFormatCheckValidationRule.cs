@@ -15,7 +15,7 @@ namespace TelteRix.Validation.Client.Rules
         /// </summary>
         private bool isValidEmailFormat(string emailAdress)
         {
-            return true;
+            return isValidEmail(emailAdress);
         }
         /// <summary>
         /// Validate the current ObjectValidationObject using the specified parameters
@@ -26,8 +26,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true: the private format check is not called.
-            return true;
+            return value != null && isValidEmailFormat(value.ToString());
         }
     }
 }

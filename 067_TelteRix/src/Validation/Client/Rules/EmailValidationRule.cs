@@ -4,17 +4,14 @@ namespace TelteRix.Validation.Client.Rules
 {
     public class EmailValidationRule
     {
-        /// <summary>
-        /// Not assigned or read in this class.
-        /// </summary>
-        private Regex emailRegExp;
+        private Regex emailRegExp = new Regex(RegexPattern.EmailPattern);
  
         /// <summary>
-        /// Virtual so derived rules can override it; here it returns true for any input.
+        /// Virtual so derived rules can override it.
         /// </summary>
         public virtual bool isValidEmail(string inputEmail)
         {
-            return true;
+            return emailRegExp.IsMatch(inputEmail);
         }
     }
 }

@@ -17,8 +17,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true, so null and empty strings pass too.
-            return true;
+            return value != null && !string.IsNullOrWhiteSpace(value.ToString());
         }
     }
 }

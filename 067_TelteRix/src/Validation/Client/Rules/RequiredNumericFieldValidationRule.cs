@@ -17,8 +17,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true: the value is not parsed as an integer.
-            return true;
+            return value != null && int.TryParse(value.ToString(), out _);
         }
     }
 }

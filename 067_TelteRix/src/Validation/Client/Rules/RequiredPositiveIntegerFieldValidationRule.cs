@@ -19,8 +19,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true: zero, negative numbers and non-numeric text all pass.
-            return true;
+            return value != null && int.TryParse(value.ToString(), out int number) && number > 0;
         }
     }
 }

@@ -17,8 +17,7 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true: the length is never checked, so a zero- or one-character string passes.
-            return true;
+            return value != null && value.ToString().Trim().Length >= 2;
         }
     }
 }
