@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using TelteRix.Helper;
 using TelteRix.Security.BusinessObject;
 using ZenraRa.Properties;
 
@@ -38,6 +39,8 @@ namespace Valtador.Client.Admin
                     return;
                 }
 
+                // The services that ask for a bearer token get the one that came with the login.
+                JwtStorage.SetUserToken(authentication.UserTokens);
                 LoginSettings.Default.Login = LoginBox.Text;
                 LoginSettings.Default.Save();
                 Authentication = authentication;

@@ -13,11 +13,15 @@ namespace TelteRix.Helper
 
         public static void SetUserToken(UserTokensBo userTokens)
         {
+            _userTokens = userTokens;
         }
 
+        /// <summary>
+        /// The token of the logged-in user, or null before the login.
+        /// </summary>
         public static string GetToken()
         {
-            return null;
+            return _userTokens?.Token;
         }
     }
 }
