@@ -17,6 +17,7 @@ namespace PluginAfterSales.Business.Repositories
         protected readonly IOrchestratorService Proxy;
         public readonly UserInformation          UserInformation;
         public readonly AgoraContextDto          AgoraContextDto;
+        public readonly OperationReport          Report = new OperationReport();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		protected AbstractAfterSalesRepository(AgoraContextDto agoraContextDto, UserInformation userInformation, IOrchestratorService proxy)
