@@ -188,6 +188,12 @@ namespace Valtador.Tests
             errors = new InfoErrorsDto();
             ClientValidation.Validate(ref errors, new { Email = "jean.dupont@valtador.fr" }, "Email", required);
             Assert.True(Assert.Single(errors.PropertyValidationInfo).Status);
+
+            // The expected date of an order must lie after today.
+            var expected = new List<ClientValidationType> { ClientValidationType.DateAfterTodayCheck };
+            errors = new InfoErrorsDto();
+            ClientValidation.Validate(ref errors, new { ExpectedDate = DateTime.Today }, "ExpectedDate", expected);
+            Assert.Equal("DateAfterTodayCheck", Assert.Single(errors.PropertyValidationInfo).ErrorTypeCode);
         }
     }
 }

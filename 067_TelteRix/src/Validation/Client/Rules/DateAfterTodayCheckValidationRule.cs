@@ -19,8 +19,8 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Always true, so past dates, today and null all pass.
-            return true;
+            // Only a date later than today passes; a value that holds no date is left to the other rules.
+            return !(value is DateTime date) || date.Date > DateTime.Today;
         }
     }
 }
