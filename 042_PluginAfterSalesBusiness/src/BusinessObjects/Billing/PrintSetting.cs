@@ -34,5 +34,38 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
         public decimal EstimateHeigth { get; set; }
         public decimal TicketHeigth { get; set; }
         public decimal InvoiceHeigth { get; set; }
+        /// <summary>
+        /// The company and warehouse lines of a printed document, each with a flag saying whether
+        /// the line may be left off. The service does not store them: GetPrintSetting fills them
+        /// only in the sample it returns when the ATS has no stored setting.
+        /// </summary>
+        public string HoldingName { get; set; }
+        public string LegalStatusName { get; set; }
+        public decimal CapitalMoney { get; set; }
+        public string TradeAndCompaniesRegisterNb { get; set; }
+        public string Adress { get; set; }
+        public string ZipCode { get; set; }
+        public string City { get; set; }
+        public string PhoneNumber { get; set; }
+        public string FaxNumber { get; set; }
+        public string InvoiceNumber { get; set; }
+        public string CodeNAF { get; set; }
+        public string VatIdentificationNumber { get; set; }
+        public string OrigineWarehouse { get; set; }
+        public string DestinationWarehouse { get; set; }
+        public bool IsOptionalHoldingName { get; set; }
+        public bool IsOptionalLegalStatusName { get; set; }
+        public bool IsOptionalCapitalMoney { get; set; }
+        public bool IsOptionalTradeAndCompaniesRegisterNb { get; set; }
+        public bool IsOptionalAdress { get; set; }
+        public bool IsOptionalZipCode { get; set; }
+        public bool IsOptionalCity { get; set; }
+        public bool IsOptionalPhoneNumber { get; set; }
+        public bool IsOptionalFaxNumber { get; set; }
+        public bool IsOptionalInvoiceNumber { get; set; }
+        public bool IsOptionalCodeNAF { get; set; }
+        public bool IsOptionalVatIdentificationNumber { get; set; }
+        public bool IsOptionalOrigineWarehouse { get; set; }
+        public bool IsOptionalDestinationWarehouse { get; set; }
     }
 }

@@ -3,11 +3,13 @@ using PluginAfterSales.Business.BusinessObjects.BreakDown;
 using PluginAfterSales.Business.BusinessObjects.Billing;
 using System.Collections.Generic;
 using PluginAfterSales.Business.Repositories.Billing.Assemblers;
-using Valtador.Server.AfterSales.Billing.Contracts.DataTransferObjects;
 using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
-using PluginAfterSales.Business.BusinessObjects.Parametrics;
-using Valtador.Client.Common.Business.Localization;
+using Valtador.Server.AfterSales.Orchestrator.Contracts;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
+using TelteRix.Communication;
 using Telerik.Windows.Data;
+using CashDeskCheckDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskCheckDto;
+using CashDeskPrintsDto = Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos.CashDeskPrintsDto;
 
 namespace PluginAfterSales.Business.Repositories.Billing
 {
@@ -16,6 +18,11 @@ namespace PluginAfterSales.Business.Repositories.Billing
   /// </summary>
   public class BreakDownRepository : AbstractAfterSalesRepository
   {
+    public BreakDownRepository(AgoraContextDto agoraContextDto, UserInformation userInformation, IOrchestratorService proxy)
+      : base(agoraContextDto, userInformation, proxy)
+    {
+    }
+
     /// <summary>
     /// Get the check state of cash desk of current ats from api
     /// </summary>
@@ -23,12 +30,10 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public CashDeskCheck CashDeskCheckState(bool forceReload = false)
     {
       // Get check state of cash 
-      CashDeskCheckDto cashDeskCheck = this.Client.GetCashDeskCheckInfo(this.Global.AtsCode, forceReload);
+      CashDeskCheckDto cashDeskCheck = this.Proxy.CashDeskCheckState(this.UserInformation.AtsCode);
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Return
       return cashDeskCheck.CashDeskCheckAssemble();
@@ -41,12 +46,10 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public bool CashDeskClose()
     {
       // Act
-      bool isClose = this.Client.CashDeskClose(this.Global.AtsCode);
+      bool isClose = this.Proxy.CashDeskClose(this.UserInformation.AtsCode);
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Return
       return isClose;
@@ -58,12 +61,10 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public decimal? GetEndAmountBreakDownCashDesk(string atsCode)
     {
       // Get end amount of cash desk for given ATS Code
-      decimal? currentAmount = this.Client.GetEndAmountBreakDownCashDesk(atsCode);
+      decimal? currentAmount = this.Proxy.GetEndAmountBreakDownCashDesk(atsCode);
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Return
       return currentAmount;
@@ -77,11 +78,9 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public bool CashDeskOpen(decimal amount)
     {
       // Opens the cash desk with the given starting amount for the current ATS.
-      bool isOpened = this.Client.CashDeskOpen(amount, this.Global.AtsCode);
+      bool isOpened = this.Proxy.CashDeskOpen(this.UserInformation.AtsCode, amount);
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
       return isOpened;
     }
 
@@ -91,15 +90,13 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public CashDeskPrints CashDeskPrints()
     {
       // Act
-      CashDeskPrintsDto cashDeskPrint = this.Client.CashDeskPrint(this.Global.AtsCode);
+      CashDeskPrintsDto cashDeskPrint = this.Proxy.CashDeskPrints(new CashDeskPrintsOption { AtsCode = this.UserInformation.AtsCode }.Assemble());
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Return
-      return cashDeskPrint.CashDeskPrintsAssemble(this.Global);
+      return cashDeskPrint.CashDeskPrintsAssemble();
     }
 
     /// <summary>
@@ -108,15 +105,13 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public CashDeskPrints CashDeskPreview()
     {
       // Act
-      CashDeskPrintsDto result = this.Client.CashDeskPreview(this.Global.AtsCode, this.Global.LngId);
+      CashDeskPrintsDto result = this.Proxy.CashDeskPreview(new CashDeskPrintsOption { AtsCode = this.UserInformation.AtsCode, LngId = this.GetLngId() }.Assemble());
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Return
-      return result.CashDeskPrintsAssemble(this.Global);
+      return result.CashDeskPrintsAssemble();
     }
 
     /// <summary>
@@ -127,20 +122,18 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public ObservableItemCollection<BreakDownCashDesk> SearchBreakDownCashDesk(BreakDownCashDeskSearchFilter filter)
     {
       //Get BreakDownCashDesks with the good API
-      IList<SummaryBreakDownCashDeskDto> dtos = this.Client.SearchBreakDownCashDesk(filter.Assemble(), this.Global.AtsCode);
+      IEnumerable<BreakDownCashDeskDto> dtos = this.Proxy.SearchBreakDownCashDesk(filter.Assemble(this.UserInformation.AtsCode));
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Declare and filled the collection
       ObservableItemCollection<BreakDownCashDesk> response = new ObservableItemCollection<BreakDownCashDesk>();
       // Each summary is converted to a business object in service order.
-      foreach (SummaryBreakDownCashDeskDto dto in dtos)
+      foreach (BreakDownCashDeskDto dto in dtos)
       {
         // Create instance to response
-        response.Add(this.AssembleBreakDownCashDesk(dto));
+        response.Add(dto.AssembleBreakDownCashDesk());
       }
       //Return
       return response;
@@ -152,19 +145,17 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public CashDeskPrints CashDeskPrintByIds(int[] breakDownCashDeskIds)
     {
       // Act
-      CashDeskPrintsDto[] cashDeskPrintCollection = this.CashDeskPrintByIdsRaw(breakDownCashDeskIds);
+      CashDeskPrintsDto cashDeskPrint = this.Proxy.CashDeskPrintByIds(new CashDeskPrintsOption { AtsCode = this.UserInformation.AtsCode, LngId = this.GetLngId() }.Assemble(), breakDownCashDeskIds);
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Check
-      if (cashDeskPrintCollection == null || cashDeskPrintCollection.Length == 0)
+      if (cashDeskPrint == null)
         return null;
 
       // Return
-      return cashDeskPrintCollection[0].CashDeskPrintsAssemble(this.Global);
+      return cashDeskPrint.CashDeskPrintsAssemble();
     }
 
     /// <summary>
@@ -176,19 +167,20 @@ namespace PluginAfterSales.Business.Repositories.Billing
       //Convert to Dto
       FinancialYearDateDto financialYearDateDto = new FinancialYearDateDto
       {
-        BeginMonth = financialYearDate.BeginMonth,
-        BeginYear = financialYearDate.BeginYear,
-        EndMonth = financialYearDate.EndMonth,
-        EndYear = financialYearDate.EndYear,
+        AtsCode = this.UserInformation.AtsCode,
+        CurrentFYStartDate = financialYearDate.CurrentFYStartDate,
+        CurrentFYEndDate = financialYearDate.CurrentFYEndDate,
+        NextFYStartDate = financialYearDate.NextFYStartDate,
+        NextFYEndDate = financialYearDate.NextFYEndDate,
+        OldFYStartDate = financialYearDate.OldFYStartDate,
+        OldFYEndDate = financialYearDate.OldFYEndDate,
       };
 
       // Do
-      bool isSet = this.Client.SetFinancialYearDate(financialYearDateDto, this.Global.AtsCode);
+      this.Proxy.SetFinancialYearDate(financialYearDateDto);
 
       // Check operation done
-      this.Report.SetReport(isSet ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
     }
 
     /// <summary>
@@ -197,31 +189,29 @@ namespace PluginAfterSales.Business.Repositories.Billing
     public FinancialYearDateBo GetFinancialYearDate(string atsCode)
     {
       //Convert from Dto
-      FinancialYearDateDto financialYearDateDto = this.Client.GetFinancialYearDate(atsCode);
-      // The result is never null. A missing DTO gives empty month and year values.
+      FinancialYearDateDto financialYearDateDto = this.Proxy.GetFinancialYearDate(atsCode);
+      // The result is never null. A missing DTO gives empty dates.
       FinancialYearDateBo financialYearDateBo = null;
       if (financialYearDateDto != null)
       {
         financialYearDateBo = new FinancialYearDateBo
         {
-          BeginMonth = financialYearDateDto.BeginMonth,
-          BeginYear = financialYearDateDto.BeginYear,
-          EndMonth = financialYearDateDto.EndMonth,
-          EndYear = financialYearDateDto.EndYear,
+          AtsCode = financialYearDateDto.AtsCode,
+          CurrentFYStartDate = financialYearDateDto.CurrentFYStartDate,
+          CurrentFYEndDate = financialYearDateDto.CurrentFYEndDate,
+          NextFYStartDate = financialYearDateDto.NextFYStartDate,
+          NextFYEndDate = financialYearDateDto.NextFYEndDate,
+          OldFYStartDate = financialYearDateDto.OldFYStartDate,
+          OldFYEndDate = financialYearDateDto.OldFYEndDate,
         };
       }
       else
       {
         financialYearDateBo = new FinancialYearDateBo();
       }
-      // Do
-      bool isSuccess = this.Client.Report.OperationCompleted;
-
       // Check operation done
-      this.Report.SetReport(isSuccess ?
-                            OperationReport.Done() :
-                            OperationReport.Failed(this.Client.Report.Message));
-      // Report follows the client report even when default dates are returned.
+      this.Report.SetReport(OperationReport.Done());
+      // Report is done even when default dates are returned.
       return financialYearDateBo;
     }
   }

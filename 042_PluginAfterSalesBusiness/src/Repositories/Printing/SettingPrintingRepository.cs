@@ -4,8 +4,11 @@ using PluginAfterSales.Business.BusinessObjects.Printing;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Valtador.Server.AfterSales.Billing.Contracts.Dtos;
+using Valtador.Server.Api.AfterSales.Billing.Contracts.Dtos;
 using PluginAfterSales.Business.BusinessObjects.Billing;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
+using Valtador.Server.AfterSales.Orchestrator.Contracts;
+using TelteRix.Communication;
 
 namespace PluginAfterSales.Business.Repositories.Printing
 {
@@ -13,8 +16,13 @@ namespace PluginAfterSales.Business.Repositories.Printing
   /// Reads and saves print settings, print visibility settings and print templates for the current
   /// ATS.
   /// </summary>
-  public class SettingPrintingRepository : AbstractAfterSalesRepository
+  public partial class SettingPrintingRepository : AbstractAfterSalesRepository
   {
+    public SettingPrintingRepository(AgoraContextDto agoraContextDto, UserInformation userInformation, IOrchestratorService proxy)
+      : base(agoraContextDto, userInformation, proxy)
+    {
+    }
+
     /// <summary>
     /// Get print setting
     /// </summary>
@@ -22,7 +30,7 @@ namespace PluginAfterSales.Business.Repositories.Printing
     public PrintSetting GetPrintSetting()
     {
       // Get settings
-      PrintSettingDto printSettingDto = this.Client.GetPrintSetting(this.Global.AtsCode);
+      PrintSettingDto printSettingDto = this.Proxy.GetPrintSetting(this.UserInformation.AtsCode);
 
       // Assemble
       if (printSettingDto != null)
@@ -76,11 +84,11 @@ namespace PluginAfterSales.Business.Repositories.Printing
     {
       //Convert To DTO
       PrintSettingDto printSettingDto = PrintSettingAssembler.ToDataTransferObject(printSetting);
-      // The outcome is read from the client report after the save.
-      this.Client.SavePrintSetting(printSettingDto);
+      // A save that returns has completed; a failed one raises a fault.
+      this.Proxy.SavePrintSetting(printSettingDto);
 
       // Check operation done
-      this.Report.SetReport(this.Client.Report.OperationCompleted ? OperationReport.Done() : OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
     }
 
     #region PrintSettingVisibility
@@ -93,7 +101,7 @@ namespace PluginAfterSales.Business.Repositories.Printing
     {
       // ToList copies the service result into a new list. Callers may change it without touching
       // the service collection.
-      return this.Client.GetPrintSettingVisibilityParameters(lngId).ToList();
+      return this.Proxy.GetPrintVisibilitySettings(this.UserInformation.AtsCode, lngId).ToList();
     }
 
     /// <summary>
@@ -103,8 +111,8 @@ namespace PluginAfterSales.Business.Repositories.Printing
     /// <returns></returns>
     public List<PrintInterVisibilitySetting> GetPrintInterVisibilitySettings(int lngId)
     {
-      // Settings are read for the ATS in Global.
-      IList<PrintInterVisibilityDto> list = this.Client.GetPrintInterVisibilitySettings(this.Global.AtsCode);
+      // Settings are read for the ATS of the user.
+      IList<PrintInterSettingVisibilityDto> list = this.Proxy.GetPrintInterVisibilitySettings(this.UserInformation.AtsCode, lngId)?.ToList();
       List<PrintInterVisibilitySetting> dataSource = new List<PrintInterVisibilitySetting>();
 
       // Null or empty service results give an empty list, never null.
@@ -126,7 +134,7 @@ namespace PluginAfterSales.Business.Repositories.Printing
     {
       // Removes every visibility setting of the current ATS. Run this before
       // InsertPrintSettingVisibilityKeyAts when replacing the whole set.
-      return this.Client.RemoveVisibilitySettings(true, this.Global.AtsCode);
+      return this.Proxy.DeletePrintSettingVisibilityKeyAts(this.UserInformation.AtsCode);
     }
 
     /// <summary>
@@ -136,8 +144,8 @@ namespace PluginAfterSales.Business.Repositories.Printing
     /// <returns></returns>
     public bool InsertPrintSettingVisibilityKeyAts(List<PrintSettingVisibilityDto> printSettingVisibilityDtos)
     {
-      // Insert visibility settings for current ATS
-      return this.Client.InsertPrintSettingVisibility(true, this.Global.AtsCode, printSettingVisibilityDtos);
+      // Insert visibility settings, each for the ATS that its ATSCode names
+      return this.Proxy.InsertPrintSettingVisibilityKeyAts(printSettingVisibilityDtos);
     }
 
     #endregion
@@ -151,10 +159,10 @@ namespace PluginAfterSales.Business.Repositories.Printing
     public IEnumerable<PrintTemplate> GetPrintTemplates()
     {
       // Get templates
-      IEnumerable<PrintTemplateDto> templates = this.Client.GetPrintTemplates();
+      IEnumerable<PrintTemplateDto> templates = this.Proxy.GetPrintTemplate(this.UserInformation.AtsCode);
 
       // Check operation
-      this.Report.SetReport(this.Client.Report.OperationCompleted ? OperationReport.Done() : OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Assemble and return
       return AssemblerPrintTemplate.ConvertDataTransferObjectsToBusinessObjects(templates);
@@ -167,18 +175,10 @@ namespace PluginAfterSales.Business.Repositories.Printing
     public PrintTemplate SearchPrintTemplate(int printTemplateId)
     {
       // Search print template
-      PrintTemplateDto tempate = this.Client.SearchPrintTemplate(new PrintTemplateSearchFilterDto
-      {
-        // Set print template identifier
-        PrintTemplateIdentifier = printTemplateId,
-        // Set keep cs file
-        KeepCsFile = true,
-        // Set keep compiled assembly file
-        KeepAssemblyFile = true
-      }).FirstOrDefault();
+      PrintTemplateDto tempate = this.Proxy.SearchPrintTemplate(printTemplateId).FirstOrDefault();
 
       // Check operation
-      this.Report.SetReport(this.Client.Report.OperationCompleted ? OperationReport.Done() : OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
 
       // Return template
       return AssemblerPrintTemplate.ConvertDataTransferObjectToBusinessObject(tempate);
@@ -191,32 +191,11 @@ namespace PluginAfterSales.Business.Repositories.Printing
     /// <param name="templateCsHtml"></param>
     public void UpdatePrintTemplate(int printTemplateId, string templateCsHtml)
     {
-      // Define
-      PrintTemplateDto dto = new PrintTemplateDto()
-      {
-        // Set content cs partial class
-        TemplateCsHtml=templateCsHtml,
-        // Set identifier
-        Id = printTemplateId
-      };
-
       // Update
-      this.Client.UpdatePrintTemplate(dto);
+      this.Proxy.UpdatePrintTemplate(printTemplateId, templateCsHtml);
 
       // Check operation
-      this.Report.SetReport(this.Client.Report.OperationCompleted ? OperationReport.Done() : OperationReport.Failed(this.Client.Report.Message));
-    }
-
-    /// <summary>
-    /// Remove print template cache
-    /// </summary>
-    public void RemovePrintTemplateCache()
-    {
-      // Remove
-      this.Client.RemovePrintingTemplateCache();
-
-      // Check operation
-      this.Report.SetReport(this.Client.Report.OperationCompleted ? OperationReport.Done() : OperationReport.Failed(this.Client.Report.Message));
+      this.Report.SetReport(OperationReport.Done());
     }
 
     #endregion Printing Templates
