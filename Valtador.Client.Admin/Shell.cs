@@ -89,6 +89,7 @@ namespace Valtador.Client.Admin
             SimpleIoc.Default.Register<IManufacturerOrchestratorService>(() => new ProxyManufacturerOrchestrator(new BasicHttpBinding(), Endpoint(backEndAddress, "ManufacturerOrchestrator")));
             SimpleIoc.Default.Register<Agora.Mandate.Contracts.IValtadorMandateService>(() => new ProxyMandate(new BasicHttpBinding(), Endpoint(backEndAddress, "Mandate")));
             SimpleIoc.Default.Register<Valtador.Server.Printing.Contracts.IPrintingService>(() => new ProxyPrinting(new BasicHttpBinding(), Endpoint(backEndAddress, "Printing")));
+            SimpleIoc.Default.Register<Valtador.Server.ZASR.Contracts.IZASRService>(() => new ProxyZASR(new BasicHttpBinding(), Endpoint(backEndAddress, "ZASR")));
         }
 
         /// <summary>
