@@ -20,6 +20,7 @@ using TelteRix.Cache.Event;
 using TelteRix.Common;
 using TelteRix.Communication;
 using TelteRix.ElasticSearch;
+using TelteRix.Proxies;
 using TelteRix.Translation;
 using TelteRix.Warranty;
 using System;
@@ -28,6 +29,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows;
+using AutoMapper;
 using Common = Valtador.Server.Common.Contracts;
 using Api = Valtador.Server.Api;
 using ManufacturerSettingBo = TelteRix.Common.BusinessObject.Extended.ManufacturerSettingBo;
@@ -180,8 +182,9 @@ namespace TelteRix.Cache
         #region Public functions
 
         /// <summary>
-        /// Resets the session state and reloads the ATS parameters for the new context.
-        /// LocalDataBase is not used here, and none of the reference lists are loaded here.
+        /// Resets the session state, reloads the ATS parameters and the manufacturer settings for the
+        /// new context and starts the loads of the reference lists, each announced by its event.
+        /// LocalDataBase is not used here.
         /// </summary>
         public async Task InitAsync(int lngId, AgoraContextDto agoraContext, UserInformation userInformation, bool LocalDataBase)
         {
@@ -193,6 +196,15 @@ namespace TelteRix.Cache
 
             //1 - Get ATS Parameters
             await _LoadAtsParameters();
+
+            //2 - Get manufacturer settings
+            _allManufacturerSettings = Mapper.Map<List<ManufacturerSettingBo>>(await ReferentialRepository.GetAllManufacturerSettings());
+
+            //3 - Reference lists
+            GetManufacturersAsync();
+            GetCountriesAsync();
+            GetManufacturersAndWholesalersAsync();
+            GetDeliveryCodesAllManufacturersAsync();
         }
 
         /// <summary>
@@ -260,8 +272,14 @@ namespace TelteRix.Cache
             }
         }
 
-        public void GetCountriesAsync()
+        /// <summary>
+        /// The list is asked of the server once; a later call raises the event with the list held.
+        /// </summary>
+        public async void GetCountriesAsync()
         {
+            if (_countryBoList == null)
+                _countryBoList = (await ReferentialRepository.GetCountries(_lngId)).ToList();
+            CountriesLoaded?.Invoke(this, new CountriesEventArgs { Countries = _countryBoList });
         }
 
         #endregion Countries
@@ -286,8 +304,14 @@ namespace TelteRix.Cache
             return _deliveryCodeBoList;
         }
 
-        public void GetDeliveryCodesAllManufacturersAsync()
+        /// <summary>
+        /// The delivery codes of the user's ATS, for every manufacturer; asked once like the countries.
+        /// </summary>
+        public async void GetDeliveryCodesAllManufacturersAsync()
         {
+            if (_deliveryCodeBoList == null)
+                _deliveryCodeBoList = (await ReferentialRepository.GetDeliveryCodesForClientCodeAllManufacturers(_userInformation.AtsCode)).ToList();
+            DeliveryCodesAllManufacturersLoaded?.Invoke(this, new DeliveryCodesEventArgs { DeliveryCodes = _deliveryCodeBoList });
         }
 
         #endregion DeliveryCode
@@ -413,8 +437,14 @@ namespace TelteRix.Cache
             return _manufacturers;
         }
 
-        public void GetManufacturersAsync()
+        /// <summary>
+        /// Asked once like the countries.
+        /// </summary>
+        public async void GetManufacturersAsync()
         {
+            if (_manufacturers == null)
+                _manufacturers = Mapper.Map<List<ManufacturerDto>>(await ReferentialRepository.GetManufacturers());
+            ManufacturersLoaded?.Invoke(this, new ManufacturerEventArgs { Manufacturers = _manufacturers });
         }
 
         #endregion Manufacturers
@@ -426,8 +456,14 @@ namespace TelteRix.Cache
             return _manufacturerAndWholesalers;
         }
 
-        public void GetManufacturersAndWholesalersAsync()
+        /// <summary>
+        /// Asked once like the countries.
+        /// </summary>
+        public async void GetManufacturersAndWholesalersAsync()
         {
+            if (_manufacturerAndWholesalers == null)
+                _manufacturerAndWholesalers = Mapper.Map<List<ManufacturerDto>>(await ReferentialRepository.GetManufacturersAndWholesalers());
+            ManufacturersAndWholesalersLoaded?.Invoke(this, new ManufacturerEventArgs { Manufacturers = _manufacturerAndWholesalers });
         }
 
         #endregion ManufacturersAndWholesalers

@@ -1,3 +1,4 @@
+using AutoMapper;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -158,7 +159,8 @@ namespace TelteRix.Proxies
 
         public static async Task<ObservableCollection<DeliveryCodeBo>> GetDeliveryCodesForClientCodeAllManufacturers(string atsCode)
         {
-            return null;
+            var deliveryCodes = await ServiceInstance.ReferentialService.GetDeliveryCodesForClientCodeAllManufacturers(atsCode).ConfigureAwait(false);
+            return Mapper.Map<ObservableCollection<DeliveryCodeBo>>(deliveryCodes);
         }
 
         public static async Task<ObservableCollection<DeliveryModeBo>> GetDeliveryModesForIntervention(int lngId, int manufacturerId, string countryCode, string clientCode)
@@ -400,18 +402,14 @@ namespace TelteRix.Proxies
             return null;
         }
 
-        /// <summary>
-        /// The result is always null, so a list bound from it stays empty. No manufacturer can be
-        /// selected from it.
-        /// </summary>
         public static async Task<ObservableCollection<Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerDto>> GetManufacturers()
         {
-            return null;
+            return new ObservableCollection<Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerDto>(await ServiceInstance.ReferentialService.GetManufacturers().ConfigureAwait(false));
         }
 
         public static async Task<ObservableCollection<Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerDto>> GetManufacturersAndWholesalers()
         {
-            return null;
+            return new ObservableCollection<Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerDto>(await ServiceInstance.ReferentialService.GetManufacturersAndWholesalers().ConfigureAwait(false));
         }
 
         public static async Task<ObservableCollection<Valtador.Server.Api.Common.Contracts.DataTransferObjects.ManufacturerDto>> GetManufacturersAvailableByCountryCode(string countryCode)

@@ -30,33 +30,38 @@ namespace TelteRix.Threading
         }
 
         /// <summary>
-        /// Returns null rather than a task; callers must not chain calls on the result.
+        /// Builds the task; the caller starts it.
         /// </summary>
         public static ServiceAsyncTask<TResult> CreateNew(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState)
         {
-            return null;
+            return new ServiceAsyncTask<TResult>(action, callback, userState);
         }
 
         /// <summary>
-        /// Neither builds nor starts a task, so the action and callback are never run from here.
+        /// Builds the task and starts it.
         /// </summary>
         public static void StartNew(Func<TResult> action, AsyncCompletedResultHandler<TResult> callback, object userState = null)
         {
-
+            CreateNew(action, callback, userState).Start();
         }
 
         /// <summary>
-        /// Overrides the base hook with no body, so nothing is added before the action runs.
+        /// Runs the action on the worker of the base.
         /// </summary>
         protected override void BeginTask()
         {
+            base.BeginTask();
         }
 
         /// <summary>
-        /// Overrides the base hook with no body, so the result is not logged or timed here.
+        /// Logs the error of a failed action; the base then hands the result to the callback.
         /// </summary>
         protected override void EndTask(AsyncCompletedResult<TResult> result)
         {
+            if (result.Error != null)
+            {
+                TraceManager.ErrorTraducted(result.Error, "Technical", "Exception");
+            }
         }
     }
 }

@@ -1,15 +1,26 @@
 using AutoMapper;
+using TelteRix.Common.BusinessObject;
+using ApiDto = Valtador.Server.Api.Common.Contracts.DataTransferObjects;
+using CommonDto = Valtador.Server.Common.Contracts.DataTransferObjects;
 
 namespace TelteRix.Referential.BusinessObject
 {
     /// <summary>
-    /// Hook for this module's AutoMapper setup. It currently registers no maps, so any Referential
-    /// type mapping must be added here or it will not exist.
+    /// This module's AutoMapper setup: the referential lists that the cache manager keeps.
     /// </summary>
     public static class ReferentialMapper
     {
         public static void Configure(IMapperConfigurationExpression cfg)
         {
+            // The manufacturers come from the service as its own transfer objects and are kept
+            // as the common ones, their settings with them.
+            cfg.CreateMap<ApiDto.ManufacturerDto, CommonDto.ManufacturerDto>();
+            cfg.CreateMap<ApiDto.ManufacturerSettingDto, CommonDto.ManufacturerSettingDto>();
+            cfg.CreateMap<CommonDto.DeliveryCodeDto, DeliveryCodeBo>();
+            // A manufacturer's settings hold the same values again as the light settings.
+            cfg.CreateMap<ApiDto.ManufacturerSettingDto, ManufacturerSettingLightBo>();
+            cfg.CreateMap<ApiDto.ManufacturerSettingDto, TelteRix.Common.BusinessObject.Extended.ManufacturerSettingBo>()
+                .ForMember(b => b.AllSettings, o => o.MapFrom(d => d));
         }
     }
 }
