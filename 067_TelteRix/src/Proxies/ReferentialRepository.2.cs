@@ -81,7 +81,8 @@ namespace TelteRix.Proxies
 
         public static async Task<ObservableCollection<CountryBo>> GetCountries(int lngId)
         {
-            return null;
+            var countries = await ServiceInstance.ReferentialService.GetCountries(lngId).ConfigureAwait(false);
+            return AutoMapper.Mapper.Map<ObservableCollection<CountryBo>>(countries);
         }
 
         /// <summary>

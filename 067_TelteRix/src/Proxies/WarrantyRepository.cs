@@ -1918,8 +1918,8 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static ObservableCollection<IrisFamilyBo> GetIrisFamilies(int itemId, int manufacturerId, int lngId)
         {
-            // The result is null for any item, manufacturer and language.
-            return null;
+            return new ObservableCollection<IrisFamilyBo>(ServiceInstance.WarrantyService.GetIrisFamilies(itemId, manufacturerId, lngId)
+                .ConvertAll(family => new IrisFamilyBo { Label = family.Label, IrisFamilyCode = family.IrisFamilyCode }));
         }
 
         /// <summary>
