@@ -11,7 +11,7 @@ namespace TelteRix.Proxies
     {
 
         /// <summary>
-        /// Every method here is async with no await, so the body runs synchronously on the caller's
+        /// Every method here that returns null is async with no await, so the body runs synchronously on the caller's
         /// thread and the returned Task is already completed. Awaiting it yields null, not an empty
         /// collection. Callers that bind or iterate the result must check for null first.
         /// </summary>
