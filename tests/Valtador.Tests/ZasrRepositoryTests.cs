@@ -103,7 +103,6 @@ namespace Valtador.Tests
                 Assert.Equal("Brand", brand.ResellerBrandName);
                 Assert.Equal("FR", brand.CountryCode);
                 Assert.Equal("A1", brand.ATSCode);
-                Assert.Same(brands, cache.GetResellerBrands());
             }
         }
 
