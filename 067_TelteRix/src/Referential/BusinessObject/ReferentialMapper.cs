@@ -6,7 +6,8 @@ using CommonDto = Valtador.Server.Common.Contracts.DataTransferObjects;
 namespace TelteRix.Referential.BusinessObject
 {
     /// <summary>
-    /// This module's AutoMapper setup: the referential lists that the cache manager keeps.
+    /// This module's AutoMapper setup: the referential types that ReferentialRepository maps and the
+    /// lists that the cache manager keeps must have their map here or it will not exist.
     /// </summary>
     public static class ReferentialMapper
     {
@@ -21,6 +22,8 @@ namespace TelteRix.Referential.BusinessObject
             cfg.CreateMap<ApiDto.ManufacturerSettingDto, ManufacturerSettingLightBo>();
             cfg.CreateMap<ApiDto.ManufacturerSettingDto, TelteRix.Common.BusinessObject.Extended.ManufacturerSettingBo>()
                 .ForMember(b => b.AllSettings, o => o.MapFrom(d => d));
+            cfg.CreateMap<ApiDto.CountryDto, CountryBo>();
+            cfg.CreateMap<ApiDto.ResellerBrandDto, ResellerBrandBo>();
         }
     }
 }
