@@ -64,6 +64,7 @@ namespace Valtador.Client.Admin
                 ReferentialMapper.Configure(cfg);
                 SecurityMapper.Configure(cfg);
                 SupportMapper.Configure(cfg);
+                TelteRix.Order.BusinessObject.OrderServiceMapper.Configure(cfg);
             });
 
             SimpleIoc.Default.Register<ICacheManager>(() => new CacheManager());

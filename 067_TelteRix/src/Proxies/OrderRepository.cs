@@ -11,6 +11,7 @@ namespace TelteRix.Proxies
     using System.Collections.ObjectModel;
     using System.ServiceModel;
     using System.ServiceModel.Description;
+    using AutoMapper;
     
     
     /// <summary>
@@ -42,6 +43,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BasketDetailInsert(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
         {
+            ServiceInstance.OrderService.BasketDetailInsert(agoraContextDto, Mapper.Map<List<BasketResultDetailDto>>(basketDetailDto), atsCode, isOtherBasket);
         }
         
         /// <summary>
@@ -51,6 +53,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BasketDetailInsertFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
         {
+            ServiceInstance.OrderService.BasketDetailInsertFromFile(agoraContextDto, packageTimeContext, Mapper.Map<List<BasketResultDetailDto>>(basketDetailDto), atsCode, isOtherBasket);
         }
         
         /// <summary>
@@ -118,7 +121,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static CanUserOrderPartBo CanUserOrderPart(AgoraContextDto agoraContextDto, string userCode, int itemId)
         {
-            return null;
+            return Mapper.Map<CanUserOrderPartBo>(ServiceInstance.OrderService.CanUserOrderPart(agoraContextDto, userCode, itemId));
         }
         
         /// <summary>
@@ -127,7 +130,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool ChangeOrderStatus(OrderStatusHistoryBo orderstatusparam)
         {
-            return true;
+            return ServiceInstance.OrderService.ChangeOrderStatus(Mapper.Map<OrderStatusHistoryDto>(orderstatusparam));
         }
         
         /// <summary>
@@ -137,7 +140,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ImportOrderFileBo CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string filename, byte[] file)
         {
-            return null;
+            return Mapper.Map<ImportOrderFileBo>(ServiceInstance.OrderService.CheckFile(agoraContextDto, packageTimeContext, userCode, filename, file));
         }
         
         /// <summary>
@@ -147,7 +150,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool CheckOrderNbClientIsUnique(AgoraContextDto agoraContextDto, string orderNbClient, int manufacturerId, string clientCode)
         {
-            return true;
+            return ServiceInstance.OrderService.CheckOrderNbClientIsUnique(agoraContextDto, orderNbClient, manufacturerId, clientCode);
         }
         
         /// <summary>
@@ -157,7 +160,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static SearchPartResultCountBo CountSearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, bool isApproxiamtiveSearch)
         {
-            return null;
+            return Mapper.Map<SearchPartResultCountBo>(ServiceInstance.OrderService.CountSearchPartByRef(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, isApproxiamtiveSearch));
         }
         
         /// <summary>
@@ -175,7 +178,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool DeleteListBasketDetail(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDtos)
         {
-            return true;
+            return ServiceInstance.OrderService.DeleteListBasketDetail(agoraContextDto, Mapper.Map<List<BasketResultDetailDto>>(basketDetailDtos));
         }
         
         /// <summary>
@@ -184,7 +187,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool DeletePartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
         {
-            return true;
+            return ServiceInstance.OrderService.DeletePartAvailabilityNotif(code, stock, manufacturerId, userCode);
         }
         
         /// <summary>
@@ -203,7 +206,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultBo> GetAtsBasket(AgoraContextDto agoraContextDto, string atsCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<BasketResultBo>>(ServiceInstance.OrderService.GetAtsBasket(agoraContextDto, atsCode));
         }
         
         /// <summary>
@@ -246,7 +249,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetailsWithUserCode_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<BasketResultDetailBo>>(ServiceInstance.OrderService.GetAtsBasketDetailsWithUserCode_Wholesaler(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode, userCode));
         }
         
         /// <summary>
@@ -255,7 +258,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static List<int> GetAtsManufacturerIdsForOrder(string atsCode)
         {
-            return null;
+            return ServiceInstance.OrderService.GetAtsManufacturerIdsForOrder(atsCode);
         }
         
         /// <summary>
@@ -285,7 +288,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ShippingToPartyBo> GetCustomerInquiryInfos(CustomerInquiryParametersBo customerParameters)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ShippingToPartyBo>>(ServiceInstance.OrderService.GetCustomerInquiryInfos(Mapper.Map<CustomerInquiryParametersDto>(customerParameters)));
         }
         
         /// <summary>
@@ -334,13 +337,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ItemPricesBo GetItemPrices(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ItemPricesBo>(ServiceInstance.OrderService.GetItemPrices(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ItemPricesBo GetItemPrices_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ItemPricesBo>(ServiceInstance.OrderService.GetItemPrices_Wholesaler(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -370,7 +373,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPricesBo> GetItemsPrices_Wholesaler(AgoraContextDto agoraContextDto, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ItemPricesBo>>(ServiceInstance.OrderService.GetItemsPrices_Wholesaler(agoraContextDto, itemsId, clientCode, currencyCode, manufacturerId));
         }
         
         /// <summary>
@@ -398,13 +401,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPricesBo> GetItemsPricesFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ItemPricesBo>>(ServiceInstance.OrderService.GetItemsPricesFromFile_Wholesaler(agoraContextDto, packageTimeContext, itemsId, clientCode, currencyCode, manufacturerId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ManufacturerCountrySettingsBo> GetManufacturerCountrySettingsByManufacturer(int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ManufacturerCountrySettingsBo>>(ServiceInstance.OrderService.GetManufacturerCountrySettingsByManufacturer(manufacturerId));
         }
         
         /// <summary>
@@ -421,19 +424,19 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static GetMinimalValueForBillingBo GetMinimalValueForBilling(int manufacturerId, string countryCode)
         {
-            return null;
+            return Mapper.Map<GetMinimalValueForBillingBo>(ServiceInstance.OrderService.GetMinimalValueForBilling(manufacturerId, countryCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderAttachmentFilesBo> GetOrderAttachmentFiles(AgoraContextDto agoraContextDto, int orderId, int lngId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderAttachmentFilesBo>>(ServiceInstance.OrderService.GetOrderAttachmentFiles(agoraContextDto, orderId, lngId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderBo GetOrderByOrderId(AgoraContextDto agoraContextDto, int orderId, int lngId)
         {
-            return null;
+            return Mapper.Map<OrderBo>(ServiceInstance.OrderService.GetOrderByOrderId(agoraContextDto, orderId, lngId));
         }
         
         /// <summary>
@@ -455,13 +458,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderDetailDeliveryBo> GetOrderDetailDeliveries(AgoraContextDto agoraContextDto, int orderDetailId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderDetailDeliveryBo>>(ServiceInstance.OrderService.GetOrderDetailDeliveries(agoraContextDto, orderDetailId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderDetailBo> GetOrderDetails(AgoraContextDto agoraContextDto, int orderId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderDetailBo>>(ServiceInstance.OrderService.GetOrderDetails(agoraContextDto, orderId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -485,7 +488,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderQuotationBo GetOrderQuotation(OrderProcessParametersBo orderQuotationParameters)
         {
-            return null;
+            return Mapper.Map<OrderQuotationBo>(ServiceInstance.OrderService.GetOrderQuotation(Mapper.Map<OrderProcessParametersDto>(orderQuotationParameters)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -509,13 +512,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderStatusFiltersWithManufacturersBo> GetOrdersStatusFilterWithManufacturers(string atsCode, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderStatusFiltersWithManufacturersBo>>(ServiceInstance.OrderService.GetOrdersStatusFilterWithManufacturers(atsCode, userCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderStatusCountBo> GetOrderStatusCount(AgoraContextDto agoraContextDto, string atsCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderStatusCountBo>>(ServiceInstance.OrderService.GetOrderStatusCount(agoraContextDto, atsCode));
         }
         
         /// <summary>
@@ -547,7 +550,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static PartAvailabilityBo GetPartAvailabilityWithUser(AgoraContextDto agoraContextDto, Nullable<int> itemId, string partRef, int manufacturerId, string atsCode, string userCode)
         {
-            return null;
+            return Mapper.Map<PartAvailabilityBo>(ServiceInstance.OrderService.GetPartAvailabilityWithUser(agoraContextDto, itemId, partRef, manufacturerId, atsCode, userCode));
         }
         
         /// <summary>
@@ -564,7 +567,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPriceIncludingWholesalersBo> GetPartPricesWithParam(AgoraContextDto agoraContextDto, GetPriceByParamBo getPriceByParamDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ItemPriceIncludingWholesalersBo>>(ServiceInstance.OrderService.GetPartPricesWithParam(agoraContextDto, Mapper.Map<GetPriceByParamDto>(getPriceByParamDto)));
         }
         
         /// <summary>
@@ -581,31 +584,31 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<PartsAvailabilityAndLogisticsBo> GetPartsAvailabilityAndLogisticsWithParam(AgoraContextDto agoraContextDto, GetPartsAvailabilityParamBo getPartsAvailabilityParamDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<PartsAvailabilityAndLogisticsBo>>(ServiceInstance.OrderService.GetPartsAvailabilityAndLogisticsWithParam(agoraContextDto, Mapper.Map<GetPartsAvailabilityParamDto>(getPartsAvailabilityParamDto)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ReasonReturnBo> GetReasonReturn(int manufacturerId, int lngid)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ReasonReturnBo>>(ServiceInstance.OrderService.GetReasonReturn(manufacturerId, lngid));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderFromInterventionStateBo GetStateOfOrderFromIntervention(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
         {
-            return null;
+            return Mapper.Map<OrderFromInterventionStateBo>(ServiceInstance.OrderService.GetStateOfOrderFromIntervention(agoraContextDto, Mapper.Map<OrderOriginInterventionDto>(orderOriginInterventionDto), lng_Id));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SupplierPDRBo> GetSuppliersPDR(string atsCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SupplierPDRBo>>(ServiceInstance.OrderService.GetSuppliersPDR(atsCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<QuantityReturnResultBo> GetTotalQuantityReturnByItemId(int originOrderId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<QuantityReturnResultBo>>(ServiceInstance.OrderService.GetTotalQuantityReturnByItemId(originOrderId));
         }
         
         /// <summary>
@@ -631,12 +634,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool InsertPartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
         {
-            return true;
+            return ServiceInstance.OrderService.InsertPartAvailabilityNotif(code, stock, manufacturerId, userCode);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void LogNewPDRSearch(TelteRix.Order.BusinessObject.PDRSearchBo pdrSearch)
         {
+            ServiceInstance.OrderService.LogNewPDRSearch(Mapper.Map<PDRSearchDto>(pdrSearch));
         }
         
         /// <summary>
@@ -709,7 +713,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Nullable<int> RegisterOrderReturnOrderIdNew(RegisterOrderParamBo registerOrderParamDto)
         {
-            return null;
+            return ServiceInstance.OrderService.RegisterOrderReturnOrderIdNew(Mapper.Map<RegisterOrderParamDto>(registerOrderParamDto));
         }
         
         /// <summary>
@@ -729,7 +733,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Nullable<int> RegisterOrderWithoutBasketNew(RegisterOrderParamBo registerOrderParamDto)
         {
-            return null;
+            return ServiceInstance.OrderService.RegisterOrderWithoutBasketNew(Mapper.Map<RegisterOrderParamDto>(registerOrderParamDto));
         }
         
         /// <summary>
@@ -738,7 +742,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<GetOrdersByFiltersResultBo> SearchOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersBo orderFiltersDto, ObservableCollection<UserAccountParametersBo> userParametersDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<GetOrdersByFiltersResultBo>>(ServiceInstance.OrderService.SearchOrdersByFilters(agoraContextDto, Mapper.Map<OrderFiltersDto>(orderFiltersDto), Mapper.Map<List<UserAccountParametersDto>>(userParametersDto)));
         }
         
         /// <summary>
@@ -767,7 +771,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>(ServiceInstance.OrderService.SearchPartByIdWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, itemId, manufacturerId, lngId, userCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -797,7 +801,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplace_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>(ServiceInstance.OrderService.SearchPartByRefWithMultiReplace_Wholesaler(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -833,13 +837,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>(ServiceInstance.OrderService.SearchPartByRefWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, userCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo> SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, bool searchExact, int lngId, string userCode, ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo> searchPartByRefResultMultiReplaceParamDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo>>(ServiceInstance.OrderService.SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(agoraContextDto, packageTimeContext, atsCode, searchExact, lngId, userCode, Mapper.Map<List<SearchPartByRefResultMultiReplaceResultParamDto>>(searchPartByRefResultMultiReplaceParamDto)));
         }
         
         /// <summary>
@@ -848,7 +852,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderPlacementBo SendOrderPlacement(OrderProcessParametersBo orderQuotationParameters)
         {
-            return null;
+            return Mapper.Map<OrderPlacementBo>(ServiceInstance.OrderService.SendOrderPlacement(Mapper.Map<OrderProcessParametersDto>(orderQuotationParameters)));
         }
         
         /// <summary>
@@ -857,6 +861,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SendRCA(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
         {
+            ServiceInstance.OrderService.SendRCA(agoraContextDto, Mapper.Map<OrderOriginInterventionDto>(orderOriginInterventionDto), lng_Id);
         }
         
         /// <summary>
@@ -865,7 +870,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool UpdateBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailBo basketResultDetailDto)
         {
-            return true;
+            return ServiceInstance.OrderService.UpdateBasketDetail(agoraContextDto, Mapper.Map<BasketResultDetailDto>(basketResultDetailDto));
         }
     }
 }

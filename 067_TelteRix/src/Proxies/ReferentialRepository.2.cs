@@ -168,7 +168,7 @@ namespace TelteRix.Proxies
 
         public static async Task<ObservableCollection<DeliveryModeBo>> GetDeliveryModesWithClientCode(int lngId, int manufacturerId, string countryCode, string clientCode)
         {
-            return null;
+            return AutoMapper.Mapper.Map<ObservableCollection<DeliveryModeBo>>(await ServiceInstance.ReferentialService.GetDeliveryModesWithClientCode(lngId, manufacturerId, countryCode, clientCode).ConfigureAwait(false));
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace TelteRix.Proxies
 
         public static async Task<ObservableCollection<DeliveryModeBo>> GetDeliveryModesWithoutTranslation(int manufacturerId, string countryCode, int deliveryModeCode)
         {
-            return null;
+            return AutoMapper.Mapper.Map<ObservableCollection<DeliveryModeBo>>(await ServiceInstance.ReferentialService.GetDeliveryModesWithoutTranslation(manufacturerId, countryCode, deliveryModeCode).ConfigureAwait(false));
         }
 
         public static async Task<ObservableCollection<DepartmentBo>> GetDepartments()
@@ -305,7 +305,7 @@ namespace TelteRix.Proxies
 
         public static async Task<FileBo> GetInformationFile(string fileTypeCode, int LngId, int manufacturerId)
         {
-            return null;
+            return AutoMapper.Mapper.Map<FileBo>(await ServiceInstance.ReferentialService.GetInformationFile(fileTypeCode, LngId, manufacturerId).ConfigureAwait(false));
         }
 
         public static async Task<ObservableCollection<ItemAvailabilityStatusBo>> GetItemAvailabilityStatusList(int manufacturerId, int lngId)

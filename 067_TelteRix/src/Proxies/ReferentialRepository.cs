@@ -61,8 +61,7 @@ namespace TelteRix.Proxies
         /// <param name="p">The p.</param>
         public static async System.Threading.Tasks.Task AddUpdateDeleteAgoSearchFilter(AgoSearchFilterBo p)
         {
-            // The method ignores p entirely, so passing null here does not throw.
-            return;
+            await ServiceInstance.ReferentialService.AddUpdateDeleteAgoSearchFilter(AutoMapper.Mapper.Map<AgoSearchFilterDto>(p)).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -154,8 +153,7 @@ namespace TelteRix.Proxies
         /// </summary>
         public static async System.Threading.Tasks.Task<bool> CheckAtsSubsidiaryByCountry(string atsCode, int manufacturerId, string countryCode)
         {
-            // The result is always false for any atsCode, manufacturerId and countryCode.
-            return default(bool);
+            return await ServiceInstance.ReferentialService.CheckAtsSubsidiaryByCountry(atsCode, manufacturerId, countryCode).ConfigureAwait(false);
         }
 
         /// <summary>
@@ -425,9 +423,7 @@ namespace TelteRix.Proxies
         /// <param name="p">The p.</param>
         public static async System.Threading.Tasks.Task<ObservableCollection<AgoSearchFilterBo>> GetAgoSearchFilter(AgoSearchFilterParametersBo p)
         {
-            // The result is a null collection, not an empty one, so callers must null-check it
-            // before enumerating.
-            return default(ObservableCollection<AgoSearchFilterBo>);
+            return AutoMapper.Mapper.Map<ObservableCollection<AgoSearchFilterBo>>(await ServiceInstance.ReferentialService.GetAgoSearchFilter(AutoMapper.Mapper.Map<AgoSearchFilterParametersDto>(p)).ConfigureAwait(false));
         }
 
         /// <summary>
@@ -458,8 +454,7 @@ namespace TelteRix.Proxies
         /// </summary>
         public static async System.Threading.Tasks.Task<ObservableCollection<ManufacturerSettingDto>> GetAllManufacturerSettings()
         {
-            // The method takes no arguments and always yields a null collection.
-            return default(ObservableCollection<ManufacturerSettingDto>);
+            return new ObservableCollection<ManufacturerSettingDto>(await ServiceInstance.ReferentialService.GetAllManufacturerSettings().ConfigureAwait(false));
         }
 
         /// <summary>
@@ -588,8 +583,7 @@ namespace TelteRix.Proxies
         /// <param name="typeInfo">Information file type.</param>
         public static async System.Threading.Tasks.Task<ObservableCollection<LngBo>> GetAvailableLanguageForInformationFile(string typeInfo, int manufacturerId)
         {
-            // The result is always null, and typeInfo and manufacturerId are not read.
-            return default(ObservableCollection<LngBo>);
+            return AutoMapper.Mapper.Map<ObservableCollection<LngBo>>(await ServiceInstance.ReferentialService.GetAvailableLanguageForInformationFile(typeInfo, manufacturerId).ConfigureAwait(false));
         }
 
         /// <summary>

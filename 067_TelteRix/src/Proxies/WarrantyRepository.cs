@@ -2488,8 +2488,7 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static RestrictedPartBo GetRestrictedPartByUserCode(string code, int manufacturerId, string userCode)
         {
-            // The result is null for any part code.
-            return null;
+            return AutoMapper.Mapper.Map<RestrictedPartBo>(ServiceInstance.WarrantyService.GetRestrictedPartByUserCode(code, manufacturerId, userCode));
         }
 
         /// <summary>

@@ -9,8 +9,8 @@ namespace Valtador.Client.Common.Business.Repositories.Filter
 {
     /// <summary>
     /// Saved searches of one user on one ATS for filters of type T. A search is kept on the
-    /// server as an AgoSearchFilter whose type is the name of T and whose Filter holds the filter
-    /// serialized with BinaryFormatter.
+    /// server as an AgoSearchFilter whose type is the full name of T (the filter managers'
+    /// AgoSearchType) and whose Filter holds the filter serialized with BinaryFormatter.
     /// </summary>
     public class FilterRepository<T> where T : AbstractFilter
     {
@@ -28,7 +28,7 @@ namespace Valtador.Client.Common.Business.Repositories.Filter
         /// </summary>
         public string AgoSearchType
         {
-            get { return typeof(T).Name; }
+            get { return typeof(T).FullName; }
         }
 
         /// <summary>
