@@ -140,7 +140,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ImportOrderFileBo CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string filename, byte[] file)
         {
-            return Mapper.Map<ImportOrderFileBo>(ServiceInstance.OrderService.CheckFile(agoraContextDto, packageTimeContext, userCode, filename, file));
+            return OrderServiceMapper.ViewMapper.Map<ImportOrderFileBo>(ServiceInstance.OrderService.CheckFile(agoraContextDto, packageTimeContext, userCode, filename, file));
         }
         
         /// <summary>
@@ -206,7 +206,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultBo> GetAtsBasket(AgoraContextDto agoraContextDto, string atsCode)
         {
-            return Mapper.Map<ObservableCollection<BasketResultBo>>(ServiceInstance.OrderService.GetAtsBasket(agoraContextDto, atsCode));
+            return OrderServiceMapper.ViewMapper.Map<ObservableCollection<BasketResultBo>>(ServiceInstance.OrderService.GetAtsBasket(agoraContextDto, atsCode));
         }
         
         /// <summary>
@@ -567,7 +567,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPriceIncludingWholesalersBo> GetPartPricesWithParam(AgoraContextDto agoraContextDto, GetPriceByParamBo getPriceByParamDto)
         {
-            return Mapper.Map<ObservableCollection<ItemPriceIncludingWholesalersBo>>(ServiceInstance.OrderService.GetPartPricesWithParam(agoraContextDto, Mapper.Map<GetPriceByParamDto>(getPriceByParamDto)));
+            return OrderServiceMapper.ViewMapper.Map<ObservableCollection<ItemPriceIncludingWholesalersBo>>(ServiceInstance.OrderService.GetPartPricesWithParam(agoraContextDto, Mapper.Map<GetPriceByParamDto>(getPriceByParamDto)));
         }
         
         /// <summary>

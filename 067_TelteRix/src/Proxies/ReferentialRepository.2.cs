@@ -305,7 +305,7 @@ namespace TelteRix.Proxies
 
         public static async Task<FileBo> GetInformationFile(string fileTypeCode, int LngId, int manufacturerId)
         {
-            return AutoMapper.Mapper.Map<FileBo>(await ServiceInstance.ReferentialService.GetInformationFile(fileTypeCode, LngId, manufacturerId).ConfigureAwait(false));
+            return TelteRix.Order.BusinessObject.OrderServiceMapper.ViewMapper.Map<FileBo>(await ServiceInstance.ReferentialService.GetInformationFile(fileTypeCode, LngId, manufacturerId).ConfigureAwait(false));
         }
 
         public static async Task<ObservableCollection<ItemAvailabilityStatusBo>> GetItemAvailabilityStatusList(int manufacturerId, int lngId)

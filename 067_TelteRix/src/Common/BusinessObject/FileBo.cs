@@ -32,35 +32,35 @@ namespace TelteRix.Common.BusinessObject
 
         public ImageSource PictureFile => default;
 
-        public bool FileTypeIsDisabled { get => true; set { } }
+        public bool FileTypeIsDisabled { get => fileTypeIsDisabled; set => fileTypeIsDisabled = value; }
 
-        public int? DisplayOrder { get => default; set { } }
+        public int? DisplayOrder { get => displayOrder; set => displayOrder = value; }
 
-        public int FileId { get => default; set { } }
+        public int FileId { get => fileId; set => fileId = value; }
 
-        public string FileName { get => default; set { } }
+        public string FileName { get => fileName; set => fileName = value; }
 
-        public string MaterialFileName { get => default; set { } }
+        public string MaterialFileName { get => materialFileName; set => materialFileName = value; }
 
-        public string MimeType { get => default; set { } }
+        public string MimeType { get => mimeType; set => mimeType = value; }
 
-        public byte[] ContentFile { get => default; set { } }
+        public byte[] ContentFile { get => contentFile; set => contentFile = value; }
 
-        public byte[] ContentThumbnail { get => default; set { } }
+        public byte[] ContentThumbnail { get => contentThumbnail; set => contentThumbnail = value; }
 
-        public DateTime? ImportDate { get => default; set { } }
+        public DateTime? ImportDate { get => importDate; set => importDate = value; }
 
-        public string Description { get => default; set { } }
+        public string Description { get => description; set => description = value; }
 
-        public long Size { get => default; set { } }
+        public long Size { get => size; set => size = value; }
 
-        public string FileTypeCode { get => default; set { } }
+        public string FileTypeCode { get => fileTypeCode; set => fileTypeCode = value; }
 
-        public int FileTypeManufacturerId { get => default; set { } }
+        public int FileTypeManufacturerId { get => fileTypeManufacturerId; set => fileTypeManufacturerId = value; }
 
-        public string StreamId { get => default; set { } }
+        public string StreamId { get => streamId; set => streamId = value; }
 
-        public string ThumbStreamId { get => default; set { } }
+        public string ThumbStreamId { get => thumbStreamId; set => thumbStreamId = value; }
         
         public FileBo()
         {

@@ -1,3 +1,4 @@
+using System;
 using AutoMapper;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Order.Contracts.DataTransferObjects;
@@ -14,16 +15,31 @@ namespace TelteRix.Order.BusinessObject
     public static class OrderServiceMapper
     {
         /// <summary>
+        /// The business objects that name WPF types (a picture, a brush, a visibility) are mapped
+        /// apart, by a mapper built on its first use.
+        /// </summary>
+        private static readonly Lazy<IMapper> viewMapper = new Lazy<IMapper>(() => new MapperConfiguration(cfg =>
+        {
+            cfg.CreateMap<BasketResultDto, BasketResultBo>();
+            cfg.CreateMap<ImportOrderFileDto, ImportOrderFileBo>();
+            cfg.CreateMap<ImportBasketResultDto, ImportBasketResultBo>();
+            cfg.CreateMap<ItemPriceIncludingWholesalersDto, ItemPriceIncludingWholesalersBo>();
+            cfg.CreateMap<Valtador.Server.Api.Common.Contracts.DataTransferObjects.FileDto, FileBo>();
+        }).CreateMapper());
+
+        internal static IMapper ViewMapper
+        {
+            get { return viewMapper.Value; }
+        }
+
+        /// <summary>
         /// Each map is built from the transfer object to the business object, and ReverseMap adds
         /// the return direction; members pair up by name.
         /// </summary>
         public static void Configure(IMapperConfigurationExpression cfg)
         {
             // Basket
-            cfg.CreateMap<BasketResultDto, BasketResultBo>().ReverseMap();
             cfg.CreateMap<BasketResultDetailDto, BasketResultDetailBo>().ReverseMap();
-            cfg.CreateMap<ImportOrderFileDto, ImportOrderFileBo>().ReverseMap();
-            cfg.CreateMap<ImportBasketResultDto, ImportBasketResultBo>().ReverseMap();
 
             // Prices and availability
             cfg.CreateMap<ItemPriceDto, ItemPriceBo>().ReverseMap();
@@ -32,7 +48,6 @@ namespace TelteRix.Order.BusinessObject
             cfg.CreateMap<ItemPriceCodeDto, ItemPriceCodeBo>().ReverseMap();
             cfg.CreateMap<ItemPromotionByQtyDto, ItemPromotionByQtyBo>().ReverseMap();
             cfg.CreateMap<GetPriceByParamDto, GetPriceByParamBo>().ReverseMap();
-            cfg.CreateMap<ItemPriceIncludingWholesalersDto, ItemPriceIncludingWholesalersBo>().ReverseMap();
             cfg.CreateMap<GetPartsAvailabilityParamDto, GetPartsAvailabilityParamBo>().ReverseMap();
             cfg.CreateMap<PartsAvailabilityAndLogisticsDto, PartsAvailabilityAndLogisticsBo>().ReverseMap();
             cfg.CreateMap<PartAvailabilityDto, PartAvailabilityBo>().ReverseMap();
@@ -66,7 +81,7 @@ namespace TelteRix.Order.BusinessObject
             cfg.CreateMap<OrderFiltersDto, OrderFiltersBo>().ReverseMap();
             cfg.CreateMap<UserAccountParametersDto, UserAccountParametersBo>().ReverseMap();
             cfg.CreateMap<GetOrdersByFiltersResultDto, GetOrdersByFiltersResultBo>().ReverseMap();
-            cfg.CreateMap<OrderStatusCountDto, OrderStatusCountBo>().ReverseMap();
+            cfg.CreateMap<OrderStatusCountDto, OrderStatusCountBo>();
             cfg.CreateMap<OrderStatusFiltersWithManufacturersDto, OrderStatusFiltersWithManufacturersBo>().ReverseMap();
             cfg.CreateMap<OrderStatusHistoryDto, OrderStatusHistoryBo>().ReverseMap();
             cfg.CreateMap<RegisterOrderParamDto, RegisterOrderParamBo>().ReverseMap();
@@ -76,13 +91,13 @@ namespace TelteRix.Order.BusinessObject
             cfg.CreateMap<GetMinimalValueForBillingDto, GetMinimalValueForBillingBo>().ReverseMap();
             cfg.CreateMap<OrderOriginInterventionDto, OrderOriginInterventionBo>().ReverseMap();
             cfg.CreateMap<OrderFromInterventionStateDto, OrderFromInterventionStateBo>().ReverseMap();
+            cfg.CreateMap<IsRemplacePartByProductDto, IsRemplacePartByProductBo>().ReverseMap();
 
             // Referential and warranty
             cfg.CreateMap<Valtador.Server.Api.Common.Contracts.DataTransferObjects.AgoSearchFilterDto, AgoSearchFilterBo>().ReverseMap();
             cfg.CreateMap<Valtador.Server.Api.Common.Contracts.DataTransferObjects.AgoSearchFilterParametersDto, AgoSearchFilterParametersBo>().ReverseMap();
             cfg.CreateMap<Valtador.Server.Api.Common.Contracts.DataTransferObjects.LngDto, LngBo>().ReverseMap();
             cfg.CreateMap<DeliveryModeDto, DeliveryModeBo>().ReverseMap();
-            cfg.CreateMap<Valtador.Server.Api.Common.Contracts.DataTransferObjects.FileDto, FileBo>().ReverseMap();
             cfg.CreateMap<RestrictedPartDto, RestrictedPartBo>().ReverseMap();
             cfg.CreateMap<RestrictedPartMotiveDto, RestrictedPartMotiveBo>().ReverseMap();
         }
