@@ -16,9 +16,9 @@ namespace TelteRix.Proxies
     
     /// <summary>
     /// Static gateway for the order service, so every member is called on the type and no instance
-    /// state is kept between calls. Each method here returns a fixed value and never throws, so
-    /// callers get the same result whatever arguments they pass, including null contexts, empty
-    /// collections or zero ids.
+    /// state is kept between calls. The members that the order plug-in calls hand on to the order
+    /// service's operation of the same name, mapping the business objects to transfer objects and
+    /// back; the others return a fixed value and never throw.
     /// </summary>
     public static class OrderRepository
     {
@@ -37,8 +37,8 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns nothing and has no effect, so a caller cannot tell whether any basket line was
-        /// stored. A null isOtherBasket is accepted as well as true or false.
+        /// Adds the lines to the basket of the ATS. A null isOtherBasket is accepted as well as
+        /// true or false.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BasketDetailInsert(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
@@ -47,8 +47,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Same shape as BasketDetailInsert with an extra package time context, and likewise
-        /// returns nothing to confirm the insert.
+        /// Same as BasketDetailInsert, with the package time context of a file import.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BasketDetailInsertFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
@@ -115,8 +114,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null instead of an answer, so callers must treat a missing result as unknown
-        /// rather than as a refusal.
+        /// Whether the user may order the item.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static CanUserOrderPartBo CanUserOrderPart(AgoraContextDto agoraContextDto, string userCode, int itemId)
@@ -125,7 +123,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true, so a status change reports success even for a null history entry.
+        /// Records a new status of an order; the answer says whether it was changed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool ChangeOrderStatus(OrderStatusHistoryBo orderstatusparam)
@@ -134,8 +132,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null for any file, including an empty byte array, so no import result is
-        /// produced.
+        /// Reads an order file and gives what each of its lines becomes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ImportOrderFileBo CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string filename, byte[] file)
@@ -144,8 +141,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true, so every client order number, including a duplicate or empty one, is
-        /// reported as unique.
+        /// Whether the client's order number is not yet used with this manufacturer and client.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool CheckOrderNbClientIsUnique(AgoraContextDto agoraContextDto, string orderNbClient, int manufacturerId, string clientCode)
@@ -154,8 +150,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null, so no count is given for any reference, whether the search is exact or
-        /// approximate.
+        /// Counts the parts that match a reference, whether the search is exact or approximate.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static SearchPartResultCountBo CountSearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, bool isApproxiamtiveSearch)
@@ -173,7 +168,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true for any collection, including an empty one.
+        /// Deletes the basket lines; the answer says whether they were deleted.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool DeleteListBasketDetail(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDtos)
@@ -182,7 +177,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true whatever the code, stock, manufacturer or user given.
+        /// Stops the user's notice of the part's availability.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool DeletePartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
@@ -201,7 +196,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null, so a basket list is never available from here.
+        /// The baskets of the ATS, one a manufacturer, with their line counts.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultBo> GetAtsBasket(AgoraContextDto agoraContextDto, string atsCode)
@@ -219,8 +214,8 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// The four basket detail reads below share the same first six parameters. Each returns
-        /// null, so callers cannot enumerate the result without a check.
+        /// The basket detail reads below share the same first six parameters. Only
+        /// GetAtsBasketDetailsWithUserCode_Wholesaler asks the order service; the others return null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetails(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode)
@@ -253,7 +248,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null rather than an empty list of manufacturer ids.
+        /// The ids of the manufacturers that the ATS orders from.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static List<int> GetAtsManufacturerIdsForOrder(string atsCode)
@@ -331,8 +326,10 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// The price lookups from here to GetItemsPricesFromFile_Wholesaler all return null,
-        /// whether for one item, a list of items or per-manufacturer items.
+        /// The price lookups from here to GetItemsPricesFromFile_Wholesaler, for one item, a list of
+        /// items or per-manufacturer items. GetItemPrices, GetItemPrices_Wholesaler,
+        /// GetItemsPrices_Wholesaler and GetItemsPricesFromFile_Wholesaler ask the order service;
+        /// the others return null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ItemPricesBo GetItemPrices(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
@@ -629,7 +626,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true, even when the same notification is inserted twice.
+        /// Asks that the user be told when the part is available.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool InsertPartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
@@ -707,8 +704,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns a null order id, so callers cannot take a null result to mean that registration
-        /// failed.
+        /// Registers an order from basket lines, or the return of an order, and gives its id.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Nullable<int> RegisterOrderReturnOrderIdNew(RegisterOrderParamBo registerOrderParamDto)
@@ -728,7 +724,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns a null order id whatever parameter object is passed.
+        /// Registers an order that comes from no basket (from an intervention) and gives its id.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Nullable<int> RegisterOrderWithoutBasketNew(RegisterOrderParamBo registerOrderParamDto)
@@ -737,7 +733,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null for any filters and user parameters.
+        /// The orders that match the filters, for the user's accounts.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<GetOrdersByFiltersResultBo> SearchOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersBo orderFiltersDto, ObservableCollection<UserAccountParametersBo> userParametersDto)
@@ -747,8 +743,9 @@ namespace TelteRix.Proxies
         
         /// <summary>
         /// The multi-replace searches from here to
-        /// SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler all return null. They
-        /// differ only in their lookup key, file context, user code or wholesaler id.
+        /// SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler differ only in their lookup
+        /// key, file context, user code or wholesaler id. The wholesaler searches that the order
+        /// plug-in calls ask the order service; the others return null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplace(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId)
@@ -847,7 +844,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null, so no placement result is produced.
+        /// Places the order with the manufacturer and gives the manufacturer's answer.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderPlacementBo SendOrderPlacement(OrderProcessParametersBo orderQuotationParameters)
@@ -856,7 +853,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Has no effect for any intervention.
+        /// Sends the RCA of the intervention that the order comes from.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SendRCA(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
@@ -865,7 +862,7 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true, so an update reports success even for a null line.
+        /// Saves a basket line; the answer says whether it was saved.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool UpdateBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailBo basketResultDetailDto)
