@@ -16,7 +16,8 @@ namespace TelteRix.Order.BusinessObject
     {
         /// <summary>
         /// The business objects that name WPF types (a picture, a brush, a visibility) are mapped
-        /// apart, by a mapper built on its first use.
+        /// apart, by a mapper built on its first use, so that the shared map set-up also loads
+        /// where WPF does not (the tests run under Mono).
         /// </summary>
         private static readonly Lazy<IMapper> viewMapper = new Lazy<IMapper>(() => new MapperConfiguration(cfg =>
         {
