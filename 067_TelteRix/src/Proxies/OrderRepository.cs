@@ -11,13 +11,14 @@ namespace TelteRix.Proxies
     using System.Collections.ObjectModel;
     using System.ServiceModel;
     using System.ServiceModel.Description;
+    using AutoMapper;
     
     
     /// <summary>
     /// Static gateway for the order service, so every member is called on the type and no instance
-    /// state is kept between calls. Each method here returns a fixed value and never throws, so
-    /// callers get the same result whatever arguments they pass, including null contexts, empty
-    /// collections or zero ids.
+    /// state is kept between calls. The members that the order plug-in calls hand on to the order
+    /// service's operation of the same name, mapping the business objects to transfer objects and
+    /// back; the others return a fixed value and never throw.
     /// </summary>
     public static class OrderRepository
     {
@@ -36,21 +37,22 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns nothing and has no effect, so a caller cannot tell whether any basket line was
-        /// stored. A null isOtherBasket is accepted as well as true or false.
+        /// Adds the lines to the basket of the ATS. A null isOtherBasket is accepted as well as
+        /// true or false.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BasketDetailInsert(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
         {
+            ServiceInstance.OrderService.BasketDetailInsert(agoraContextDto, Mapper.Map<List<BasketResultDetailDto>>(basketDetailDto), atsCode, isOtherBasket);
         }
         
         /// <summary>
-        /// Same shape as BasketDetailInsert with an extra package time context, and likewise
-        /// returns nothing to confirm the insert.
+        /// Same as BasketDetailInsert, with the package time context of a file import.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BasketDetailInsertFromFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, ObservableCollection<BasketResultDetailBo> basketDetailDto, string atsCode, Nullable<bool> isOtherBasket)
         {
+            ServiceInstance.OrderService.BasketDetailInsertFromFile(agoraContextDto, packageTimeContext, Mapper.Map<List<BasketResultDetailDto>>(basketDetailDto), atsCode, isOtherBasket);
         }
         
         /// <summary>
@@ -112,52 +114,48 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null instead of an answer, so callers must treat a missing result as unknown
-        /// rather than as a refusal.
+        /// Whether the user may order the item.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static CanUserOrderPartBo CanUserOrderPart(AgoraContextDto agoraContextDto, string userCode, int itemId)
         {
-            return null;
+            return Mapper.Map<CanUserOrderPartBo>(ServiceInstance.OrderService.CanUserOrderPart(agoraContextDto, userCode, itemId));
         }
         
         /// <summary>
-        /// Always true, so a status change reports success even for a null history entry.
+        /// Records a new status of an order; the answer says whether it was changed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool ChangeOrderStatus(OrderStatusHistoryBo orderstatusparam)
         {
-            return true;
+            return ServiceInstance.OrderService.ChangeOrderStatus(Mapper.Map<OrderStatusHistoryDto>(orderstatusparam));
         }
         
         /// <summary>
-        /// Returns null for any file, including an empty byte array, so no import result is
-        /// produced.
+        /// Reads an order file and gives what each of its lines becomes.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ImportOrderFileBo CheckFile(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string userCode, string filename, byte[] file)
         {
-            return null;
+            return OrderServiceMapper.ViewMapper.Map<ImportOrderFileBo>(ServiceInstance.OrderService.CheckFile(agoraContextDto, packageTimeContext, userCode, filename, file));
         }
         
         /// <summary>
-        /// Always true, so every client order number, including a duplicate or empty one, is
-        /// reported as unique.
+        /// Whether the client's order number is not yet used with this manufacturer and client.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool CheckOrderNbClientIsUnique(AgoraContextDto agoraContextDto, string orderNbClient, int manufacturerId, string clientCode)
         {
-            return true;
+            return ServiceInstance.OrderService.CheckOrderNbClientIsUnique(agoraContextDto, orderNbClient, manufacturerId, clientCode);
         }
         
         /// <summary>
-        /// Returns null, so no count is given for any reference, whether the search is exact or
-        /// approximate.
+        /// Counts the parts that match a reference, whether the search is exact or approximate.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static SearchPartResultCountBo CountSearchPartByRef(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, bool isApproxiamtiveSearch)
         {
-            return null;
+            return Mapper.Map<SearchPartResultCountBo>(ServiceInstance.OrderService.CountSearchPartByRef(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, isApproxiamtiveSearch));
         }
         
         /// <summary>
@@ -170,21 +168,21 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true for any collection, including an empty one.
+        /// Deletes the basket lines; the answer says whether they were deleted.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool DeleteListBasketDetail(AgoraContextDto agoraContextDto, ObservableCollection<BasketResultDetailBo> basketDetailDtos)
         {
-            return true;
+            return ServiceInstance.OrderService.DeleteListBasketDetail(agoraContextDto, Mapper.Map<List<BasketResultDetailDto>>(basketDetailDtos));
         }
         
         /// <summary>
-        /// Always true whatever the code, stock, manufacturer or user given.
+        /// Stops the user's notice of the part's availability.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool DeletePartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
         {
-            return true;
+            return ServiceInstance.OrderService.DeletePartAvailabilityNotif(code, stock, manufacturerId, userCode);
         }
         
         /// <summary>
@@ -198,12 +196,12 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns null, so a basket list is never available from here.
+        /// The baskets of the ATS, one a manufacturer, with their line counts.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultBo> GetAtsBasket(AgoraContextDto agoraContextDto, string atsCode)
         {
-            return null;
+            return OrderServiceMapper.ViewMapper.Map<ObservableCollection<BasketResultBo>>(ServiceInstance.OrderService.GetAtsBasket(agoraContextDto, atsCode));
         }
         
         /// <summary>
@@ -216,8 +214,8 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// The four basket detail reads below share the same first six parameters. Each returns
-        /// null, so callers cannot enumerate the result without a check.
+        /// The basket detail reads below share the same first six parameters. Only
+        /// GetAtsBasketDetailsWithUserCode_Wholesaler asks the order service; the others return null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetails(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode)
@@ -246,16 +244,16 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<BasketResultDetailBo> GetAtsBasketDetailsWithUserCode_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int manufacturerId, int lngId, string currencyCode, string clientCode, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<BasketResultDetailBo>>(ServiceInstance.OrderService.GetAtsBasketDetailsWithUserCode_Wholesaler(agoraContextDto, atsCode, manufacturerId, lngId, currencyCode, clientCode, userCode));
         }
         
         /// <summary>
-        /// Returns null rather than an empty list of manufacturer ids.
+        /// The ids of the manufacturers that the ATS orders from.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static List<int> GetAtsManufacturerIdsForOrder(string atsCode)
         {
-            return null;
+            return ServiceInstance.OrderService.GetAtsManufacturerIdsForOrder(atsCode);
         }
         
         /// <summary>
@@ -285,7 +283,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ShippingToPartyBo> GetCustomerInquiryInfos(CustomerInquiryParametersBo customerParameters)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ShippingToPartyBo>>(ServiceInstance.OrderService.GetCustomerInquiryInfos(Mapper.Map<CustomerInquiryParametersDto>(customerParameters)));
         }
         
         /// <summary>
@@ -328,19 +326,21 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// The price lookups from here to GetItemsPricesFromFile_Wholesaler all return null,
-        /// whether for one item, a list of items or per-manufacturer items.
+        /// The price lookups from here to GetItemsPricesFromFile_Wholesaler, for one item, a list of
+        /// items or per-manufacturer items. GetItemPrices, GetItemPrices_Wholesaler,
+        /// GetItemsPrices_Wholesaler and GetItemsPricesFromFile_Wholesaler ask the order service;
+        /// the others return null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ItemPricesBo GetItemPrices(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ItemPricesBo>(ServiceInstance.OrderService.GetItemPrices(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ItemPricesBo GetItemPrices_Wholesaler(AgoraContextDto agoraContextDto, int itemId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ItemPricesBo>(ServiceInstance.OrderService.GetItemPrices_Wholesaler(agoraContextDto, itemId, clientCode, currencyCode, manufacturerId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -370,7 +370,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPricesBo> GetItemsPrices_Wholesaler(AgoraContextDto agoraContextDto, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ItemPricesBo>>(ServiceInstance.OrderService.GetItemsPrices_Wholesaler(agoraContextDto, itemsId, clientCode, currencyCode, manufacturerId));
         }
         
         /// <summary>
@@ -398,13 +398,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPricesBo> GetItemsPricesFromFile_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, List<int> itemsId, string clientCode, string currencyCode, int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ItemPricesBo>>(ServiceInstance.OrderService.GetItemsPricesFromFile_Wholesaler(agoraContextDto, packageTimeContext, itemsId, clientCode, currencyCode, manufacturerId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ManufacturerCountrySettingsBo> GetManufacturerCountrySettingsByManufacturer(int manufacturerId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ManufacturerCountrySettingsBo>>(ServiceInstance.OrderService.GetManufacturerCountrySettingsByManufacturer(manufacturerId));
         }
         
         /// <summary>
@@ -421,19 +421,19 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static GetMinimalValueForBillingBo GetMinimalValueForBilling(int manufacturerId, string countryCode)
         {
-            return null;
+            return Mapper.Map<GetMinimalValueForBillingBo>(ServiceInstance.OrderService.GetMinimalValueForBilling(manufacturerId, countryCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderAttachmentFilesBo> GetOrderAttachmentFiles(AgoraContextDto agoraContextDto, int orderId, int lngId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderAttachmentFilesBo>>(ServiceInstance.OrderService.GetOrderAttachmentFiles(agoraContextDto, orderId, lngId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderBo GetOrderByOrderId(AgoraContextDto agoraContextDto, int orderId, int lngId)
         {
-            return null;
+            return Mapper.Map<OrderBo>(ServiceInstance.OrderService.GetOrderByOrderId(agoraContextDto, orderId, lngId));
         }
         
         /// <summary>
@@ -455,13 +455,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderDetailDeliveryBo> GetOrderDetailDeliveries(AgoraContextDto agoraContextDto, int orderDetailId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderDetailDeliveryBo>>(ServiceInstance.OrderService.GetOrderDetailDeliveries(agoraContextDto, orderDetailId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderDetailBo> GetOrderDetails(AgoraContextDto agoraContextDto, int orderId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderDetailBo>>(ServiceInstance.OrderService.GetOrderDetails(agoraContextDto, orderId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -485,7 +485,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderQuotationBo GetOrderQuotation(OrderProcessParametersBo orderQuotationParameters)
         {
-            return null;
+            return Mapper.Map<OrderQuotationBo>(ServiceInstance.OrderService.GetOrderQuotation(Mapper.Map<OrderProcessParametersDto>(orderQuotationParameters)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -509,13 +509,13 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderStatusFiltersWithManufacturersBo> GetOrdersStatusFilterWithManufacturers(string atsCode, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderStatusFiltersWithManufacturersBo>>(ServiceInstance.OrderService.GetOrdersStatusFilterWithManufacturers(atsCode, userCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderStatusCountBo> GetOrderStatusCount(AgoraContextDto agoraContextDto, string atsCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderStatusCountBo>>(ServiceInstance.OrderService.GetOrderStatusCount(agoraContextDto, atsCode));
         }
         
         /// <summary>
@@ -547,7 +547,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static PartAvailabilityBo GetPartAvailabilityWithUser(AgoraContextDto agoraContextDto, Nullable<int> itemId, string partRef, int manufacturerId, string atsCode, string userCode)
         {
-            return null;
+            return Mapper.Map<PartAvailabilityBo>(ServiceInstance.OrderService.GetPartAvailabilityWithUser(agoraContextDto, itemId, partRef, manufacturerId, atsCode, userCode));
         }
         
         /// <summary>
@@ -564,7 +564,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ItemPriceIncludingWholesalersBo> GetPartPricesWithParam(AgoraContextDto agoraContextDto, GetPriceByParamBo getPriceByParamDto)
         {
-            return null;
+            return OrderServiceMapper.ViewMapper.Map<ObservableCollection<ItemPriceIncludingWholesalersBo>>(ServiceInstance.OrderService.GetPartPricesWithParam(agoraContextDto, Mapper.Map<GetPriceByParamDto>(getPriceByParamDto)));
         }
         
         /// <summary>
@@ -581,31 +581,31 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<PartsAvailabilityAndLogisticsBo> GetPartsAvailabilityAndLogisticsWithParam(AgoraContextDto agoraContextDto, GetPartsAvailabilityParamBo getPartsAvailabilityParamDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<PartsAvailabilityAndLogisticsBo>>(ServiceInstance.OrderService.GetPartsAvailabilityAndLogisticsWithParam(agoraContextDto, Mapper.Map<GetPartsAvailabilityParamDto>(getPartsAvailabilityParamDto)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<ReasonReturnBo> GetReasonReturn(int manufacturerId, int lngid)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<ReasonReturnBo>>(ServiceInstance.OrderService.GetReasonReturn(manufacturerId, lngid));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderFromInterventionStateBo GetStateOfOrderFromIntervention(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
         {
-            return null;
+            return Mapper.Map<OrderFromInterventionStateBo>(ServiceInstance.OrderService.GetStateOfOrderFromIntervention(agoraContextDto, Mapper.Map<OrderOriginInterventionDto>(orderOriginInterventionDto), lng_Id));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SupplierPDRBo> GetSuppliersPDR(string atsCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SupplierPDRBo>>(ServiceInstance.OrderService.GetSuppliersPDR(atsCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<QuantityReturnResultBo> GetTotalQuantityReturnByItemId(int originOrderId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<QuantityReturnResultBo>>(ServiceInstance.OrderService.GetTotalQuantityReturnByItemId(originOrderId));
         }
         
         /// <summary>
@@ -626,17 +626,18 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Always true, even when the same notification is inserted twice.
+        /// Asks that the user be told when the part is available.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool InsertPartAvailabilityNotif(string code, string stock, int manufacturerId, string userCode)
         {
-            return true;
+            return ServiceInstance.OrderService.InsertPartAvailabilityNotif(code, stock, manufacturerId, userCode);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void LogNewPDRSearch(TelteRix.Order.BusinessObject.PDRSearchBo pdrSearch)
         {
+            ServiceInstance.OrderService.LogNewPDRSearch(Mapper.Map<PDRSearchDto>(pdrSearch));
         }
         
         /// <summary>
@@ -703,13 +704,12 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns a null order id, so callers cannot take a null result to mean that registration
-        /// failed.
+        /// Registers an order from basket lines, or the return of an order, and gives its id.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Nullable<int> RegisterOrderReturnOrderIdNew(RegisterOrderParamBo registerOrderParamDto)
         {
-            return null;
+            return ServiceInstance.OrderService.RegisterOrderReturnOrderIdNew(Mapper.Map<RegisterOrderParamDto>(registerOrderParamDto));
         }
         
         /// <summary>
@@ -724,27 +724,28 @@ namespace TelteRix.Proxies
         }
         
         /// <summary>
-        /// Returns a null order id whatever parameter object is passed.
+        /// Registers an order that comes from no basket (from an intervention) and gives its id.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Nullable<int> RegisterOrderWithoutBasketNew(RegisterOrderParamBo registerOrderParamDto)
         {
-            return null;
+            return ServiceInstance.OrderService.RegisterOrderWithoutBasketNew(Mapper.Map<RegisterOrderParamDto>(registerOrderParamDto));
         }
         
         /// <summary>
-        /// Returns null for any filters and user parameters.
+        /// The orders that match the filters, for the user's accounts.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<GetOrdersByFiltersResultBo> SearchOrdersByFilters(AgoraContextDto agoraContextDto, OrderFiltersBo orderFiltersDto, ObservableCollection<UserAccountParametersBo> userParametersDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<GetOrdersByFiltersResultBo>>(ServiceInstance.OrderService.SearchOrdersByFilters(agoraContextDto, Mapper.Map<OrderFiltersDto>(orderFiltersDto), Mapper.Map<List<UserAccountParametersDto>>(userParametersDto)));
         }
         
         /// <summary>
         /// The multi-replace searches from here to
-        /// SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler all return null. They
-        /// differ only in their lookup key, file context, user code or wholesaler id.
+        /// SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler differ only in their lookup
+        /// key, file context, user code or wholesaler id. The wholesaler searches that the order
+        /// plug-in calls ask the order service; the others return null.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplace(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId)
@@ -767,7 +768,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByIdWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, int itemId, Nullable<int> manufacturerId, int lngId, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>(ServiceInstance.OrderService.SearchPartByIdWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, itemId, manufacturerId, lngId, userCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -797,7 +798,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplace_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>(ServiceInstance.OrderService.SearchPartByRefWithMultiReplace_Wholesaler(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -833,39 +834,40 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceBo> SearchPartByRefWithMultiReplaceWithUser_Wholesaler(AgoraContextDto agoraContextDto, string atsCode, string partRef, Nullable<int> manufacturerId, bool searchExact, int lngId, string userCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceBo>>(ServiceInstance.OrderService.SearchPartByRefWithMultiReplaceWithUser_Wholesaler(agoraContextDto, atsCode, partRef, manufacturerId, searchExact, lngId, userCode));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo> SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(AgoraContextDto agoraContextDto, PackageTimeContextDto packageTimeContext, string atsCode, bool searchExact, int lngId, string userCode, ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo> searchPartByRefResultMultiReplaceParamDto)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<SearchPartByRefResultMultiReplaceResultParamBo>>(ServiceInstance.OrderService.SearchPartsByRefsWithMultiReplaceFromFileWithUser_Wholesaler(agoraContextDto, packageTimeContext, atsCode, searchExact, lngId, userCode, Mapper.Map<List<SearchPartByRefResultMultiReplaceResultParamDto>>(searchPartByRefResultMultiReplaceParamDto)));
         }
         
         /// <summary>
-        /// Returns null, so no placement result is produced.
+        /// Places the order with the manufacturer and gives the manufacturer's answer.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static OrderPlacementBo SendOrderPlacement(OrderProcessParametersBo orderQuotationParameters)
         {
-            return null;
+            return Mapper.Map<OrderPlacementBo>(ServiceInstance.OrderService.SendOrderPlacement(Mapper.Map<OrderProcessParametersDto>(orderQuotationParameters)));
         }
         
         /// <summary>
-        /// Has no effect for any intervention.
+        /// Sends the RCA of the intervention that the order comes from.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SendRCA(AgoraContextDto agoraContextDto, OrderOriginInterventionBo orderOriginInterventionDto, int lng_Id)
         {
+            ServiceInstance.OrderService.SendRCA(agoraContextDto, Mapper.Map<OrderOriginInterventionDto>(orderOriginInterventionDto), lng_Id);
         }
         
         /// <summary>
-        /// Always true, so an update reports success even for a null line.
+        /// Saves a basket line; the answer says whether it was saved.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool UpdateBasketDetail(AgoraContextDto agoraContextDto, BasketResultDetailBo basketResultDetailDto)
         {
-            return true;
+            return ServiceInstance.OrderService.UpdateBasketDetail(agoraContextDto, Mapper.Map<BasketResultDetailDto>(basketResultDetailDto));
         }
     }
 }
