@@ -5,8 +5,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Windows;
+using System.Windows.Controls;
 using AutoMapper;
 using CommonServiceLocator;
+using GalaSoft.MvvmLight.Messaging;
 using TelteRix.Cache;
 using TelteRix.Communication;
 using TelteRix.Security.BusinessObject;
@@ -14,17 +16,23 @@ using ZenraRa.Business;
 using ZenraRa.Event;
 using ZenraRa.Extensibility;
 using ZenraRa.Helpers;
+using ZenraRa.Messages;
+using ZenraRa.Presentation.Wpf.UI;
 using ZenraRa.Presentation.Wpf.UserControls;
 using ZenraRa.Properties;
 using ZenraRa.Security;
+using WelnoTix.Presentation.Wpf.ViewModel;
 using WelnoTix.Resources.Services.Hierarchy;
+using Valtador.MaterialDesign.Navigation.Model;
+using Valtador.MaterialDesign.RibbonBar;
 
 namespace Valtador.Client.Admin
 {
     /// <summary>
     /// The shell window: the foundation that the plug-ins are created with. It answers them with the
     /// login's answer and the program's own managers, and tells them when the window is loaded, the
-    /// permissions change, the user logs out and the application closes.
+    /// permissions change, the user logs out and the application closes. It hosts what they hand over:
+    /// their navigation menu, their workspaces as tabs with their ribbon actions, and the busy indicator.
     /// </summary>
     public partial class MainWindow : Window, IBaseFoundation
     {
@@ -54,6 +62,13 @@ namespace Valtador.Client.Admin
             notificationBoxManager = new NotificationBoxManager(ZenraRaResources.ResourceManager, this);
             AuthorizationHierarchy.CURRENTUSER = new AuthorizationHierarchy(userPermissionManager);
             Valtador.MaterialDesign.DorritixMaterialDesign.DorritixBaseFoundation = this;
+            Valtador.MaterialDesign.DorritixMaterialDesign.NavigationType = NavigationType.Admin;
+            DynamicRibbonBarManager.RibbonBar = RibbonView;
+            WorkspaceTabs.ItemsSource = Workspaces;
+            Messenger.Default.Register<AddWorkspaceMessage>(this, m => AddWorkspace(m.WorkspaceViewModel));
+            Messenger.Default.Register<CloseWorkspaceMessage>(this, m => CloseWorkspace(m.WorkspaceViewModel));
+            Messenger.Default.Register<OpenLoadingWindowMessage>(this, m => Dispatcher.Invoke(() => BusyIndicator.IsBusy = true));
+            Messenger.Default.Register<CloseLoadingWindowMessage>(this, m => Dispatcher.Invoke(() => BusyIndicator.IsBusy = false));
             UserText.Text = userCode;
             Loaded += OnLoaded;
             Closing += OnClosing;
@@ -70,8 +85,15 @@ namespace Valtador.Client.Admin
 
         public List<MessageManagerBase> MessageManagers { get; } = new List<MessageManagerBase>();
 
-        private void OnLoaded(object sender, RoutedEventArgs e)
+        /// <summary>
+        /// The open workspaces, one tab each.
+        /// </summary>
+        public ObservableCollection<WorkspaceViewModel> Workspaces { get; } = new ObservableCollection<WorkspaceViewModel>();
+
+        private async void OnLoaded(object sender, RoutedEventArgs e)
         {
+            // The cache takes the user's language and context before any plug-in reads it.
+            await GetCacheManager().InitAsync(uiThread.CurrentUICulture.LCID, userInformation.AgoraContext, userInformation, false);
             plugins = Shell.CreatePlugins(this);
             foreach (var plugin in plugins)
             {
@@ -100,11 +122,82 @@ namespace Valtador.Client.Admin
                 WidgetPanel.Children.Add(widget.GetWidgetView());
             }
 
+            // Each entry and sub-entry is shown where its permission list, and the sub-entry's view model, let the user in.
+            foreach (var item in plugins.OfType<IMainMenuNavigation>().SelectMany(p => p.GetNavigationMenuItems(NavigationType.Admin))
+                .Where(i => Shell.CanSee(i.UserPermission, userPermissionManager)).OrderBy(i => i.SortIndex))
+            {
+                var menuItem = new MenuItem { Header = item.Label };
+                foreach (var subItem in (item.SubMenuItems ?? Enumerable.Empty<NavigationSubMenuItem>()).Where(s => Shell.CanSee(s.UserPermission, userPermissionManager)
+                    && (s.PermissionViewModelType == null || PermissionViewModelHelper.IsAnyAccessPermission(s.PermissionViewModelType, this))).OrderBy(s => s.SortIndex))
+                {
+                    var subMenuItem = new MenuItem { Header = subItem.Label };
+                    subMenuItem.Click += (s, a) => subItem.SelectAction();
+                    menuItem.Items.Add(subMenuItem);
+                }
+
+                NavigationMenu.Items.Add(menuItem);
+            }
+
             // The permissions come with the login: each plug-in takes them up once the window is there.
             foreach (var plugin in plugins)
             {
                 plugin.OnMainWindowLoaded(this);
                 plugin.OnUserPermissionChanged();
+            }
+        }
+
+        /// <summary>
+        /// A workspace whose AlwaysOpenInNewTab is false selects the open one of its type, and a replaceable
+        /// one takes its place; any other opens a new tab. A new workspace is initialized once, here.
+        /// </summary>
+        private void AddWorkspace(WorkspaceViewModel workspace)
+        {
+            var open = workspace is IReplaceableWorkspace || !workspace.AlwaysOpenInNewTab ? Workspaces.FirstOrDefault(w => w.GetType() == workspace.GetType()) : null;
+            if (open != null && !(workspace is IReplaceableWorkspace))
+            {
+                workspace.Cleanup();
+                WorkspaceTabs.SelectedItem = open;
+                return;
+            }
+
+            var index = open == null ? Workspaces.Count : Workspaces.IndexOf(open);
+            CloseWorkspace(open);
+            workspace.RequestClose += (s, e) => CloseWorkspace(workspace);
+            workspace.RequestCloseAll += (s, e) => Workspaces.ToList().ForEach(CloseWorkspace);
+            workspace.RequestCloseAllButThis += (s, e) => Workspaces.Where(w => w != workspace).ToList().ForEach(CloseWorkspace);
+            workspace.InitializeViewModel();
+            Workspaces.Insert(index, workspace);
+            WorkspaceTabs.SelectedItem = workspace;
+        }
+
+        private void CloseWorkspace(WorkspaceViewModel workspace)
+        {
+            if (Workspaces.Remove(workspace))
+            {
+                workspace.Cleanup();
+            }
+        }
+
+        /// <summary>
+        /// The selected workspace is the active one, and its actions fill the ribbon.
+        /// </summary>
+        private async void OnWorkspaceSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // The selections made inside a workspace's view come up here too.
+            if (e.OriginalSource != WorkspaceTabs)
+            {
+                return;
+            }
+
+            foreach (var workspace in Workspaces)
+            {
+                workspace.IsActive = workspace == WorkspaceTabs.SelectedItem;
+            }
+
+            DynamicRibbonBarManager.ClearTabs();
+            if (WorkspaceTabs.SelectedItem is IWorkSpaceRibbonBar workSpaceRibbonBar)
+            {
+                await DynamicRibbonBarManager.UpdateRabbonViewAsync(workSpaceRibbonBar);
             }
         }
 

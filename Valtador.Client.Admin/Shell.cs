@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using AutoMapper;
 using CommonServiceLocator;
@@ -16,6 +18,8 @@ using TelteRix.PublicOrchestrator.BusinessObject;
 using TelteRix.Referential.BusinessObject;
 using TelteRix.Security.BusinessObject;
 using TelteRix.Support.BusinessObject;
+using Valtador.Client.Common.Interaction;
+using Valtador.MaterialDesign.Navigation.Model;
 using Valtador.Server.Api.AfterSales.Orchestrator.Contracts;
 using Valtador.Server.Api.Bulletin.Contracts;
 using Valtador.Server.Api.Documentation.Contracts;
@@ -35,6 +39,7 @@ using Valtador.Server.Order.Contracts;
 using Valtador.Server.PublicOrchestrator.Contracts;
 using Valtador.Server.Warranty.Contracts;
 using ZenraRa.Extensibility;
+using ZenraRa.Security;
 
 namespace Valtador.Client.Admin
 {
@@ -67,6 +72,7 @@ namespace Valtador.Client.Admin
             });
 
             SimpleIoc.Default.Register<ICacheManager>(() => new CacheManager());
+            SimpleIoc.Default.Register<IDialogHostFactory>(() => new DialogHostFactory());
 
             RegisterApi<IApiAfterSalesOrchestrator>(backEndAddress, "AfterSalesOrchestrator");
             RegisterApi<IApiBulletin>(backEndAddress, "Bulletin");
@@ -79,6 +85,7 @@ namespace Valtador.Client.Admin
             RegisterApi<IApiPlanning>(backEndAddress, "Planning");
             RegisterApi<IApiPrinting>(backEndAddress, "Printing");
             RegisterApi<IApiReferential>(backEndAddress, "Referential");
+            RegisterApi<IReferentialService>(backEndAddress, "Referential");
             RegisterApi<IApiSecurity>(backEndAddress, "Security");
             RegisterApi<IApiSupport>(backEndAddress, "Support");
             RegisterApi<IApiTranslation>(backEndAddress, "Translation");
@@ -90,6 +97,7 @@ namespace Valtador.Client.Admin
             SimpleIoc.Default.Register<Agora.Mandate.Contracts.IValtadorMandateService>(() => new ProxyMandate(new BasicHttpBinding(), Endpoint(backEndAddress, "Mandate")));
             SimpleIoc.Default.Register<Valtador.Server.Printing.Contracts.IPrintingService>(() => new ProxyPrinting(new BasicHttpBinding(), Endpoint(backEndAddress, "Printing")));
             SimpleIoc.Default.Register<Valtador.Server.ZASR.Contracts.IZASRService>(() => new ProxyZASR(new BasicHttpBinding(), Endpoint(backEndAddress, "ZASR")));
+            SimpleIoc.Default.Register<IPublicOrchestratorService>(() => new ProxyPublicOrchestrator(new BasicHttpBinding(), Endpoint(backEndAddress, "PublicOrchestrator")));
         }
 
         /// <summary>
@@ -123,6 +131,21 @@ namespace Valtador.Client.Admin
                 new PluginFlash.DorritixFlash(foundation),
                 new PluginMailbox.DorritixMailbox(foundation)
             };
+        }
+
+        /// <summary>
+        /// Reads the permission list of a navigation menu entry as the plug-ins' own checks do: a token that
+        /// names navigation types (Admin, AdminEvtaDor) must name Admin, and the user needs one of the other
+        /// tokens, a permission that he holds or a "!permission" that he does not hold. An entry without a list
+        /// is shown.
+        /// </summary>
+        public static bool CanSee(List<string> userPermission, UserPermissionManager userPermissionManager)
+        {
+            userPermission = userPermission ?? new List<string>();
+            var navigationTypes = userPermission.Where(p => Regex.IsMatch(p, "^(" + string.Join("|", Enum.GetNames(typeof(NavigationType))) + ")+$")).ToList();
+            var permissions = userPermission.Except(navigationTypes).ToList();
+            return (navigationTypes.Count == 0 || navigationTypes.Any(n => n.Contains(NavigationType.Admin.ToString())))
+                && (permissions.Count == 0 || permissions.Any(p => p.StartsWith("!") ? !userPermissionManager.CheckPermission(p.Substring(1)) : userPermissionManager.CheckPermission(p)));
         }
 
         private static void RegisterApi<T>(string backEndAddress, string serviceName) where T : class

@@ -14,18 +14,6 @@ namespace TelteRix.Proxies
     {
         
         /// <summary>
-        /// Binding and address come from the static GetDefaultBinding and GetDefaultEndpointAddress
-        /// members rather than from the application configuration file, so this overload needs no
-        /// client endpoint entry. As with any ClientBase, a faulted channel throws on Close, so
-        /// callers should call Abort instead when the proxy is faulted.
-        /// </summary>
-        [System.Diagnostics.DebuggerStepThrough()]
-        public ProxyPublicOrchestrator() : 
-                base(ProxyPublicOrchestrator.GetDefaultBinding(), ProxyPublicOrchestrator.GetDefaultEndpointAddress())
-        {
-        }
-        
-        /// <summary>
         /// The name must match a client endpoint element for this contract in the configuration
         /// file. ClientBase throws InvalidOperationException when no such entry exists, or when the
         /// name is ambiguous.
@@ -67,48 +55,37 @@ namespace TelteRix.Proxies
         }
 
         /// <summary>
-        /// Builds the endpoint through ProxyHelper from the named configuration, passing null as
-        /// the second argument and handing over the atsCode and password so they can be attached as
-        /// a header. The credentials are therefore fixed for the lifetime of this instance; a
-        /// different ATS needs a new proxy.
-        /// </summary>
-        [System.Diagnostics.DebuggerStepThrough()]
-        public ProxyPublicOrchestrator(string endpointConfigurationName, string atsCode, string password) : 
-                base(ProxyHelper<Valtador.Server.PublicOrchestrator.Contracts.IPublicOrchestratorService>.CreateEndpointWithHeader(endpointConfigurationName, null, atsCode, password))
-        {
-        }
-
-        /// <summary>
         /// Returns nothing, so a caller gets no per-item result from this member and must rely on
         /// exceptions to detect a failure.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
         public void AddSparePartsToCart(string atsCode, System.Collections.Generic.List<Valtador.Server.Order.Contracts.DataTransferObjects.BasketResultDetailDto> itemsToAdd)
         {
+            base.Channel.AddSparePartsToCart(atsCode, itemsToAdd);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoEstimatedSupportResponse CalculateEcoSupport(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoEstimatedSupportRequest request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoEstimatedSupportResponse);
+            return base.Channel.CalculateEcoSupport(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimResponseDto CreateEcoClaim(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimRequestDto request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimResponseDto);
+            return base.Channel.CreateEcoClaim(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportResponseDto CreateEcoSupportRequest(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportRequestDto request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportResponseDto);
+            return base.Channel.CreateEcoSupportRequest(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public string EcoAttachFile(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoAttachFileRequest request)
         {
-            return default(string);
+            return base.Channel.EcoAttachFile(request);
         }
 
         /// <summary>
@@ -120,7 +97,7 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.PDRItemsResponse FindPDRItems(int manufacturerId, bool isRattachment, System.Collections.Generic.List<int> itemsId)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.PDRItemsResponse);
+            return base.Channel.FindPDRItems(manufacturerId, isRattachment, itemsId);
         }
 
         /// <summary>
@@ -130,61 +107,61 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.PDRItemsResponse FindPDRItemsWithDiscount(int manufacturerId, bool isRattachment, System.Collections.Generic.List<int> itemsOrigin, string atsCode)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.PDRItemsResponse);
+            return base.Channel.FindPDRItemsWithDiscount(manufacturerId, isRattachment, itemsOrigin, atsCode);
         }
 
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ProductsResponse GetAllProductByReference(string userCode, string keyword, int manufacturerId, string countryCode)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.ProductsResponse);
+            return base.Channel.GetAllProductByReference(userCode, keyword, manufacturerId, countryCode);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.BOMDataResponse GetBOMData(string userCode, int productId)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.BOMDataResponse);
+            return base.Channel.GetBOMData(userCode, productId);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoBrandResponse> GetEcoBrands(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoBrandRequest request)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoBrandResponse>);
+            return base.Channel.GetEcoBrands(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimStatusResponse GetEcoClaimStatus(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoStatusRequest request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimStatusResponse);
+            return base.Channel.GetEcoClaimStatus(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSiteCenterResponse> GetEcoDeposiSitesByAts(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSiteCenterRequest request)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSiteCenterResponse>);
+            return base.Channel.GetEcoDeposiSitesByAts(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto> GetEcoProductTypesByAts(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoProductTypesByAtsRequest request)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.Common.Contracts.DataTransferObjects.EcoProductTypesByAtsDto>);
+            return base.Channel.GetEcoProductTypesByAts(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSiteCenterResponse> GetEcoRepairSitesByAts(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSiteCenterRequest request)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSiteCenterResponse>);
+            return base.Channel.GetEcoRepairSitesByAts(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportRequestStatusResponse GetEcoSupportStatus(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoStatusRequest request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportRequestStatusResponse);
+            return base.Channel.GetEcoSupportStatus(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.ManufacturerMandateMessages> GetManufacturersMessages(string atsCode)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.ManufacturerMandateMessages>);
+            return base.Channel.GetManufacturersMessages(atsCode);
         }
 
         /// <summary>
@@ -194,7 +171,7 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.FilteredOrdersResponse GetOrdersByFilters(Valtador.Server.PublicOrchestrator.Contracts.Dto.OrderFilterDto filters, string atsCode, int lngid)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.FilteredOrdersResponse);
+            return base.Channel.GetOrdersByFilters(filters, atsCode, lngid);
         }
 
         /// <summary>
@@ -204,25 +181,25 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ManufacturerPartsResponse GetPartsByManufacturer(string atsCode, int manufacturerId, int lngId, string countryCode, System.DateTime date)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.ManufacturerPartsResponse);
+            return base.Channel.GetPartsByManufacturer(atsCode, manufacturerId, lngId, countryCode, date);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartsResponse GetPartsByProductId(string userCode, int productId)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartsResponse);
+            return base.Channel.GetPartsByProductId(userCode, productId);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.PDRItemsResponse GetPDRItems(System.Collections.Generic.List<int> manufacturerIds, System.Collections.Generic.List<int> itemsPDR)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.PDRItemsResponse);
+            return base.Channel.GetPDRItems(manufacturerIds, itemsPDR);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ProductRatingResponse GetProductRating(int itemId)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.ProductRatingResponse);
+            return base.Channel.GetProductRating(itemId);
         }
         
         /// <summary>
@@ -232,25 +209,25 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ManufacturerProductsResponse GetProductsByManufacturer(string atsCode, int manufacturerId, int lngId, string countryCode, System.DateTime date)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.ManufacturerProductsResponse);
+            return base.Channel.GetProductsByManufacturer(atsCode, manufacturerId, lngId, countryCode, date);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.RapexAlertsResponse GetRapexAlerts(string keyword)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.RapexAlertsResponse);
+            return base.Channel.GetRapexAlerts(keyword);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartResponse GetSparePartInfo(string userCode, string partref, int manufacturerId, string countryCode)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartResponse);
+            return base.Channel.GetSparePartInfo(userCode, partref, manufacturerId, countryCode);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartRatingResponse GetSparePartRating(int itemId)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartRatingResponse);
+            return base.Channel.GetSparePartRating(itemId);
         }
         
         /// <summary>
@@ -260,25 +237,25 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartsIncludePdrResponse GetSparePartsInfoIncludePDR(string userCode, string partref, int manufacturerId, string countryCode, bool includePDR, string consumerInfo)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartsIncludePdrResponse);
+            return base.Channel.GetSparePartsInfoIncludePDR(userCode, partref, manufacturerId, countryCode, includePDR, consumerInfo);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartUseCasesResponse GetSparePartUseCases(string userCode, string partref, int manufacturerId, string countryCode, int language)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SparePartUseCasesResponse);
+            return base.Channel.GetSparePartUseCases(userCode, partref, manufacturerId, countryCode, language);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SuppliersPDRResponse GetSuppliersPDR(string atsCode)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SuppliersPDRResponse);
+            return base.Channel.GetSuppliersPDR(atsCode);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto GetVersion()
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.ServiceVersionDto);
+            return base.Channel.GetVersion();
         }
         
         /// <summary>
@@ -299,25 +276,25 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.SubContractingDIResultDto SubContractingDI(Valtador.Server.PublicOrchestrator.Contracts.Dto.SubContractingDIParamDto subContractingDIParamDto)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.SubContractingDIResultDto);
+            return base.Channel.SubContractingDI(subContractingDIParamDto);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimStatusResponse SubmitClaim(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoRequest request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimStatusResponse);
+            return base.Channel.SubmitClaim(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimResponseDto UpdateEcoClaim(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimRequestDto request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoClaimResponseDto);
+            return base.Channel.UpdateEcoClaim(request);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportResponseDto UpdateEcoSupportRequest(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportRequestDto request)
         {
-            return default(Valtador.Server.PublicOrchestrator.Contracts.Dto.EcoSupportResponseDto);
+            return base.Channel.UpdateEcoSupportRequest(request);
         }
         
         /// <summary>
@@ -327,6 +304,7 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public void UpdateMandatesStates(System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateState> mandateStates)
         {
+            base.Channel.UpdateMandatesStates(mandateStates);
         }
 
         /// <summary>
@@ -335,13 +313,13 @@ namespace TelteRix.Proxies
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateStateUpdatedStatus> UpdateMandatesStatesByMandateIDFromWS(System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateState> mandateStates, int mandateid)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateStateUpdatedStatus>);
+            return base.Channel.UpdateMandatesStatesByMandateIDFromWS(mandateStates, mandateid);
         }
         
         [System.Diagnostics.DebuggerStepThrough()]
         public System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateStateUpdatedStatus> UpdateMandatesStatesFromWS(System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateState> mandateStates, string atsCode)
         {
-            return default(System.Collections.Generic.List<Valtador.Server.Api.Mandate.Contracts.Dto.MandateStateUpdatedStatus>);
+            return base.Channel.UpdateMandatesStatesFromWS(mandateStates, atsCode);
         }
     }
 }

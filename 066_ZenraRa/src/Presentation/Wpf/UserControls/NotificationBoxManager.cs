@@ -1,4 +1,6 @@
 using System.Windows;
+using GalaSoft.MvvmLight.Messaging;
+using ZenraRa.Messages.NotificationBoxManager;
 
 namespace ZenraRa.Presentation.Wpf.UserControls
 {
@@ -54,12 +56,12 @@ namespace ZenraRa.Presentation.Wpf.UserControls
 
 		private void RegisterShowBoxListener()
 		{
-
+			Messenger.Default.Register<ShowBoxActionMessage>(this, OnShowBoxAction);
 		}
 
 		private void OnShowBoxAction(Messages.NotificationBoxManager.ShowBoxActionMessage showBoxActionMessage)
 		{
-
+			this.Show(showBoxActionMessage.DisplayType, showBoxActionMessage.NotificationBoxMessage.SummaryAction, showBoxActionMessage.NotificationBoxMessage.TextNotification);
 		}
 
 		#endregion
@@ -67,20 +69,27 @@ namespace ZenraRa.Presentation.Wpf.UserControls
 
 		public void ShowInformationBox(NotificationBoxMessage notificationBoxMessage, Window owner = null)
 		{
+			this.Show(BoxType.Information, notificationBoxMessage.SummaryAction, notificationBoxMessage.TextNotification, owner);
 		}
 
 		public void ShowErrorBox(NotificationBoxMessage notificationBoxMessage, Window owner = null)
 		{
-
+			this.Show(BoxType.Error, notificationBoxMessage.SummaryAction, notificationBoxMessage.TextNotification, owner);
 		}
 
 		public void ShowWarningBox(NotificationBoxMessage notificationBoxMessage, Window owner = null)
 		{
-
+			this.Show(BoxType.Warning, notificationBoxMessage.SummaryAction, notificationBoxMessage.TextNotification, owner);
 		}
 
+		/// <summary>
+		/// A message box over the owner (the given one, else the manager's), with the title as its caption
+		/// and the image of its type.
+		/// </summary>
 		public void Show(Messages.NotificationBoxManager.BoxType boxType, string title, string message, System.Windows.Window owner = null)
 		{
+			var image = boxType == BoxType.Error ? MessageBoxImage.Error : boxType == BoxType.Warning ? MessageBoxImage.Warning : boxType == BoxType.Information ? MessageBoxImage.Information : MessageBoxImage.None;
+			MessageBox.Show(owner ?? this.Owner, message, title, MessageBoxButton.OK, image);
 		}
 		#endregion
 
