@@ -85,7 +85,6 @@ namespace Valtador.Client.Admin
             RegisterApi<IApiPlanning>(backEndAddress, "Planning");
             RegisterApi<IApiPrinting>(backEndAddress, "Printing");
             RegisterApi<IApiReferential>(backEndAddress, "Referential");
-            RegisterApi<IReferentialService>(backEndAddress, "Referential");
             RegisterApi<IApiSecurity>(backEndAddress, "Security");
             RegisterApi<IApiSupport>(backEndAddress, "Support");
             RegisterApi<IApiTranslation>(backEndAddress, "Translation");

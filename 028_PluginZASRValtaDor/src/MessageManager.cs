@@ -40,9 +40,7 @@ namespace PluginZASRValtaDor
             if (openAfterSalesReturnMessage == null || openAfterSalesReturnMessage.AsrId <= 0)
                 return;
             var afterSalesReturnViewModel = new AfterSalesReturnViewModel(openAfterSalesReturnMessage.AsrId);
-            // Initialized before the send so the workspace receives a view model that is already
-            // loaded.
-            afterSalesReturnViewModel.InitializeViewModel();
+            // The shell initializes the workspace once it opens it.
             Messenger.Default.Send(new AddWorkspaceMessage(afterSalesReturnViewModel));
         }
     }

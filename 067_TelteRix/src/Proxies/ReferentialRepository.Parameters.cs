@@ -56,9 +56,9 @@ namespace TelteRix.Proxies
         /// <summary>
         /// Gives a client the sales organisation used when a user impersonates it, and returns the code in force.
         /// </summary>
-        public static Task<string> SetSalesOrganisationCodeForImpersonate(string clientCode, string newSalesOrganisationCode)
+        public static async Task<string> SetSalesOrganisationCodeForImpersonate(string clientCode, string newSalesOrganisationCode)
         {
-            return Task.Run(() => ServiceLocator.Current.GetInstance<IReferentialService>().SetSalesOrganisationCodeForImpersonate(clientCode, newSalesOrganisationCode));
+            return await ServiceInstance.ReferentialService.SetSalesOrganisationCodeForImpersonate(clientCode, newSalesOrganisationCode).ConfigureAwait(false);
         }
     }
 }
