@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Windows;
+using GalaSoft.MvvmLight.Threading;
 using Valtador.Client.Admin.Properties;
 using Valtador.Design.Theme;
 
@@ -14,6 +15,8 @@ namespace Valtador.Client.Admin
     {
         private void OnStartup(object sender, StartupEventArgs e)
         {
+            // The screens hand their work back to this thread through the dispatcher helper.
+            DispatcherHelper.Initialize();
             Shell.RegisterServices(ConfigurationManager.AppSettings["BackEndAddress"]);
             ThemeManager.LoadThemeSetting();
 
