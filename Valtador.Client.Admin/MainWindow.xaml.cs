@@ -127,7 +127,7 @@ namespace Valtador.Client.Admin
                 .Where(i => Shell.CanSee(i.UserPermission, userPermissionManager)).OrderBy(i => i.SortIndex))
             {
                 var menuItem = new MenuItem { Header = item.Label };
-                foreach (var subItem in (item.SubMenuItems ?? Enumerable.Empty<NavigationSubMenuItem>()).Where(s => Shell.CanSee(s.UserPermission, userPermissionManager)
+                foreach (var subItem in item.SubMenuItems.Where(s => Shell.CanSee(s.UserPermission, userPermissionManager)
                     && (s.PermissionViewModelType == null || PermissionViewModelHelper.IsAnyAccessPermission(s.PermissionViewModelType, this))).OrderBy(s => s.SortIndex))
                 {
                     var subMenuItem = new MenuItem { Header = subItem.Label };

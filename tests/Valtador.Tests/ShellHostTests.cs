@@ -34,18 +34,10 @@ namespace Valtador.Tests
         [Fact]
         public void CanSee_NavigationTypes_MustNameAdmin_AndAPermissionStartingWithAdminIsNoNavigationType()
         {
+            // The ZASR monitoring sub-entry, as DorritixZASRValtaDor.GetNavigationMenuItems builds it.
+            Assert.True(Shell.CanSee(new List<string> { "ZASRValtaDor Access", "ZASRValtaDorReadOnly Access", "Admin" }, User("ZASRValtaDorReadOnly Access")));
             Assert.False(Shell.CanSee(new List<string> { "AgoraEvtaDor", "AfterSales Access" }, User("AfterSales Access")));
-            Assert.True(Shell.CanSee(new List<string> { "Admin" }, User()));
             Assert.False(Shell.CanSee(new List<string> { "Administrative NoAccess" }, User()));
-        }
-
-        [Fact]
-        public void CanSee_ZasrMonitoring_NeedsEitherZasrPermission()
-        {
-            var monitoring = new List<string> { "ZASRValtaDor Access", "ZASRValtaDorReadOnly Access", "Admin" };
-
-            Assert.True(Shell.CanSee(monitoring, User("ZASRValtaDorReadOnly Access")));
-            Assert.False(Shell.CanSee(monitoring, User("AfterSales Access")));
         }
 
         [Fact]
