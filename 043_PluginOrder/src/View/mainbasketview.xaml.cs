@@ -1,4 +1,7 @@
 using Valtador.MaterialDesign.Componants.Forms;
+using PluginOrder.ViewModel;
+using TelteRix.Order.BusinessObject;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -31,6 +34,16 @@ namespace PluginOrder.View
 
             // Resume if possible:
             MainBasketGridView.FilterDescriptors.ResumeNotifications();
+        }
+
+        /// <summary>
+        /// The view model reads the selected lines from SelectedItems when multi-selection is on.
+        /// </summary>
+        private void MainBasketGridView_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            MainBasketViewModel viewModel = (MainBasketViewModel)DataContext;
+            viewModel.SelectedItems.Clear();
+            viewModel.SelectedItems.AddRange(MainBasketGridView.SelectedItems.Cast<BasketResultDetailBo>());
         }
     }
 }
