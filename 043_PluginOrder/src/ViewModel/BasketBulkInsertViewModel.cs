@@ -2,8 +2,10 @@ using PluginOrder.Properties;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using TelteRix.Order.BusinessObject;
 using TelteRix.Proxies;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using Valtador.Server.Common.Contracts.DataTransferObjects;
 
 namespace PluginOrder.ViewModel
 {
@@ -25,6 +27,27 @@ namespace PluginOrder.ViewModel
         /// The lines of the grid, added ones first and the new line last.
         /// </summary>
         public ObservableCollection<BasketItemRowViewModel> BasketItemList { get; private set; }
+
+        /// <summary>
+        /// The manufacturers of the user's ATS, offered in the view's manufacturer field.
+        /// </summary>
+        public IEnumerable<ManufacturerDto> Manufacturers => DorritixOrder.CacheManager.GetManufacturersAndWholesalers()?.Where(m => m.ManufacturerId != null && DorritixOrder.CurrentUser.ManufacturerIdsForAts.Contains(m.ManufacturerId.Value));
+
+        private ManufacturerDto selectedManufacturer;
+
+        /// <summary>
+        /// The manufacturer chosen in the view: the new line and the lines created after it take it.
+        /// </summary>
+        public ManufacturerDto SelectedManufacturer
+        {
+            get { return selectedManufacturer; }
+            set
+            {
+                selectedManufacturer = value;
+                BasketItemList.Last().BasketResultDetail.ManufacturerId = value?.ManufacturerId ?? 0;
+                RaisePropertyChanged(() => SelectedManufacturer);
+            }
+        }
 
         /// <summary>
         /// Set by the view when the part is added with the Enter key rather than by leaving the field.
@@ -87,9 +110,9 @@ namespace PluginOrder.ViewModel
             }
         }
 
-        private static BasketItemRowViewModel CreateNewLine()
+        private BasketItemRowViewModel CreateNewLine()
         {
-            return new BasketItemRowViewModel(new BasketResultDetailBo { Quantity = 1 }) { IsNewLine = true };
+            return new BasketItemRowViewModel(new BasketResultDetailBo { Quantity = 1, ManufacturerId = SelectedManufacturer?.ManufacturerId ?? 0 }) { IsNewLine = true };
         }
     }
 }
