@@ -2,6 +2,9 @@ using Telerik.Windows.Controls;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Data;
+using PluginOrder.ViewModel;
+using TelteRix.Order.BusinessObject;
+using System.Linq;
 
 
 
@@ -20,6 +23,14 @@ namespace PluginOrder.View
         {
             InitializeComponent();
             
+        }
+
+        /// <summary>
+        /// The order's view model returns the selected lines (SelectedItems).
+        /// </summary>
+        private void OrderPartsGridView_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            ((OrderDetailsViewModel)DataContext).SelectedItems = new ObservableItemCollection<OrderDetailBo>(OrderPartsGridView.SelectedItems.Cast<OrderDetailBo>());
         }
 
     }
