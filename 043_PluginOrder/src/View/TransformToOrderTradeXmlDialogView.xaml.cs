@@ -48,5 +48,42 @@ namespace PluginOrder.View
                 }
             }
         }
+
+        /// <summary>
+        /// Runs the step's next action; the next step is shown unless the action refused it
+        /// (AutorizeActionNext) or the step is the last one.
+        /// </summary>
+        private void NextButton_Click(object sender, RoutedEventArgs e)
+        {
+            PillViewModel pill = (PillViewModel)Steps.SelectedItem;
+            pill.AutorizeActionNext = true;
+            pill.ButtonNextAction?.Invoke(pill);
+            if (pill.AutorizeActionNext && !pill.IsLastStep)
+            {
+                Steps.SelectedIndex++;
+            }
+        }
+
+        /// <summary>
+        /// Runs the step's previous action, or goes back one step when it has none.
+        /// </summary>
+        private void PreviousButton_Click(object sender, RoutedEventArgs e)
+        {
+            PillViewModel pill = (PillViewModel)Steps.SelectedItem;
+            if (pill.ButtonPreviousAction != null)
+            {
+                pill.ButtonPreviousAction(pill);
+            }
+            else
+            {
+                Steps.SelectedIndex--;
+            }
+        }
+
+        private void PrintButton_Click(object sender, RoutedEventArgs e)
+        {
+            PillViewModel pill = (PillViewModel)Steps.SelectedItem;
+            pill.ButtonPrintAction?.Invoke(pill);
+        }
     }
 }
