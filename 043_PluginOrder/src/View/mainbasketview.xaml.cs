@@ -41,9 +41,12 @@ namespace PluginOrder.View
         /// </summary>
         private void MainBasketGridView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            MainBasketViewModel viewModel = (MainBasketViewModel)DataContext;
-            viewModel.SelectedItems.Clear();
-            viewModel.SelectedItems.AddRange(MainBasketGridView.SelectedItems.Cast<BasketResultDetailBo>());
+            // The selection also changes while the tab closes, once the view model is gone.
+            if (DataContext is MainBasketViewModel viewModel)
+            {
+                viewModel.SelectedItems.Clear();
+                viewModel.SelectedItems.AddRange(MainBasketGridView.SelectedItems.Cast<BasketResultDetailBo>());
+            }
         }
     }
 }

@@ -30,7 +30,11 @@ namespace PluginOrder.View
         /// </summary>
         private void OrderPartsGridView_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            ((OrderDetailsViewModel)DataContext).SelectedItems = new ObservableItemCollection<OrderDetailBo>(OrderPartsGridView.SelectedItems.Cast<OrderDetailBo>());
+            // The selection also changes while the tab closes, once the view model is gone.
+            if (DataContext is OrderDetailsViewModel viewModel)
+            {
+                viewModel.SelectedItems = new ObservableItemCollection<OrderDetailBo>(OrderPartsGridView.SelectedItems.Cast<OrderDetailBo>());
+            }
         }
 
     }
