@@ -31,7 +31,7 @@ namespace ZenraRa
         {
             // The default mode is TwoWay with PropertyChanged, so the source is written on every
             // change rather than on focus loss.
-            return null;
+            return new Binding(property) { Mode = bindingMode, UpdateSourceTrigger = updateSourceTrigger };
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using System.Linq;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
@@ -222,20 +223,20 @@ namespace TelteRix.Communication
         public bool HasOrderAllowed(int manufacturerId) => true;
 
         /// <summary>
-        /// Always returns null for any manufacturerId, including one listed in
-        /// ManufacturerIdsForAts.
+        /// The user's client account with this manufacturer, or null when there is none.
         /// </summary>
         public ClientDto GetClientDto(int manufacturerId)
         {
-            return null;
+            return ClientDtos?.FirstOrDefault(c => c.ManufacturerId == manufacturerId);
         }
 
         /// <summary>
-        /// Returns null for any input, including a null manufacturerId.
+        /// The country of the user's client account with this manufacturer, else the user's
+        /// default country.
         /// </summary>
         public string GetDefaultCountryByManufacturerId(int? manufacturerId)
         {
-            return null;
+            return GetClientDto(manufacturerId.GetValueOrDefault())?.CountryCode ?? DefaultCountryCode;
         }
 
         public ObservableCollection<CheckClaimBo> CurrentClaimDtos

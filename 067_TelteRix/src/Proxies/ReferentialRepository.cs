@@ -92,9 +92,7 @@ namespace TelteRix.Proxies
         /// </summary>
         public static async System.Threading.Tasks.Task<bool> AreDeliveryModeAvailable(int manufacturerId, string countryCode)
         {
-            // The result is false for every manufacturerId and countryCode. Code that branches on
-            // it always takes the unavailable path.
-            return default(bool);
+            return await ServiceInstance.ReferentialService.AreDeliveryModeAvailable(manufacturerId, countryCode).ConfigureAwait(false);
         }
 
         /// <summary>

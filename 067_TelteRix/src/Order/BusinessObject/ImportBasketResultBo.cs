@@ -2,6 +2,7 @@ using TelteRix.Common.BusinessObject;
 using TelteRix.Helper;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 
 namespace TelteRix.Order.BusinessObject
@@ -34,9 +35,14 @@ namespace TelteRix.Order.BusinessObject
         /// </summary>
         private void CheckHasDeliveryCodes()
         {
+            DeliveryCodes = DeliveryCodesByManufacturer != null && DeliveryCodesByManufacturer.ContainsKey(ManufacturerId) ? DeliveryCodesByManufacturer[ManufacturerId] : null;
         }
         public void SetSelectedDeliveryCode(string deliveryCode)
         {
+            // A line naming no code takes the first entry of its manufacturer's codes.
+            CheckHasDeliveryCodes();
+            if (DeliveryCodes != null)
+                SelectedDeliveryCode = string.IsNullOrEmpty(deliveryCode) ? DeliveryCodes[0] : DeliveryCodes.FirstOrDefault(c => c.DeliveryCode == deliveryCode);
         }
 
         /// <summary>

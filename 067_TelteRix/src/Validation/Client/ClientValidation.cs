@@ -46,6 +46,10 @@ namespace TelteRix.Validation.Client
             string propertyName, List<ClientValidationType> validationControls,
             List<object> parameters = null)
         {
+            // the first validation of an object creates its errors
+            if (errors == null)
+                errors = new InfoErrorsDto();
+
             // This local holds the same reference as errors, so a write through either one changes
             // the same object.
             InfoErrorsDto currentErrors = errors;
@@ -64,6 +68,9 @@ namespace TelteRix.Validation.Client
                 // extract the value for the specified property - objectToValidate.property[propertyName] 
                 value = objectToValidate.GetType().GetProperty(propertyName)?.GetValue(objectToValidate, null);
             }
+
+            // an earlier error of the property is dropped before its rules run again
+            errors.ColumnsErrorInfo.Remove(propertyName);
 
             // list of rules that have to be performed on the property
             foreach (ClientValidationType validationType in validationControls)
@@ -91,6 +98,7 @@ namespace TelteRix.Validation.Client
                             Status = false
                         }
                     };
+                    errors.AddErrorInformation(propertyName, validationType.ToString(), null);
 
                     // Close this object and his inner object if first validation fail
                     break;
@@ -109,9 +117,7 @@ namespace TelteRix.Validation.Client
                 };
             }
 
-            // The result is true even when a rule failed; callers must read errors.Status for the
-            // outcome.
-            return true;
+            return !errors.ColumnsErrorInfo.ContainsKey(propertyName);
         }
         #endregion <Treatment>
         #endregion <Method>

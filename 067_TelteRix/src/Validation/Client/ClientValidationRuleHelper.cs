@@ -66,9 +66,7 @@ namespace TelteRix.Validation.Client
         /// <returns>error message under the format : message missing for {0}</returns>
         public static string GetErrorMessage(ClientValidationType validationTypeCode)
         {
-            // The documented format, message missing for {0}, is the debug text expected for a
-            // code that has no resource message.
-            return null;
+            return string.Format("message missing for {0}", validationTypeCode);
         }
 
         /// <summary>
@@ -81,9 +79,7 @@ namespace TelteRix.Validation.Client
         /// <returns> The error message with parameters</returns>
         public static string GetErrorMessage(ClientValidationType validationTypeCode, List<object> parameters)
         {
-            // Parameters are property names, except for the SentenceType entry, which is a complex
-            // object and has to be handled on its own.
-            return null;
+            return string.Format(GetErrorMessage(validationTypeCode), parameters.ToArray());
         }
 
         /// <summary>

@@ -23,9 +23,9 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>True, the value is valid. False, otherwise. </returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Starting from true means a quantity passes unless a check sets this to false; with
-            // no check, every quantity passes, including null or negative ones.
-            bool maxQuantityIsAllowed = true;
+            // parameters: minimum, maximum (0 when the part has none) and packing quantity
+            int maxQuantity = System.Convert.ToInt32(parameters[1]);
+            bool maxQuantityIsAllowed = value is int quantity && (maxQuantity <= 0 || quantity <= maxQuantity);
 
             return maxQuantityIsAllowed;
         }

@@ -23,9 +23,8 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>True, the value is valid. False, otherwise. </returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Starting from true means a quantity passes unless a check sets this to false; with
-            // no check, every quantity is accepted, including zero.
-            bool minQuantityIsAllowed = true;
+            // parameters: minimum, maximum and packing quantity of the part
+            bool minQuantityIsAllowed = value is int quantity && quantity >= System.Convert.ToInt32(parameters[0]);
 
             return minQuantityIsAllowed;
         }

@@ -17,18 +17,17 @@ namespace TelteRix.Validation.Client.Rules
         /// <returns>ValidationResult</returns>
         public bool Validate(object currentObject, object value, List<object> parameters)
         {
-            // Every value passes: the result is always true, whatever the object, value or
-            // parameters, and nothing is read from them.
-            return true;
+            // parameters: minimum, maximum and packing quantity of the part
+            return value is int quantity && IsQuantityValid(Convert.ToInt32(parameters[2]), quantity);
         }
 
         /// <summary>
-        /// Both quantities are ignored and the result is always true, so no packing quantity is
-        /// ever rejected.
+        /// The quantity ordered is a whole number of packings; a part without packing quantity
+        /// takes any quantity.
         /// </summary>
         private bool IsQuantityValid(int packingQuantity, int contentQuantity)
         {
-            return true;
+            return packingQuantity <= 0 || contentQuantity % packingQuantity == 0;
         }
     }
 }
