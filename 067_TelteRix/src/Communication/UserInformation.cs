@@ -211,7 +211,7 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// The four Has...Allowed checks ignore manufacturerId and always return true, so any
+        /// The Delivery, Refund and Warranty checks ignore manufacturerId and always return true, so any
         /// manufacturer id passes, known or not.
         /// </summary>
         public bool HasDeliveryAllowed(int manufacturerId) => true;
@@ -220,7 +220,10 @@ namespace TelteRix.Communication
 
         public bool HasWarrantyAllowed(int manufacturerId) => true;
 
-        public bool HasOrderAllowed(int manufacturerId) => true;
+        /// <summary>
+        /// True when the user's client account with this manufacturer may order.
+        /// </summary>
+        public bool HasOrderAllowed(int manufacturerId) => GetClientDto(manufacturerId)?.OrderAllowed == true;
 
         /// <summary>
         /// The user's client account with this manufacturer, or null when there is none.
