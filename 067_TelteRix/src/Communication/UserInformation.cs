@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using System.Linq;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
@@ -80,12 +81,12 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// Reads the private userCode field, which no shown member assigns, so this stays null.
+        /// The code of the user given to the constructor.
         /// </summary>
         public string UserCode => userCode;
 
         /// <summary>
-        /// Same as UserCode: reads atsCode, which nothing here sets, so it stays null.
+        /// The code of the ATS given to the constructor.
         /// </summary>
         public string AtsCode => atsCode;
 
@@ -175,10 +176,14 @@ namespace TelteRix.Communication
             Ats = atsDto;
             ClientDtos = clientDtos;
             AgoraContext = agoraContext;
+            Initialize();
         }
 
         private void Initialize()
         {
+            AtsCurrencyCode = Ats?.CurrencyCode;
+            DefaultCountryCode = GetAtsCountryCode();
+            GetManufacturerIdsForAts();
         }
 
         public void AddDefaultBilling()
@@ -194,11 +199,11 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// Always returns null; callers must handle a null country code.
+        /// The country of the user's ATS; null without an ATS.
         /// </summary>
         public string GetAtsCountryCode()
         {
-            return null;
+            return Ats?.CountryCode;
         }
 
         private void GetSyvoZoAccessPermissions()
@@ -210,8 +215,8 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// The four Has...Allowed checks ignore manufacturerId and always return true, so any
-        /// manufacturer id passes, known or not.
+        /// The delivery, refund and warranty checks ignore manufacturerId and always return true,
+        /// so any manufacturer id passes, known or not.
         /// </summary>
         public bool HasDeliveryAllowed(int manufacturerId) => true;
 
@@ -219,23 +224,27 @@ namespace TelteRix.Communication
 
         public bool HasWarrantyAllowed(int manufacturerId) => true;
 
-        public bool HasOrderAllowed(int manufacturerId) => true;
+        /// <summary>
+        /// Reads the order flag of the ATS's client account with the manufacturer; without such an
+        /// account the user may not order from it.
+        /// </summary>
+        public bool HasOrderAllowed(int manufacturerId) => GetClientDto(manufacturerId)?.OrderAllowed == true;
 
         /// <summary>
-        /// Always returns null for any manufacturerId, including one listed in
-        /// ManufacturerIdsForAts.
+        /// The ATS's client account with the manufacturer, or null when it has none.
         /// </summary>
         public ClientDto GetClientDto(int manufacturerId)
         {
-            return null;
+            return ClientDtos?.FirstOrDefault(c => c.ManufacturerId == manufacturerId);
         }
 
         /// <summary>
-        /// Returns null for any input, including a null manufacturerId.
+        /// The country of the client account with the manufacturer, else the user's default
+        /// country.
         /// </summary>
         public string GetDefaultCountryByManufacturerId(int? manufacturerId)
         {
-            return null;
+            return (manufacturerId.HasValue ? GetClientDto(manufacturerId.Value)?.CountryCode : null) ?? DefaultCountryCode;
         }
 
         public ObservableCollection<CheckClaimBo> CurrentClaimDtos
@@ -332,6 +341,11 @@ namespace TelteRix.Communication
 
         private void GetManufacturerIdsForAts()
         {
+            // The manufacturers with which the ATS holds a client account.
+            if (ClientDtos != null)
+            {
+                ManufacturerIdsForAts = new ObservableCollection<int>(ClientDtos.Select(c => c.ManufacturerId).Distinct());
+            }
         }
 
         private void GetAgoraContext()
