@@ -28,8 +28,11 @@ namespace TelteRix.Security.BusinessObject
             // one side alone stays at its default after mapping.
             cfg.CreateMap<UserBankruptcyStatusHistoryDto, UserBankruptcyStatusHistoryBo>().ReverseMap();
             cfg.CreateMap<RoleDto, RoleBo>().ReverseMap();
-            // UserBo holds RoleDtos of type RoleBo and UserGroupDto of type UserGroupBo. The role
-            // map above covers the roles, but no user group map is configured here.
+            // A role's permissions, each with its child permissions.
+            cfg.CreateMap<PermissionDto, PermissionBo>().ReverseMap();
+            // UserBo holds RoleDtos of type RoleBo and UserGroupDto of type UserGroupBo, mapped by
+            // the role map above and the user group map below.
+            cfg.CreateMap<UserGroupDto, UserGroupBo>().ReverseMap();
             cfg.CreateMap<UserDto, UserBo>().ReverseMap();
             cfg.CreateMap<UserRolesDto, UserRolesBo>().ReverseMap();
             cfg.CreateMap<UsersByFilterDto, UsersByFilterBo>().ReverseMap();
