@@ -97,10 +97,8 @@ namespace PluginZASRValtaDor.ViewModel.Admin
             base.InitializeViewModel();
 
             // Initialize builds the field list and the lookups, and LoadHistory then computes the
-            // differences that use them.
-            Initialize();
-
-            LoadHistory();
+            // differences that use them, once they are loaded.
+            Initialize().ContinueWith(t => LoadHistory());
         }
 
         ~AfterSalesReturnHistoryViewModel()
