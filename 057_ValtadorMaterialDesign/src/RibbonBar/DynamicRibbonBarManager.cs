@@ -539,17 +539,14 @@ namespace Valtador.MaterialDesign.RibbonBar
             {
                 Control control = KeyButtonActions[ActionName].Control;
                 Visibility visibility = isVisibility ? Visibility.Visible : Visibility.Collapsed;
-                // The method returns early when the control is already in the requested state, so
-                // no dispatcher call is made.
-                if (control.Visibility == visibility)
-                {
-                    stopWatch.Stop();
-                    return;
-                }
-
+                // The control is read and written on the UI thread, since the workspaces call this
+                // from worker threads; the value is written only when it actually changes.
                 await Application.Current.Dispatcher.InvokeAsync(() =>
                 {
-                    control.Visibility = visibility;
+                    if (control.Visibility != visibility)
+                    {
+                        control.Visibility = visibility;
+                    }
                 });
             }
 
