@@ -182,7 +182,6 @@ namespace TelteRix.Communication
         private void Initialize()
         {
             AtsCurrencyCode = Ats?.CurrencyCode;
-            DefaultCountryCode = GetAtsCountryCode();
             GetManufacturerIdsForAts();
         }
 
@@ -239,12 +238,12 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// The country of the client account with the manufacturer, else the user's default
-        /// country.
+        /// The country of the client account with the manufacturer, else the country of the
+        /// user's ATS.
         /// </summary>
         public string GetDefaultCountryByManufacturerId(int? manufacturerId)
         {
-            return (manufacturerId.HasValue ? GetClientDto(manufacturerId.Value)?.CountryCode : null) ?? DefaultCountryCode;
+            return (manufacturerId.HasValue ? GetClientDto(manufacturerId.Value)?.CountryCode : null) ?? GetAtsCountryCode();
         }
 
         public ObservableCollection<CheckClaimBo> CurrentClaimDtos
