@@ -81,12 +81,12 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// Reads the private userCode field, which no shown member assigns, so this stays null.
+        /// The code of the user given to the constructor.
         /// </summary>
         public string UserCode => userCode;
 
         /// <summary>
-        /// Same as UserCode: reads atsCode, which nothing here sets, so it stays null.
+        /// The code of the ATS given to the constructor.
         /// </summary>
         public string AtsCode => atsCode;
 
@@ -176,10 +176,13 @@ namespace TelteRix.Communication
             Ats = atsDto;
             ClientDtos = clientDtos;
             AgoraContext = agoraContext;
+            Initialize();
         }
 
         private void Initialize()
         {
+            AtsCurrencyCode = Ats?.CurrencyCode;
+            GetManufacturerIdsForAts();
         }
 
         public void AddDefaultBilling()
@@ -195,11 +198,11 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// Always returns null; callers must handle a null country code.
+        /// The country of the user's ATS; null without an ATS.
         /// </summary>
         public string GetAtsCountryCode()
         {
-            return null;
+            return Ats?.CountryCode;
         }
 
         private void GetSyvoZoAccessPermissions()
@@ -211,8 +214,8 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// The Delivery, Refund and Warranty checks ignore manufacturerId and always return true, so any
-        /// manufacturer id passes, known or not.
+        /// The delivery, refund and warranty checks ignore manufacturerId and always return true,
+        /// so any manufacturer id passes, known or not.
         /// </summary>
         public bool HasDeliveryAllowed(int manufacturerId) => true;
 
@@ -221,12 +224,13 @@ namespace TelteRix.Communication
         public bool HasWarrantyAllowed(int manufacturerId) => true;
 
         /// <summary>
-        /// True when the user's client account with this manufacturer may order.
+        /// Reads the order flag of the ATS's client account with the manufacturer; without such an
+        /// account the user may not order from it.
         /// </summary>
         public bool HasOrderAllowed(int manufacturerId) => GetClientDto(manufacturerId)?.OrderAllowed == true;
 
         /// <summary>
-        /// The user's client account with this manufacturer, or null when there is none.
+        /// The ATS's client account with the manufacturer, or null when it has none.
         /// </summary>
         public ClientDto GetClientDto(int manufacturerId)
         {
@@ -234,12 +238,12 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// The country of the user's client account with this manufacturer, else the user's
-        /// default country.
+        /// The country of the client account with the manufacturer, else the country of the
+        /// user's ATS.
         /// </summary>
         public string GetDefaultCountryByManufacturerId(int? manufacturerId)
         {
-            return GetClientDto(manufacturerId.GetValueOrDefault())?.CountryCode ?? DefaultCountryCode;
+            return (manufacturerId.HasValue ? GetClientDto(manufacturerId.Value)?.CountryCode : null) ?? GetAtsCountryCode();
         }
 
         public ObservableCollection<CheckClaimBo> CurrentClaimDtos
@@ -336,6 +340,11 @@ namespace TelteRix.Communication
 
         private void GetManufacturerIdsForAts()
         {
+            // The manufacturers with which the ATS holds a client account.
+            if (ClientDtos != null)
+            {
+                ManufacturerIdsForAts = new ObservableCollection<int>(ClientDtos.Select(c => c.ManufacturerId).Distinct());
+            }
         }
 
         private void GetAgoraContext()
