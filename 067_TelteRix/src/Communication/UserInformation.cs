@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using System.Linq;
 using Valtador.Server.Api.Security.Contracts.Dto;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Valtador.Server.Intervention.Contracts.DataTransferObjects;
@@ -175,6 +176,7 @@ namespace TelteRix.Communication
             Ats = atsDto;
             ClientDtos = clientDtos;
             AgoraContext = agoraContext;
+            GetManufacturerIdsForAts();
         }
 
         private void Initialize()
@@ -231,11 +233,11 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// Returns null for any input, including a null manufacturerId.
+        /// Country of the ATS's client account at the manufacturer; null without such an account.
         /// </summary>
         public string GetDefaultCountryByManufacturerId(int? manufacturerId)
         {
-            return null;
+            return ClientDtos?.FirstOrDefault(c => c.ManufacturerId == manufacturerId)?.CountryCode;
         }
 
         public ObservableCollection<CheckClaimBo> CurrentClaimDtos
@@ -330,8 +332,12 @@ namespace TelteRix.Communication
         {
         }
 
+        /// <summary>
+        /// The manufacturers the ATS works with: those of its client accounts.
+        /// </summary>
         private void GetManufacturerIdsForAts()
         {
+            ManufacturerIdsForAts = new ObservableCollection<int>((ClientDtos ?? new ObservableCollection<ClientDto>()).Select(c => c.ManufacturerId).Distinct());
         }
 
         private void GetAgoraContext()

@@ -8,6 +8,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using Valtador.MaterialDesign.ManageFilter.Filter;
 using Valtador.MaterialDesign.ManageFilter.Helper;
+using Valtador.MaterialDesign.ManageFilter.ViewModel;
 
 namespace Valtador.MaterialDesign.ManageFilter.View
 {
@@ -19,6 +20,23 @@ namespace Valtador.MaterialDesign.ManageFilter.View
         public UserControlFilterView()
         {
             InitializeComponent();
+            ((FrameworkElement)Content).DataContextChanged += FilterViewModelChanged;
+        }
+
+        /// <summary>
+        /// The screen fills the filter's lists when its filter view model is shown, then searches at
+        /// once when it asked for it.
+        /// </summary>
+        private void FilterViewModelChanged(object sender, DependencyPropertyChangedEventArgs e)
+        {
+            if (e.NewValue is IUserControlFilterViewModel viewModel)
+            {
+                viewModel.InitializeFilter();
+                if (viewModel.CallSearchAfterInit)
+                {
+                    viewModel.SearchCommand.Execute(null);
+                }
+            }
         }
     }
 

@@ -542,9 +542,13 @@ namespace Valtador.MaterialDesign.ManageFilter.ViewModel
             base.Cleanup();
         }
 
+        /// <summary>
+        /// A new filter has empty lists, so the screen fills them again.
+        /// </summary>
         private void Resetfilter()
         {
             this.Filter = new T();
+            this.InitializeFilter();
         }
 
         private void OnRefreshFilter(object sender)
@@ -619,12 +623,13 @@ namespace Valtador.MaterialDesign.ManageFilter.ViewModel
             var stopWatch = StopWatchDebug.StartNew(this.GetType().FullName, nameof(InitializeFilter));
             try
             {
-                // Refresh is suspended while subscribers fill the filter. An exception in a
-                // handler skips ActivateRefresh.
+                // Refresh is suspended while subscribers fill the filter, then the panel reads the
+                // filled filter once. An exception in a handler skips ActivateRefresh.
                 this.Filter.DisableRefresh();
                 if (this.InitializeFilterEvent != null)
                     this.InitializeFilterEvent(this.Filter as T);
                 this.Filter.ActivateRefresh();
+                this.RaisePropertyChanged("Filter");
             }
             catch (Exception ex)
             {

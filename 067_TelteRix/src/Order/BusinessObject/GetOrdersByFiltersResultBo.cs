@@ -1,6 +1,8 @@
 using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Helper;
 using System;
+using System.Linq;
+using TelteRix.Cache;
 
 namespace TelteRix.Order.BusinessObject
 {
@@ -11,9 +13,9 @@ namespace TelteRix.Order.BusinessObject
     public class GetOrdersByFiltersResultBo : AbstractValidationObject
     {
         /// <summary>
-        /// Always returns null and has no setter, so bindings to it show nothing.
+        /// Label of the order's manufacturer, as the loaded manufacturers name it.
         /// </summary>
-        public string ManufacturerText => null;
+        public string ManufacturerText => ServiceLocators.Get<ICacheManager>().GetManufacturers()?.FirstOrDefault(m => m.ManufacturerId == ManufacturerId)?.Label;
 
         public string AtsCode
         {

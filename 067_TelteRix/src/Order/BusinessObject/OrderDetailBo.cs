@@ -147,8 +147,8 @@ namespace TelteRix.Order.BusinessObject
         {
             get
             {
-                // Always true whatever HaveBL or the tracking list hold.
-                return true;
+                // A delivery note or at least one tracked parcel gives the line its detail.
+                return HaveBL || OrderTrackingList?.Count > 0;
             }
         }
 
@@ -439,6 +439,7 @@ namespace TelteRix.Order.BusinessObject
 
         public OrderDetailBo()
         {
+            OrderTrackingList = new ObservableCollection<OrderDetailBo>();
         }
 
         private void RefreshManufacturer()
