@@ -1043,7 +1043,7 @@ namespace PluginOrder.ViewModel
             {
                 var actionResult = AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, ResourceOrder.ConfirmCancelOrderReturn,
                 ResourceOrder.CancelReturnOrderTitle, ZenraRa.Helpers.DialogBoxEnum.Type.YesNo, ZenraRa.Helpers.DialogBoxEnum.Image.Question);
-                if (actionResult == ZenraRa.Helpers.DialogBoxEnum.Result.Ok)
+                if (actionResult == ZenraRa.Helpers.DialogBoxEnum.Result.Yes)
                 {
                     var oder = new OrderStatusHistoryBo
                     {
