@@ -89,15 +89,13 @@ namespace PluginOrder.Business.Filter
 
         public void OpenItemWorkspace(object item)
         {
-            // Results from other searches are ignored; an order with no detail view still opens
-            // the loading window but adds no workspace.
+            // Results from other searches are ignored; the loading window is opened only for the
+            // order details, which close it once their lines are loaded.
             var model = item as TelteRix.Order.BusinessObject.GetOrdersByFiltersResultBo;
             WorkspaceViewModel workspaceViewModel = null;
 
             if (model != null)
             {
-                Messenger.Default.Send<OpenLoadingWindowMessage>(new OpenLoadingWindowMessage());
-
                 // CHeck if it's agora or Alvolix Order
                 if (AlvolixHelper.IsAlvolix(model.ManufacturerId, DorritixOrder.CurrentUser.Ats.CountryCode))
                 {
@@ -107,6 +105,7 @@ namespace PluginOrder.Business.Filter
                 }
                 else if (model.OrderId > 0)
                 {
+                    Messenger.Default.Send<OpenLoadingWindowMessage>(new OpenLoadingWindowMessage());
                     workspaceViewModel = new OrderDetailsViewModel(model.OrderId, model.ManufacturerId);
                 }
             }
