@@ -285,9 +285,12 @@ namespace Valtador.Client.Admin
             return ValtadorClientAppType.Admin;
         }
 
+        /// <summary>
+        /// The window is dimmed while a dialog that the plug-ins show over it is open (isActive).
+        /// </summary>
         public void SetOpacityMainWindow(bool isActive)
         {
-            Opacity = isActive ? 1 : 0.5;
+            Opacity = isActive ? 0.5 : 1;
         }
 
         public void SetEnableMainWindow(bool IsEnabel)
