@@ -338,13 +338,12 @@ namespace TelteRix.Communication
         {
         }
 
+        /// <summary>
+        /// The manufacturers the ATS works with: those of its client accounts.
+        /// </summary>
         private void GetManufacturerIdsForAts()
         {
-            // The manufacturers with which the ATS holds a client account.
-            if (ClientDtos != null)
-            {
-                ManufacturerIdsForAts = new ObservableCollection<int>(ClientDtos.Select(c => c.ManufacturerId).Distinct());
-            }
+            ManufacturerIdsForAts = new ObservableCollection<int>((ClientDtos ?? new ObservableCollection<ClientDto>()).Select(c => c.ManufacturerId).Distinct());
         }
 
         private void GetAgoraContext()
