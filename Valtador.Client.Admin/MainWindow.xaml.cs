@@ -147,14 +147,16 @@ namespace Valtador.Client.Admin
         }
 
         /// <summary>
-        /// A workspace whose AlwaysOpenInNewTab is false selects the open one of its type, and a replaceable
-        /// one takes its place; any other opens a new tab. A new workspace is initialized once, here.
+        /// A workspace whose AlwaysOpenInNewTab is false selects the open one of its type and model, and a
+        /// replaceable one takes its place; any other opens a new tab. A new workspace is initialized once, here.
         /// </summary>
         private void AddWorkspace(WorkspaceViewModel workspace)
         {
-            var open = workspace is IReplaceableWorkspace || !workspace.AlwaysOpenInNewTab ? Workspaces.FirstOrDefault(w => w.GetType() == workspace.GetType()) : null;
+            var open = workspace is IReplaceableWorkspace || !workspace.AlwaysOpenInNewTab ? Workspaces.FirstOrDefault(w => w.GetType() == workspace.GetType() && w.GetModelId() == workspace.GetModelId()) : null;
             if (open != null && !(workspace is IReplaceableWorkspace))
             {
+                // The open one is shown as it is: nothing loads, so no loading indicator waits.
+                BusyIndicator.IsBusy = false;
                 workspace.Cleanup();
                 WorkspaceTabs.SelectedItem = open;
                 return;

@@ -117,6 +117,14 @@ namespace PluginOrder.ViewModel
             set { orderId = value; RaisePropertyChanged(() => OrderId); }
         }
 
+        /// <summary>
+        /// An order's workspace is the one of its order.
+        /// </summary>
+        public override int GetModelId()
+        {
+            return OrderId;
+        }
+
         public void LoadUserCurrency(OrderBo orderBo)
         {
             // A null order or a null currency code both fall back to "EUR".

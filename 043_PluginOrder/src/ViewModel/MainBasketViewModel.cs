@@ -176,7 +176,7 @@ namespace PluginOrder.ViewModel
                     // Start : Issue ID 167 
                     var diagResult = AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, PluginOrder.Properties.ResourceOrder.CheckInvalidBeforeTransformToCommand, PluginOrder.Properties.ResourceOrder.Warning, DialogBoxEnum.Type.YesNo, DialogBoxEnum.Image.Warning);
                     // End : Issue ID 167 
-                    if (diagResult == DialogBoxEnum.Result.Ok)
+                    if (diagResult == DialogBoxEnum.Result.Yes)
                     {
                         dialogResult = true;
                         cancelCommand = true;
