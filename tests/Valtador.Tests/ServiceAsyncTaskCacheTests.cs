@@ -18,20 +18,6 @@ namespace Valtador.Tests
     [Collection("ServiceLocator")]
     public class ServiceAsyncTaskCacheTests
     {
-        /// <summary>
-        /// Hands the repositories the one client the test gives, as the shell's container does.
-        /// </summary>
-        private sealed class SingleServiceLocator : ServiceLocatorImplBase
-        {
-            private readonly object service;
-
-            public SingleServiceLocator(object service) { this.service = service; }
-
-            protected override object DoGetInstance(Type serviceType, string key) => service;
-
-            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) => new[] { service };
-        }
-
         private static AsyncCompletedResult<TResult> Run<TResult>(Func<TResult> action)
         {
             var completed = new TaskCompletionSource<AsyncCompletedResult<TResult>>();
@@ -112,7 +98,7 @@ namespace Valtador.Tests
 
         private static void UseReferentialService(LoopbackServer server)
         {
-            ServiceLocator.SetLocatorProvider(() => new SingleServiceLocator(RefitExtensions.For<IApiReferential>(server.BaseAddress)));
+            ServiceLocator.SetLocatorProvider(() => new TelteRixTests.SingleServiceLocator(RefitExtensions.For<IApiReferential>(server.BaseAddress)));
             Mapper.Reset();
             Mapper.Initialize(ReferentialMapper.Configure);
         }

@@ -28,7 +28,7 @@ namespace Valtador.Tests
         /// <summary>
         /// Hands the repositories the one client the test gives, as the shell's container does.
         /// </summary>
-        private sealed class SingleServiceLocator : ServiceLocatorImplBase
+        internal sealed class SingleServiceLocator : ServiceLocatorImplBase
         {
             private readonly object service;
 
