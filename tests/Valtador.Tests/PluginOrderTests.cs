@@ -37,7 +37,7 @@ namespace Valtador.Tests
             Assert.EndsWith(" (3)", filter.OrderStatusList[1].Label);
             Assert.Null(filter.OrderStatusSelected.Code);
 
-            filter.OrderTypeSelected = new OrderTypeItem { Code = "supplierorder" };
+            filter.OrderTypeSelected = new OrderTypeItem { Code = "supplierreturn" };
 
             Assert.Equal(new string[] { null, "ACCEPTEDRETURN" }, filter.OrderStatusList.Select(s => s.Code));
         }

@@ -1,4 +1,11 @@
+using PluginOrder.Helper;
 using PluginOrder.Properties;
+using System.Collections.ObjectModel;
+using System.Linq;
+using TelteRix.Order.BusinessObject;
+using TelteRix.Proxies;
+using TelteRix.Threading;
+using Dorritix.SmartClient.Framework.Threading;
 using Valtador.MaterialDesign.Business;
 using WelnoTix.Model;
 
@@ -10,6 +17,9 @@ namespace PluginOrder.ViewModel
     /// </summary>
     public class OrderAlvolixDetailsViewModel : AbstractOrderDetailsViewModel
     {
+        private OrderInquiryDetailsBo orderInquiryDetails;
+        private ObservableCollection<AlvolixMaterialItem> materials;
+
         public OrderAlvolixDetailsViewModel(string orderNbManufacturer, int manufacturerId, int orderId) : base(manufacturerId, orderId)
         {
             OrderNbManufacturer = orderNbManufacturer;
@@ -21,5 +31,47 @@ namespace PluginOrder.ViewModel
         }
 
         public string OrderNbManufacturer { get; private set; }
+
+        public OrderInquiryDetailsBo OrderInquiryDetails
+        {
+            get { return orderInquiryDetails; }
+            set { orderInquiryDetails = value; RaisePropertyChanged("OrderInquiryDetails"); }
+        }
+
+        public ObservableCollection<AlvolixMaterialItem> Materials
+        {
+            get { return materials; }
+            set { materials = value; RaisePropertyChanged("Materials"); }
+        }
+
+        /// <summary>
+        /// The order is asked of the manufacturer's exchange by its number (the sales document),
+        /// with the user's account for that manufacturer.
+        /// </summary>
+        public override void InitializeViewModel()
+        {
+            base.InitializeViewModel();
+            ServiceAsyncTask<ObservableCollection<OrderInquiryDetailsBo>>.StartNew(() =>
+            {
+                var parameters = OrderHelper.GetUserAccountParametersBo<OrderInquiryParametersBo>(ManufacturerId);
+                parameters.SalesDocumentNumber = OrderNbManufacturer;
+                return OrderRepository.GetOrderInquiryDetails(parameters);
+            }, GetOrderInquiryDetailsCompleted);
+        }
+
+        /// <summary>
+        /// Shows the first order answered and its material lines; a failed call, already logged,
+        /// leaves the screen empty.
+        /// </summary>
+        private void GetOrderInquiryDetailsCompleted(object sender, AsyncCompletedResult<ObservableCollection<OrderInquiryDetailsBo>> result)
+        {
+            OrderInquiryDetails = result.Error == null ? result.Result?.FirstOrDefault() : null;
+            if (OrderInquiryDetails?.Materials != null)
+            {
+                Materials = new ObservableCollection<AlvolixMaterialItem>(OrderInquiryDetails.Materials.SelectMany(AlvolixMaterialItem.CreateAlvolixMaterialItem));
+                NbItems = Materials.Sum(m => m.QuantityRequested);
+                TotalAmount = OrderHelper.GetDecimal(OrderInquiryDetails.CustomerNetPriceTotal);
+            }
+        }
     }
 }

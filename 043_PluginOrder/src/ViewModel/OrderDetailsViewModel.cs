@@ -516,6 +516,7 @@ namespace PluginOrder.ViewModel
         {
             yourTotalPrice = new decimal();
             dateOfTheDay = DateTime.Now.Date.ToShortDateString();
+            AlwaysOpenInNewTab = false;
             AddressInfoBoType = Valtador.MaterialDesign.Business.AddressInfoBoType.DeliveryAddressEDI;
             SelectedItems = new ObservableItemCollection<OrderDetailBo>();
             SelectedItems.ItemChanged += SelectedItems_ItemChanged;
@@ -562,7 +563,6 @@ namespace PluginOrder.ViewModel
 
         private void ConfigureTabControl()
         {
-            AlwaysOpenInNewTab = false;
             DisplayName = string.Format(ResourceOrder.OrderViewDisplayName, OrderId);
             DisplayImage = DisplayImageTab.View.ToString();
         }

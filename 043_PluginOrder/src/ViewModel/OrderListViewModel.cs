@@ -364,7 +364,7 @@ namespace PluginOrder.ViewModel
                 }
                 filter.SearchInAgoraOnlyList = new ObservableCollection<SearchInAgoraOnly>();
                 filter.SearchInAgoraOnlyList.Add(new SearchInAgoraOnly { Label = ResourceOrder.IncludeAlvolixResults });
-                filter.Manufacturers = new ObservableCollection<ManufacturerDto>(this.manufacturerDtos);
+                filter.Manufacturers = new ObservableCollection<ManufacturerDto>(this.manufacturerDtos ?? new List<ManufacturerDto>());
                 // ManufacturerId 99 is the id given to the "All" entry that ManufacturersLoaded
                 // inserts at the head of the list, so a first load selects "All". A filter
                 // restored with a manufacturer is re-pointed to the matching instance in the fresh
@@ -470,7 +470,6 @@ namespace PluginOrder.ViewModel
 
                 try
                 {
-                    if (OrdersResult != null) OrdersResult.Clear();
                     int i;
                     // A non-empty order id that is not an integer can match nothing. The search is
                     // skipped and an empty collection is published, so the screen shows the "no
@@ -584,6 +583,10 @@ namespace PluginOrder.ViewModel
                     ManufacturerId = 99,
                 };
                 this.manufacturerDtos.Insert(0, all);
+                // A panel filled before the manufacturers came holds none: it is filled again, and
+                // searches.
+                if ((this.UserControlFilterViewModel.Filter as OrderListFilter)?.Manufacturers?.Count == 0)
+                    this.UserControlFilterViewModel.InitializeFilter();
             }
         }
 

@@ -479,7 +479,7 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ObservableCollection<OrderInquiryDetailsBo> GetOrderInquiryDetails(OrderInquiryParametersBo orderInquiryParameters)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<OrderInquiryDetailsBo>>(ServiceInstance.OrderService.GetOrderInquiryDetails(Mapper.Map<OrderInquiryParametersDto>(orderInquiryParameters)));
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -182,9 +182,10 @@ namespace PluginOrder.Business.Filter
                             OrderStatus.TRANSMITTEDRETURN.ToString()
                         };
 
-                        // Compared case-insensitively with the OrderType.Order name; this branch
-                        // keeps the return statuses, every other code keeps the non-return ones.
-                        if (this.OrderTypeSelected.Code.ToUpperInvariant().Equals(OrderType.SupplierOrder.ToString().ToUpperInvariant()))
+                        // Compared case-insensitively with the OrderType.SupplierReturn name; this
+                        // branch keeps the return statuses, every other code keeps the non-return
+                        // ones, as the search counts exactly the return statuses as supplier returns.
+                        if (this.OrderTypeSelected.Code.ToUpperInvariant().Equals(OrderType.SupplierReturn.ToString().ToUpperInvariant()))
                         {
                             OrderStatusList = new ObservableCollection<OrderStatusItem>(this.AllOrderStatusList?.Where(r => r.Code != null && returnStatusCodes.Contains(r.Code)));
                         }

@@ -2,6 +2,7 @@ using TelteRix.Order.BusinessObject;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace TelteRix.Order.BusinessObject
 {
@@ -35,23 +36,22 @@ namespace TelteRix.Order.BusinessObject
         /// </summary>
         public static IEnumerable<AlvolixMaterialItem> CreateAlvolixMaterialItem(MaterialBo materialDto)
         {
-            // A null or zero confirmed quantity keeps the DTO error message; any other confirmed
-            // quantity replaces it with the stock shortage text plus the supply delay.
+            // Quantities that are no number count as 0; the estimated date and the status are those
+            // of the first schedule.
             yield return new AlvolixMaterialItem()
             {
-                Material = materialDto.MaterialReference,
-                MaterialDescription = materialDto.MaterialLabel,
-                QuantityRequested = materialDto.QuantityRequested ?? 0,
-                ConfirmedQuantity = materialDto.ConfirmedQuantity ?? 0,
-                ItemErrorText = (materialDto.ConfirmedQuantity == 0 || materialDto.ConfirmedQuantity == null) ?
-                materialDto.ErrorMessage : $"Rupture Stock Actrice {materialDto.StockActriceDelaySupply}",
-                EstimatedDate = materialDto.StockActriceExpectedDateSj,
-                StatusCode = materialDto.ItemStatus,
-                LineItemNumber = materialDto.ItemOrderNumber,
-                CustomerNetPrice = materialDto.PriceHt,
-                Grossprice = materialDto.PriceTtc,
-                Tax = materialDto.RateTvaValue,
-                SalesUnit = materialDto.LucUniteVente,
+                Material = materialDto.Material,
+                MaterialDescription = materialDto.MaterialDescription,
+                QuantityRequested = materialDto.QuantityRequestedInt ?? 0,
+                ConfirmedQuantity = materialDto.QuantityConfirmed ?? 0,
+                ItemErrorText = materialDto.ItemErrorText,
+                EstimatedDate = materialDto.MaterialSchedules?.FirstOrDefault()?.EstimatedDate,
+                StatusCode = materialDto.MaterialSchedules?.FirstOrDefault()?.StatusCode,
+                LineItemNumber = materialDto.LineItemNumber,
+                CustomerNetPrice = materialDto.CustomerNetPrice,
+                Grossprice = materialDto.Grossprice,
+                Tax = materialDto.Tax,
+                SalesUnit = materialDto.SalesUnit,
                 MaterialSchedules = materialDto.MaterialSchedules
             };
         }
@@ -65,8 +65,8 @@ namespace TelteRix.Order.BusinessObject
         public string DisplayItemInfoSecondLine => $"UC : {SalesUnit} ML : 1";
 
         /// <summary>
-        /// Only the first schedule is shown; with a null or empty list every value is rendered as
-        /// "--".
+        /// Only the first schedule is shown; with a null or empty list its confirmed quantity is
+        /// rendered as "--".
         /// </summary>
         public string DisplayItemInfoThirdLine
         {
@@ -74,11 +74,11 @@ namespace TelteRix.Order.BusinessObject
             {
                 if (MaterialSchedules != null && MaterialSchedules.Count > 0)
                 {
-                    return $"Dispo : {MaterialSchedules[0].AvailableQuantity} QC : {MaterialSchedules[0].Quantity} LL : {MaterialSchedules[0].DeliveryQuantity}";
+                    return $"QC : {MaterialSchedules[0].ConfirmedQuantity}";
                 }
                 else
                 {
-                    return $"Dispo : -- QC : -- LL : --";
+                    return $"QC : --";
                 }
             }
         }

@@ -73,6 +73,8 @@ namespace TelteRix.Order.BusinessObject
             cfg.CreateMap<MaterialScheduleDto, MaterialScheduleBo>().ReverseMap();
             cfg.CreateMap<OrderQuotationDto, OrderQuotationBo>().ReverseMap();
             cfg.CreateMap<OrderPlacementDto, OrderPlacementBo>().ReverseMap();
+            cfg.CreateMap<OrderInquiryParametersDto, OrderInquiryParametersBo>().ReverseMap();
+            cfg.CreateMap<OrderInquiryDetailsDto, OrderInquiryDetailsBo>().ReverseMap();
 
             // Orders
             cfg.CreateMap<OrderDto, OrderBo>().ReverseMap();

@@ -84,12 +84,16 @@ namespace ZenraRa.Presentation.Wpf.UserControls
 
 		/// <summary>
 		/// A message box over the owner (the given one, else the manager's), with the title as its caption
-		/// and the image of its type.
+		/// and the image of its type. It is shown on the owner's thread, as callers may show it from a worker.
 		/// </summary>
 		public void Show(Messages.NotificationBoxManager.BoxType boxType, string title, string message, System.Windows.Window owner = null)
 		{
 			var image = boxType == BoxType.Error ? MessageBoxImage.Error : boxType == BoxType.Warning ? MessageBoxImage.Warning : boxType == BoxType.Information ? MessageBoxImage.Information : MessageBoxImage.None;
-			MessageBox.Show(owner ?? this.Owner, message, title, MessageBoxButton.OK, image);
+			var boxOwner = owner ?? this.Owner;
+			if (boxOwner != null)
+				boxOwner.Dispatcher.Invoke(() => MessageBox.Show(boxOwner, message, title, MessageBoxButton.OK, image));
+			else
+				MessageBox.Show(message, title, MessageBoxButton.OK, image);
 		}
 		#endregion
 
