@@ -1,3 +1,4 @@
+using GalaSoft.MvvmLight.Messaging;
 using PluginOrder.Properties;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using TelteRix.Order.BusinessObject;
@@ -100,7 +101,11 @@ namespace PluginOrder.ViewModel
             detail.Label = part.Label;
             detail.ItemType = part.ItemType;
             detail.ManufacturerId = part.ManufacturerId;
+            detail.MinQuantity = part.MinQuantity ?? 0;
+            detail.MaxQuantity = part.MaxQuantity ?? 0;
+            detail.PackingQuantity = part.PackingQuantity ?? 0;
             OrderRepository.BasketDetailInsert(DorritixOrder.AgoraContext, new ObservableCollection<BasketResultDetailBo> { detail }, DorritixOrder.AtsCode, null);
+            Messenger.Default.Send(new MainBasketCallRefreshAction());
 
             basketItem.ErrorMessage = null;
             basketItem.IsNewLine = false;

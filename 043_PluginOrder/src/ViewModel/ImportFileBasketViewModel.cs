@@ -566,7 +566,7 @@ namespace PluginOrder.ViewModel
                                         basketResultDetailBo.Quantity = irDTO.Quantity;
                                         basketResultDetailBo.LineNumber = irDTO.LineNumber;
                                         basketResultDetailBo.OrderNumber = irDTO.OrderNumber;
-                                        basketResultDetailBo.DeliveryCode = irDTO.DeliveryCode;
+                                        basketResultDetailBo.DeliveryCode = irDTO.SelectedDeliveryCode != null ? irDTO.SelectedDeliveryCode.DeliveryCode : irDTO.DeliveryCode;
                                         basketResultDetailBo.InterventionId = irDTO.InterventionId;
                                         BasketItemRowViewModel basketItemRowViewModel = new BasketItemRowViewModel(basketResultDetailBo)
                                         {

@@ -359,13 +359,11 @@ namespace PluginOrder.ViewModel
                 if (transformToOrderDialogEDIViewModel != null)
                 {
                     transformToOrderDialogEDIViewModel.Cleanup();
-                    transformToOrderDialogEDIViewModel.Cleanup();
                     transformToOrderDialogEDIViewModel = null;
                 }
 
                 if (transformToOrderDialogTradeXmlViewModel != null)
                 {
-                    transformToOrderDialogTradeXmlViewModel.Cleanup();
                     transformToOrderDialogTradeXmlViewModel.Cleanup();
                     transformToOrderDialogTradeXmlViewModel = null;
                 }
@@ -396,7 +394,6 @@ namespace PluginOrder.ViewModel
                     this.OnUserRefreshCommand();
                 }
 
-                transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel = null;
             }
@@ -875,13 +872,11 @@ namespace PluginOrder.ViewModel
             if (transformToOrderDialogEDIViewModel != null)
             {
                 transformToOrderDialogEDIViewModel.Cleanup();
-                transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel = null;
             }
 
             if (transformToOrderDialogTradeXmlViewModel != null)
             {
-                transformToOrderDialogTradeXmlViewModel.Cleanup();
                 transformToOrderDialogTradeXmlViewModel.Cleanup();
                 transformToOrderDialogTradeXmlViewModel = null;
             }
@@ -970,9 +965,9 @@ namespace PluginOrder.ViewModel
 
         private void GetAtsBasketDetailsCompleted(object sender, AsyncCompletedResult<ObservableCollection<BasketResultDetailBo>> result)
         {
-            // An empty but successful result leaves the current lines, counters and progress bar
-            // as they were; only a non-empty result rebuilds the list.
-            if (result.Error == null && result.Result.Any())
+            // A successful result rebuilds the list, an empty one included, so the lines shown are
+            // always those of the selected manufacturer's basket.
+            if (result.Error == null)
             {
                 BasketDetailResult = new ObservableItemCollection<BasketResultDetailBo>();
 
@@ -1001,10 +996,12 @@ namespace PluginOrder.ViewModel
 
                 ObservableItemCollection<BasketResultDetailBo> basketList = new ObservableItemCollection<BasketResultDetailBo>();
 
+                // Each line keeps what the service sent and takes its delivery code from the
+                // manufacturer's list (a line without one gets the "<None>" entry).
                 result.Result.ForEach(e =>
                 {
-                    BasketResultDetailBo wobDetailBo = new BasketResultDetailBo(e, DeliveryCodesForCurrentManufacturer);
-                    basketList.Add(wobDetailBo);
+                    e.SelectedDeliveryCode = DeliveryCodesForCurrentManufacturer?.FirstOrDefault(c => c.DeliveryCode == e.DeliveryCode);
+                    basketList.Add(e);
                 });
 
                 // Lines are added on the UI thread because the grid is bound to this collection.
@@ -1190,6 +1187,11 @@ namespace PluginOrder.ViewModel
 
         private void UpdateInformationIHM(MainBasketQuantityUpdatedMessage mainBasketQuantityUpdatedMessage = null)
         {
+            // A message about a line that this basket does not show (one being loaded, or one of
+            // another screen) changes nothing here.
+            if (mainBasketQuantityUpdatedMessage != null && (BasketDetailResult == null || !BasketDetailResult.Contains(mainBasketQuantityUpdatedMessage.BasketResultDetailBo)))
+                return;
+
             // An error-only message refreshes just the error flag and label and leaves the
             // counters and totals alone.
             if (mainBasketQuantityUpdatedMessage != null && BasketDetailResult != null && mainBasketQuantityUpdatedMessage.UpdateErrorOnly)
@@ -1650,12 +1652,13 @@ namespace PluginOrder.ViewModel
             ChangeDeliveryAccountViewModel viewModel = sender as ChangeDeliveryAccountViewModel;
 
             // All selected lines get the chosen code, looked up by id in the current
-            // manufacturer's list. Closing without a choice changes nothing.
+            // manufacturer's list, and are saved. Closing without a choice changes nothing.
             if (viewModel.SelectedDeliveryCode != null)
             {
                 foreach (BasketResultDetailBo basketResultDetailBo in SelectedItems)
                 {
                     basketResultDetailBo.SelectedDeliveryCode = DeliveryCodesForCurrentManufacturer.FirstOrDefault(c => c.DeliveryCodeId == viewModel.SelectedDeliveryCode.DeliveryCodeId);
+                    UpdateBasketDetailAsync(basketResultDetailBo);
                 }
             }
 
@@ -1762,7 +1765,6 @@ namespace PluginOrder.ViewModel
             if (ImportCSVFileBasketViewModel != null)
             {
                 importCSVFileBasketViewModel.InsertBasketItems -= new ImportCSVFileBasketViewModel<AbstractImportCSVFile>.InsertUpdateItemPricesHandler<AbstractImportCSVFile>(InsertBasketItemsHandler);
-                importCSVFileBasketViewModel.Cleanup();
                 importCSVFileBasketViewModel.Cleanup();
                 importCSVFileBasketViewModel = null;
             }
@@ -2029,13 +2031,11 @@ namespace PluginOrder.ViewModel
             if (transformToOrderDialogEDIViewModel != null)
             {
                 transformToOrderDialogEDIViewModel.Cleanup();
-                transformToOrderDialogEDIViewModel.Cleanup();
                 transformToOrderDialogEDIViewModel = null;
             }
 
             if (transformToOrderDialogTradeXmlViewModel != null)
             {
-                transformToOrderDialogTradeXmlViewModel.Cleanup();
                 transformToOrderDialogTradeXmlViewModel.Cleanup();
                 transformToOrderDialogTradeXmlViewModel = null;
             }
@@ -2069,7 +2069,6 @@ namespace PluginOrder.ViewModel
                 DeleteItems(false);
             }
 
-            transformToOrderDialogTradeXmlViewModel.Cleanup();
             transformToOrderDialogTradeXmlViewModel.Cleanup();
             transformToOrderDialogTradeXmlViewModel = null;
         }

@@ -854,7 +854,6 @@ namespace PluginOrder.ViewModel
             {
                 this.importCSVFileBasketViewModel.InsertBasketItems -= this.InsertBasketItemsHandler;
                 this.importCSVFileBasketViewModel.Cleanup();
-                this.importCSVFileBasketViewModel.Cleanup();
                 this.importCSVFileBasketViewModel = null;
             }
         }

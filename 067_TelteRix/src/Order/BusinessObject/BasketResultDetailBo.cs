@@ -13,6 +13,9 @@ using System.Linq;
 using System.Text;
 using System.Windows.Input;
 using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.Messaging;
+using TelteRix.Order.BusinessObject.Messages;
+using TelteRix.Validation.Client;
 using ManufacturerIds = TelteRix.HelperEnumeration.Order.BuyProcessHelperEnum.ManufacturerId;
 using PartStatusCodes = TelteRix.HelperEnumeration.Order.BuyProcessHelperEnum.PartStatusCode;
 
@@ -311,7 +314,7 @@ namespace TelteRix.Order.BusinessObject
         /// <summary>
         /// Si le texte dans le champ quantité ou de livraison a changé.
         /// </summary>
-        public bool IsSomeTextChanged { get; private set; } = true;
+        public bool IsSomeTextChanged { get; private set; }
 
         /// <summary>
         /// A new RelayCommand is created on every read, so bindings never share one command
@@ -324,7 +327,9 @@ namespace TelteRix.Order.BusinessObject
 
         /// <summary>
         /// Every change re-chooses YourPrice from the delivery code and refreshes the displayed
-        /// subtotal. Nothing here checks MinQuantity, MaxQuantity or PackingQuantity.
+        /// subtotal; a new value is announced with the old and new quantity, so that the basket
+        /// showing the line recounts and saves it. Nothing here checks MinQuantity, MaxQuantity or
+        /// PackingQuantity.
         /// </summary>
         public int Quantity
         {
@@ -334,9 +339,12 @@ namespace TelteRix.Order.BusinessObject
             }
             set
             {
+                int oldQuantity = quantity;
                 quantity = value;
                 SetPriceByManufacturer(SelectedDeliveryCode, ItemPricesDto);
                 UpdateSubTotalYourPriceCalculeted();
+                if (oldQuantity != value)
+                    Messenger.Default.Send(new MainBasketQuantityUpdatedMessage(this, false, oldQuantity, value));
             }
         }
 
@@ -539,6 +547,7 @@ namespace TelteRix.Order.BusinessObject
             set
             {
                 selectedDeliveryCode = value;
+                OnPropertyChanged("SelectedDeliveryCode");
             }
         }
 
@@ -556,7 +565,8 @@ namespace TelteRix.Order.BusinessObject
         private InfoErrorsDto infoErrorsManager;
 
         /// <summary>
-        /// The server's answer to the last validation.
+        /// The errors of the last validation: the client rules' errors, created by the first check,
+        /// and the server's status code.
         /// </summary>
         public InfoErrorsDto InfoErrors { get; set; }
 
@@ -745,8 +755,14 @@ namespace TelteRix.Order.BusinessObject
         /// <returns></returns>
         public bool IsValid()
         {
-            // A missing InfoErrors counts as invalid.
-            return InfoErrors?.StatusCode == 0;
+            // The quantity is checked against the part's minimum, maximum and packing quantity;
+            // the line is valid when it passes and the server reported no error.
+            InfoErrorsDto errors = InfoErrors;
+            bool isQuantityValid = ClientValidation.Validate(ref errors, this, "Quantity",
+                new List<ClientValidationType> { ClientValidationType.AgoraOrderMinQuantity, ClientValidationType.AgoraOrderMaxQuantity, ClientValidationType.AgoraOrderPackingQuantity },
+                new List<object> { MinQuantity, MaxQuantity, PackingQuantity });
+            InfoErrors = errors;
+            return isQuantityValid && InfoErrors.StatusCode == 0;
         }
 
 

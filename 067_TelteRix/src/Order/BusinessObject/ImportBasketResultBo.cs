@@ -13,10 +13,20 @@ namespace TelteRix.Order.BusinessObject
     /// </summary>
     public class ImportBasketResultBo : AbstractValidationObject
     {
+        private Visibility errorMessageVisibility;
+        private string errorMessage;
 
-        public Visibility ErrorMessageVisibility { get; set; }
+        public Visibility ErrorMessageVisibility
+        {
+            get { return errorMessageVisibility; }
+            set { SetProperty(ref errorMessageVisibility, value); }
+        }
 
-        public string ErrorMessage { get; set; }
+        public string ErrorMessage
+        {
+            get { return errorMessage; }
+            set { SetProperty(ref errorMessage, value); }
+        }
 
         public int Index { get; set; }
 

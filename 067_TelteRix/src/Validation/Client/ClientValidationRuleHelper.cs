@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Resources;
 using TelteRix.Validation.Client.Rules;
 using TelteRix.Validation.Helper;
+using TelteRix.Validation.Resources;
 using TelteRix.Common.BusinessObject;
 
 namespace TelteRix.Validation.Client
@@ -60,13 +61,19 @@ namespace TelteRix.Validation.Client
         }
 
         /// <summary>
-        ///     Get the debug error message
+        ///     Get the error message: the quantity rules' messages, else the debug error message
         /// </summary>
         /// <param name="validationTypeCode">Value of <see cref="ClientValidationType"/>.to determione the rule</param>
-        /// <returns>error message under the format : message missing for {0}</returns>
+        /// <returns>the rule's message, or a message under the format : message missing for {0}</returns>
         public static string GetErrorMessage(ClientValidationType validationTypeCode)
         {
-            return string.Format("message missing for {0}", validationTypeCode);
+            switch (validationTypeCode)
+            {
+                case ClientValidationType.AgoraOrderPackingQuantity: return TelteRixValidationResources.AgoraOrderPackingQuantityMessage;
+                case ClientValidationType.AgoraOrderMinQuantity: return TelteRixValidationResources.AgoraOrderMinQuantityMessage;
+                case ClientValidationType.AgoraOrderMaxQuantity: return TelteRixValidationResources.AgoraOrderMaxQuantityMessage;
+                default: return string.Format("message missing for {0}", validationTypeCode);
+            }
         }
 
         /// <summary>
