@@ -71,8 +71,9 @@ namespace PluginOrder.ViewModel
 
         /// <summary>
         /// Looks the typed code up for the chosen manufacturer. A part found is written into the basket
-        /// with the typed quantity, its line stops being a new line and an empty line follows; a code
-        /// that gives no part leaves the line as it is, with the error shown.
+        /// with the typed quantity and the part's quantity limits, the basket is refreshed, its line
+        /// stops being a new line and an empty line follows; a code that gives no part leaves the line
+        /// as it is, with the error shown.
         /// </summary>
         public void ActionAddPartCommand(BasketItemRowViewModel basketItem)
         {
