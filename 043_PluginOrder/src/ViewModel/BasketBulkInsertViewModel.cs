@@ -1,3 +1,4 @@
+using GalaSoft.MvvmLight.Messaging;
 using PluginOrder.Properties;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using TelteRix.Order.BusinessObject;
@@ -70,8 +71,9 @@ namespace PluginOrder.ViewModel
 
         /// <summary>
         /// Looks the typed code up for the chosen manufacturer. A part found is written into the basket
-        /// with the typed quantity, its line stops being a new line and an empty line follows; a code
-        /// that gives no part leaves the line as it is, with the error shown.
+        /// with the typed quantity and the part's quantity limits, the basket is refreshed, its line
+        /// stops being a new line and an empty line follows; a code that gives no part leaves the line
+        /// as it is, with the error shown.
         /// </summary>
         public void ActionAddPartCommand(BasketItemRowViewModel basketItem)
         {
@@ -100,7 +102,11 @@ namespace PluginOrder.ViewModel
             detail.Label = part.Label;
             detail.ItemType = part.ItemType;
             detail.ManufacturerId = part.ManufacturerId;
+            detail.MinQuantity = part.MinQuantity ?? 0;
+            detail.MaxQuantity = part.MaxQuantity ?? 0;
+            detail.PackingQuantity = part.PackingQuantity ?? 0;
             OrderRepository.BasketDetailInsert(DorritixOrder.AgoraContext, new ObservableCollection<BasketResultDetailBo> { detail }, DorritixOrder.AtsCode, null);
+            Messenger.Default.Send(new MainBasketCallRefreshAction());
 
             basketItem.ErrorMessage = null;
             basketItem.IsNewLine = false;

@@ -857,7 +857,6 @@ namespace PluginOrder.ViewModel
             {
                 this.importCSVFileBasketViewModel.InsertBasketItems -= this.InsertBasketItemsHandler;
                 this.importCSVFileBasketViewModel.Cleanup();
-                this.importCSVFileBasketViewModel.Cleanup();
                 this.importCSVFileBasketViewModel = null;
             }
         }
