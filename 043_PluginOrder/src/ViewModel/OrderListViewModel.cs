@@ -1,6 +1,6 @@
 namespace PluginOrder.ViewModel
 {
-    using GalaSoft.MvvmLight.Command;
+    using GalaSoft.MvvmLight.CommandWpf;
     using GalaSoft.MvvmLight.Messaging;
     using PluginOrder.Business.Filter;
     using PluginOrder.ImportCSVFile;

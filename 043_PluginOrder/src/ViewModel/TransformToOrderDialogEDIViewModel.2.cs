@@ -1,4 +1,4 @@
-using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.CommandWpf;
 using PluginOrder.Printing;
 using PluginOrder.Printing.PrinterInfo;
 using PluginOrder.Properties;
@@ -379,12 +379,11 @@ namespace PluginOrder.ViewModel
             lockTransformToOrderAction = new object();
             rulesLocker = new object();
 
-            // The view is created before the properties below are set, so each later property
-            // change notifies the bound view.
+            // The view takes this as its DataContext once the properties below are set, as the
+            // place-order condition reads AddressInfoViewModel and the manufacturer settings.
             view = new View.TransformToOrderEDIDialogView
             {
-                Owner = parameters.owner,
-                DataContext = this
+                Owner = parameters.owner
             };
 
             MultiTransformInfo = ResourceOrder.FillOrderWithSameinformations;
@@ -412,7 +411,7 @@ namespace PluginOrder.ViewModel
 
             // The first basket in the dictionary is processed first. This throws when
             // basketDetailResultBos is null or empty, even though the loop above tolerates null.
-            selectedBasketToOrder = parameters.basketDetailResultBos.FirstOrDefault().Value;
+            SelectedBasketToOrder = parameters.basketDetailResultBos.FirstOrDefault().Value;
 
             SaveInformationEnable = true;
             PillReview = new PillViewModel
@@ -491,7 +490,7 @@ namespace PluginOrder.ViewModel
             }
 
             ManufacturerId = parameters.selectedManufacturerDto.ManufacturerId.Value;
-            manufacturer = parameters.selectedManufacturerDto;
+            Manufacturer = parameters.selectedManufacturerDto;
             this.IsOrderClientNumberRequired = manufacturer.ManufacturerSettingDto.OrderClientNumberRequired;
             this.IsDeliveryModeVisibleForOrder = manufacturer.ManufacturerSettingDto.IsDeliveryModeEnabledForOrder;
             this.IsOrderClientNumberUnique = manufacturer.ManufacturerSettingDto.IsOrderClientNumberUnique;
@@ -577,6 +576,7 @@ namespace PluginOrder.ViewModel
             SetTransformToOrderButtonVisibility();
 
             LoadRules();
+            view.DataContext = this;
 
             // Manufacturers 37 and 38 always go through a manufacturer quotation, and 33 does
             // unless the caller asked for an order without quote. The quotation runs on a

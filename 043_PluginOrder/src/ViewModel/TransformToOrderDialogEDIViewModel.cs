@@ -19,7 +19,7 @@ using TelteRix.Common.BusinessObject;
 using TelteRix.Order.BusinessObject;
 using TelteRix.Communication;
 using TelteRix.Validation.Helper;
-using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.CommandWpf;
 
 using OrderBo = TelteRix.Order.BusinessObject.OrderBo;
 
@@ -86,7 +86,15 @@ public partial class TransformToOrderDialogEDIViewModel : WorkspaceViewModel, ID
     /// </summary>
     private List<ManufacturerCountrySettingsBo> manufacturerCountrySettings;
 
-    public AddressInfoViewModel AddressInfoViewModel { get; set; }
+    private AddressInfoViewModel addressInfoViewModel;
+
+    public AddressInfoViewModel AddressInfoViewModel {
+        get { return addressInfoViewModel; }
+        set {
+            addressInfoViewModel = value;
+            RaisePropertyChanged("AddressInfoViewModel");
+        }
+    }
 
     private string userCountryCode;
 

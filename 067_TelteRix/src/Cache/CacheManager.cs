@@ -205,6 +205,7 @@ namespace TelteRix.Cache
             GetCountriesAsync();
             GetManufacturersAndWholesalersAsync();
             GetDeliveryCodesAllManufacturersAsync();
+            GetDataForCheckingEventValidator();
         }
 
         /// <summary>
@@ -612,8 +613,14 @@ namespace TelteRix.Cache
             return _dataToCheckingEventValidatorCollection;
         }
 
-        public void GetDataForCheckingEventValidator()
+        /// <summary>
+        /// The validators that the user's events check, asked once like the countries.
+        /// </summary>
+        public async void GetDataForCheckingEventValidator()
         {
+            if (_dataToCheckingEventValidatorCollection == null)
+                _dataToCheckingEventValidatorCollection = await ReferentialRepository.GetDataForCheckingEventValidator(_userInformation.UserCode);
+            ListDataForCheckingEventValidatorLoaded?.Invoke(this, new DataForCheckingEventValidatorEventArgs { DataForCheckingEventValidator = _dataToCheckingEventValidatorCollection });
         }
         #endregion DataForCheckingEventValidator
 

@@ -126,7 +126,7 @@ namespace TelteRix.Proxies
 
         public static async Task<ObservableCollection<DataToCheckingEventValidatorBo>> GetDataForCheckingEventValidator(string UserCode)
         {
-            return null;
+            return Mapper.Map<ObservableCollection<DataToCheckingEventValidatorBo>>(await ServiceInstance.ReferentialService.GetDataForCheckingEventValidator(UserCode).ConfigureAwait(false));
         }
 
         public static async Task<ObservableCollection<DefectCodesLocalisationBo>> GetDefectCodesLocalisation(int manufacturerId, int lngid)

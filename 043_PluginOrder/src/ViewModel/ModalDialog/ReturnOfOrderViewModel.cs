@@ -1,7 +1,7 @@
 namespace PluginOrder.ViewModel.ModalDialog
 {
     using GalaSoft.MvvmLight;
-    using GalaSoft.MvvmLight.Command;
+    using GalaSoft.MvvmLight.CommandWpf;
     using CommonServiceLocator;
     using PluginAfterSales.Business.Helper;
     using WelnoTix.Presentation.Wpf.ViewModel;

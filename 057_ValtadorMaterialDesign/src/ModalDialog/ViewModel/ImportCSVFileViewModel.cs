@@ -1,6 +1,6 @@
 using CsvHelper;
 using GalaSoft.MvvmLight;
-using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.CommandWpf;
 using Valtador.MaterialDesign.Componants;
 using Valtador.MaterialDesign.Componants.Cards;
 using Valtador.MaterialDesign.Componants.Dialog;

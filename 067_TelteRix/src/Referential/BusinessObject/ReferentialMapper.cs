@@ -24,6 +24,7 @@ namespace TelteRix.Referential.BusinessObject
                 .ForMember(b => b.AllSettings, o => o.MapFrom(d => d));
             cfg.CreateMap<ApiDto.CountryDto, CountryBo>();
             cfg.CreateMap<ApiDto.ResellerBrandDto, ResellerBrandBo>();
+            cfg.CreateMap<ApiDto.Validation.DataToCheckingEventValidatorDto, DataToCheckingEventValidatorBo>();
         }
     }
 }
