@@ -3,7 +3,7 @@ using ZenraRa.Printing.Pdf.PrinterInfo;
 namespace PluginOrder.Printing.PrinterInfo
 {
     /// <summary>
-    /// Flat model passed to the order list template; dates and amounts are already-formatted
+    /// Flat model of one order passed to the orders template; dates and amounts are already-formatted
     /// strings, so the template does no formatting of its own.
     /// </summary>
     public class OrderPrinterInfo
