@@ -90,14 +90,14 @@ namespace Valtador.Client.Admin
             RegisterApi<IApiSupport>(backEndAddress, "Support");
             RegisterApi<IApiTranslation>(backEndAddress, "Translation");
 
-            SimpleIoc.Default.Register<IInterventionService>(() => new ProxyIntervention(new BasicHttpBinding(), Endpoint(backEndAddress, "Intervention")));
-            SimpleIoc.Default.Register<IWarrantyService>(() => new ProxyWarranty(new BasicHttpBinding(), Endpoint(backEndAddress, "Warranty")));
-            SimpleIoc.Default.Register<IOrderService>(() => new ProxyOrder(new BasicHttpBinding(), Endpoint(backEndAddress, "Order")));
-            SimpleIoc.Default.Register<IManufacturerOrchestratorService>(() => new ProxyManufacturerOrchestrator(new BasicHttpBinding(), Endpoint(backEndAddress, "ManufacturerOrchestrator")));
-            SimpleIoc.Default.Register<Agora.Mandate.Contracts.IValtadorMandateService>(() => new ProxyMandate(new BasicHttpBinding(), Endpoint(backEndAddress, "Mandate")));
-            SimpleIoc.Default.Register<Valtador.Server.Printing.Contracts.IPrintingService>(() => new ProxyPrinting(new BasicHttpBinding(), Endpoint(backEndAddress, "Printing")));
-            SimpleIoc.Default.Register<Valtador.Server.ZASR.Contracts.IZASRService>(() => new ProxyZASR(new BasicHttpBinding(), Endpoint(backEndAddress, "ZASR")));
-            SimpleIoc.Default.Register<IPublicOrchestratorService>(() => new ProxyPublicOrchestrator(new BasicHttpBinding(), Endpoint(backEndAddress, "PublicOrchestrator")));
+            SimpleIoc.Default.Register<IInterventionService>(() => new ProxyIntervention(Binding(), Endpoint(backEndAddress, "Intervention")));
+            SimpleIoc.Default.Register<IWarrantyService>(() => new ProxyWarranty(Binding(), Endpoint(backEndAddress, "Warranty")));
+            SimpleIoc.Default.Register<IOrderService>(() => new ProxyOrder(Binding(), Endpoint(backEndAddress, "Order")));
+            SimpleIoc.Default.Register<IManufacturerOrchestratorService>(() => new ProxyManufacturerOrchestrator(Binding(), Endpoint(backEndAddress, "ManufacturerOrchestrator")));
+            SimpleIoc.Default.Register<Agora.Mandate.Contracts.IValtadorMandateService>(() => new ProxyMandate(Binding(), Endpoint(backEndAddress, "Mandate")));
+            SimpleIoc.Default.Register<Valtador.Server.Printing.Contracts.IPrintingService>(() => new ProxyPrinting(Binding(), Endpoint(backEndAddress, "Printing")));
+            SimpleIoc.Default.Register<Valtador.Server.ZASR.Contracts.IZASRService>(() => new ProxyZASR(Binding(), Endpoint(backEndAddress, "ZASR")));
+            SimpleIoc.Default.Register<IPublicOrchestratorService>(() => new ProxyPublicOrchestrator(Binding(), Endpoint(backEndAddress, "PublicOrchestrator")));
         }
 
         /// <summary>
@@ -151,6 +151,15 @@ namespace Valtador.Client.Admin
         private static void RegisterApi<T>(string backEndAddress, string serviceName) where T : class
         {
             SimpleIoc.Default.Register<T>(() => RefitExtensions.For<T>(new Uri(new Uri(backEndAddress), serviceName).ToString()));
+        }
+
+        /// <summary>
+        /// The binding of the WCF clients: a search of up to ADMIN_NBMAX_RESULT returns, a history of many versions
+        /// or an order list is far larger than the default 64 KB message and reader quotas.
+        /// </summary>
+        private static BasicHttpBinding Binding()
+        {
+            return new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max };
         }
 
         private static EndpointAddress Endpoint(string backEndAddress, string serviceName)

@@ -1,0 +1,43 @@
+using System.Linq;
+using System.ServiceModel;
+using System.Text;
+using CommonServiceLocator;
+using TelteRix.Proxies;
+using TelteRix.ZASR.BusinessObject;
+using Valtador.Client.Admin;
+using Valtador.Server.ZASR.Contracts;
+using Xunit;
+
+namespace Valtador.Tests
+{
+    /// <summary>
+    /// The ZASR history and reseller brands as the screens compute them, and a large ZASR answer through the shell's binding.
+    /// </summary>
+    [Collection("ServiceLocator")]
+    public class ZasrHistoryTests
+    {
+        [Fact]
+        public void Search_AnswerFarAboveTheDefaultMessageSize_ComesThroughTheShellsBinding()
+        {
+            var rows = new StringBuilder();
+            for (int i = 1; i <= 300; i++)
+                rows.Append($"<a:AfterSalesReturnSummaryDto><a:AsrId>{i}</a:AsrId><a:CommercialRef>{(i == 300 ? new string('R', 20000) : new string('R', 400))}</a:CommercialRef></a:AfterSalesReturnSummaryDto>");
+            var answer = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><GetAfterSalesReturnsByFilterResponse xmlns=\"http://tempuri.org/\">" +
+                "<GetAfterSalesReturnsByFilterResult xmlns:a=\"http://schemas.datacontract.org/2004/07/Valtador.Server.ZASR.Contracts.Dtos\">" + rows +
+                "</GetAfterSalesReturnsByFilterResult></GetAfterSalesReturnsByFilterResponse></s:Body></s:Envelope>";
+            using (var server = new LoopbackServer(answer, "text/xml; charset=utf-8"))
+            {
+                Shell.RegisterServices(server.BaseAddress);
+
+                var returns = ZASRRepository.GetAfterSalesReturnsByFilter(new ZASRFiltersBo { UserCode = "U1" });
+
+                // Mono reads past the limits; .NET holds the answer to those of the binding.
+                var binding = (BasicHttpBinding)((ProxyZASR)ServiceLocator.Current.GetInstance<IZASRService>()).Endpoint.Binding;
+                Assert.True(binding.MaxReceivedMessageSize > answer.Length && binding.MaxBufferSize > answer.Length);
+                Assert.True(binding.ReaderQuotas.MaxStringContentLength > 20000);
+                Assert.Equal(300, returns.Count);
+                Assert.Equal(20000, returns.Last().CommercialRef.Length);
+            }
+        }
+    }
+}
