@@ -34,9 +34,10 @@ namespace PluginZASRValtaDor
         {
             string keyCache = @"ZASR_ResellerBrands";
 
+            // Each caller gets its own copy, to which the screens add their placeholder brands.
             if (MemoryCache.Default.Contains(keyCache))
             {
-                return (ObservableCollection<ResellerBrandBo>)MemoryCache.Default.Get(keyCache);
+                return new ObservableCollection<ResellerBrandBo>((ObservableCollection<ResellerBrandBo>)MemoryCache.Default.Get(keyCache));
             }
 
             // Blocks until the repository call completes; the first caller after expiry pays the
@@ -47,7 +48,7 @@ namespace PluginZASRValtaDor
             var chanceCenturySideUpdate = MustExpireBetween(90, 120);
             MemoryCache.Default.Set(keyCache, obj, chanceCenturySideUpdate);
 
-            return obj;
+            return new ObservableCollection<ResellerBrandBo>(obj);
         }
         public ObservableCollection<CountryBo> GetCountries()
         {

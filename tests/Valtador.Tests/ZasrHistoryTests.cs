@@ -1,7 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Text;
 using CommonServiceLocator;
+using PluginZASRValtaDor;
+using PluginZASRValtaDor.ViewModel.Admin;
+using ResourceFramework;
+using TelteRix.Cache;
+using TelteRix.Common.BusinessObject;
 using TelteRix.Proxies;
 using TelteRix.ZASR.BusinessObject;
 using Valtador.Client.Admin;
@@ -16,6 +25,50 @@ namespace Valtador.Tests
     [Collection("ServiceLocator")]
     public class ZasrHistoryTests
     {
+        [Fact]
+        public void HistoryDifferences_ALineForEachChangedField_TheStatusByItsLabel()
+        {
+            ResourceHelper.MergeDictionary(new Dictionary<string, string>
+            {
+                { "PluginZASRValtaDor.Properties.ResourceZASR.ClaimNbResellerText", "Reseller claim" },
+                { "PluginZASRValtaDor.Properties.ResourceZASR.Status", "Status" }
+            });
+            var statuses = new ObservableCollection<StatusAsrCodeBo>
+            {
+                new StatusAsrCodeBo { StatusAsrCode = "WAITINGVALIDATION", Label = "Waiting" },
+                new StatusAsrCodeBo { StatusAsrCode = "VALID", Label = "Valid" }
+            };
+            var differences = new AfterSalesReturnHistoryDifferences(new ObservableCollection<ResellerBrandBo>(), new ObservableCollection<CountryBo>(), new ObservableCollection<QualifCodeBo>(), statuses);
+            var version = new AfterSalesReturnHistoryBo
+            {
+                AfterSalesReturnDtoBefore = new AfterSalesReturnBo { ClaimNbReseller = "C1", StatusAsrCode = "WAITINGVALIDATION", ConsumerCity = "Lyon" },
+                AfterSalesReturnDtoAfter = new AfterSalesReturnBo { ClaimNbReseller = "C2", StatusAsrCode = "VALID", ConsumerCity = "Lyon" }
+            };
+
+            Assert.Equal("Reseller claim : C1 => C2" + Environment.NewLine + "Status : Waiting => Valid" + Environment.NewLine, differences.GetDifferenceText(version));
+        }
+
+        [Fact]
+        public void ResellerBrands_EachCallerGetsItsOwnCopyOfTheCachedList()
+        {
+            MemoryCache.Default.Remove("ZASR_ResellerBrands");
+            using (var server = new LoopbackServer("[{\"ResellerBrandId\":5,\"ResellerBrandName\":\"Brand\",\"CountryCode\":\"FR\"}]"))
+            {
+                Shell.RegisterServices(server.BaseAddress);
+                // The plug-in builds its one cache itself; this one is the same class without its once-only guard.
+                var cache = (ZASRCache)FormatterServices.GetUninitializedObject(typeof(ZASRCache));
+
+                // The return and history screens each put their two placeholders at the top of their list.
+                cache.GetResellerBrands().Insert(0, new ResellerBrandBo { ResellerBrandId = -1 });
+                var second = cache.GetResellerBrands();
+                second.Insert(0, new ResellerBrandBo { ResellerBrandId = 0 });
+
+                Assert.Equal(new[] { 0, 5 }, second.Select(b => b.ResellerBrandId));
+                Assert.Equal(5, Assert.Single(cache.GetResellerBrands()).ResellerBrandId);
+            }
+            MemoryCache.Default.Remove("ZASR_ResellerBrands");
+        }
+
         [Fact]
         public void Search_AnswerFarAboveTheDefaultMessageSize_ComesThroughTheShellsBinding()
         {

@@ -127,6 +127,7 @@ namespace PluginZASRValtaDor.BusinessObject.Filter
             var zasrFilter = new ZASRFiltersBo();
 
             zasrFilter.UserCode = DorritixZASRValtaDor.UserCode;
+            zasrFilter.LngId = DorritixZASRValtaDor.LCID;
             // Blank or whitespace-only text is sent as null so the query treats the criterion as
             // absent rather than matching an empty value; the same rule applies to every text
             // criterion below.

@@ -641,13 +641,13 @@ namespace PluginZASRValtaDor.ViewModel.Admin
             defaultResellerBrand.ResellerBrandName = string.Empty;
             defaultResellerBrand.ResellerBrandId = -1;
             defaultResellerBrand.ATSCode = string.Empty;
-            defaultResellerBrand.CountryCode = "0";
+            defaultResellerBrand.CountryCode = Constants.DefaultResellerBrandCountryCode;
 
             ResellerBrandBo otherResellerBrand = new ResellerBrandBo();
             otherResellerBrand.ResellerBrandName = ResourceZASR.OtherResellerBrandText;
             otherResellerBrand.ResellerBrandId = 0;
             otherResellerBrand.ATSCode = string.Empty;
-            otherResellerBrand.CountryCode = "0";
+            otherResellerBrand.CountryCode = Constants.DefaultResellerBrandCountryCode;
 
             // Two placeholder entries go at the top of the list: an empty choice with id -1 and an
             // "other" choice with id 0, both with country code "0".
@@ -668,10 +668,10 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         {
             if (allResellerBrandDtos != null)
             {
-                // Filter result to country and without ATS
+                // Filter result to country (the placeholders kept) and without ATS
                 this.ResellerBrands = new ObservableCollection<ResellerBrandBo>(
                     allResellerBrandDtos.Where(s =>
-                        s.CountryCode == AfterSalesReturnBo?.AsrCountryCode
+                        (s.CountryCode == AfterSalesReturnBo?.AsrCountryCode || s.CountryCode == Constants.DefaultResellerBrandCountryCode)
                         && String.IsNullOrEmpty(s.ATSCode)).ToList()
                     );
             }
