@@ -861,8 +861,8 @@ namespace PluginOrder.ViewModel
         public async System.Threading.Tasks.Task RefreshItemRibbonBarsAsync()
         {
             // The "add to basket" button is enabled only when at least one validated row exists.
-            await DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasket", BasketItemList != null && BasketItemList.Count >= 1);
-            await DynamicRibbonBarManager.SetEnableButtonAsync("ValidateAll", IsAddPartEnabled);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasket", BasketItemList != null && BasketItemList.Count >= 1, this);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("ValidateAll", IsAddPartEnabled, this);
         }
         bool IWorkSpaceRibbonBar.IsInLoading { get => IsInLoading; set => IsInLoading = value; }
 

@@ -1605,17 +1605,17 @@ namespace PluginOrder.ViewModel
         {
             // Button states are recomputed from the current selection, mode and manufacturer.
             // Callers start this without awaiting it.
-            await DynamicRibbonBarManager.SetTextButtonAsync("MultiSelectAction", StateMultiSelect ? ResourceOrder.DisableMultiSelect : ResourceOrder.EnableMultiSelect);
-            await DynamicRibbonBarManager.SetEnableButtonAsync("TransformToOrderAction", SelectedBasketManufacturerResults != null);
+            await DynamicRibbonBarManager.SetTextButtonAsync("MultiSelectAction", StateMultiSelect ? ResourceOrder.DisableMultiSelect : ResourceOrder.EnableMultiSelect, this);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("TransformToOrderAction", SelectedBasketManufacturerResults != null, this);
             // Changing delivery accounts is offered only in multi-select mode with a selection and
             // at least one delivery code.
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("ChangeDeliveryAccount", StateMultiSelect && SelectedItems.Any() && DeliveryCodesForCurrentManufacturer != null && DeliveryCodesForCurrentManufacturer.Any());
-            await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteAllItems", BasketDetailResult != null && BasketDetailResult.Any());
-            await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteAction", BasketDetailSelected != null);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("ChangeDeliveryAccount", StateMultiSelect && SelectedItems.Any() && DeliveryCodesForCurrentManufacturer != null && DeliveryCodesForCurrentManufacturer.Any(), this);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteAllItems", BasketDetailResult != null && BasketDetailResult.Any(), this);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteAction", BasketDetailSelected != null, this);
             // Ordering without a quote is offered only for manufacturers 33 and 38.
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("TransformToOrderActionWithoutQuote", (SelectedBasketManufacturerResults != null && (SelectedBasketManufacturerResults.ManufacturerId == 33 || SelectedBasketManufacturerResults.ManufacturerId == 38)));
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("RefreshYourUpAction", IsTradeXML == true || manufacturerSelectedDto?.ManufacturerId == 33 || manufacturerSelectedDto?.ManufacturerId == 38 || manufacturerSelectedDto?.ManufacturerId == 37);
-            await DynamicRibbonBarManager.SetEnableButtonAsync("CopySelectionLines", this.BasketDetailSelected != null);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("TransformToOrderActionWithoutQuote", (SelectedBasketManufacturerResults != null && (SelectedBasketManufacturerResults.ManufacturerId == 33 || SelectedBasketManufacturerResults.ManufacturerId == 38)), this);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("RefreshYourUpAction", IsTradeXML == true || manufacturerSelectedDto?.ManufacturerId == 33 || manufacturerSelectedDto?.ManufacturerId == 38 || manufacturerSelectedDto?.ManufacturerId == 37, this);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("CopySelectionLines", this.BasketDetailSelected != null, this);
 
             await DynamicRibbonBarManager.CheckRibbonTabsVisibilityAsync();
          

@@ -1080,9 +1080,9 @@ namespace PluginOrder.ViewModel
 
         public async Task RefreshItemRibbonBarsAsync()
         {
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("ReturnOfOrder", CanCreateSupplierReturn && OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.PROCESSED);
-            await DynamicRibbonBarManager.SetEnableButtonAsync("ReturnOfOrder", SelectedItems?.Count > 0);
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync("CancelOrderRuturn", OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.TRANSMITTEDRETURN);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("ReturnOfOrder", CanCreateSupplierReturn && OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.PROCESSED, this);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("ReturnOfOrder", SelectedItems?.Count > 0, this);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync("CancelOrderRuturn", OrderDto != null && OrderDto.OrderStatusCode == OrderStatus.TRANSMITTEDRETURN, this);
         }
 
         public void ExportToExcel()

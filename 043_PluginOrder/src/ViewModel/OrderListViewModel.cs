@@ -781,14 +781,14 @@ namespace PluginOrder.ViewModel
 
             // Buttons are addressed by the method name passed with nameof. Renaming
             // DropFilteAction or SendMessage would change the key used here.
-            await DynamicRibbonBarManager.SetVisibilityButtonAsync(nameof(DropFilteAction), !this.AfterSalesAccess);
+            await DynamicRibbonBarManager.SetVisibilityButtonAsync(nameof(DropFilteAction), !this.AfterSalesAccess, this);
 
             if (OrdersResult != null &&  OrdersResult.Count > 0)
             {
-                await DynamicRibbonBarManager.SetEnableButtonAsync(nameof(SendMessage),  SelectedOrderResult != null);
+                await DynamicRibbonBarManager.SetEnableButtonAsync(nameof(SendMessage),  SelectedOrderResult != null, this);
             }
 
-            await DynamicRibbonBarManager.SetEnableButtonAsync(nameof(SendMessage), SelectedOrderResult != null);
+            await DynamicRibbonBarManager.SetEnableButtonAsync(nameof(SendMessage), SelectedOrderResult != null, this);
 
 
             await DynamicRibbonBarManager.CheckRibbonTabsVisibilityAsync();

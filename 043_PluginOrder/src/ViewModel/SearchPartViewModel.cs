@@ -565,7 +565,7 @@ namespace PluginOrder.ViewModel
 
         private async Task SendNewMailVisibilityAsync()
         {
-            await DynamicRibbonBarManager.SetEnableButtonAsync("CreateNewMail", canViewMailbox);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("CreateNewMail", canViewMailbox, this);
 
         }
 
@@ -592,7 +592,7 @@ namespace PluginOrder.ViewModel
         {
             // The button is disabled while the checks run and re-enabled at the end. The calls are
             // not awaited, so their order relative to each other is not guaranteed.
-            DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasketAction", false);
+            DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasketAction", false, this);
             // This dereferences SelectedSearchResult with no null check. The ribbon only enables
             // the button when a result is selected.
             if (SelectedSearchResult.StatusName != null)
@@ -644,7 +644,7 @@ namespace PluginOrder.ViewModel
                 ErrorMessageVisibility = Visibility.Visible;
                 ErrorMessage = ResourceOrder.ErrorMessageInfoNotProvided;
             }
-            DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasketAction", true);
+            DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasketAction", true, this);
         }
 
         private void OnConfirmed(object sender, EventArgs e)
@@ -822,7 +822,7 @@ namespace PluginOrder.ViewModel
             
             // The add button follows the selection. Selecting a result also enables the mailbox
             // button, but clearing the selection does not disable it.
-            await DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasketAction", SelectedSearchResult != null);
+            await DynamicRibbonBarManager.SetEnableButtonAsync("AddToBasketAction", SelectedSearchResult != null, this);
             if (SelectedSearchResult != null)
             {
                 CanViewMailbox = true;

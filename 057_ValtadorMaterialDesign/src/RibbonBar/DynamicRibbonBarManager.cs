@@ -505,13 +505,14 @@ namespace Valtador.MaterialDesign.RibbonBar
         /// </summary>
         /// <param name="ActionName"></param>
         /// <param name="state"></param>
+        /// <param name="workSpace">The workspace that asks: see IsShown.</param>
         /// <returns></returns>
-        public static async Task SetEnableButtonAsync(string ActionName, bool state)
+        public static async Task SetEnableButtonAsync(string ActionName, bool state, IWorkSpaceRibbonBar workSpace = null)
 		{
 			StopWatchDebug stopWatch = StopWatchDebug.StartNew("DynamicRibbonBarManager", $"SetEnableButton >> {ActionName}");
 			// Unknown action names are ignored. The value is written on the UI thread and only
 			// when it actually changes.
-			if (KeyButtonActions.ContainsKey(ActionName))
+			if (IsShown(ActionName, workSpace))
 			{
 				Control control = KeyButtonActions[ActionName].Control;
 				await Application.Current.Dispatcher.InvokeAsync(() =>
@@ -531,11 +532,12 @@ namespace Valtador.MaterialDesign.RibbonBar
 		/// </summary>
 		/// <param name="ActionName"></param>
 		/// <param name="isVisibility"></param>
+		/// <param name="workSpace">The workspace that asks: see IsShown.</param>
 		/// <returns></returns>
-		public static async Task SetVisibilityButtonAsync(string ActionName, bool isVisibility)
+		public static async Task SetVisibilityButtonAsync(string ActionName, bool isVisibility, IWorkSpaceRibbonBar workSpace = null)
         {
             StopWatchDebug stopWatch = StopWatchDebug.StartNew("DynamicRibbonBarManager", $"SetVisibilityButton >> {ActionName}");
-            if (KeyButtonActions.ContainsKey(ActionName))
+            if (IsShown(ActionName, workSpace))
             {
                 Control control = KeyButtonActions[ActionName].Control;
                 Visibility visibility = isVisibility ? Visibility.Visible : Visibility.Collapsed;
@@ -580,10 +582,11 @@ namespace Valtador.MaterialDesign.RibbonBar
         /// </summary>
         /// <param name="ActionName"></param>
         /// <param name="text"></param>
+        /// <param name="workSpace">The workspace that asks: see IsShown.</param>
         /// <returns></returns>
-        public static async Task SetTextButtonAsync(string ActionName, string text)
+        public static async Task SetTextButtonAsync(string ActionName, string text, IWorkSpaceRibbonBar workSpace = null)
         {
-            if (KeyButtonActions.ContainsKey(ActionName))
+            if (IsShown(ActionName, workSpace))
             {
                 Control control = KeyButtonActions[ActionName].Control;
                 // Only plain ribbon buttons take new text. Split buttons and menu items are left
@@ -769,6 +772,17 @@ namespace Valtador.MaterialDesign.RibbonBar
             // runs. Dictionary.Add throws ArgumentException on a repeated key, so each ActionName
             // may be registered only once between two ClearTabs calls.
             KeyButtonActions.Add(control.Uid, new KeyButtonAction(workSpaceRibbonBar, control.Uid, control, action, closeDropDownAction));
+        }
+
+        /// <summary>
+        /// Whether the button of this action name is on the ribbon for the workspace that asks: the buttons
+        /// are those of the workspace that the shell handed over through UpdateRabbonViewAsync, so a workspace
+        /// in the background, whose refresh names the same actions, changes none of them. A call that names no
+        /// workspace takes the button of that name.
+        /// </summary>
+        private static bool IsShown(string actionName, IWorkSpaceRibbonBar workSpace)
+        {
+            return KeyButtonActions.TryGetValue(actionName, out KeyButtonAction keyButtonAction) && (workSpace == null || keyButtonAction.WorkSpaceRibbonBar == workSpace);
         }
 
         /// <summary>

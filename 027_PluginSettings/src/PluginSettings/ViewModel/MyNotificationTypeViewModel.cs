@@ -965,8 +965,8 @@ namespace PluginSettings.ViewModel
 
 		        // The save and cancel buttons are enabled only while there are unsaved changes,
 		        // keyed by the names of their handler methods.
-		        await DynamicRibbonBarManager.SetEnableButtonAsync("SaveUserChoice", IsChanged);
-				await DynamicRibbonBarManager.SetEnableButtonAsync("Cancel", IsChanged);
+		        await DynamicRibbonBarManager.SetEnableButtonAsync("SaveUserChoice", IsChanged, this);
+				await DynamicRibbonBarManager.SetEnableButtonAsync("Cancel", IsChanged, this);
 	        }
         }
         bool IWorkSpaceRibbonBar.IsInLoading

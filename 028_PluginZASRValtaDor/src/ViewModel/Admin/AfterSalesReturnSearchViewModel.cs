@@ -99,19 +99,19 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         {
             return Task.Run(async () =>
             {
-                // The view name key is set here, before the buttons are updated, so the ribbon
-                // manager targets this view.
+                // The view name key is set here, before the buttons are updated; the ribbon manager
+                // changes them only while this workspace's buttons are the ones shown.
                 ViewNameKey = "PluginZASRValtaDor.View.Admin.ZASRSearchView";
 
                 // Save requires the detail view model to be loaded, not just a row selected,
                 // because the save is delegated to it.
-                await DynamicRibbonBarManager.SetEnableButtonAsync("SaveAfterSalesReturnAction", AfterSalesReturn != null && this.AfterSalesReturnViewModel != null && SelectedAsr != null && SelectedAsr.IsExport != true);
-                await DynamicRibbonBarManager.SetEnableButtonAsync("ExportASRsToExcel", AsrsList != null && AsrsList.Count > 0);
-                await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteSelectedASRs", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null && SelectedAsr.IsExport != true);
-                await DynamicRibbonBarManager.SetEnableButtonAsync("OpenAfterSalesReturnHistory", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("SaveAfterSalesReturnAction", AfterSalesReturn != null && this.AfterSalesReturnViewModel != null && SelectedAsr != null && SelectedAsr.IsExport != true, this);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("ExportASRsToExcel", AsrsList != null && AsrsList.Count > 0, this);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteSelectedASRs", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null && SelectedAsr.IsExport != true, this);
+                await DynamicRibbonBarManager.SetEnableButtonAsync("OpenAfterSalesReturnHistory", AsrsList != null && AsrsList.Count > 0 && SelectedAsr != null, this);
 
-                await DynamicRibbonBarManager.SetVisibilityButtonAsync("SaveAfterSalesReturnAction", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()));
-                await DynamicRibbonBarManager.SetVisibilityButtonAsync("DeleteSelectedASRs", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()));
+                await DynamicRibbonBarManager.SetVisibilityButtonAsync("SaveAfterSalesReturnAction", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()), this);
+                await DynamicRibbonBarManager.SetVisibilityButtonAsync("DeleteSelectedASRs", PermissionViewModelHelper.EditPermission(this, DorritixZASRValtaDor.DorritixBaseFoundation, DorritixZASRValtaDor.NavigationType.ToString()), this);
 
                 await DynamicRibbonBarManager.CheckRibbonTabsVisibilityAsync();
             });

@@ -1003,13 +1003,13 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 // The button keys are the names of the action methods passed to the ribbon buttons
                 // in GetItemRibbonBars.
                 await DynamicRibbonBarManager.SetEnableButtonAsync("SaveAfterSalesReturnAction",
-                    AsrId > 0 && AfterSalesReturnBo != null && AfterSalesReturnBo?.IsExport != true
+                    AsrId > 0 && AfterSalesReturnBo != null && AfterSalesReturnBo?.IsExport != true, this
                 );
                 await DynamicRibbonBarManager.SetEnableButtonAsync("DeleteASR",
-                    (AsrId > 0 && AfterSalesReturnBo != null && AfterSalesReturnBo?.IsExport != true)
+                    (AsrId > 0 && AfterSalesReturnBo != null && AfterSalesReturnBo?.IsExport != true), this
                 );
                 await DynamicRibbonBarManager.SetEnableButtonAsync("OpenAfterSalesReturnHistory",
-                    AsrId > 0 && AfterSalesReturnBo != null
+                    AsrId > 0 && AfterSalesReturnBo != null, this
                 );
             });
         }
