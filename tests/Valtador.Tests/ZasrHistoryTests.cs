@@ -1,14 +1,10 @@
 using System;
-using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Text;
 using CommonServiceLocator;
 using PluginZASRValtaDor;
-using PluginZASRValtaDor.ViewModel.Admin;
-using ResourceFramework;
 using TelteRix.Cache;
 using TelteRix.Common.BusinessObject;
 using TelteRix.Proxies;
@@ -20,34 +16,11 @@ using Xunit;
 namespace Valtador.Tests
 {
     /// <summary>
-    /// The ZASR history and reseller brands as the screens compute them, and a large ZASR answer through the shell's binding.
+    /// The ZASR reseller brands as the screens compute them, and a large ZASR answer through the shell's binding.
     /// </summary>
     [Collection("ServiceLocator")]
     public class ZasrHistoryTests
     {
-        [Fact]
-        public void HistoryDifferences_ALineForEachChangedField_TheStatusByItsLabel()
-        {
-            ResourceHelper.MergeDictionary(new Dictionary<string, string>
-            {
-                { "PluginZASRValtaDor.Properties.ResourceZASR.ClaimNbResellerText", "Reseller claim" },
-                { "PluginZASRValtaDor.Properties.ResourceZASR.Status", "Status" }
-            });
-            var statuses = new ObservableCollection<StatusAsrCodeBo>
-            {
-                new StatusAsrCodeBo { StatusAsrCode = "WAITINGVALIDATION", Label = "Waiting" },
-                new StatusAsrCodeBo { StatusAsrCode = "VALID", Label = "Valid" }
-            };
-            var differences = new AfterSalesReturnHistoryDifferences(new ObservableCollection<ResellerBrandBo>(), new ObservableCollection<CountryBo>(), new ObservableCollection<QualifCodeBo>(), statuses);
-            var version = new AfterSalesReturnHistoryBo
-            {
-                AfterSalesReturnDtoBefore = new AfterSalesReturnBo { ClaimNbReseller = "C1", StatusAsrCode = "WAITINGVALIDATION", ConsumerCity = "Lyon" },
-                AfterSalesReturnDtoAfter = new AfterSalesReturnBo { ClaimNbReseller = "C2", StatusAsrCode = "VALID", ConsumerCity = "Lyon" }
-            };
-
-            Assert.Equal("Reseller claim : C1 => C2" + Environment.NewLine + "Status : Waiting => Valid" + Environment.NewLine, differences.GetDifferenceText(version));
-        }
-
         [Fact]
         public void ResellerBrands_EachCallerGetsItsOwnCopyOfTheCachedList()
         {

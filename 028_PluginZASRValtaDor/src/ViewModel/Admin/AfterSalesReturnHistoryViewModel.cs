@@ -26,9 +26,43 @@ namespace PluginZASRValtaDor.ViewModel.Admin
     /// </summary>
     public class AfterSalesReturnHistoryViewModel : WorkspaceViewModel
     {
+        #region Internal class
+
+        private static string NullLabel = "[NULL]";
+        private static string UnknownLabel = "[UNKNOWN]";
+
+        /// <summary>
+        /// Describes one field of a ZA/SR to compare between two versions. It holds the reflected
+        /// property, the label shown to the user and an optional formatter for coded values.
+        /// </summary>
+        private class ComparableProperty
+        {
+            public PropertyInfo PropertyInfo { get; set; }
+            public string Label { get; set; }
+            /// <summary>
+            /// Takes the label and the raw before/after values, and returns the finished difference
+            /// line, or an empty string when nothing changed.
+            /// </summary>
+            public Func<string, object, object, string> SpecialProcess { get; set; }
+
+            /// <summary>
+            /// The name must match a public property of AfterSalesReturnBo exactly, case included.
+            /// Otherwise GetProperty returns null and the first comparison throws when reading the
+            /// value.
+            /// </summary>
+            public ComparableProperty(string propertyName, string label, Func<string, object, object, string> specialProcess = null)
+            {
+                PropertyInfo = typeof(AfterSalesReturnBo).GetProperty(propertyName);
+                Label = label;
+                SpecialProcess = specialProcess;
+            }
+        }
+
+        #endregion
+
         #region Private attributes
 
-        private AfterSalesReturnHistoryDifferences differences;
+        private List<ComparableProperty> ComparableProperties;
         private ObservableCollection<CountryBo> countries;
         private ObservableCollection<StatusAsrCodeBo> statusAsrCodes;
         private ObservableCollection<ResellerBrandBo> allResellerBrandDtos { get; set; }
@@ -102,9 +136,65 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
         public async Task Initialize()
         {
+            // The order of this list is the order of the lines in each history entry. The list is
+            // filled before the first await, so it exists as soon as Initialize returns control.
+            ComparableProperties = new List<ComparableProperty>();
+            ComparableProperties.Add(new ComparableProperty("ExternalClaimNumber", PluginZASRValtaDor.Properties.ResourceZASR.ExternalClaimNumber));
+            ComparableProperties.Add(new ComparableProperty("ResellerCode", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCode));
+            ComparableProperties.Add(new ComparableProperty("AsrNbManufacturer", PluginZASRValtaDor.Properties.ResourceZASR.AsrNbManufacturer));
+            ComparableProperties.Add(new ComparableProperty("RCANumber", PluginZASRValtaDor.Properties.ResourceZASR.RCANumber));
+            // Coded fields get a formatter so that labels, not raw codes, are compared and shown.
+            ComparableProperties.Add(new ComparableProperty("ReturnType", PluginZASRValtaDor.Properties.ResourceZASR.ReturnType, GetDifferenceTextForReturnType));
+
+            ComparableProperties.Add(new ComparableProperty("ClaimNbReseller", PluginZASRValtaDor.Properties.ResourceZASR.ClaimNbResellerText));
+            ComparableProperties.Add(new ComparableProperty("SalesOrganisation", PluginZASRValtaDor.Properties.ResourceZASR.SalesOrganisation));
+
+            ComparableProperties.Add(new ComparableProperty("QualifCode", PluginZASRValtaDor.Properties.ResourceZASR.QualificationCode, GetDifferenceTextForQualificationCode));
+
+            ComparableProperties.Add(new ComparableProperty("FailureDescription", PluginZASRValtaDor.Properties.ResourceZASR.BreakdownDiagnosis));
+            ComparableProperties.Add(new ComparableProperty("ValidationStatus", PluginZASRValtaDor.Properties.ResourceZASR.ValidationStatus, GetDifferenceTextForValidationStatus));
+            ComparableProperties.Add(new ComparableProperty("StatusAsrCode", PluginZASRValtaDor.Properties.ResourceZASR.Status, GetDifferenceTextForStatusAsrCode));
+
+            ComparableProperties.Add(new ComparableProperty("CMMFCode", PluginZASRValtaDor.Properties.ResourceZASR.CMMF));
+            ComparableProperties.Add(new ComparableProperty("CommercialRef", PluginZASRValtaDor.Properties.ResourceZASR.CommercialRef));
+            ComparableProperties.Add(new ComparableProperty("ModelManufacturingDate", PluginZASRValtaDor.Properties.ResourceZASR.ModelManufacturingDate));
+            ComparableProperties.Add(new ComparableProperty("CMMFSet", PluginZASRValtaDor.Properties.ResourceZASR.CMMFSet));
+            ComparableProperties.Add(new ComparableProperty("PurchaseDate", PluginZASRValtaDor.Properties.ResourceZASR.PurchaseDate));
+
+            ComparableProperties.Add(new ComparableProperty("ResellerBrandId", PluginZASRValtaDor.Properties.ResourceZASR.ResellerBrandText, GetDifferenceTextForResellerBrand));
+            ComparableProperties.Add(new ComparableProperty("ResellerBrandOther", PluginZASRValtaDor.Properties.ResourceZASR.ResellerNameTitle));
+            ComparableProperties.Add(new ComparableProperty("ResellerBrandZip", PluginZASRValtaDor.Properties.ResourceZASR.ResellerZipText));
+            ComparableProperties.Add(new ComparableProperty("ResellerBrandCity", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCityText));
+            ComparableProperties.Add(new ComparableProperty("ResellerBrandOtherCountryCode", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCountry, GetDifferenceTextForCountryCode));
+
+            ComparableProperties.Add(new ComparableProperty("DepositeDate", PluginZASRValtaDor.Properties.ResourceZASR.DepositeDateText));
+            ComparableProperties.Add(new ComparableProperty("InterventionEndDate", PluginZASRValtaDor.Properties.ResourceZASR.InterventionEndDateText));
+
+            ComparableProperties.Add(new ComparableProperty("IrisCondition", PluginZASRValtaDor.Properties.ResourceZASR.Condition));
+            ComparableProperties.Add(new ComparableProperty("IrisConditionEx", PluginZASRValtaDor.Properties.ResourceZASR.ExtendedCondition));
+            ComparableProperties.Add(new ComparableProperty("IrisSymptom", PluginZASRValtaDor.Properties.ResourceZASR.Symptom));
+            ComparableProperties.Add(new ComparableProperty("IrisSection", PluginZASRValtaDor.Properties.ResourceZASR.Section));
+            ComparableProperties.Add(new ComparableProperty("IrisDefault", PluginZASRValtaDor.Properties.ResourceZASR.Default));
+            ComparableProperties.Add(new ComparableProperty("IrisRepair", PluginZASRValtaDor.Properties.ResourceZASR.IrisRepairText));
+
+            ComparableProperties.Add(new ComparableProperty("ConsumerFirstName", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerFirstNameText));
+            ComparableProperties.Add(new ComparableProperty("ConsumerLastName", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerLastNameText));
+            ComparableProperties.Add(new ComparableProperty("ConsumerPhoneNumber", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerPhoneText));
+            ComparableProperties.Add(new ComparableProperty("ConsumerMobilePhone", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerMobilePhoneText));
+            ComparableProperties.Add(new ComparableProperty("ConsumerEmail", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerEmailText));
+            ComparableProperties.Add(new ComparableProperty("ConsumerStreetNumber", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerStreetNumberText));
+            ComparableProperties.Add(new ComparableProperty("ConsumerAddress1", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerAddressText));
+            // Address lines 2 and 3 reuse the address label with a suffix, for example "Address
+            // 2".
+            ComparableProperties.Add(new ComparableProperty("ConsumerAddress2", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerAddressText + " 2"));
+            ComparableProperties.Add(new ComparableProperty("ConsumerAddress3", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerAddressText + " 3"));
+            // Consumer zip and city reuse the reseller labels with the consumer label in
+            // parentheses.
+            ComparableProperties.Add(new ComparableProperty("ConsumerZip", PluginZASRValtaDor.Properties.ResourceZASR.ResellerZipText + " (" + PluginZASRValtaDor.Properties.ResourceZASR.Consumer + ")"));
+            ComparableProperties.Add(new ComparableProperty("ConsumerCity", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCityText + " (" + PluginZASRValtaDor.Properties.ResourceZASR.Consumer + ")"));
+            ComparableProperties.Add(new ComparableProperty("ConsumerCountryCode", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerCountry, GetDifferenceTextForCountryCode));
+
             await InitializeLists();
-            // The differences show the lookups' labels, so they are built once these are loaded.
-            differences = new AfterSalesReturnHistoryDifferences(allResellerBrandDtos, countries, allQualificationCodes, statusAsrCodes);
         }
 
         /// <summary>
@@ -128,7 +218,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                     {
                         // Each entry is compared field by field between its before and after
                         // snapshots, and the result is stored on the entry.
-                        history[i].Differences = differences.GetDifferenceText(history[i]);
+                        history[i].Differences = GetDifferenceText(history[i]);
                     }
                 }
                 AfterSalesReturnHistoryList = history;
@@ -195,121 +285,6 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
         #endregion
 
-        #endregion
-    }
-
-    /// <summary>
-    /// The differences between the two versions of a ZA/SR that a history entry holds, field by
-    /// field, with the coded fields shown by the labels of the lookups.
-    /// </summary>
-    internal class AfterSalesReturnHistoryDifferences
-    {
-        #region Internal class
-
-        private static string NullLabel = "[NULL]";
-        private static string UnknownLabel = "[UNKNOWN]";
-
-        /// <summary>
-        /// Describes one field of a ZA/SR to compare between two versions. It holds the reflected
-        /// property, the label shown to the user and an optional formatter for coded values.
-        /// </summary>
-        private class ComparableProperty
-        {
-            public PropertyInfo PropertyInfo { get; set; }
-            public string Label { get; set; }
-            /// <summary>
-            /// Takes the label and the raw before/after values, and returns the finished difference
-            /// line, or an empty string when nothing changed.
-            /// </summary>
-            public Func<string, object, object, string> SpecialProcess { get; set; }
-
-            /// <summary>
-            /// The name must match a public property of AfterSalesReturnBo exactly, case included.
-            /// Otherwise GetProperty returns null and the first comparison throws when reading the
-            /// value.
-            /// </summary>
-            public ComparableProperty(string propertyName, string label, Func<string, object, object, string> specialProcess = null)
-            {
-                PropertyInfo = typeof(AfterSalesReturnBo).GetProperty(propertyName);
-                Label = label;
-                SpecialProcess = specialProcess;
-            }
-        }
-
-        #endregion
-
-        private readonly List<ComparableProperty> ComparableProperties;
-        private readonly ObservableCollection<CountryBo> countries;
-        private readonly ObservableCollection<StatusAsrCodeBo> statusAsrCodes;
-        private readonly ObservableCollection<ResellerBrandBo> allResellerBrandDtos;
-        private readonly ObservableCollection<QualifCodeBo> allQualificationCodes;
-
-        public AfterSalesReturnHistoryDifferences(ObservableCollection<ResellerBrandBo> resellerBrands, ObservableCollection<CountryBo> countries,
-            ObservableCollection<QualifCodeBo> qualificationCodes, ObservableCollection<StatusAsrCodeBo> statusAsrCodes)
-        {
-            this.allResellerBrandDtos = resellerBrands;
-            this.countries = countries;
-            this.allQualificationCodes = qualificationCodes;
-            this.statusAsrCodes = statusAsrCodes;
-
-            // The order of this list is the order of the lines in each history entry.
-            ComparableProperties = new List<ComparableProperty>();
-            ComparableProperties.Add(new ComparableProperty("ExternalClaimNumber", PluginZASRValtaDor.Properties.ResourceZASR.ExternalClaimNumber));
-            ComparableProperties.Add(new ComparableProperty("ResellerCode", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCode));
-            ComparableProperties.Add(new ComparableProperty("AsrNbManufacturer", PluginZASRValtaDor.Properties.ResourceZASR.AsrNbManufacturer));
-            ComparableProperties.Add(new ComparableProperty("RCANumber", PluginZASRValtaDor.Properties.ResourceZASR.RCANumber));
-            // Coded fields get a formatter so that labels, not raw codes, are compared and shown.
-            ComparableProperties.Add(new ComparableProperty("ReturnType", PluginZASRValtaDor.Properties.ResourceZASR.ReturnType, GetDifferenceTextForReturnType));
-
-            ComparableProperties.Add(new ComparableProperty("ClaimNbReseller", PluginZASRValtaDor.Properties.ResourceZASR.ClaimNbResellerText));
-            ComparableProperties.Add(new ComparableProperty("SalesOrganisation", PluginZASRValtaDor.Properties.ResourceZASR.SalesOrganisation));
-
-            ComparableProperties.Add(new ComparableProperty("QualifCode", PluginZASRValtaDor.Properties.ResourceZASR.QualificationCode, GetDifferenceTextForQualificationCode));
-
-            ComparableProperties.Add(new ComparableProperty("FailureDescription", PluginZASRValtaDor.Properties.ResourceZASR.BreakdownDiagnosis));
-            ComparableProperties.Add(new ComparableProperty("ValidationStatus", PluginZASRValtaDor.Properties.ResourceZASR.ValidationStatus, GetDifferenceTextForValidationStatus));
-            ComparableProperties.Add(new ComparableProperty("StatusAsrCode", PluginZASRValtaDor.Properties.ResourceZASR.Status, GetDifferenceTextForStatusAsrCode));
-
-            ComparableProperties.Add(new ComparableProperty("CMMFCode", PluginZASRValtaDor.Properties.ResourceZASR.CMMF));
-            ComparableProperties.Add(new ComparableProperty("CommercialRef", PluginZASRValtaDor.Properties.ResourceZASR.CommercialRef));
-            ComparableProperties.Add(new ComparableProperty("ModelManufacturingDate", PluginZASRValtaDor.Properties.ResourceZASR.ModelManufacturingDate));
-            ComparableProperties.Add(new ComparableProperty("CMMFSet", PluginZASRValtaDor.Properties.ResourceZASR.CMMFSet));
-            ComparableProperties.Add(new ComparableProperty("PurchaseDate", PluginZASRValtaDor.Properties.ResourceZASR.PurchaseDate));
-
-            ComparableProperties.Add(new ComparableProperty("ResellerBrandId", PluginZASRValtaDor.Properties.ResourceZASR.ResellerBrandText, GetDifferenceTextForResellerBrand));
-            ComparableProperties.Add(new ComparableProperty("ResellerBrandOther", PluginZASRValtaDor.Properties.ResourceZASR.ResellerNameTitle));
-            ComparableProperties.Add(new ComparableProperty("ResellerBrandZip", PluginZASRValtaDor.Properties.ResourceZASR.ResellerZipText));
-            ComparableProperties.Add(new ComparableProperty("ResellerBrandCity", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCityText));
-            ComparableProperties.Add(new ComparableProperty("ResellerBrandOtherCountryCode", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCountry, GetDifferenceTextForCountryCode));
-
-            ComparableProperties.Add(new ComparableProperty("DepositeDate", PluginZASRValtaDor.Properties.ResourceZASR.DepositeDateText));
-            ComparableProperties.Add(new ComparableProperty("InterventionEndDate", PluginZASRValtaDor.Properties.ResourceZASR.InterventionEndDateText));
-
-            ComparableProperties.Add(new ComparableProperty("IrisCondition", PluginZASRValtaDor.Properties.ResourceZASR.Condition));
-            ComparableProperties.Add(new ComparableProperty("IrisConditionEx", PluginZASRValtaDor.Properties.ResourceZASR.ExtendedCondition));
-            ComparableProperties.Add(new ComparableProperty("IrisSymptom", PluginZASRValtaDor.Properties.ResourceZASR.Symptom));
-            ComparableProperties.Add(new ComparableProperty("IrisSection", PluginZASRValtaDor.Properties.ResourceZASR.Section));
-            ComparableProperties.Add(new ComparableProperty("IrisDefault", PluginZASRValtaDor.Properties.ResourceZASR.Default));
-            ComparableProperties.Add(new ComparableProperty("IrisRepair", PluginZASRValtaDor.Properties.ResourceZASR.IrisRepairText));
-
-            ComparableProperties.Add(new ComparableProperty("ConsumerFirstName", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerFirstNameText));
-            ComparableProperties.Add(new ComparableProperty("ConsumerLastName", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerLastNameText));
-            ComparableProperties.Add(new ComparableProperty("ConsumerPhoneNumber", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerPhoneText));
-            ComparableProperties.Add(new ComparableProperty("ConsumerMobilePhone", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerMobilePhoneText));
-            ComparableProperties.Add(new ComparableProperty("ConsumerEmail", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerEmailText));
-            ComparableProperties.Add(new ComparableProperty("ConsumerStreetNumber", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerStreetNumberText));
-            ComparableProperties.Add(new ComparableProperty("ConsumerAddress1", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerAddressText));
-            // Address lines 2 and 3 reuse the address label with a suffix, for example "Address
-            // 2".
-            ComparableProperties.Add(new ComparableProperty("ConsumerAddress2", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerAddressText + " 2"));
-            ComparableProperties.Add(new ComparableProperty("ConsumerAddress3", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerAddressText + " 3"));
-            // Consumer zip and city reuse the reseller labels with the consumer label in
-            // parentheses.
-            ComparableProperties.Add(new ComparableProperty("ConsumerZip", PluginZASRValtaDor.Properties.ResourceZASR.ResellerZipText + " (" + PluginZASRValtaDor.Properties.ResourceZASR.Consumer + ")"));
-            ComparableProperties.Add(new ComparableProperty("ConsumerCity", PluginZASRValtaDor.Properties.ResourceZASR.ResellerCityText + " (" + PluginZASRValtaDor.Properties.ResourceZASR.Consumer + ")"));
-            ComparableProperties.Add(new ComparableProperty("ConsumerCountryCode", PluginZASRValtaDor.Properties.ResourceZASR.ConsumerCountry, GetDifferenceTextForCountryCode));
-        }
-
         #region Creating difference text
 
         private object GetValueAsObject(PropertyInfo propertyInfo, AfterSalesReturnBo afterSalesReturn)
@@ -348,8 +323,12 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         /// </summary>
         private string GetDifference(string label, string valueBefore, string valueAfter) => label + " : " + valueBefore + " => " + valueAfter;
 
-        internal string GetDifferenceText(AfterSalesReturnHistoryBo asrHistory)
+        private string GetDifferenceText(AfterSalesReturnHistoryBo asrHistory)
         {
+            // Returns no text when the field list has not been built yet.
+            if (ComparableProperties == null)
+                return string.Empty;
+
             System.Text.StringBuilder result = new System.Text.StringBuilder(1024);
 
             string valueBefore;
@@ -546,6 +525,8 @@ namespace PluginZASRValtaDor.ViewModel.Admin
 
             return IsDifferent(valueBefore, valueAfter) ? GetDifference(label, valueBefore, valueAfter) : string.Empty;
         }
+
+        #endregion
 
         #endregion
     }
