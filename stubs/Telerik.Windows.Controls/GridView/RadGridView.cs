@@ -1,37 +1,48 @@
 // Stand-in for Telerik UI for WPF: RadGridView and its columns (Telerik.Windows.Controls), as plain WPF classes.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
+using System.Windows.Input;
+using System.Windows.Threading;
 using Telerik.Windows.Controls.GridView;
 
 namespace Telerik.Windows.Controls
 {
     /// <summary>
-    /// Grid of rows, one per item, with the cells given by <see cref="Columns"/>.
+    /// Grid of rows, one per item, under a header row: each row holds one cell per visible column of
+    /// <see cref="Columns"/>, in display order. A grid given no columns but an item template shows each row
+    /// through that template.
     /// </summary>
-    public class RadGridView : MultiSelector
+    public class RadGridView : DataGrid
     {
-        public static readonly DependencyProperty AutoGenerateColumnsProperty =
-            DependencyProperty.Register("AutoGenerateColumns", typeof(bool), typeof(RadGridView), new PropertyMetadata(true));
-
-        public static readonly DependencyProperty IsReadOnlyProperty =
-            DependencyProperty.Register("IsReadOnly", typeof(bool), typeof(RadGridView), new PropertyMetadata(false));
-
         private readonly GridViewColumnCollection columns = new GridViewColumnCollection();
 
         private readonly Telerik.Windows.Data.CompositeFilterDescriptorCollection filterDescriptors = new Telerik.Windows.Data.CompositeFilterDescriptorCollection();
 
+        private DataGridTemplateColumn itemTemplateColumn;
+
+        private Visibility rowIndicatorVisibility = Visibility.Visible;
+
         public RadGridView()
         {
-            this.CanSelectMultipleItems = true;
+            // Rows are added, removed and ordered by the screens, never by the grid.
+            this.CanUserAddRows = false;
+            this.CanUserDeleteRows = false;
+            this.CanUserSortColumns = false;
+            this.CanUserReorderColumns = false;
+            this.columns.CollectionChanged += (sender, e) => this.RefreshColumns();
+            this.UpdateHeadersVisibility();
         }
 
         /// <summary>
@@ -39,7 +50,7 @@ namespace Telerik.Windows.Controls
         /// </summary>
         public event EventHandler<GridViewCellEditEndedEventArgs> CellEditEnded;
 
-        public GridViewColumnCollection Columns
+        public new GridViewColumnCollection Columns
         {
             get { return this.columns; }
         }
@@ -50,18 +61,6 @@ namespace Telerik.Windows.Controls
         public Telerik.Windows.Data.CompositeFilterDescriptorCollection FilterDescriptors
         {
             get { return this.filterDescriptors; }
-        }
-
-        public bool AutoGenerateColumns
-        {
-            get { return (bool)this.GetValue(AutoGenerateColumnsProperty); }
-            set { this.SetValue(AutoGenerateColumnsProperty, value); }
-        }
-
-        public bool IsReadOnly
-        {
-            get { return (bool)this.GetValue(IsReadOnlyProperty); }
-            set { this.SetValue(IsReadOnlyProperty, value); }
         }
 
         public bool CanUserInsertRows { get; set; }
@@ -76,22 +75,29 @@ namespace Telerik.Windows.Controls
 
         public Visibility SearchPanelCloseButtonVisibility { get; set; }
 
-        public Visibility RowIndicatorVisibility { get; set; }
-
-        public GridViewSelectionUnit SelectionUnit { get; set; }
-
-        public SelectionMode SelectionMode
+        /// <summary>
+        /// Whether the rows show the indicator strip at their left.
+        /// </summary>
+        public Visibility RowIndicatorVisibility
         {
-            get { return this.CanSelectMultipleItems ? SelectionMode.Extended : SelectionMode.Single; }
-            set { this.CanSelectMultipleItems = value != SelectionMode.Single; }
+            get
+            {
+                return this.rowIndicatorVisibility;
+            }
+
+            set
+            {
+                this.rowIndicatorVisibility = value;
+                this.UpdateHeadersVisibility();
+            }
         }
 
-        /// <summary>
-        /// Brings the row of <paramref name="item"/> into view.
-        /// </summary>
-        public void ScrollIntoView(object item)
+        public new GridViewSelectionUnit SelectionUnit { get; set; }
+
+        public new SelectionMode SelectionMode
         {
-            (this.ItemContainerGenerator.ContainerFromItem(item) as FrameworkElement)?.BringIntoView();
+            get { return base.SelectionMode == DataGridSelectionMode.Single ? SelectionMode.Single : SelectionMode.Extended; }
+            set { base.SelectionMode = value == SelectionMode.Single ? DataGridSelectionMode.Single : DataGridSelectionMode.Extended; }
         }
 
         /// <summary>
@@ -115,6 +121,65 @@ namespace Telerik.Windows.Controls
             writer.Flush();
         }
 
+        /// <summary>
+        /// Puts the cells of the columns in display order: a column's set DisplayIndex, else its place in
+        /// <see cref="Columns"/>. Without columns, an item template fills the row.
+        /// </summary>
+        internal void RefreshColumns()
+        {
+            bool showsItemTemplate = this.ShowsItemTemplate;
+            foreach (DataGridColumn column in base.Columns.Where(c => c is GridViewDataGridColumn || c == this.itemTemplateColumn || (showsItemTemplate && c.IsAutoGenerated)).ToList())
+            {
+                base.Columns.Remove(column);
+            }
+
+            this.itemTemplateColumn = null;
+            if (showsItemTemplate)
+            {
+                // The template holds its own fields, so the row is never put in edit mode.
+                this.itemTemplateColumn = new DataGridTemplateColumn
+                {
+                    CellTemplate = this.ItemTemplate,
+                    CellTemplateSelector = this.ItemTemplateSelector,
+                    Width = new DataGridLength(1, DataGridLengthUnitType.Star),
+                    IsReadOnly = true
+                };
+                base.Columns.Insert(0, this.itemTemplateColumn);
+            }
+            else
+            {
+                var ordered = this.columns
+                    .Select((column, index) => new { column, index })
+                    .OrderBy(c => c.column.DisplayIndexSetting >= 0 ? c.column.DisplayIndexSetting : c.index)
+                    .Select(c => c.column)
+                    .ToList();
+                for (int i = 0; i < ordered.Count; i++)
+                {
+                    GridViewColumn column = ordered[i];
+                    if (column.ReadLocalValue(FrameworkContentElement.DataContextProperty) == DependencyProperty.UnsetValue)
+                    {
+                        column.SetBinding(FrameworkContentElement.DataContextProperty, new Binding("DataContext") { Source = this });
+                    }
+
+                    column.GridColumn.ClearValue(DataGridColumn.DisplayIndexProperty);
+                    column.GridColumn.Update();
+                    base.Columns.Insert(i, column.GridColumn);
+                }
+            }
+
+            this.UpdateHeadersVisibility();
+        }
+
+        private bool ShowsItemTemplate
+        {
+            get { return this.columns.Count == 0 && (this.ItemTemplate != null || this.ItemTemplateSelector != null); }
+        }
+
+        internal void RaiseCellEditEnded(GridViewEditAction editAction, FrameworkElement editingElement)
+        {
+            this.OnCellEditEnded(new GridViewCellEditEndedEventArgs { EditAction = editAction, EditingElement = editingElement });
+        }
+
         protected virtual void OnCellEditEnded(GridViewCellEditEndedEventArgs e)
         {
             this.CellEditEnded?.Invoke(this, e);
@@ -125,15 +190,88 @@ namespace Telerik.Windows.Controls
             return new GridViewRow();
         }
 
-        protected override bool IsItemItsOwnContainerOverride(object item)
+        protected override void OnAutoGeneratingColumn(DataGridAutoGeneratingColumnEventArgs e)
         {
-            return item is GridViewRow;
+            base.OnAutoGeneratingColumn(e);
+            e.Cancel |= this.ShowsItemTemplate;
         }
 
-        private static object GetCellValue(GridViewColumn column, object item)
+        protected override void OnItemTemplateChanged(DataTemplate oldItemTemplate, DataTemplate newItemTemplate)
+        {
+            base.OnItemTemplateChanged(oldItemTemplate, newItemTemplate);
+            this.RefreshColumns();
+        }
+
+        protected override void OnItemTemplateSelectorChanged(DataTemplateSelector oldItemTemplateSelector, DataTemplateSelector newItemTemplateSelector)
+        {
+            base.OnItemTemplateSelectorChanged(oldItemTemplateSelector, newItemTemplateSelector);
+            this.RefreshColumns();
+        }
+
+        /// <summary>
+        /// A click in the cell of a <see cref="GridViewSelectColumn"/> adds its row to the selection or takes
+        /// it out, leaving the other rows as they are.
+        /// </summary>
+        protected override void OnPreviewMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            base.OnPreviewMouseLeftButtonDown(e);
+            DataGridCell cell = (e.OriginalSource as DependencyObject).ParentOfType<DataGridCell>();
+            object item = cell?.DataContext;
+            if ((cell?.Column as GridViewDataGridColumn)?.Column is GridViewSelectColumn && item != null && this.Items.Contains(item))
+            {
+                bool select = !this.SelectedItems.Contains(item);
+                List<object> selection = this.SelectedItems.Cast<object>().Where(i => i != item).ToList();
+
+                // The grid selects the clicked row alone first; the selection is set after it.
+                this.Dispatcher.BeginInvoke(DispatcherPriority.Input, new Action(() =>
+                {
+                    if (base.SelectionMode == DataGridSelectionMode.Single)
+                    {
+                        this.SelectedItem = select ? item : null;
+                        return;
+                    }
+
+                    this.SelectedItems.Clear();
+                    foreach (object selected in select ? selection.Concat(new[] { item }) : selection)
+                    {
+                        this.SelectedItems.Add(selected);
+                    }
+                }));
+            }
+        }
+
+        protected override void OnSelectionChanged(SelectionChangedEventArgs e)
+        {
+            base.OnSelectionChanged(e);
+            foreach (GridViewSelectColumn column in this.columns.OfType<GridViewSelectColumn>())
+            {
+                column.UpdateHeader(this);
+            }
+        }
+
+        private void UpdateHeadersVisibility()
+        {
+            DataGridHeadersVisibility headers = this.itemTemplateColumn != null ? DataGridHeadersVisibility.None : DataGridHeadersVisibility.Column;
+            if (this.rowIndicatorVisibility == Visibility.Visible)
+            {
+                headers |= DataGridHeadersVisibility.Row;
+            }
+
+            this.HeadersVisibility = headers;
+        }
+
+        internal static object GetCellValue(GridViewColumn column, object item)
         {
             var bound = column as GridViewBoundColumnBase;
-            string path = bound?.DataMemberBinding?.Path?.Path;
+            return GetPathValue(item, bound?.DataMemberBinding?.Path?.Path);
+        }
+
+        /// <summary>
+        /// The value at the dotted property <paramref name="path"/> of <paramref name="item"/>; null when a
+        /// step is missing or the path is empty.
+        /// </summary>
+        internal static object GetPathValue(object item, string path)
+        {
             if (string.IsNullOrEmpty(path))
             {
                 return null;
@@ -163,44 +301,140 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// Column of a <see cref="RadGridView"/>.
+    /// Column of a <see cref="RadGridView"/>; its cells show <see cref="CellTemplate"/>, and while edited
+    /// <see cref="CellEditTemplate"/>.
     /// </summary>
     public class GridViewColumn : FrameworkContentElement
     {
         private object header;
 
+        private bool isVisible = true;
+
+        private int displayIndex = -1;
+
+        private GridViewLength width;
+
+        private bool isReadOnly;
+
         public GridViewColumn()
         {
-            this.IsVisible = true;
-            this.DisplayIndex = -1;
+            this.GridColumn = new GridViewDataGridColumn(this);
         }
 
         public virtual object Header
         {
-            get { return this.header; }
-            set { this.header = value; }
+            get
+            {
+                return this.header;
+            }
+
+            set
+            {
+                this.header = value;
+                this.GridColumn.Update();
+            }
         }
 
-        public bool IsVisible { get; set; }
+        public bool IsVisible
+        {
+            get
+            {
+                return this.isVisible;
+            }
 
-        public int DisplayIndex { get; set; }
+            set
+            {
+                this.isVisible = value;
+                this.GridColumn.Update();
+            }
+        }
 
-        public GridViewLength Width { get; set; }
+        /// <summary>
+        /// Place of the column among the columns of its grid: the one set, else the one it is shown at.
+        /// </summary>
+        public int DisplayIndex
+        {
+            get
+            {
+                return this.displayIndex >= 0 ? this.displayIndex : this.GridColumn.DisplayIndex;
+            }
+
+            set
+            {
+                this.displayIndex = value;
+                this.GridColumn.Grid?.RefreshColumns();
+            }
+        }
+
+        public GridViewLength Width
+        {
+            get
+            {
+                return this.width;
+            }
+
+            set
+            {
+                this.width = value;
+                this.GridColumn.Update();
+            }
+        }
 
         public Style CellStyle { get; set; }
 
-        public bool IsReadOnly { get; set; }
+        public bool IsReadOnly
+        {
+            get
+            {
+                return this.isReadOnly;
+            }
+
+            set
+            {
+                this.isReadOnly = value;
+                this.GridColumn.Update();
+            }
+        }
 
         public TextAlignment TextAlignment { get; set; }
 
         public GridViewEditTriggers EditTriggers { get; set; }
+
+        public DataTemplate CellTemplate { get; set; }
+
+        public DataTemplate CellEditTemplate { get; set; }
+
+        internal int DisplayIndexSetting
+        {
+            get { return this.displayIndex; }
+        }
+
+        internal GridViewDataGridColumn GridColumn { get; private set; }
+
+        internal virtual object DisplayHeader
+        {
+            get { return this.Header; }
+        }
+
+        internal virtual bool CanEdit
+        {
+            get { return this.CellEditTemplate != null; }
+        }
 
         /// <summary>
         /// Builds the element that shows the value of <paramref name="dataItem"/> in <paramref name="cell"/>.
         /// </summary>
         public virtual FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
         {
-            return new TextBlock();
+            return this.CellTemplate != null ? CreateTemplateElement(this.CellTemplate) : new TextBlock();
+        }
+
+        /// <summary>
+        /// Builds the element that edits the value of <paramref name="dataItem"/> in <paramref name="cell"/>.
+        /// </summary>
+        public virtual FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem)
+        {
+            return this.CellEditTemplate != null ? CreateTemplateElement(this.CellEditTemplate) : this.CreateCellElement(cell, dataItem);
         }
 
         /// <summary>
@@ -224,24 +458,57 @@ namespace Telerik.Windows.Controls
         {
             return false;
         }
+
+        /// <summary>
+        /// The content of <paramref name="template"/> for the row's item.
+        /// </summary>
+        protected static FrameworkElement CreateTemplateElement(DataTemplate template)
+        {
+            var presenter = new ContentPresenter { ContentTemplate = template };
+            presenter.SetBinding(ContentPresenter.ContentProperty, new Binding());
+            return presenter;
+        }
     }
 
     /// <summary>
-    /// Column whose cells show the member named by <see cref="DataMemberBinding"/>.
+    /// Column whose cells show the member named by <see cref="DataMemberBinding"/>, edited in a text box.
     /// </summary>
     public class GridViewBoundColumnBase : GridViewColumn
     {
         public Binding DataMemberBinding { get; set; }
 
+        internal override bool CanEdit
+        {
+            get { return this.DataMemberBinding != null || base.CanEdit; }
+        }
+
         public override FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
         {
-            var textBlock = new TextBlock();
+            if (this.CellTemplate != null)
+            {
+                return base.CreateCellElement(cell, dataItem);
+            }
+
+            var textBlock = new TextBlock { TextAlignment = this.TextAlignment, VerticalAlignment = VerticalAlignment.Center };
             if (this.DataMemberBinding != null)
             {
                 textBlock.SetBinding(TextBlock.TextProperty, this.DataMemberBinding);
             }
 
             return textBlock;
+        }
+
+        public override FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem)
+        {
+            // A member that cannot be written is shown, not edited.
+            if (this.CellEditTemplate != null || !this.IsWritable(dataItem))
+            {
+                return base.CreateCellEditElement(cell, dataItem);
+            }
+
+            var textBox = new TextBox { TextAlignment = this.TextAlignment };
+            textBox.SetBinding(TextBox.TextProperty, this.DataMemberBinding);
+            return textBox;
         }
 
         public override bool CanSort()
@@ -258,6 +525,23 @@ namespace Telerik.Windows.Controls
         {
             return this.DataMemberBinding != null;
         }
+
+        /// <summary>
+        /// Whether the member that <see cref="DataMemberBinding"/> names on <paramref name="dataItem"/> can be set.
+        /// </summary>
+        internal bool IsWritable(object dataItem)
+        {
+            string path = this.DataMemberBinding?.Path?.Path;
+            if (string.IsNullOrEmpty(path))
+            {
+                return false;
+            }
+
+            int last = path.LastIndexOf('.');
+            object owner = last < 0 ? dataItem : RadGridView.GetPathValue(dataItem, path.Substring(0, last));
+            PropertyInfo property = owner?.GetType().GetProperty(path.Substring(last + 1));
+            return property != null && property.CanWrite;
+        }
     }
 
     /// <summary>
@@ -268,7 +552,8 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// Column edited through a combo box whose choices come from <see cref="ItemsSource"/>.
+    /// Column edited through a combo box whose choices come from <see cref="ItemsSource"/>; its cells show
+    /// the <see cref="DisplayMemberPath"/> of the choice whose <see cref="SelectedValueMemberPath"/> is the value.
     /// </summary>
     public class GridViewComboBoxColumn : GridViewBoundColumnBase
     {
@@ -286,23 +571,258 @@ namespace Telerik.Windows.Controls
         public string SelectedValueMemberPath { get; set; }
 
         public bool IsComboBoxEditable { get; set; }
+
+        public override FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
+        {
+            if (this.CellTemplate != null || this.DataMemberBinding == null)
+            {
+                return base.CreateCellElement(cell, dataItem);
+            }
+
+            var textBlock = new TextBlock { TextAlignment = this.TextAlignment, VerticalAlignment = VerticalAlignment.Center };
+            textBlock.SetBinding(TextBlock.TextProperty, new Binding { Path = this.DataMemberBinding.Path, Mode = BindingMode.OneWay, Converter = new DisplayTextConverter(this) });
+            return textBlock;
+        }
+
+        public override FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem)
+        {
+            if (this.CellEditTemplate != null || !this.IsWritable(dataItem))
+            {
+                return base.CreateCellEditElement(cell, dataItem);
+            }
+
+            var comboBox = new ComboBox { DisplayMemberPath = this.DisplayMemberPath, IsEditable = this.IsComboBoxEditable };
+            comboBox.SetBinding(ItemsControl.ItemsSourceProperty, new Binding("ItemsSource") { Source = this });
+            if (string.IsNullOrEmpty(this.SelectedValueMemberPath))
+            {
+                comboBox.SetBinding(Selector.SelectedItemProperty, this.DataMemberBinding);
+            }
+            else
+            {
+                comboBox.SelectedValuePath = this.SelectedValueMemberPath;
+                comboBox.SetBinding(Selector.SelectedValueProperty, this.DataMemberBinding);
+            }
+
+            return comboBox;
+        }
+
+        private string GetDisplayText(object value)
+        {
+            foreach (object item in this.ItemsSource ?? new object[0])
+            {
+                object itemValue = string.IsNullOrEmpty(this.SelectedValueMemberPath) ? item : RadGridView.GetPathValue(item, this.SelectedValueMemberPath);
+                if (Equals(itemValue, value))
+                {
+                    return Convert.ToString(string.IsNullOrEmpty(this.DisplayMemberPath) ? item : RadGridView.GetPathValue(item, this.DisplayMemberPath));
+                }
+            }
+
+            return Convert.ToString(value);
+        }
+
+        private sealed class DisplayTextConverter : IValueConverter
+        {
+            private readonly GridViewComboBoxColumn column;
+
+            public DisplayTextConverter(GridViewComboBoxColumn column)
+            {
+                this.column = column;
+            }
+
+            public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+            {
+                return this.column.GetDisplayText(value);
+            }
+
+            public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+            {
+                throw new NotSupportedException();
+            }
+        }
     }
 
     /// <summary>
-    /// Column edited through a masked text box.
+    /// Column edited through a text box that takes only what <see cref="Mask"/> lets in: with
+    /// <see cref="MaskType.Numeric"/>, "#9.2" takes a number of at most nine digits and two decimals.
     /// </summary>
     public class GridViewMaskedInputColumn : GridViewBoundColumnBase
     {
         public string Mask { get; set; }
 
         public MaskType MaskType { get; set; }
+
+        public override FrameworkElement CreateCellEditElement(GridViewCell cell, object dataItem)
+        {
+            FrameworkElement element = base.CreateCellEditElement(cell, dataItem);
+            var textBox = element as TextBox;
+            if (textBox != null && this.MaskType == MaskType.Numeric)
+            {
+                textBox.PreviewTextInput += (sender, e) =>
+                {
+                    string text = textBox.Text.Remove(textBox.SelectionStart, textBox.SelectionLength).Insert(textBox.SelectionStart, e.Text);
+                    e.Handled = !this.IsNumericText(text, textBox.Language.GetSpecificCulture());
+                };
+            }
+
+            return element;
+        }
+
+        private bool IsNumericText(string text, CultureInfo culture)
+        {
+            Match mask = Regex.Match(this.Mask ?? string.Empty, @"^#?(\d+)(?:\.(\d+))?$");
+            string integers = mask.Success ? "{0," + mask.Groups[1].Value + "}" : "*";
+            string separator = Regex.Escape(culture.NumberFormat.NumberDecimalSeparator);
+            string decimals = !mask.Success ? "(" + separator + "\\d*)?" : mask.Groups[2].Success ? "(" + separator + "\\d{0," + mask.Groups[2].Value + "})?" : string.Empty;
+            return Regex.IsMatch(text, "^-?\\d" + integers + decimals + "$");
+        }
     }
 
     /// <summary>
-    /// Column of check boxes that select the rows.
+    /// Column of check boxes that select the rows; the check box of its header selects them all.
     /// </summary>
     public class GridViewSelectColumn : GridViewColumn
     {
+        private CheckBox headerCheckBox;
+
+        internal override object DisplayHeader
+        {
+            get { return this.Header ?? this.HeaderCheckBox; }
+        }
+
+        internal override bool CanEdit
+        {
+            get { return false; }
+        }
+
+        private CheckBox HeaderCheckBox
+        {
+            get
+            {
+                if (this.headerCheckBox == null)
+                {
+                    this.headerCheckBox = new CheckBox { HorizontalAlignment = HorizontalAlignment.Center };
+                    this.headerCheckBox.Click += (sender, e) =>
+                    {
+                        RadGridView grid = this.GridColumn.Grid;
+                        if (grid != null && this.headerCheckBox.IsChecked == true && grid.SelectionMode != SelectionMode.Single)
+                        {
+                            grid.SelectAll();
+                        }
+                        else
+                        {
+                            grid?.UnselectAll();
+                        }
+                    };
+                }
+
+                return this.headerCheckBox;
+            }
+        }
+
+        /// <summary>
+        /// The check box shows whether its row is selected; a click in the cell selects the row or not
+        /// (see <see cref="RadGridView"/>).
+        /// </summary>
+        public override FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
+        {
+            var checkBox = new CheckBox { IsHitTestVisible = false, Focusable = false, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center };
+            checkBox.SetBinding(ToggleButton.IsCheckedProperty, new Binding("IsSelected") { RelativeSource = new RelativeSource(RelativeSourceMode.FindAncestor, typeof(DataGridRow), 1), Mode = BindingMode.OneWay });
+            return checkBox;
+        }
+
+        internal void UpdateHeader(RadGridView grid)
+        {
+            if (this.headerCheckBox != null)
+            {
+                this.headerCheckBox.IsChecked = grid.Items.Count > 0 && grid.SelectedItems.Count == grid.Items.Count;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The cells of one <see cref="GridViewColumn"/> in its <see cref="RadGridView"/>.
+    /// </summary>
+    internal sealed class GridViewDataGridColumn : DataGridColumn
+    {
+        public GridViewDataGridColumn(GridViewColumn column)
+        {
+            this.Column = column;
+        }
+
+        public GridViewColumn Column { get; private set; }
+
+        public RadGridView Grid
+        {
+            get { return this.DataGridOwner as RadGridView; }
+        }
+
+        /// <summary>
+        /// Takes the header, width, visibility and read-only state of <see cref="Column"/>.
+        /// </summary>
+        public void Update()
+        {
+            this.Header = this.Column.DisplayHeader;
+            this.Width = this.Column.Width.ToDataGridLength();
+            this.Visibility = this.Column.IsVisible ? Visibility.Visible : Visibility.Collapsed;
+            this.IsReadOnly = this.Column.IsReadOnly || !this.Column.CanEdit;
+        }
+
+        protected override FrameworkElement GenerateElement(DataGridCell cell, object dataItem)
+        {
+            return this.Column.CreateCellElement(null, dataItem);
+        }
+
+        protected override FrameworkElement GenerateEditingElement(DataGridCell cell, object dataItem)
+        {
+            return this.Column.CreateCellEditElement(null, dataItem);
+        }
+
+        protected override object PrepareCellForEdit(FrameworkElement editingElement, RoutedEventArgs editingEventArgs)
+        {
+            var textBox = editingElement as TextBox;
+            if (textBox == null)
+            {
+                editingElement?.Focus();
+                return null;
+            }
+
+            // An edit begun by typing starts from the typed text.
+            textBox.Focus();
+            var textInput = editingEventArgs as TextCompositionEventArgs;
+            if (textInput != null)
+            {
+                textBox.Text = textInput.Text;
+                textBox.Select(textBox.Text.Length, 0);
+            }
+            else
+            {
+                textBox.SelectAll();
+            }
+
+            return null;
+        }
+
+        protected override bool CommitCellEdit(FrameworkElement editingElement)
+        {
+            if (editingElement != null)
+            {
+                BindingOperations.GetBindingExpression(editingElement, TextBox.TextProperty)?.UpdateSource();
+            }
+
+            bool committed = base.CommitCellEdit(editingElement);
+            if (committed)
+            {
+                this.Grid?.RaiseCellEditEnded(GridViewEditAction.Commit, editingElement);
+            }
+
+            return committed;
+        }
+
+        protected override void CancelCellEdit(FrameworkElement editingElement, object uneditedValue)
+        {
+            base.CancelCellEdit(editingElement, uneditedValue);
+            this.Grid?.RaiseCellEditEnded(GridViewEditAction.Cancel, editingElement);
+        }
     }
 
     public enum MaskType
@@ -358,6 +878,23 @@ namespace Telerik.Windows.Controls
         public double Value { get; private set; }
 
         public GridViewLengthUnitType UnitType { get; private set; }
+
+        internal DataGridLength ToDataGridLength()
+        {
+            switch (this.UnitType)
+            {
+                case GridViewLengthUnitType.Pixel:
+                    return new DataGridLength(this.Value);
+                case GridViewLengthUnitType.Star:
+                    return new DataGridLength(this.Value, DataGridLengthUnitType.Star);
+                case GridViewLengthUnitType.SizeToCells:
+                    return DataGridLength.SizeToCells;
+                case GridViewLengthUnitType.SizeToHeader:
+                    return DataGridLength.SizeToHeader;
+                default:
+                    return DataGridLength.Auto;
+            }
+        }
     }
 
     public enum ExportFormat
@@ -400,7 +937,7 @@ namespace Telerik.Windows.Controls.GridView
     /// <summary>
     /// Row of a <see cref="RadGridView"/>.
     /// </summary>
-    public class GridViewRow : ContentControl
+    public class GridViewRow : DataGridRow
     {
     }
 
