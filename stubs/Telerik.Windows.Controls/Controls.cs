@@ -32,12 +32,18 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// Shows its content, covered by a busy mark while <see cref="IsBusy"/> is set.
+    /// Shows its content, covered by a busy mark that takes the clicks while <see cref="IsBusy"/> is set
+    /// (Themes/Generic.xaml).
     /// </summary>
     public class RadBusyIndicator : ContentControl
     {
         public static readonly DependencyProperty IsBusyProperty =
             DependencyProperty.Register("IsBusy", typeof(bool), typeof(RadBusyIndicator), new PropertyMetadata(false));
+
+        static RadBusyIndicator()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadBusyIndicator), new FrameworkPropertyMetadata(typeof(RadBusyIndicator)));
+        }
 
         public bool IsBusy
         {
@@ -210,7 +216,8 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// Menu item; <see cref="Click"/> carries a <see cref="RadRoutedEventArgs"/>.
+    /// Menu item; <see cref="Click"/> carries a <see cref="RadRoutedEventArgs"/>. With <see cref="IsSeparator"/>
+    /// set it draws a separator line.
     /// </summary>
     public class RadMenuItem : MenuItem
     {
@@ -218,7 +225,9 @@ namespace Telerik.Windows.Controls
             DependencyProperty.Register("IsCurrent", typeof(bool), typeof(RadMenuItem), new PropertyMetadata(false));
 
         public static readonly DependencyProperty IsSeparatorProperty =
-            DependencyProperty.Register("IsSeparator", typeof(bool), typeof(RadMenuItem), new PropertyMetadata(false));
+            DependencyProperty.Register("IsSeparator", typeof(bool), typeof(RadMenuItem), new PropertyMetadata(false, OnIsSeparatorChanged));
+
+        private static readonly ControlTemplate SeparatorTemplate = new ControlTemplate(typeof(RadMenuItem)) { VisualTree = new FrameworkElementFactory(typeof(Separator)) };
 
         public new event RadRoutedEventHandler Click;
 
@@ -238,6 +247,21 @@ namespace Telerik.Windows.Controls
         {
             base.OnClick();
             this.Click?.Invoke(this, new RadRoutedEventArgs(MenuItem.ClickEvent, this));
+        }
+
+        private static void OnIsSeparatorChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var item = (RadMenuItem)d;
+            if ((bool)e.NewValue)
+            {
+                item.Template = SeparatorTemplate;
+                item.IsEnabled = false;
+            }
+            else
+            {
+                item.ClearValue(TemplateProperty);
+                item.ClearValue(IsEnabledProperty);
+            }
         }
     }
 
