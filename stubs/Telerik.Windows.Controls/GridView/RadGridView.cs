@@ -285,11 +285,34 @@ namespace Telerik.Windows.Controls
                     return null;
                 }
 
-                PropertyInfo property = value.GetType().GetProperty(part);
+                PropertyInfo property = FindProperty(value.GetType(), part);
                 value = property?.GetValue(value, null);
             }
 
             return value;
+        }
+
+        /// <summary>
+        /// The property <paramref name="name"/> of <paramref name="type"/>, the one of the most derived class where a
+        /// class hides another's.
+        /// </summary>
+        internal static PropertyInfo FindProperty(Type type, string name)
+        {
+            return type.GetProperties()
+                .Where(p => p.Name == name && p.GetIndexParameters().Length == 0)
+                .OrderByDescending(p => Depth(p.DeclaringType))
+                .FirstOrDefault();
+        }
+
+        private static int Depth(Type type)
+        {
+            int depth = 0;
+            for (; type != null; type = type.BaseType)
+            {
+                depth++;
+            }
+
+            return depth;
         }
     }
 
@@ -489,6 +512,14 @@ namespace Telerik.Windows.Controls
                 return base.CreateCellElement(cell, dataItem);
             }
 
+            // A yes/no value shows as a check box.
+            if (RadGridView.GetCellValue(this, dataItem) is bool)
+            {
+                var checkBox = new CheckBox { IsHitTestVisible = false, Focusable = false, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center };
+                checkBox.SetBinding(ToggleButton.IsCheckedProperty, new Binding { Path = this.DataMemberBinding.Path, Mode = BindingMode.OneWay });
+                return checkBox;
+            }
+
             var textBlock = new TextBlock { TextAlignment = this.TextAlignment, VerticalAlignment = VerticalAlignment.Center };
             if (this.DataMemberBinding != null)
             {
@@ -504,6 +535,13 @@ namespace Telerik.Windows.Controls
             if (this.CellEditTemplate != null || !this.IsWritable(dataItem))
             {
                 return base.CreateCellEditElement(cell, dataItem);
+            }
+
+            if (RadGridView.GetCellValue(this, dataItem) is bool)
+            {
+                var checkBox = new CheckBox { HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center };
+                checkBox.SetBinding(ToggleButton.IsCheckedProperty, this.DataMemberBinding);
+                return checkBox;
             }
 
             var textBox = new TextBox { TextAlignment = this.TextAlignment };
@@ -539,7 +577,7 @@ namespace Telerik.Windows.Controls
 
             int last = path.LastIndexOf('.');
             object owner = last < 0 ? dataItem : RadGridView.GetPathValue(dataItem, path.Substring(0, last));
-            PropertyInfo property = owner?.GetType().GetProperty(path.Substring(last + 1));
+            PropertyInfo property = owner == null ? null : RadGridView.FindProperty(owner.GetType(), path.Substring(last + 1));
             return property != null && property.CanWrite;
         }
     }
@@ -807,6 +845,7 @@ namespace Telerik.Windows.Controls
             if (editingElement != null)
             {
                 BindingOperations.GetBindingExpression(editingElement, TextBox.TextProperty)?.UpdateSource();
+                BindingOperations.GetBindingExpression(editingElement, ToggleButton.IsCheckedProperty)?.UpdateSource();
             }
 
             bool committed = base.CommitCellEdit(editingElement);
