@@ -266,10 +266,14 @@ namespace Telerik.Windows.Controls
     }
 
     /// <summary>
-    /// Row of steps, one of which is selected.
+    /// Row of steps, one of which is selected and stands out (Themes/Generic.xaml).
     /// </summary>
     public class RadStepProgressBar : Selector
     {
+        static RadStepProgressBar()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadStepProgressBar), new FrameworkPropertyMetadata(typeof(RadStepProgressBar)));
+        }
     }
 
     /// <summary>
