@@ -516,14 +516,14 @@ namespace Telerik.Windows.Controls
             if (RadGridView.GetCellValue(this, dataItem) is bool)
             {
                 var checkBox = new CheckBox { IsHitTestVisible = false, Focusable = false, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center };
-                checkBox.SetBinding(ToggleButton.IsCheckedProperty, new Binding { Path = this.DataMemberBinding.Path, Mode = BindingMode.OneWay });
+                checkBox.SetBinding(ToggleButton.IsCheckedProperty, this.CreateDisplayBinding(null));
                 return checkBox;
             }
 
             var textBlock = new TextBlock { TextAlignment = this.TextAlignment, VerticalAlignment = VerticalAlignment.Center };
             if (this.DataMemberBinding != null)
             {
-                textBlock.SetBinding(TextBlock.TextProperty, this.DataMemberBinding);
+                textBlock.SetBinding(TextBlock.TextProperty, this.CreateDisplayBinding(null));
             }
 
             return textBlock;
@@ -562,6 +562,40 @@ namespace Telerik.Windows.Controls
         public override bool CanGroup()
         {
             return this.DataMemberBinding != null;
+        }
+
+        /// <summary>
+        /// A one-way copy of <see cref="DataMemberBinding"/> for the cell that shows the value, so that a member
+        /// that cannot be written is shown too; <paramref name="converter"/>, where given, converts the value.
+        /// </summary>
+        internal Binding CreateDisplayBinding(IValueConverter converter)
+        {
+            Binding member = this.DataMemberBinding;
+            var binding = new Binding
+            {
+                Path = member.Path,
+                Mode = BindingMode.OneWay,
+                StringFormat = member.StringFormat,
+                Converter = converter ?? member.Converter,
+                ConverterParameter = member.ConverterParameter,
+                ConverterCulture = member.ConverterCulture,
+                TargetNullValue = member.TargetNullValue,
+                FallbackValue = member.FallbackValue
+            };
+            if (member.Source != null)
+            {
+                binding.Source = member.Source;
+            }
+            else if (member.RelativeSource != null)
+            {
+                binding.RelativeSource = member.RelativeSource;
+            }
+            else if (member.ElementName != null)
+            {
+                binding.ElementName = member.ElementName;
+            }
+
+            return binding;
         }
 
         /// <summary>
@@ -618,7 +652,7 @@ namespace Telerik.Windows.Controls
             }
 
             var textBlock = new TextBlock { TextAlignment = this.TextAlignment, VerticalAlignment = VerticalAlignment.Center };
-            textBlock.SetBinding(TextBlock.TextProperty, new Binding { Path = this.DataMemberBinding.Path, Mode = BindingMode.OneWay, Converter = new DisplayTextConverter(this) });
+            textBlock.SetBinding(TextBlock.TextProperty, this.CreateDisplayBinding(new DisplayTextConverter(this)));
             return textBlock;
         }
 
