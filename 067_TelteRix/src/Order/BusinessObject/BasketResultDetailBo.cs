@@ -314,7 +314,7 @@ namespace TelteRix.Order.BusinessObject
         /// <summary>
         /// Si le texte dans le champ quantité ou de livraison a changé.
         /// </summary>
-        public bool IsSomeTextChanged { get; private set; }
+        public bool IsSomeTextChanged { get; private set; } = true;
 
         /// <summary>
         /// A new RelayCommand is created on every read, so bindings never share one command
