@@ -32,6 +32,15 @@ namespace PluginOrder.ViewModel
 
         public string OrderNbManufacturer { get; private set; }
 
+        /// <summary>
+        /// An exchange order's workspace is the one of its manufacturer order number, as its local
+        /// order id may be none.
+        /// </summary>
+        public override int GetModelId()
+        {
+            return OrderNbManufacturer?.GetHashCode() ?? base.GetModelId();
+        }
+
         public OrderInquiryDetailsBo OrderInquiryDetails
         {
             get { return orderInquiryDetails; }
