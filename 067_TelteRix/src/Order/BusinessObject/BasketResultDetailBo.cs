@@ -142,11 +142,12 @@ namespace TelteRix.Order.BusinessObject
 
         #region Constructeurs
         /// <summary>
-        /// Leaves every field at its default and runs no validation mapping. The indexer therefore
-        /// returns an empty message until MapperValidation has run.
+        /// Leaves every field at its default and maps each property to its checks, so that the
+        /// work-order check can add and remove its server error on the line.
         /// </summary>
         public BasketResultDetailBo()
         {
+            MapperValidation();
         }
 
         /// <summary>
@@ -736,9 +737,9 @@ namespace TelteRix.Order.BusinessObject
         /// <param name="columnName"></param>
         public void RemoveExternalValidationError(string columnName)
         {
-            // Removes the last check in the list, whatever its type. This assumes it was added by
-            // SetExternalValidationError, and it throws on an empty list.
-            listValidationType[columnName].RemoveAt(listValidationType[columnName].Count - 1);
+            // Removes the server check that SetExternalValidationError added, if any; the column's
+            // own checks stay.
+            listValidationType[columnName].Remove(ClientValidationType.ApiServer);
         }
 
         /// <summary>
