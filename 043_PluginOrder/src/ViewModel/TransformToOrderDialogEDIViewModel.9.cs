@@ -366,7 +366,6 @@ namespace PluginOrder.ViewModel
 					addressInfoBo.RulesMapping.Add(CompanyNameKey, GetListValidationControls(CompanyNameKey));
 					addressInfoBo.RulesMapping.Add(Address1Key, GetListValidationControls(Address1Key));
 					addressInfoBo.RulesMapping.Add(CountryCodeKey, GetListValidationControls(CountryCodeKey));
-					addressInfoBo.RulesMapping.Add(ZipKey, GetListValidationControls(ZipKey));
 					addressInfoBo.RulesMapping.Add(CityKey, GetListValidationControls(CityKey));
 					// Country codes are compared trimmed, since either side may carry padding.
 					ManufacturerCountrySettingsBo manufacturerCountrySettingsBo = manufacturerCountrySettings.Where((ManufacturerCountrySettingsBo mcs) => mcs.CountryCode.Trim() == AddressInfoViewModel.SelectedAddressInfos.CountryCode.Trim()).FirstOrDefault();
