@@ -339,6 +339,8 @@ namespace Telerik.Windows.Controls
 
         private bool isReadOnly;
 
+        private DataTemplate cellEditTemplate;
+
         public GridViewColumn()
         {
             this.GridColumn = new GridViewDataGridColumn(this);
@@ -425,7 +427,19 @@ namespace Telerik.Windows.Controls
 
         public DataTemplate CellTemplate { get; set; }
 
-        public DataTemplate CellEditTemplate { get; set; }
+        public DataTemplate CellEditTemplate
+        {
+            get
+            {
+                return this.cellEditTemplate;
+            }
+
+            set
+            {
+                this.cellEditTemplate = value;
+                this.GridColumn.Update();
+            }
+        }
 
         internal int DisplayIndexSetting
         {
@@ -498,7 +512,25 @@ namespace Telerik.Windows.Controls
     /// </summary>
     public class GridViewBoundColumnBase : GridViewColumn
     {
-        public Binding DataMemberBinding { get; set; }
+        private Binding dataMemberBinding;
+
+        /// <summary>
+        /// The member the cells show and edit; XAML sets it once the column is in its grid, so the cells take
+        /// its editable state here.
+        /// </summary>
+        public Binding DataMemberBinding
+        {
+            get
+            {
+                return this.dataMemberBinding;
+            }
+
+            set
+            {
+                this.dataMemberBinding = value;
+                this.GridColumn.Update();
+            }
+        }
 
         internal override bool CanEdit
         {

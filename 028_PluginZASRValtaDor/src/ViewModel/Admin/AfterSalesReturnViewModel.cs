@@ -699,17 +699,19 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         {
             await Task.Run(() =>
             {
-                this.ValidationStatuses = new List<Items>();
-                this.ValidationStatuses.Add(new Items()
+                // The list is filled before it is published: a List raises no change notice.
+                var validationStatuses = new List<Items>();
+                validationStatuses.Add(new Items()
                 {
                     Value = Valtador.Server.ZASR.Contracts.Dtos.ValidationStatuses.Validated.ToString(),
                     Label = ResourceZASR.ValidationStatus_Validated
                 });
-                this.ValidationStatuses.Add(new Items()
+                validationStatuses.Add(new Items()
                 {
                     Value = Valtador.Server.ZASR.Contracts.Dtos.ValidationStatuses.ToBeValidated.ToString(),
                     Label = ResourceZASR.ValidationStatus_ToBeValidated
                 });
+                this.ValidationStatuses = validationStatuses;
             });
         }
 
