@@ -14,7 +14,7 @@ namespace Valtador.Tests
 {
     /// <summary>
     /// The basket lines: as the order service sends them, their quantity change, their validity and
-    /// the quantity rules' messages.
+    /// the quantity rules' messages, the work-order check.
     /// </summary>
     [Collection("ServiceLocator")]
     public class BasketTests
@@ -80,6 +80,25 @@ namespace Valtador.Tests
             Assert.Equal(TelteRixValidationResources.AgoraOrderMinQuantityMessage, ClientValidationRuleHelper.GetErrorMessage(ClientValidationType.AgoraOrderMinQuantity));
             Assert.Equal(TelteRixValidationResources.AgoraOrderMaxQuantityMessage, ClientValidationRuleHelper.GetErrorMessage(ClientValidationType.AgoraOrderMaxQuantity));
             Assert.Equal(TelteRixValidationResources.AgoraOrderPackingQuantityMessage, ClientValidationRuleHelper.GetErrorMessage(ClientValidationType.AgoraOrderPackingQuantity));
+        }
+
+        [Fact]
+        public void WorkOrderCheck_RunsAgainOnTheSameLines()
+        {
+            // "Transform to order" runs this check on the lines of manufacturers 33 and 38.
+            var line = new BasketResultDetailBo { OrderNumber = "WO-1" };
+
+            // Each check first drops the line's server error, then sets it again for an unknown
+            // work order; a second check on the same lines (after a cancelled order) does the same.
+            var error = Record.Exception(() =>
+            {
+                line.RemoveExternalValidationError("OrderNumber");
+                line.SetExternalValidationError("OrderNumber", "Work order unknown or closed");
+                line.RemoveExternalValidationError("OrderNumber");
+                line.RemoveExternalValidationError("OrderNumber");
+            });
+
+            Assert.Null(error);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace Valtador.Tests
     /// The ZASR reseller brands as the screens compute them, and a large ZASR answer through the shell's binding.
     /// </summary>
     [Collection("ServiceLocator")]
-    public class ZasrHistoryTests
+    public class ZasrScreenTests
     {
         [Fact]
         public void ResellerBrands_EachCallerGetsItsOwnCopyOfTheCachedList()
