@@ -8,7 +8,7 @@ using MaterialDesignThemes.Wpf;
 namespace Valtador.MaterialDesign.Componants.Forms
 {
     /// <summary>
-    /// Combo box field whose hint names the value to choose.
+    /// Combo box field whose hint, shown over it, names the value to choose.
     /// </summary>
     public class Combobox : UserControl
     {
@@ -19,7 +19,9 @@ namespace Valtador.MaterialDesign.Componants.Forms
             Combo.SetBinding(ComboBox.SelectedItemProperty, new Binding(nameof(SelectedItem)) { Source = this, Mode = BindingMode.TwoWay });
             Combo.SetBinding(ItemsControl.DisplayMemberPathProperty, new Binding(nameof(DisplayMemberPath)) { Source = this });
             Combo.SetBinding(HintAssist.HintProperty, new Binding(nameof(Hint)) { Source = this });
-            Content = Combo;
+            var hintText = new TextBlock { FontSize = 11, Opacity = 0.6 };
+            hintText.SetBinding(TextBlock.TextProperty, new Binding(nameof(Hint)) { Source = this });
+            Content = new StackPanel { Children = { hintText, Combo } };
         }
 
         /// <summary>
