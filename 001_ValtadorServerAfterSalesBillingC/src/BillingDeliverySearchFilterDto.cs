@@ -10,9 +10,10 @@ namespace Valtador.Server.AfterSales.Billing.Contracts.Dtos
     public class BillingDeliverySearchFilterDto : BillingSearchFilterDto
     {       
         /// <summary>
-        /// Not marked [DataMember], so this value is not serialized and never reaches the other
+        /// Marked [DataMember], so this value is serialized and reaches the other
         /// side of the call.
         /// </summary>
+        [DataMember]
         public string InvoiceNumber { get; set; }
 
         /// <summary>
