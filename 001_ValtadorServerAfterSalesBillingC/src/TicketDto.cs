@@ -4,8 +4,9 @@ using System.Runtime.Serialization;
 namespace Valtador.Server.AfterSales.Billing.Contracts.Dtos
 {
     /// <summary>
-    /// There is no [DataContract] here, unlike the sibling DTOs.
+    /// Marked with [DataContract], like the sibling DTOs.
     /// </summary>
+    [DataContract]
     public class TicketDto : BillDto
     {
         [DataMember]
