@@ -363,7 +363,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     public List<PartsCommandDto> GetPartsCommand(string atsCode, int clientId)
     {
       Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode));
-      Contract.Requires<ArgumentNullException>((clientId <= 0));
+      Contract.Requires<ArgumentNullException>((clientId > 0));
       return null;
     }
 
