@@ -284,17 +284,18 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facade.Bulletins
                 }
                 catch (Exception ex)
                 {
-                    // Unlike CreateBulletin, the exception is not rethrown after rollback.
+                    // As in CreateBulletin, the exception is rethrown after rollback.
                     LogHelper.GetLogger(LoggerName).Error(LogHelper.GetParams(MethodBase.GetCurrentMethod(), context.TrackInfo, ex.Message, ex));
                     if (dataContext.Transaction != null)
                     {
                         dataContext.Transaction.Rollback();
                     }
+
+                    throw;
                 }
 
-                // The bulletin is returned whether or not the update committed; a caller cannot
-                // tell a rolled-back update from a successful one, and its ModifiedOn and
-                // BulletinIsValid already hold the new values.
+                // The bulletin is returned only when the update committed; its ModifiedOn and
+                // BulletinIsValid hold the new values.
                 return bulletin;
             }
         }
@@ -311,7 +312,7 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facade.Bulletins
                 try
                 {
                     // This runs without an explicit transaction, so Transaction is null and the
-                    // rollback branch below does nothing; exceptions are logged and not rethrown.
+                    // rollback branch below does nothing; exceptions are logged and rethrown.
                     dataContext.ps_Bulletin_Delete(bulletin.BulletinId);
                 }
                 catch (Exception ex)
@@ -321,6 +322,8 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facade.Bulletins
                     {
                         dataContext.Transaction.Rollback();
                     }
+
+                    throw;
                 }
             }
         }
