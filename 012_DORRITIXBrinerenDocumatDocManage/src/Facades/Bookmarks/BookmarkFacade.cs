@@ -277,7 +277,11 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facades.Bookmarks
                         .Any(b => b.BookmarkId == bookmark.BookmarkId);
                     if (!isOwnBookmark)
                         return;
-                    if (bookmark.FolderId != BookmarkFolder.RootBookmarkFolderId)
+                    if (bookmark.FolderId == BookmarkFolder.RootBookmarkFolderId)
+                    {
+                        bookmark.FolderId = GetUserRootBookmarkFolderId(context);
+                    }
+                    else
                     {
                         bool isOwnFolder = ctx.BookmarkFolders.Any(f => f.UserId == context.UserId && f.FolderId == bookmark.FolderId);
                         if (!isOwnFolder)
@@ -314,6 +318,9 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facades.Bookmarks
 
                 using (var ctx = new BookmarkManagementDataContext(ConnectionString))
                 {
+                    bool isOwnFolder = ctx.BookmarkFolders.Any(f => f.UserId == context.UserId && f.FolderId == bookmark.FolderId);
+                    if (!isOwnFolder)
+                        return null;
                     bookmark.BookmarkId = ctx.ps_Bookmark_Insert(bookmark.FolderId, bookmark.Title, bookmark.ItemLabel, bookmark.ItemTypeLabel, bookmark.Comment, bookmark.Url);
                     return bookmark;
                 }
