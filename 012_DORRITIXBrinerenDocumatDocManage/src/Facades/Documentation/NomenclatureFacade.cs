@@ -6,6 +6,7 @@ using WelnoTix.Log.Server;
 using DORRITIX.Brineren.Documat.Common;
 using DORRITIX.Brineren.Documat.DocManagement.Business.DataModel;
 using System.Reflection;
+using System.Globalization;
 
 namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facades.Documentation
 {
@@ -97,8 +98,8 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facades.Documentation
                     }
                 }
                 // A code with neither digits nor A–Z letters yields an empty string, and
-                // decimal.Parse throws on it. The string is parsed with the current culture.
-                item.Order = decimal.Parse(locateNb);
+                // decimal.Parse throws on it. The comma is read as the decimal separator.
+                item.Order = decimal.Parse(locateNb.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
 
             // OrderBy is stable, so rows with equal Order keep the order the database returned
