@@ -25,11 +25,11 @@ namespace PluginBulletin.Converters
                 return Visibility.Collapsed;
                 
             //renvoi une image code attaché
-             if(BulletinLinkTypeCode.RefList.Any(t=>t.Code.Equals("AL.DOCUMENT")))
+             if(BulletinLinkTypeCode.RefList.Any(t=>t.Code.Equals("AL.DOCUMENT") && t.Code.ToUpper().Equals(typeExt)))
                    return Visibility.Visible;
 
-            // Reached only for a non-empty string when no reference code equals "AL.DOCUMENT". The
-            // string's content plays no other part.
+            // Reached for a non-empty string that does not match a reference code equal to
+            // "AL.DOCUMENT".
             return Visibility.Collapsed;
         }
 
