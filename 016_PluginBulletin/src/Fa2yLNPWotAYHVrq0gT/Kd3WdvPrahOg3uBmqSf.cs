@@ -96,6 +96,9 @@ namespace Fa2yLNPWotAYHVrq0gT
       closeCommand;
     private bool
       linksAdded;
+    private readonly List<Action>
+      pendingLinkUpdates
+      = new List<Action>();
     /// <summary>
     /// This stays null until the user confirms. If the dialog closes without a confirmation,
     /// GetNewBulletinLinks returns null.
@@ -1069,7 +1072,7 @@ namespace Fa2yLNPWotAYHVrq0gT
                           SecondType
                             =
                               SelectedLinkType2
-                                .Id
+                                ?.Id
                         })
                 .ToList()
             :
@@ -1106,7 +1109,7 @@ namespace Fa2yLNPWotAYHVrq0gT
                             SecondType
                               =
                                 SelectedLinkType2
-                                  .Id
+                                  ?.Id
                           })
                   .ToList();
     }
@@ -1121,6 +1124,8 @@ namespace Fa2yLNPWotAYHVrq0gT
       var
         linksToSave
           = BuildLinks();
+      pendingLinkUpdates
+        .Clear();
       var
         isFreeDescription
           =
@@ -1199,7 +1204,12 @@ namespace Fa2yLNPWotAYHVrq0gT
         }
         else
         {
-          // The stored object itself is modified here, before the user confirms.
+          // The stored object itself is modified only after the user confirms.
+          pendingLinkUpdates
+            .Add
+              (
+              () =>
+              {
           existingLink
             .Type
               =
@@ -1210,6 +1220,7 @@ namespace Fa2yLNPWotAYHVrq0gT
               =
                 newLink
                   .SecondType;
+              });
           var
             newLinkIndex
               =
@@ -1292,6 +1303,10 @@ namespace Fa2yLNPWotAYHVrq0gT
                                     .OK)
                           {
                             // This is the only place newLinks is filled, and only after OK.
+                            pendingLinkUpdates
+                              .ForEach
+                                (
+                                update => update());
                             linksAdded
                               = true;
                             newLinks
