@@ -523,13 +523,12 @@ namespace PluginBulletin.ViewModel.Admin
         }
 
         /// <summary>
-        /// Severities must be loaded and the index in range, since the indexer throws otherwise,
-        /// for example at -1 before severities arrive. The loop always takes element 0 because
-        /// DeselectType removes it, so it ends when the list is empty.
+        /// The selected list must exist and hold at least one type. The loop always takes element 0
+        /// because DeselectType removes it, so it ends when the list is empty.
         /// </summary>
         private void DeselectAllType(int obj)
         {
-            if (Severities[obj] != null && _selectedClientsType != null && _selectedClientsType.Count > 0)
+            if (SelectedClientsType != null && _selectedClientsType != null && _selectedClientsType.Count > 0)
             {
                 while (_selectedClientsType.Count > 0)
                 {
@@ -546,7 +545,7 @@ namespace PluginBulletin.ViewModel.Admin
         /// </summary>
         private void SelectAllType(int obj)
         {
-            if (Severities[obj] != null && _clientsType != null && _clientsType.Count > 0)
+            if (ClientsType != null && _clientsType != null && _clientsType.Count > 0)
             {
                 while (_clientsType.Count > 0)
                 {
@@ -682,7 +681,7 @@ namespace PluginBulletin.ViewModel.Admin
             this.Title = TabTitle;
             // The manufacturer stays editable unless an existing bulletin that already has one is
             // being edited. Because of the short-circuit, _bulletin is only read for Edit.
-            this.ManufacturersIsEnabled = _action != "Edit" || _bulletin.ManufacturerId == 0;
+            this.ManufacturersIsEnabled = _action != "Edit" || _bulletin.ManufacturerId == null || _bulletin.ManufacturerId == 0;
             // Cleared here even though the background loads started above may still be running.
             this.PluginMethods.PluginManager.ModalLoading = false;
         }
@@ -1172,9 +1171,9 @@ namespace PluginBulletin.ViewModel.Admin
             // back to a default DateTime, so the two mappings must stay in step.
             newBulletin.EndDate = EndDate == new DateTime() ? (DateTime?)null : EndDate == cultureEndDate ? EndDate : EndDate;
             newBulletin.StatusId = 2;
-            // Index 0 means no manufacturer, so the first entry of Manufacturers is never stored.
-            // Any other index needs SelectedManufacturer to be set.
-            newBulletin.ManufacturerId = SelectedManufacturerIndex == 0 ? (int?)null : SelectedManufacturer.ManufacturerId;
+            // The selected manufacturer is stored while the field is editable. Otherwise, or with
+            // nothing selected, the bulletin keeps the manufacturer it already has.
+            newBulletin.ManufacturerId = ManufacturersIsEnabled && SelectedManufacturer != null ? SelectedManufacturer.ManufacturerId : newBulletin.ManufacturerId;
             // All types maps to None, and "only selected" maps to
             // ExcludeSelectedGeographicLocation. With neither flag set, the filter is
             // IncludeSelectedGeographicLocation. IsFilterAllTypes wins when both flags are true.
