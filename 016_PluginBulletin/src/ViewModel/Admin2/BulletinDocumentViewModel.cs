@@ -266,7 +266,7 @@ namespace PluginBulletin.ViewModel.Admin2
 
         /// <summary>
         /// A ServiceClientException is passed up to SaveCommand's handler. Any other exception is
-        /// only written to the console, and the current Document is returned.
+        /// only written to the console, and null is returned.
         /// </summary>
         public BulletinDocumentBo CreateNewDocument()
         {
@@ -295,6 +295,7 @@ namespace PluginBulletin.ViewModel.Admin2
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                return null;
             }
 
             return Document;
