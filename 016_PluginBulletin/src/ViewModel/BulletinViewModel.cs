@@ -90,6 +90,7 @@ namespace PluginBulletin.ViewModel
             : base(null, "bulletin_BulletinView") {
             // The CloseCommand property exposes this command.
             _closeCommand = new RelayCommand(Close);
+            LoadDocument(bulletinSummary);
         }
 
         /// <summary>
