@@ -274,13 +274,13 @@ namespace PluginBulletin.ViewModel
                     }
                 }
 
-                // An empty or null payload sends the flagged summary to LoadDocument again, with
-                // refresh forcing the request even for the same Id.
+                // An empty or null payload for the flagged summary shows the not-found message
+                // instead of requesting the same document again.
                 if (e.Result == null || e.Result.Length == 0) {
                     if (this.BulletinSummaries != null && !this.BulletinSummaries.IsEmpty()) {
                         BulletinSummaryBo selectedBulletinSummary = this.BulletinSummaries.FirstOrDefault(x => x.HasDocuments == true && x.IsSelectedDocument == true);
                         if (selectedBulletinSummary != null) 
-                            this.LoadDocument(selectedBulletinSummary, true);
+                            Messenger.Default.Send(ResourceKeys.BULLETIN_ITEM_NOT_FOUND.GetText(), "SHOW_ERROR_MESSAGE");
                     }
                 } else {
                     // The callback expects a DataAsyncCompletedResult that carries the requested
@@ -396,6 +396,7 @@ namespace PluginBulletin.ViewModel
                             this.BulletinSummaries.AddRange(e.Result);
                         } else {
                             Messenger.Default.Send(ResourceKeys.BULLETIN_ITEM_NOT_FOUND.GetText(), "SHOW_ERROR_MESSAGE");
+                            this.BulletinSummaries.AddRange(e.Result);
                             this.CurrentBulletinSummaryViewed = null;
                             this.StopDocumentLoading();
                         }
