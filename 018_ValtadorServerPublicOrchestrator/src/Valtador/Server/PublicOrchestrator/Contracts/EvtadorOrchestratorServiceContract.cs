@@ -10,6 +10,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
     /// <summary>
     /// Provides a contract for create a mandate externaly.
     /// </summary>
+    [System.Diagnostics.Contracts.ContractClassFor(typeof(IEvtadorOrchestratorService))]
     public abstract class EvtadorOrchestratorServiceContract : IEvtadorOrchestratorService
     {
         #region Public methods.
