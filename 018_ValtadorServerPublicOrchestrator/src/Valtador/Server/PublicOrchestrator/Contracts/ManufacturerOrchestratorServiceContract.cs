@@ -101,7 +101,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		public RepairResponse CreateRepair(Mandate mandate, string atsCode, int language)
 		{
 			Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
-			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+			Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorCode != null, "repairresponse resume.ErrorCode cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorMessage != null, "repairresponse resume.ErrorDescription cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.IsValid != null, "repairresponse resume.IsValid cannot be null");
@@ -124,7 +124,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		public RepairResponse CreateRepairWithUserCode(Mandate mandate, string atsCode, int language, string userCode)
 		{
 			Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
-			Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+			Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorCode != null, "repairresponse resume.ErrorCode cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.ErrorMessage != null, "repairresponse resume.ErrorDescription cannot be null");
 			Contract.Ensures(Contract.Result<RepairResponse>().Resume.IsValid != null, "repairresponse resume.IsValid cannot be null");
@@ -143,7 +143,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		public UpdateRepairResponse UpdateRepair(Mandate mandate, List<StateNature> stateNatures, bool closeRepair, string atsCode, int lngId, string userCode)
 		{
 			Contract.Requires<ArgumentNullException>(mandate != null, "mandate cannot be null");
-			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+			Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 			Contract.Ensures(Contract.Result<UpdateRepairResponse>().ErrorCode != null, "ErrorCode cannot be null");
 			Contract.Ensures(Contract.Result<UpdateRepairResponse>().ErrorMessage != null, "ErrorDescription cannot be null");
 			Contract.Ensures(Contract.Result<UpdateRepairResponse>().IsValid != null, "IsValid cannot be null");
@@ -164,8 +164,8 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		{
 			// Rejects both a null list and an empty list of files.
 			Contract.Requires<ArgumentNullException>(files != null && files.Any(), "files cannot be null");
-			Contract.Requires<ArgumentNullException>(agoraID == 0, "Agora element ID mandatory");
-			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+			Contract.Requires<ArgumentNullException>(agoraID != 0, "Agora element ID mandatory");
+			Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 
 			// ResponseStatus "E" with IsValid false mirrors the Resume failure shape for
 			// attachment responses.
@@ -178,9 +178,9 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
 		public PlaceRepairOrderResponse PlaceRepairSparePartOrder(string missionOrder, int manufacturerId, string userCode, string atsCode)
 		{
-			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(missionOrder), "mission order cannot be null");
-			Contract.Requires<ArgumentNullException>(manufacturerId == 0, "manufacturerId mandatory");
-			Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+			Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(missionOrder), "mission order cannot be null");
+			Contract.Requires<ArgumentNullException>(manufacturerId != 0, "manufacturerId mandatory");
+			Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 
 			// PlaceRepairOrderResponse uses the same ResponseStatus/IsValid pair as attachment
 			// responses.
@@ -362,7 +362,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		/// </summary>
 		public ServicePartnersResponse GetServicePartnersData(int manufacturerid)
 		{
-            Contract.Requires<ArgumentNullException>(manufacturerid <= 0, "manufacturerId is mandatory");
+            Contract.Requires<ArgumentNullException>(manufacturerid > 0, "manufacturerId is mandatory");
             return new ServicePartnersResponse();
 		}
 
@@ -402,7 +402,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
         /// </summary>
         public List<NewMandateResponse> GetNewMandates(string atsCode, bool autoaccept, int language)
 		{
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 		    return new List<NewMandateResponse>();
 		}
 
@@ -414,9 +414,9 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
         public Resume CreateEInvoice(string atsCode, string preInvoiceNumber, string customerInvoiceNumber)
         {
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(preInvoiceNumber), "Pre invoice number cannot be null");
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(customerInvoiceNumber), "Customer invoice number cannot be null");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(preInvoiceNumber), "Pre invoice number cannot be null");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(customerInvoiceNumber), "Customer invoice number cannot be null");
             Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
             Contract.Ensures(Contract.Result<Resume>().ErrorMessage != null, "resume.ErrorDescription cannot be null");
             Contract.Ensures(Contract.Result<Resume>().IsValid != null, "resume.IsValid cannot be null");
@@ -430,8 +430,8 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
         public Resume CreateEInvoiceDetailed(string atsCode, EInvoiceParameterDto eInvoiceParams)
         {
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
-            Contract.Requires<ArgumentNullException>(eInvoiceParams == null, "parameters cannot be null");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+            Contract.Requires<ArgumentNullException>(eInvoiceParams != null, "parameters cannot be null");
 
             // The nested Requires only runs when parameters are present, which avoids a
             // dereference of null.
@@ -440,8 +440,8 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
                 // Contract.Requires normally has to sit at the top of the method, before other
                 // statements. Placing it inside a conditional may be rejected by the Code
                 // Contracts rewriter.
-                Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(eInvoiceParams.PreInvoiceNumber), "Pre invoice number cannot be null");
-                Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(eInvoiceParams.CustomerInvoiceNumber), "Customer invoice number cannot be null");
+                Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(eInvoiceParams.PreInvoiceNumber), "Pre invoice number cannot be null");
+                Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(eInvoiceParams.CustomerInvoiceNumber), "Customer invoice number cannot be null");
             }
 
             Contract.Ensures(Contract.Result<Resume>().ErrorCode != null, "resume.ErrorCode cannot be null");
@@ -456,22 +456,22 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
         }
 
 		/// <summary>
-		/// Reads warrantyClaims.Count directly, so a null list throws a NullReferenceException
-		/// instead of a contract failure.
+		/// Checks for null before reading warrantyClaims.Count, so a null list is reported as a
+		/// contract failure.
 		/// </summary>
 		public ImportWarrantyClaimsResponse CreateWarrantyClaims(List<WarrantyClaim> warrantyClaims, string userCode, string countryCode, int lngId, string atsCode, bool transferIfValid)
 		{
-		    Contract.Requires<ArgumentNullException>(warrantyClaims.Count == 0, "No warranty claims found");
-		    Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(userCode), "userCode cannot be null");
-		    Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(warrantyClaims != null && warrantyClaims.Count > 0, "No warranty claims found");
+		    Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(userCode), "userCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 		    // Returns an empty import response, not null.
 		    return new ImportWarrantyClaimsResponse();
 		}
 
 		public WarrantyClaimDto UpdateWarrantyClaim(int warrantyClaimId, WarrantyClaim warrantyClaim, int lngId, bool transferIfValid)
 		{
-		    Contract.Requires<ArgumentNullException>(warrantyClaimId == 0, "warrantyclaimid is mandatory");
-		    Contract.Requires<ArgumentNullException>(warrantyClaim == null, "warrantyclaimid cannot be null");
+		    Contract.Requires<ArgumentNullException>(warrantyClaimId != 0, "warrantyclaimid is mandatory");
+		    Contract.Requires<ArgumentNullException>(warrantyClaim != null, "warrantyclaimid cannot be null");
 		    return new WarrantyClaimDto();
 		}
 
@@ -505,20 +505,20 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
 		public SYVOZOResponse UpdateSYVOZO(ClaimDto syvozo, int lngId, string atsCode, bool transferIfValid)
 		{
-		    Contract.Requires<ArgumentNullException>(syvozo == null, "syvozo cannot be null");
+		    Contract.Requires<ArgumentNullException>(syvozo != null, "syvozo cannot be null");
 		    // Dereferences syvozo.ClaimId, so this depends on the preceding null check having
 		    // passed.
-		    Contract.Requires<ArgumentNullException>(syvozo.ClaimId == 0, "solsavid is mandatory");
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(syvozo.ClaimId != 0, "solsavid is mandatory");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
             return new SYVOZOResponse();
 		}
 
 		public AvailableClaimReasonsResponse GetManufacturerAvailableClaimReasons(ClaimReasonTypesParameterDto filters)
 		{
-		    Contract.Requires<ArgumentNullException>(filters == null, "filters cannot be null");
+		    Contract.Requires<ArgumentNullException>(filters != null, "filters cannot be null");
 		    // Reads filters.ManufacturerId, so it depends on filters being non-null.
 		    // ManufacturerId is nullable, and HasValue separates an absent id from a supplied one.
-		    Contract.Requires<ArgumentNullException>(!filters.ManufacturerId.HasValue, "manufacturerId is mandatory");
+		    Contract.Requires<ArgumentNullException>(filters.ManufacturerId.HasValue, "manufacturerId is mandatory");
 		    return new AvailableClaimReasonsResponse();
 		}
 
@@ -540,9 +540,9 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
 		public ConsumerOptInsResponse UpdateConsumerOptIns(ConsumerOptInData consumerOptIns, int claimId, int manufacturerId)
 		{
-		    Contract.Requires<ArgumentNullException>(consumerOptIns == null, "consumerOptIns is mandatory");
-		    Contract.Requires<ArgumentNullException>(claimId == 0, "warrantyclaimid is mandatory");
-		    Contract.Requires<ArgumentNullException>(manufacturerId == 0, "manufacturerId is mandatory");
+		    Contract.Requires<ArgumentNullException>(consumerOptIns != null, "consumerOptIns is mandatory");
+		    Contract.Requires<ArgumentNullException>(claimId != 0, "warrantyclaimid is mandatory");
+		    Contract.Requires<ArgumentNullException>(manufacturerId != 0, "manufacturerId is mandatory");
 		    return new ConsumerOptInsResponse();
 		}
 
@@ -640,8 +640,8 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
         [OperationContract]
         public SYVOZORequestStampResponse GetSYVOZORequestStamp(string encryptedClaimID, string encryptedAtsCode, string encryptedLngid)
 	    {
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(encryptedClaimID), "syvozo request id is mandatory");
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(encryptedAtsCode), "atscode cannot be null");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(encryptedClaimID), "syvozo request id is mandatory");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(encryptedAtsCode), "atscode cannot be null");
 
 		    // Returns null, not an empty stamp response.
 		    return null;
