@@ -153,7 +153,7 @@ namespace DORRITIX.Software.SystemTools.Log
 
 				output.AppendFormat(formatProvider, 
 					"{0}|{1:X8}|{2:X8}|{3:X8}|{4}|{5}|", 
-					this.TimeStamp.ToString("T.fff"), 
+					this.TimeStamp.ToString("HH:mm:ss.fff"), 
 					this.CallingThreadId, 
 					this.LoggerId, 
 					this.TrackInfo, 
