@@ -110,6 +110,7 @@ namespace DORRITIX.Software.SystemTools.Log
             listenerThread = new Thread(new ThreadStart(ListenTcpConnection));
             listenerThread.Name = new DORRITIX.Software.SystemTools.Reflection.MethodReflection().OwnerObjectFullName + ".ListenTcpConnection";
             listenerThread.Priority = ThreadPriority.BelowNormal;
+            listenerThread.IsBackground = true;
             listenerThread.Start();
         }
 
@@ -262,10 +263,8 @@ namespace DORRITIX.Software.SystemTools.Log
                             {
                                 tcpClient.Close();						    // Disconnect client TCP connection
                             }
-                            // An accept failure propagates out of the loop and ends the listener
-                            // thread; the finally block then stops the listener.
-                            throw new LogWriterException(this, LogWriterException.ExceptionSeverity.High,
-                              "Error trying to connect client Tcp connections.", ex);
+                            // An accept failure drops only that connection; the loop goes on
+                            // accepting further clients.
                         }
                     }
                 }
@@ -275,8 +274,7 @@ namespace DORRITIX.Software.SystemTools.Log
             }
             catch (Exception ex)
             {
-                throw new LogWriterException(this, LogWriterException.ExceptionSeverity.Critical,
-                  "Error trying to listen client Tcp connections.", ex);
+                // Not rethrown: an unhandled exception on this thread would end the process.
             }
             finally
             {
@@ -317,8 +315,16 @@ namespace DORRITIX.Software.SystemTools.Log
                         while (!asyncWriteRes.IsCompleted && chrono.TotalMilliseconds < (ulong)MaxWriteDelay)
                               Thread.Sleep(0);
 
-                        // EndWrite is always called, even after the delay is exceeded, so it can
-                        // still block until the write completes.
+                        // A write still pending after the delay closes the client, so EndWrite
+                        // is only called on a completed write and never blocks.
+                        if (!asyncWriteRes.IsCompleted)
+                        {
+                            clientsClone[idxClient] = null;
+                            client.Close();
+                            clients.Remove(client);
+                            throw new LogWriterException(this, LogWriterException.ExceptionSeverity.Medium, string.Format(CultureInfo.CurrentCulture,
+                              "The Tcp network write did not complete in time, it has been closed ({0} ms).", MaxWriteDelay), null);
+                        }
                         client.Client.GetStream().EndWrite(asyncWriteRes);
                         chrono.Stop();
                         
