@@ -44,10 +44,13 @@ namespace PluginFlash.Helper
 
                         void Handler(object obj2, EventArgs e2)
                         {
-                            // Each change adds another handler, and earlier ones stay subscribed.
-                            // This check makes them return once the box holds a newer document.
+                            // Each change adds another handler. This check makes earlier ones
+                            // unsubscribe and return once the box holds a newer document.
                             if (richTextBox.Document != document)
+                            {
+                                richTextBox.TextChanged -= Handler;
                                 return;
+                            }
 
                             using (var stream = new System.IO.MemoryStream())
                             {
