@@ -52,6 +52,7 @@ namespace PluginFlash.ViewModel.Admin
         private ObservableCollection<ManufacturerDto> _manufacturers;
         private Visibility _noResultVisibility;
         private ICommand _deleteCommand;
+        private int _loadVersion;
 
         #endregion
 
@@ -221,7 +222,7 @@ namespace PluginFlash.ViewModel.Admin
             // shown.
             if (IsActive)
             {
-                this.LoadDataAsync();
+                Task.Factory.StartNew(() => this.LoadDataAsync());
             }
         }
 
@@ -234,14 +235,38 @@ namespace PluginFlash.ViewModel.Admin
             
             this.SetIsBusy("Common_LoadingItems", true);
 
+            var version = System.Threading.Interlocked.Increment(ref this._loadVersion);
+
+            try
+            {
             var restrictionsService = Initializer.GetContainer().DorritixDefaultPackage.Proxy.Association.GetRestrictionsService();
             // Countries are reloaded on every search and stored in the field without a change
             // notification for CountriesResults.
             this._countriesResults = new ObservableCollection<CountryBo>(await restrictionsService.GetCountriesAsync());            
 
+            }
+            catch (Exception)
+            {
+                this.SetIsBusy("Common_LoadingItems", false);
+                var errorData = new MessageDialogViewModel(
+                    "Search_Flashes",
+                    "Error_FlashSearch",
+                    MD_MessageButton.OK,
+                    MD_MessageImage.Error);
+                await this.DisplayDialog(new MessageDialogView(errorData));
+                return;
+            }
+
             var response = await this.DorritixDefaultPackage.Proxy.WebApiService.Execute<FlashsResourceGroup, SearchFlashResponseDto>(
                     x => x.GetAllFlashes(null, JsonApiMappingHelper.HostUrl, filter.CreateFlashFilterDto()))
                     .SafeSamAsync(this);
+
+            // A newer search has started meanwhile; its results take precedence.
+            if (version != System.Threading.Volatile.Read(ref this._loadVersion))
+            {
+                this.SetIsBusy("Common_LoadingItems", false);
+                return;
+            }
 
             // On a null response the busy state is cleared before the error dialog, and the
             // previous results and count stay unchanged.
