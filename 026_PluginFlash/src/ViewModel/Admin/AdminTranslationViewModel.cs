@@ -293,6 +293,7 @@ namespace PluginFlash.ViewModel.Admin
         /// </summary>
         public override void Cleanup()
         {
+            TelteRix.Instance.Cache.LanguagesLoadComplete -= this.OnLanguagesLoadComplete;
         }
         #endregion
 
