@@ -683,15 +683,15 @@ namespace PluginSettings.ViewModel
                     {
                         case ParametersHelper.WarrantyType.ISG:
                             IsIsgAutomationChecked = senderParamsDto.IsActivated;
-                            // FirstOrDefault returns null when the stored delay code is no longer
-                            // offered, which makes int.Parse in SaveConfig fail on save.
-                            SelectedDelayIsg = DelayListIsg.FirstOrDefault(p => p.Code == senderParamsDto.DelayCode.ToString());
+                            // When the stored delay code is no longer offered, the default
+                            // selection is kept.
+                            SelectedDelayIsg = DelayListIsg.FirstOrDefault(p => p.Code == senderParamsDto.DelayCode.ToString()) ?? SelectedDelayIsg;
                             break;
 
                         case ParametersHelper.WarrantyType.CSG:
 
                             IsCsgAutomationChecked = senderParamsDto.IsActivated;
-                            SelectedDelayCsg = DelayListCsg.FirstOrDefault(p => p.Code == senderParamsDto.DelayCode.ToString());
+                            SelectedDelayCsg = DelayListCsg.FirstOrDefault(p => p.Code == senderParamsDto.DelayCode.ToString()) ?? SelectedDelayCsg;
                             break;
                     }
 
@@ -854,7 +854,7 @@ namespace PluginSettings.ViewModel
 
             // The EMail must density be globaly valid ("localOne;localTwo" is not valid)
             Regex emailRegex = new Regex
-                (@"^(([a-zA-Z0-9_\-\.]+)@([a-zA-Z0-9_\-\.]+)\.([a-zA-Z]{2,5}){1,25})+([;.](([a-zA-Z0-9_\-\.]+)@([a-zA-Z0-9_\-\.]+)\.([a-zA-Z]{2,5}){1,25})+)*$");
+                (@"^[a-zA-Z0-9_\-\.]+@[a-zA-Z0-9_\-\.]+\.[a-zA-Z]{2,125}([;.][a-zA-Z0-9_\-\.]+@[a-zA-Z0-9_\-\.]+\.[a-zA-Z]{2,125})*$");
            // Null is matched as an empty string, which the pattern rejects, so an empty recipient
            // list is never saved and always shows the warning.
            if (!emailRegex.IsMatch(PreInvoiceEmails ?? string.Empty))
