@@ -492,13 +492,14 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                 // A reselection after a refresh works only because SelectedAsr loading sets
                 // LastLoadedAsrId, and a save or delete message then triggers a new search.
                 // Matching by AsrId brings the same file back into view once the list has been
-                // rebuilt. The id is cleared afterwards, so a later manual search does not
-                // reselect it. If the file is no longer in the results, the selection becomes
+                // rebuilt. The id is cleared before reselecting, and the reselection load records
+                // it again. If the file is no longer in the results, the selection becomes
                 // null.
                 if (LastLoadedAsrId != null)
                 {
-                    SelectedAsr = AsrsList.FirstOrDefault(asr => asr.AsrId == LastLoadedAsrId);
+                    int? reselectAsrId = LastLoadedAsrId;
                     LastLoadedAsrId = null;
+                    SelectedAsr = AsrsList.FirstOrDefault(asr => asr.AsrId == reselectAsrId);
                 }
             }
             catch (Exception e)
