@@ -132,8 +132,8 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
                 BillUtilities.ConcatTorqueElementsOfBilledDescription(partLine);
 
                 BillUtilities.AddSupplierLabelAndNameIfFromStockInRepairLine(partLine, CurrentRepair != null ? CurrentRepair.Id : default(long?));
-                // Culassotable must have a value, since .Value throws on null.
-                if (part.Culassotable.Value)
+                // An unset Culassotable counts as false.
+                if (part.Culassotable.GetValueOrDefault())
                 {
                     partLine.DefautfullDesignation += Resources.Resources.SupplierOrderCulasso;
                 }
