@@ -9,7 +9,7 @@ using TelteRix.Helper;
 
 namespace PluginAfterSales.Business.BusinessObjects.Inventory
 {
-    public class InventoryDetail : AbstractBusinessObject
+    public partial class InventoryDetail : AbstractBusinessObject
     {
         public string AtsCode { get; set; }
         public int InventoryId { get; set; }
