@@ -979,8 +979,8 @@ namespace PluginAfterSales.Business.BusinessObjects.Referential
             }
 
             // Takes the first three characters of the trimmed, accent-stripped Name, with spaces
-            // turned into underscores. The length is always 3 when Name has 3 or more characters,
-            // because 3 is first in the list and passes the filter. A Name of 1 or 2 characters
+            // turned into underscores. The length is always 3 when the trimmed Name has 3 or more characters,
+            // because 3 is first in the list and passes the filter. A trimmed Name of 1 or 2 characters
             // filters out every entry, so FirstOrDefault returns 0 and AlphaCode becomes an empty
             // string. For example, a 6-character Name gives length 3, and a 2-character Name gives
             // length 0.
@@ -992,7 +992,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Referential
                                              3, 
                                              AutoEntryAlphaCodeClient.CountLetternameConst, this.Name.Length - 1
                                          }
-                     let length = this.Name.Length >= 3 ? index : this.Name.Length
+                     let length = this.Name.Trim().Length >= 3 ? index : this.Name.Trim().Length
                      where length >= 3
                      select length).FirstOrDefault());
         }
