@@ -343,7 +343,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Referential
             // less.
             if (client != null && client.CompanyType == CompanyType.Network)
             {
-                return unitprice > 0 ? unitprice : (decimal)UnitPrice;
+                return unitprice > 0 ? unitprice : (UnitPrice ?? 0);
             }
             return unitprice;
         }
