@@ -120,7 +120,7 @@ namespace PluginAfterSales.Business.Map.BusinessToBusiness {
 			// does not erase an existing ESHLNK. The status and reference are always copied.
 			cfg.CreateMap<InterventionProduct, ProductBo>()
 				.ForMember(opt => opt.ESHSTA, o => o.MapFrom(src => src.EcatalogStatus))
-				.ForMember(opt => opt.ESHLNK, o => o.PreCondition(src => !src.ECatalogLink.IsNullOrEmpty()))
+				.ForMember(opt => opt.ESHLNK, o => { o.PreCondition(src => !src.ECatalogLink.IsNullOrEmpty()); o.MapFrom(src => src.ECatalogLink); })
 				.ForMember(opt => opt.ESHNO, o => o.MapFrom(src => src.ECatalogRef));
 		}
 
