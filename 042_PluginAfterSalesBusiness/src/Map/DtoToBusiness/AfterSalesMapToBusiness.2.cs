@@ -183,7 +183,11 @@ namespace PluginAfterSales.Business.Map.DtoToBusiness
             var divSelectedAddren = bill.AddressLines.FirstOrDefault(l => l.Description.Equals(billAddressLine.Description));
             if (divSelectedAddren != null)
             {
-                divSelectedAddren.DefaultAdress = "FAUX";
+                foreach (var address in bill.AddressLines)
+                {
+                    address.DefaultAdress = "FAUX";
+                }
+                divSelectedAddren.DefaultAdress = "VRAI";
                 bill.SaleMode.DefaultAddress = divSelectedAddren;
                 bill.UpdateServicingAddressSelected();
             }
@@ -453,10 +457,14 @@ namespace PluginAfterSales.Business.Map.DtoToBusiness
 
                     clientLine.State = BusinessState.Unchanged;
                     clientLine.ClientPaymentTerms.State = BusinessState.Unchanged;
-                    (line.ClientPaymentTerms.InsurerData as ImsiInsurerDataDto).OwnerClient = line.ClientPaymentTerms.OwnerClient;
-                    (line.ClientPaymentTerms.InsurerData as ImsiInsurerDataDto).BenefitClient = line.ClientPaymentTerms.BeneficiaryClient;
-                    // The owner and beneficiary clients were just written into the DTO insurer
-                    // data, which must be an ImsiInsurerDataDto, before the terms are mapped.
+                    var imsiInsurerData = line.ClientPaymentTerms.InsurerData as ImsiInsurerDataDto;
+                    if (imsiInsurerData != null)
+                    {
+                        imsiInsurerData.OwnerClient = line.ClientPaymentTerms.OwnerClient;
+                        imsiInsurerData.BenefitClient = line.ClientPaymentTerms.BeneficiaryClient;
+                    }
+                    // When the DTO insurer data is an ImsiInsurerDataDto, the owner and beneficiary
+                    // clients were just written into it before the terms are mapped.
                     clientLine.ClientPaymentTerms = GetClientPaymentTerm(line.ClientPaymentTerms);
 
                     //Perfom the correction to the previous binding
