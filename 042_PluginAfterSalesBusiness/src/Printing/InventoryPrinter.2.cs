@@ -18,6 +18,7 @@ namespace PluginAfterSales.Business.Printing
         {
             // Single throws unless exactly one inventory template exists. The result is printed
             // without preview.
+            TryLoadPrintConfiguration();
             var result = Generate(GetStreamHtml(PrintTemplates.Single(item => item.Section == PrintSectionKey.PrintingInventory).Key), printing);
 
             new WebPrinterEngine(result).Print();
