@@ -60,7 +60,7 @@ namespace PluginAfterSales.Business.Printing
             }
             else
             {
-                Print(data);
+                base.Print(data);
             }
         }
     }
