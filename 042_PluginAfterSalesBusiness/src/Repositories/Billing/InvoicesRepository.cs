@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using PluginAfterSales.Business.BussinessObjects.Agora;
@@ -418,7 +419,7 @@ namespace PluginAfterSales.Business.Repositories.Billing
                     for (int i = 0; i < invoice.InvoiceLines.Count; i++)
                     {
                         Client mandateClient = new Client();
-                        mandateClient = client;
+                        CopyClientProperties(client, mandateClient);
                         mandateClient.Comment = "";
                         // Mandate ids are read by line index, so the list is expected to hold at
                         // least one entry per invoice line.
@@ -436,6 +437,20 @@ namespace PluginAfterSales.Business.Repositories.Billing
 
                     // All entries go in one call, along with the Agora mandate settings parameter.
                     this.CallService<IAgoraMandateContract>((IAgoraMandateContract x) => x.CreateMandates(mandateClients, DorritixParameters.GetInstance().GetParameter(NameDorritixParametersEnum.AgoraMandateSettings.GetDescription())));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Copies the public readable and writable properties of one client into another.
+        /// </summary>
+        private static void CopyClientProperties(Client source, Client target)
+        {
+            foreach (PropertyInfo property in typeof(Client).GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
+                {
+                    property.SetValue(target, property.GetValue(source, null), null);
                 }
             }
         }
