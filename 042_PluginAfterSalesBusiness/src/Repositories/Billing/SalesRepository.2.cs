@@ -133,8 +133,8 @@ namespace PluginAfterSales.Business.Repositories.Billing
             saleValidDto.SaleValidDtoHelper = SaleValidDtoHelper.MapToDtoHelper();
             foreach (var item in saleValidDto.SaleValidDtoHelper.SaleValidLineDtoHelpers)
             {
-                // Snapshot of the first warehouse's default stock entries; both filters below read
-                // from this array. Only warehouse index 0 of each line is used.
+                // Snapshot of the first warehouse's default stock entries; the status filter below
+                // reads from this array. Only warehouse index 0 of each line is used.
                 var stockDtoHelper = item.StockWarehouseDtoHelpers[0].StockDefaultDtoHelpers.ToArray();
                 // A status "A" check runs on the target sources; the matching stock entries are
                 // those whose StockDto has status "A".
@@ -147,7 +147,7 @@ namespace PluginAfterSales.Business.Repositories.Billing
                 // Keeps entries whose availability status, supplier code and supplier product code
                 // pass CheckStockAvailabilityStatus. Each Source must be a StockDto, or the
                 // as-cast yields null.
-                item.StockWarehouseDtoHelpers[0].StockDefaultDtoHelpers = stockDtoHelper.Where(s => Extentions.CheckStockAvailabilityStatus((s.Source as StockDto).AvailabilityStatus,(s.Source as StockDto).SupplierCode,(s.Source as StockDto).SupplierProductCode)).ToList();
+                item.StockWarehouseDtoHelpers[0].StockDefaultDtoHelpers = item.StockWarehouseDtoHelpers[0].StockDefaultDtoHelpers.Where(s => Extentions.CheckStockAvailabilityStatus((s.Source as StockDto).AvailabilityStatus,(s.Source as StockDto).SupplierCode,(s.Source as StockDto).SupplierProductCode)).ToList();
 
             }
             ;
