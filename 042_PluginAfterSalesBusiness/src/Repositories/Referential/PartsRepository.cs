@@ -63,10 +63,9 @@ public class PartsRepository : AbstractAfterSalesRepository
         // rather than cleared.
         if (item.JoinedFileIds.Exists(f => f.ItemFileListIdFile != null))
         {
-            // The cast to int is safe here only because the lambda runs on ids already checked
-            // non-null by the Exists guard above? No: Select runs on every entry, so a null
-            // ItemFileListIdFile beside a non-null one throws here.
-            var allItemFiles = UtilsFile.GetItemFilesOnlyThumbnail(item.JoinedFileIds.Select(f => (int)f.ItemFileListIdFile).ToList(), false);
+            // The cast to int is safe here because entries without an ItemFileListIdFile are
+            // filtered out before the Select.
+            var allItemFiles = UtilsFile.GetItemFilesOnlyThumbnail(item.JoinedFileIds.Where(f => f.ItemFileListIdFile != null).Select(f => (int)f.ItemFileListIdFile).ToList(), false);
             // The mime filter is applied before fetching thumbnails so only matching files are
             // loaded; a null mimeType keeps every file.
             var files = UtilsFile.GetFilesOnlyThumbnail(allItemFiles.Where(f => mimeType == null || f.FileMimeId == (int)mimeType).ToList(), item.AtsCode + " " + item.ItemId);
