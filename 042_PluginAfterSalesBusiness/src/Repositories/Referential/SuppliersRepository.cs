@@ -380,9 +380,9 @@ namespace PluginAfterSales.Business.Repositories.Referential
       this.Client.UpdateAllProfessionalPrice(supplierId, atsCode);
 
       // Check operation done
-      if (!this.CommonReferentialServices.Report.OperationCompleted)
+      if (!this.Client.Report.OperationCompleted)
       {
-        this.Report.SetReport(OperationReport.Failed(this.CommonReferentialServices.Report.Message));
+        this.Report.SetReport(OperationReport.Failed(this.Client.Report.Message));
         return;
       }
       // Report ok
