@@ -348,8 +348,8 @@ namespace PluginAfterSales.Business.Repositories.Stock
                 }
             };
 
-            // Sent under the save-with-voucher request name, carrying only the ids.
-            requestService.CallServiceAs<SaInventoryUpdateCollaborativeInventoryIdResponse>(InventoryRequestNames.SaInventorySaveWithTransferVoucher, request);
+            // Sent under the update-collaborative-id request name, carrying only the ids.
+            requestService.CallServiceAs<SaInventoryUpdateCollaborativeInventoryIdResponse>(InventoryRequestNames.SaInventoryUpdateCollaborativeInventoryId, request);
         }
 
 
