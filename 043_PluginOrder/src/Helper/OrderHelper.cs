@@ -262,16 +262,22 @@ namespace PluginOrder.Helper
                                                         // Each party is tagged with the account's brand so
                                                         // the merged list can be filtered by manufacturer.
                                                         w.ManufacturerId = clientAlvoLix.ManufacturerId;
-                                                        listshippingToPart.Add(w);
+                                                        lock (lockLoadData)
+                                                        {
+                                                            listshippingToPart.Add(w);
+                                                        }
                                                      });
                         }
 
                         // Delivery availability is looked up once per brand, even if several
                         // accounts share that brand.
-                        if (!DeliveryModeAutorizesByManufactuer.ContainsKey(clientAlvoLix.ManufacturerId))
+                        lock (lockLoadData)
                         {
-                            var areDeliveryModeAvailable = ReferentialRepository.AreDeliveryModeAvailable(clientAlvoLix.ManufacturerId, clientAlvoLix.CountryCode).Result;
-                            DeliveryModeAutorizesByManufactuer.Add(clientAlvoLix.ManufacturerId, areDeliveryModeAvailable);
+                            if (!DeliveryModeAutorizesByManufactuer.ContainsKey(clientAlvoLix.ManufacturerId))
+                            {
+                                var areDeliveryModeAvailable = ReferentialRepository.AreDeliveryModeAvailable(clientAlvoLix.ManufacturerId, clientAlvoLix.CountryCode).Result;
+                                DeliveryModeAutorizesByManufactuer.Add(clientAlvoLix.ManufacturerId, areDeliveryModeAvailable);
+                            }
                         }
                     }
                     catch (Exception ex)
