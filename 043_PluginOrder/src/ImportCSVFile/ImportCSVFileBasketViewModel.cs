@@ -361,6 +361,7 @@ namespace PluginOrder.ImportCSVFile
             // no id is compared as 0.
             var manufacturerIds = DorritixBaseFoundation.GetUserInformation().ClientDtos.Select(c => c.ManufacturerId).ToList();
             Manufacturers = new ObservableCollection<ManufacturerDto>(e.Manufacturers.Where(m => manufacturerIds.Contains(m.ManufacturerId.GetValueOrDefault())));
+            RaisePropertyChanged("Manufacturers");
         }
     }
 }
