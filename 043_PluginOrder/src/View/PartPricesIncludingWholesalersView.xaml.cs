@@ -10,16 +10,18 @@ namespace PluginOrder.View
         }
 
         /// <summary>
-        /// Each grid's handler focuses its own grid and clears the selected item of the other grid.
+        /// When a row is selected, each grid's handler focuses its own grid and clears the selected item of the other grid.
         /// </summary>
         private void DataGridPrices_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (e.AddedItems.Count == 0) return;
             DataGridPrices.Focus();
             DataGridPDRPrices.SelectedItem = null;
         }
 
         private void DataGridPDRPrices_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            if (e.AddedItems.Count == 0) return;
             DataGridPDRPrices.Focus();
             DataGridPrices.SelectedItem = null;
         }
