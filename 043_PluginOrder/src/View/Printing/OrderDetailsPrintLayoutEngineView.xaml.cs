@@ -179,7 +179,7 @@ namespace PluginOrder.View.Printing
                     // later-page value. The row is then measured again as the first of the next
                     // range. For example, budgets of 500 then 700 with twelve 100-high rows give
                     // (0, 5) and a final range from 5 covering the other 7.
-                    if (totalHeightPage > NewRemainHeightSpacePageOne)
+                    if (totalHeightPage > NewRemainHeightSpacePageOne && (groupCount > 0 || suggestedRanges.Count == 0))
                     {
                         suggestedRanges.Add(new SuggestedPartsRange(groupIndex, groupCount));
                         groupIndex = rowIndex;
