@@ -440,6 +440,7 @@ namespace PluginOrder.ViewModel
 
             if (result.Error != null)
             {
+                CheckAddPartEnabled();
                 throw result.Error;
             }
 
@@ -525,7 +526,7 @@ namespace PluginOrder.ViewModel
                                             ItemId = searchPartByRefResultMultiReplaceDtoList[0].ItemId ?? 0,
                                             Label = searchPartByRefResultMultiReplaceDtoList[0].Label,
                                             ManufacturerId = searchPartByRefResultMultiReplaceDtoList[0].ManufacturerId,
-                                            ManufacturerLabel = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturersAndWholesalers().First(w => w.ManufacturerId == searchPartByRefResultMultiReplaceDtoList[0].ManufacturerId).Label,
+                                            ManufacturerLabel = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturersAndWholesalers().FirstOrDefault(w => w.ManufacturerId == searchPartByRefResultMultiReplaceDtoList[0].ManufacturerId)?.Label,
                                             MaxQuantity = searchPartByRefResultMultiReplaceDtoList[0].MaxQuantity ?? 0,
                                             MinQuantity = searchPartByRefResultMultiReplaceDtoList[0].MinQuantity ?? 0,
                                             PackingQuantity = searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity ?? 0,
