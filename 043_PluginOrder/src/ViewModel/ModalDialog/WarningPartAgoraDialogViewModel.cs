@@ -346,7 +346,7 @@ namespace PluginOrder.ViewModel.ModalDialog
 
             // The single-replacement branch added exactly one row, so First refers to that
             // replacement.
-            this.PartReplace.First().IsAvailable = partAvailability.IsAvailable;
+            this.PartReplace.First().IsAvailable = partAvailability?.IsAvailable;
             this.PartReplace.First().ItemPricesDto = new ItemPricesBo()
             {
                 BaseItemPrice = new ItemPriceBo()
