@@ -596,10 +596,9 @@ namespace PluginOrder.ViewModel
 
                     var totalQuantityByItem =
                         OrderRepository.GetTotalQuantityReturnByItemId(OrderDto.OrderId);
-                    YourTotalPrice = 0;
+                    YourTotalPrice = result.Result.DistinctBy(p => p.LineNb).Sum(p => p.Price * p.Quantity);
                     foreach (var item in result.Result)
                     {
-                        YourTotalPrice = YourTotalPrice + item.Price * item.Quantity;
                         var totalQuantityResult = totalQuantityByItem.FirstOrDefault(p => p.ItemId == item.ItemId);
 
                         item.OrderDetailStatusLabel = ResourceHelper.GetValue(string.Format("{0}.{1}",
