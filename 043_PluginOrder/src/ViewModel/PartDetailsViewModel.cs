@@ -418,7 +418,7 @@ namespace PluginOrder.ViewModel
                     ClientDtos = userInformation.ClientDtos;
                 }
             }
-            UIThread = DorritixOrder.DorritixBaseFoundation.GetUiThread();
+            UIThread = DorritixOrder.DorritixBaseFoundation?.GetUiThread();
 
             #endregion
         }
@@ -703,7 +703,7 @@ namespace PluginOrder.ViewModel
             else if (canOrder != null && (canOrder.CanOrderFromManufacturer || canOrder.CanOrderFromWholesalers))
             {
                 //This is a multiple of packaging and required quantity is not a multiple of packaging so there is a problem
-                if (SearchPartByRefResultDto.PackingQuantity != 0 && NewQuantity % SearchPartByRefResultDto.PackingQuantity % SearchPartByRefResultDto.PackingQuantity != 0)
+                if (SearchPartByRefResultDto.PackingQuantity.HasValue && SearchPartByRefResultDto.PackingQuantity != 0 && NewQuantity % SearchPartByRefResultDto.PackingQuantity % SearchPartByRefResultDto.PackingQuantity != 0)
                 {
                     ErrorMessageVisibility = System.Windows.Visibility.Visible;
                     ErrorMessage = string.Format(Properties.ResourceOrder.ErrorMessageNoMultiple, SearchPartByRefResultDto.PackingQuantity);
@@ -830,8 +830,8 @@ namespace PluginOrder.ViewModel
             //. TICKET : 4626- Dans la page des pièces détachées, mauvais comportement sur la recherche des fournisseurs et sur le mode de passage de commande.
             if (IsWholesalerPart || pdr)
             {
-                basketResultDetailDto.ManufacturerId = PartPricesIncludingWholesalersVM.SelectedPrice.ManufacturerId;
-                basketResultDetailDto.ManufacturerLabel = PartPricesIncludingWholesalersVM.SelectedPrice.ManufacturerLabel;
+                basketResultDetailDto.ManufacturerId = pdr ? pdrItem.ManufacturerId : PartPricesIncludingWholesalersVM.SelectedPrice.ManufacturerId;
+                basketResultDetailDto.ManufacturerLabel = pdr ? pdrItem.ManufacturerLabel : PartPricesIncludingWholesalersVM.SelectedPrice.ManufacturerLabel;
             }
             else
             {
@@ -1065,7 +1065,7 @@ namespace PluginOrder.ViewModel
                         AtsCode = atsCode,
                         UserCode = userCode,
                         ConsumerInfo = InfoClient,
-                        OriginItemId = PartPricesIncludingWholesalersVM.SelectedPrice.ItemOriginId,
+                        OriginItemId = PartPricesIncludingWholesalersVM.SelectedPrice != null ? PartPricesIncludingWholesalersVM.SelectedPrice.ItemOriginId : SearchPartByRefResultDto.ItemId.Value,
                         PDRPartsAvailable = partAvailable,
                         PDRItemIds = labIds.ToArray(),
                     });
@@ -1084,6 +1084,7 @@ namespace PluginOrder.ViewModel
             {
                 // The error notification is raised on the application dispatcher because this
                 // handler may run off the UI thread.
+                IsSaveInProgress = false;
                 Application.Current.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
                 {
                     NotificationBoxMessage notificationBoxM = new NotificationBoxMessage(InfoClient, ResourceFramework.ResourceHelper.GetValue("Valtador.Client.Common.Properties.ResourceCommon.ErrorSaveSearchPDR"));
