@@ -383,6 +383,7 @@ namespace PluginOrder.ViewModel
                 {
                     IsViewPartPriceEnabled = manufacturert.ManufacturerSettingDto.IsViewPartPriceEnabled;
                     isViewPriceCodeEnabled = manufacturert.ManufacturerSettingDto.IsViewPriceCodeEnabled;
+                    RaisePropertyChanged(() => PriceCodeCanBeShownVisibility);
                 }
             }
         }
