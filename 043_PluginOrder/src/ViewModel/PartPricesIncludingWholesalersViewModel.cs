@@ -500,7 +500,7 @@ namespace PluginOrder.ViewModel
 
                     // Remove Public price if manufacturer have specific url
                     if (manufacturerDto != null
-                        && !string.IsNullOrWhiteSpace(manufacturerDto.ManufacturerSettingDto.RequestUrl))
+                        && !string.IsNullOrWhiteSpace(manufacturerDto.ManufacturerSettingDto?.RequestUrl))
                     {
                         // This mutates the object returned by the service, not a copy made here.
                         price.FinalDiscountPrice = null;
@@ -602,11 +602,14 @@ namespace PluginOrder.ViewModel
                             }
 
                             // selectedPrice is normally still unset here, because the preselection
-                            // above is dispatched and runs later. The check uses the value left
-                            // from any earlier selection.
-                            if (PricesHaveBeenFound && selectedPrice != null &&
-                                selectedPrice.ManufacturerId == 4 &&
-                                selectedPrice.FinalDiscountPrice == 0)
+                            // above is dispatched and runs later. The check therefore uses the row
+                            // that the preselection will pick.
+                            var priceToSelect = (PreselectedManufacturerId.HasValue
+                                                    ? Prices.FirstOrDefault(p => p.ManufacturerId == PreselectedManufacturerId.Value)
+                                                    : null) ?? Prices.FirstOrDefault();
+                            if (PricesHaveBeenFound && priceToSelect != null &&
+                                priceToSelect.ManufacturerId == 4 &&
+                                priceToSelect.FinalDiscountPrice == 0)
                             {
                                 // Hiding the grid also raises IsDataGridPricesVisible through the
                                 // YourPriceIsAvailable setter.
@@ -620,7 +623,7 @@ namespace PluginOrder.ViewModel
                                             CodeContext = "ORDER",
                                             CodeType = "MAIL",
                                             Code = "PartWithoutPriceDORRAVEL",
-                                            GenericTag1 = SelectedPrice.Code
+                                            GenericTag1 = priceToSelect.Code
                                         });
                             }
                         }
@@ -685,9 +688,8 @@ namespace PluginOrder.ViewModel
                     // The requested item always comes first, followed by each distinct-from-it
                     // origin id. Duplicate origin ids among the prices are not removed.
                     var itemsOrigin = new List<int>() { ItemId };
-                    // With Prices null, AddRange receives null and throws. The outer catch then
-                    // logs it and the finally block still runs.
-                    itemsOrigin.AddRange(Prices?.Select(p => p.ItemOriginId).Where(itemOriginId => itemOriginId != ItemId));
+                    // With Prices null, only the requested item is queried.
+                    itemsOrigin.AddRange(Prices?.Select(p => p.ItemOriginId).Where(itemOriginId => itemOriginId != ItemId) ?? Enumerable.Empty<int>());
                     if (SupplierPDRBos?.Count > 0)
                     {
                         // Suppliers are queried in parallel, and rows are added on the UI thread,
@@ -828,7 +830,7 @@ namespace PluginOrder.ViewModel
                     var manufacture = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetManufacturers()
                         .FirstOrDefault(f => f.ManufacturerId == itemPrice.ManufacturerId);
                     // This expects a client for the manufacturer; if GetClientDto returns null,
-                    // the task faults and the progress bar stays visible.
+                    // the task faults, the error is logged and the progress bar is hidden.
                     var country = DorritixOrder.DorritixBaseFoundation.GetCacheManager().GetCountries()
                         .FirstOrDefault(f => f.CountryCode == Client.CountryCode);
 
@@ -904,7 +906,11 @@ namespace PluginOrder.ViewModel
                 }
 
                 ProgressBarVisibility = Visibility.Collapsed;
-            });
+            }).ContinueWith(t =>
+            {
+                WelnoTix.Log.Server.LogHelper.LogError(t.Exception);
+                ProgressBarVisibility = Visibility.Collapsed;
+            }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
 
