@@ -430,7 +430,7 @@ namespace PluginOrder.ViewModel
                     // A result is kept if the user is linked to its manufacturer directly.
                     // Otherwise it is kept if any wholesaler of that manufacturer, taken from the
                     // cached list, is linked to the user.
-                    var foundManufacturer = ManufacturersUser.FirstOrDefault(w => w.ManufacturerId == item.ManufacturerId);
+                    var foundManufacturer = ManufacturersUser?.FirstOrDefault(w => w.ManufacturerId == item.ManufacturerId);
                     
                     if (foundManufacturer != null)
                     {
@@ -450,7 +450,7 @@ namespace PluginOrder.ViewModel
                             {
                             
                                 //on le construit a partir du wholesaler id
-                                foundManufacturer = ManufacturersUser.FirstOrDefault(w => w.ManufacturerId == id);
+                                foundManufacturer = ManufacturersUser?.FirstOrDefault(w => w.ManufacturerId == id);
 
                                 if (foundManufacturer != null)
                                 {
@@ -686,11 +686,10 @@ namespace PluginOrder.ViewModel
         private void ActionViewPartPriceCommand(SearchPartByRefResultMultiReplaceBo searchPartByRefResultDto)
         {
 
-            if (searchPartByRefResultDto != null)
+            if (searchPartByRefResultDto != null && searchPartByRefResultDto.ItemId != null)
             {
                 var partItem = new PartItem();
 
-                // ItemId.Value throws when ItemId is null.
                 partItem.Id = searchPartByRefResultDto.ItemId.Value;
                 partItem.Code = searchPartByRefResultDto.Code;
                 partItem.ManufacturerId = searchPartByRefResultDto.ManufacturerId;
