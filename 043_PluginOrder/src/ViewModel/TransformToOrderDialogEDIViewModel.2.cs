@@ -62,18 +62,18 @@ namespace PluginOrder.ViewModel
                             OrderPrinterList = new List<OrderPrinterInfo>();
                         }
                         // In multi-transform mode the current order is not added here, so the
-                        // preview shows only what OrderPrinterList already holds. Otherwise each
-                        // preview appends another copy of the current order, because the list is
-                        // never cleared here.
+                        // preview shows only what OrderPrinterList already holds. Otherwise the
+                        // current order is added to a copy of the list for this preview only.
+                        var previewList = new List<OrderPrinterInfo>(OrderPrinterList);
                         if (IsMultiTransformVisible != Visibility.Visible)
                         {
-                            OrderPrinterList.Add(printerInfo);
+                            previewList.Add(printerInfo);
 
                         }
                        
                         using (var printer = new OrdersPrinter())
                         {
-                            printer.PrintPreview(OrderPrinterList);
+                            printer.PrintPreview(previewList);
                         }
                     }
                 }));
