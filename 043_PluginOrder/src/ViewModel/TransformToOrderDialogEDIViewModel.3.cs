@@ -280,7 +280,7 @@ namespace PluginOrder.ViewModel
             var priceBo = new ItemPriceBo
             {
                 PublicPrice = line == null || line.ItemBasePrice == null || !materialBo.QuantityRequestedInt.HasValue ? (decimal?)null : line.ItemBasePrice.PublicPrice * materialBo.QuantityRequestedInt.Value,
-                Price = materialBo.CustomerNetPriceDecimal != 0 ? new decimal?(materialBo.CustomerNetPriceDecimal) : !materialBo.QuantityConfirmed.HasValue ? new decimal?(materialBo.CustomerNetPriceDecimal) : line.YourPrice?.Price * materialBo.QuantityConfirmed.Value,
+                Price = materialBo.CustomerNetPriceDecimal != 0 ? new decimal?(materialBo.CustomerNetPriceDecimal) : !materialBo.QuantityConfirmed.HasValue ? new decimal?(materialBo.CustomerNetPriceDecimal) : line?.YourPrice?.Price * materialBo.QuantityConfirmed.Value,
                 CurrencyCode = currency
             };
 
@@ -296,13 +296,13 @@ namespace PluginOrder.ViewModel
 
             // Every schedule must carry an integer ConfirmedQuantity, or int.Parse throws, and the
             // exception surfaces in the caller's catch as a quotation error.
-            int canBeDelivered = materialBo.MaterialSchedules.Sum(s => int.Parse(s.ConfirmedQuantity));
+            int canBeDelivered = materialBo.MaterialSchedules?.Sum(s => int.Parse(s.ConfirmedQuantity)) ?? 0;
 
             // Full means the whole requested quantity comes in one schedule. Split means the whole
             // quantity is spread over several schedules. Partial means some but not all of it is
             // confirmed, for example 10 requested against 6 confirmed. None means nothing is
             // confirmed.
-            if (int.Parse(materialBo.QuantityRequested) == canBeDelivered && materialBo.MaterialSchedules.Count == 1)
+            if (int.Parse(materialBo.QuantityRequested) == canBeDelivered && materialBo.MaterialSchedules?.Count == 1)
             {
                 materialBo.PartDeliveryStatus = PartDeliveryStatus.IsAvailable;
             }
@@ -319,15 +319,15 @@ namespace PluginOrder.ViewModel
                 materialBo.PartDeliveryStatus = PartDeliveryStatus.IsNotAvailable;
             }
 
-            // StatusCode.Equals throws on a null code here, while GetStatusCodeProduct tolerates
-            // null codes.
-            materialBo.IsAvailable = !materialBo.MaterialSchedules.Any(a => a.StatusCode.Equals("NA"));
+            // A null code counts as unknown here, as it does in GetStatusCodeProduct.
+            materialBo.IsAvailable = !(materialBo.MaterialSchedules?.Any(a => a.StatusCode == "NA") ?? false);
 
             GetStatusCodeProduct(ref materialBo);
 
             // The placeholder schedule is added after the status and availability are computed, so
-            // it does not affect them. Callers can then rely on at least one schedule row.
-            if (!materialBo.MaterialSchedules.Any())
+            // it does not affect them. Callers can then rely on at least one schedule row when the
+            // schedule list is present.
+            if (materialBo.MaterialSchedules != null && !materialBo.MaterialSchedules.Any())
             {
                 materialBo.MaterialSchedules.Add(new MaterialScheduleBo { EstimatedDate = null, ConfirmedQuantity = "0" });
             }
