@@ -321,6 +321,7 @@ namespace PluginOrder.ViewModel
             using (var stream = new FileStream(fullFilePath, FileMode.Create, FileAccess.Write))
             {
                 stream.Write(e.Result.ContentFile, 0, e.Result.ContentFile.Length);
+                stream.Close();
                 // UseShellExecute lets the shell open the file with whatever application is
                 // registered for its extension, instead of running it as an executable.
                 var process = new Process
