@@ -105,8 +105,8 @@ namespace PluginOrder.ViewModel
                                                           substitutingCommercialItemDto.Comment, substitutingCommercialItemDto.Code, substitutingCommercialItemDto.Label);
 
             var getPriceByParamBo = new GetPriceByParamBo() { ItemId = substitutingCommercialItemDto.ItemId.Value, UserCode = DorritixOrder.UserCode };
-            // Null-conditional: when the repository returns null, itemPrices is null and the
-            // FirstOrDefault below throws.
+            // Null-conditional: when the repository returns null, itemPrices is null and an empty
+            // price row is passed below.
             List<ItemPriceIncludingWholesalersBo> itemPrices = TelteRix.Proxies.OrderRepository.GetPartPricesWithParam(DorritixOrder.AgoraContext, getPriceByParamBo)?.ToList();
 
             var priceList = new List<int>();
@@ -124,9 +124,10 @@ namespace PluginOrder.ViewModel
             BasketResultDetailBo basketDetailResultBo;
 
             // Only the price row for this manufacturer and the availability row for this item are
-            // kept; either one can be null when nothing matches.
+            // kept. A missing price row is passed as an empty one; the availability row can be
+            // null when nothing matches.
             basketDetailResultBo = new BasketResultDetailBo(manufacturerId, originatorIntervention.Data.OrderMission, originatorIntervention.Data.InterventionId,null,
-                                                                        interventionDetail, itemPrices.FirstOrDefault(p => p.ManufacturerId == manufacturerId), partsAvailabilities.FirstOrDefault(p => p.ItemOriginId == substitutingCommercialItemDto.ItemId.Value));
+                                                                        interventionDetail, itemPrices?.FirstOrDefault(p => p.ManufacturerId == manufacturerId) ?? new ItemPriceIncludingWholesalersBo(), partsAvailabilities.FirstOrDefault(p => p.ItemOriginId == substitutingCommercialItemDto.ItemId.Value));
 
 
             return basketDetailResultBo;
@@ -166,9 +167,9 @@ namespace PluginOrder.ViewModel
             if (this.InterventionTransformParameters.SeparateOrder && delivryCode > 0)
             {
                 // For a separate order with a positive delivery code, the mode is taken from that
-                // code and wins over SelectedDeliveryMode. FirstOrDefault() followed by member
-                // access throws when no mode matches.
-                deliveryModeId = TelteRix.Proxies.ReferentialRepository.GetDeliveryModesWithoutTranslation(this.manufacturerId, addressInfoBo.CountryCode,delivryCode.Value).Result.FirstOrDefault().DeliveryModeId;
+                // code and wins over SelectedDeliveryMode. When no mode matches,
+                // SelectedDeliveryMode is used.
+                deliveryModeId = TelteRix.Proxies.ReferentialRepository.GetDeliveryModesWithoutTranslation(this.manufacturerId, addressInfoBo.CountryCode,delivryCode.Value).Result.FirstOrDefault()?.DeliveryModeId;
             }
 
             OrderBo order = new OrderBo
