@@ -42,9 +42,11 @@ namespace PluginOrder.ViewModel
             if (!transformToOrderIsProgress)
             {
                 transformToOrderIsProgress = true;
-                // Only the repair-service action is handled on this click. The other actions are
-                // applied when the order completes.
-                if (originatorIntervention?.Data?.InterventionId != null
+                // Only the repair-service action of a single intervention is handled on this click.
+                // The other actions, and every action of a list transform, are applied when the
+                // order completes.
+                if (!IsTransformingAListOfInterventions
+                    && originatorIntervention?.Data?.InterventionId != null
                     && originatorIntervention?.OrderFromInterventionState != null
                     && originatorIntervention.OrderFromInterventionState.ActionToBePerformedIfOrderIsConfirmed != null)
                 {
@@ -89,8 +91,12 @@ namespace PluginOrder.ViewModel
                 SavedOrderClientNumber = OrderClientNumber;
             }
             // FirstOrDefault returns null when no delivery mode matches SelectedDeliveryMode, and
-            // reading DeliveryModeId from it then throws. The value stored is the id, not a label.
-            SaveSelectedDeliveryModeLabel = DeliveryModes.Where(w => w.DeliveryModeId == SelectedDeliveryMode).FirstOrDefault().DeliveryModeId;
+            // nothing is stored then. The value stored is the id, not a label.
+            var selectedDeliveryModeToSave = DeliveryModes.Where(w => w.DeliveryModeId == SelectedDeliveryMode).FirstOrDefault();
+            if (selectedDeliveryModeToSave != null)
+            {
+                SaveSelectedDeliveryModeLabel = selectedDeliveryModeToSave.DeliveryModeId;
+            }
             // Clearing this flag is what lets TransformToOrderCompletedIHM treat the completion as
             // one step of a multi-transform.
             SaveInformationEnable = false;
@@ -323,12 +329,12 @@ namespace PluginOrder.ViewModel
 
             // In a multi-transform, the date, client number and delivery mode saved from the
             // previous order are reapplied. Otherwise the fields are cleared. An unset saved date
-            // becomes default(DateTime), not null.
+            // stays null.
             if (!IsTransformingAListOfInterventions)
             {
                 if (IsMultiTransformVisible == Visibility.Visible)
                 {
-                    ExpectedDateField = SavedExpectedDate.GetValueOrDefault();
+                    ExpectedDateField = SavedExpectedDate;
                     OrderClientNumber = SavedOrderClientNumber;
                     if (IsDeliveryModeVisibleForOrder)
                     {
