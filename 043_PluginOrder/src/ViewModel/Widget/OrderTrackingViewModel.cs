@@ -218,8 +218,9 @@ namespace PluginOrder.ViewModel.Widget
 
                     // A new collection is assigned on each load, so the pie chart's instance check
                     // always sees a change and rebuilds.
-                    this.OrdersInProgress = new ObservableItemCollection<GetOrdersByFiltersResultBo>();
-                    this.OrdersInProgress.AddRange(Services.OrderRepository.SearchOrdersByFilters(DorritixOrder.DorritixBaseFoundation.GetAgoraContextDto(), lOrderFilter, OrderHelper.GetUserAccountParametersBos()));
+                    var lOrders = new ObservableItemCollection<GetOrdersByFiltersResultBo>();
+                    lOrders.AddRange(Services.OrderRepository.SearchOrdersByFilters(DorritixOrder.DorritixBaseFoundation.GetAgoraContextDto(), lOrderFilter, OrderHelper.GetUserAccountParametersBos()));
+                    this.OrdersInProgress = lOrders;
 
                     // The title text depends on Count, so it is notified only after the items have
                     // been added.
