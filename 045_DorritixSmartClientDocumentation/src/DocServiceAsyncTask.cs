@@ -18,6 +18,7 @@ namespace Dorritix.SmartClient.Documentation.DocService
             docServiceAsyncTask.SetAction(action);
             docServiceAsyncTask.SetCallback(callback, userState);
             docServiceAsyncTask.Logger = logger;
+            docServiceAsyncTask.BeginTask();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
