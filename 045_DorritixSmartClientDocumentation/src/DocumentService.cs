@@ -231,7 +231,12 @@ namespace Dorritix.SmartClient.Documentation.DocService
                     return new ObservableCollection<ISearchAbstractResult>();
                 }, userState);
 
-            RaiseAsyncCompletedEvent<ObservableCollection<ISearchAbstractResult>>(SearchAbstractCompleted, result);
+            if (!isNotationRequest.IsTrue() && !isReConditionRequest.IsTrue())
+                RaiseAsyncCompletedEvent<ObservableCollection<ISearchAbstractResult>>(SearchAbstractCompleted, result);
+            if (isNotationRequest.IsTrue())
+                RaiseAsyncCompletedEvent<ObservableCollection<ISearchAbstractResult>>(SearchAbstractForNotationCompleted, result);
+            if (isReConditionRequest.IsTrue())
+                RaiseAsyncCompletedEvent<ObservableCollection<ISearchAbstractResult>>(SearchAbstractForReConditionCompleted, result);
         }
 
 
@@ -568,6 +573,8 @@ namespace Dorritix.SmartClient.Documentation.DocService
                     return res;
                 }, userState);
 
+            if (callback != null)
+                callback(result);
             RaiseAsyncCompletedEvent<ObservableCollection<IItemAccessoryList>>(accessoryListCompleted, result);
 
         }
