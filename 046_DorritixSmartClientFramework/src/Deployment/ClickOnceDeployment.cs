@@ -303,7 +303,8 @@ namespace Dorritix.SmartClient.Framework.Deployment
                         logger.Info("Updated: true");
                     else
                         logger.Info("Updated: false");
-                } while (!updated);
+                } while (!updated && this.CheckForUpdate());
+                this.updateAvailable	= false;
             }
         }
 
