@@ -39,7 +39,7 @@ namespace Dorritix.SmartClient.Framework.Network
             }
             bool usingProxy;
             Uri returnUri = tryGetProxyUri(destination, out usingProxy);
-            if (returnUri == null)
+            if (returnUri == null || !usingProxy)
                 return null;
             if (!IsValidHttpProxy(returnUri))
                 return null;
