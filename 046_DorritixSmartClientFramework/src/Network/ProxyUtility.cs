@@ -90,11 +90,11 @@ namespace Dorritix.SmartClient.Framework.Network
             Uri proxyUri = new Uri("http://" + proxyAddress);
             if (proxyUri.Port == 80)
             {
-                proxyUri = new Uri("http://" + proxyAddress + ":8080");
+                proxyUri = new UriBuilder(proxyUri) { Port = 8080 }.Uri;
             }
             else if (proxyUri.Port == 443)
             {
-                proxyUri = new Uri("https://" + proxyAddress + ":8080");
+                proxyUri = new UriBuilder(proxyUri) { Scheme = "https", Port = 8080 }.Uri;
             }
             logger.Debug("Using configured proxy " + proxyUri);
             IWebProxy proxy = new WebProxy(proxyUri);
