@@ -137,7 +137,8 @@ namespace Dorritix.SmartClient.Framework.Network
         /// <param name="monitoredService">The monitored service</param>
         public void RegisterService(string serviceName, IMonitoredService monitoredService)
         {
-            _monitoredServices.Add(serviceName, monitoredService);
+            lock (_monitoredServices)
+                _monitoredServices.Add(serviceName, monitoredService);
         }
 
         /// <summary>
@@ -146,7 +147,11 @@ namespace Dorritix.SmartClient.Framework.Network
         /// <param name="serviceName">The service name</param>
         public void UnRegisterService(string serviceName)
         {
-            _monitoredServices.Remove(serviceName);
+            lock (_monitoredServices)
+            {
+                _monitoredServices.Remove(serviceName);
+                _servicesStatus.Remove(serviceName);
+            }
         }
 
         /// <summary>
@@ -181,7 +186,11 @@ namespace Dorritix.SmartClient.Framework.Network
 #if DEBUG
             _logger.Debug("RemoteServiceMonitor.BackgroundWorker_DoWork");
 #endif
-            foreach (var monitoredService in _monitoredServices.Values)
+            List<IMonitoredService> services;
+            lock (_monitoredServices)
+                services = new List<IMonitoredService>(_monitoredServices.Values);
+
+            foreach (var monitoredService in services)
             {
                 RemoteServiceStatus status = RemoteServiceStatus.Unknown;
 
@@ -196,15 +205,28 @@ namespace Dorritix.SmartClient.Framework.Network
                         break;
                 }
 
-                _servicesStatus[monitoredService.ServiceName] = status;
+                lock (_monitoredServices)
+                {
+                    if (_monitoredServices.ContainsValue(monitoredService))
+                        _servicesStatus[monitoredService.ServiceName] = status;
+                }
             }
         }
 
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            foreach (var service in _monitoredServices.Values)
+            List<IMonitoredService> services;
+            lock (_monitoredServices)
+                services = new List<IMonitoredService>(_monitoredServices.Values);
+
+            foreach (var service in services)
             {
-                var serviceStatus = _servicesStatus[service.ServiceName];
+                RemoteServiceStatus serviceStatus;
+                lock (_monitoredServices)
+                {
+                    if (!_servicesStatus.TryGetValue(service.ServiceName, out serviceStatus))
+                        continue;
+                }
 
                 if (serviceStatus != service.ExpectedStatus)
                 {
@@ -230,10 +252,13 @@ namespace Dorritix.SmartClient.Framework.Network
         {
             RemoteServiceStatus globalStatus = RemoteServiceStatus.OK;
 
-            foreach (var serviceStatus in _servicesStatus.Values)
+            lock (_monitoredServices)
             {
-                if (serviceStatus > globalStatus)
-                    globalStatus = serviceStatus;
+                foreach (var serviceStatus in _servicesStatus.Values)
+                {
+                    if (serviceStatus > globalStatus)
+                        globalStatus = serviceStatus;
+                }
             }
 
             return globalStatus;
