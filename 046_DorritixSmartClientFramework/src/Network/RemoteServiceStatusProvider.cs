@@ -36,7 +36,7 @@ namespace Dorritix.SmartClient.Framework.Network
         /// </summary>
         /// <param name="monitoredService">The monitored service</param>
         /// <returns>The remote service status</returns>
-        public RemoteServiceStatus GetServiceStatus(IMonitoredService monitoredService)
+        public ZenraRa.Diagnostics.Network.RemoteServiceStatus GetServiceStatus(IMonitoredService monitoredService)
         {
             // A new WebClient is created on every probe, so probes share no state.
             var wc = new WebClient();
@@ -53,15 +53,15 @@ namespace Dorritix.SmartClient.Framework.Network
                     // Time is compared in milliseconds, so ExpectedResponseTime is read as
                     // milliseconds; for example, 250 means a 300 ms reply is Slow.
                     if (chrono.ElapsedMilliseconds <= _expectedResponseTime)
-                        return RemoteServiceStatus.OK;
+                        return ZenraRa.Diagnostics.Network.RemoteServiceStatus.OK;
                     else
-                        return RemoteServiceStatus.Slow;
+                        return ZenraRa.Diagnostics.Network.RemoteServiceStatus.Slow;
                 }
                 else
                 {
                     // A reply arrived but failed the service's own check, so the endpoint answered
                     // yet the service counts as unavailable rather than unreachable.
-                    return RemoteServiceStatus.Unavailable;
+                    return ZenraRa.Diagnostics.Network.RemoteServiceStatus.Unavailable;
                 }
             }
             catch (WebException e)
@@ -70,7 +70,7 @@ namespace Dorritix.SmartClient.Framework.Network
                 // or the check propagates to the caller.
                 chrono.Stop();
                 _logger.Error(String.Format("The service {0} is unreachable.", monitoredService.ServiceName), e);
-                return RemoteServiceStatus.Unreachable;
+                return ZenraRa.Diagnostics.Network.RemoteServiceStatus.Unreachable;
             }
         }
     }
