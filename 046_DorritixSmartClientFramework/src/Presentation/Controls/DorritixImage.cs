@@ -143,10 +143,11 @@ namespace Dorritix.SmartClient.Framework.Presentation.Controls
 					}
 					else
 					{
-						// Releases the cap; the explicit Height and Width set earlier stay in
-						// place.
+						// Releases the cap and the explicit Height and Width set earlier.
 						this.MaxHeight = double.PositiveInfinity;
 						this.MaxWidth = double.PositiveInfinity;
+						this.Height = double.NaN;
+						this.Width = double.NaN;
 					}
 				}
 
