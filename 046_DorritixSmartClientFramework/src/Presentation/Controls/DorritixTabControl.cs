@@ -124,6 +124,9 @@ namespace Dorritix.SmartClient.Framework.Presentation.Controls
         public DorritixTabControl()
         {
             this.AllowDrop = true;
+            this.Drop += this.tabcontrol_Drop;
+            this.DragEnter += this.tabcontrol_DragEnter;
+            this.DragOver += this.tabcontrol_DragEnter;
                         
 
             // Loaded Event Raised
@@ -157,7 +160,7 @@ namespace Dorritix.SmartClient.Framework.Presentation.Controls
                 var vm = tabItemObj.Content as WorkspaceViewModel; 
 
                 //confirm whether the drop is in another TabControl or in the same one.
-                if (tabItemObj != null && tabItemObj.Parent != this)
+                if (tabItemObj != null && ItemsControl.ItemsControlFromItemContainer(tabItemObj) != this)
                 {
                     //used for smooth UI movement of TabItem on Drag&Drop.
                     ObservableCollection<WorkspaceViewModel> wsviewmodel = this.ItemsSource as ObservableCollection<WorkspaceViewModel>;
@@ -242,6 +245,18 @@ namespace Dorritix.SmartClient.Framework.Presentation.Controls
         /// <param name="e">The arguments.</param>
         private void ItemContainerGenerator_StatusChanged(object sender, EventArgs e)
         {
+            if (this.ItemContainerGenerator.Status == GeneratorStatus.ContainersGenerated)
+            {
+                foreach (object obj in this.Items)
+                {
+                    TabItem tabItem = this.GetTabItem(obj);
+                    if (tabItem != null)
+                    {
+                        tabItem.MouseMove -= this.tabitem_MouseMove;
+                        tabItem.MouseMove += this.tabitem_MouseMove;
+                    }
+                }
+            }
         }
 
         /// <summary>
