@@ -169,7 +169,7 @@ namespace Dorritix.SmartClient.Framework.Presentation.Localization
             // take a string directly, e.g. Format "{0}:" with "Name" gives "Name:".
             bool isStringValue = value is string;
             // Format it, if necessary
-            if (isStringValue && Format != null && !nativeTargetProperty.PropertyType.IsAssignableFrom(typeof(string)))
+            if (isStringValue && Format != null && !GetTargetType().IsAssignableFrom(typeof(string)))
                 value = string.Format(Format, value);
 
             // Convert if specified or check for null-value
@@ -183,18 +183,18 @@ namespace Dorritix.SmartClient.Framework.Presentation.Localization
                     Default,
                     System.Threading.Thread.CurrentThread.CurrentUICulture);
             }
-            else if ((string.IsNullOrEmpty(value as string) || isStringValue) && !string.IsNullOrEmpty(Default as string))
+            else if (string.IsNullOrEmpty(value as string) && !string.IsNullOrEmpty(Default as string))
             {
                 // We have a default value as string, hence, result is expected as string or some conversion
                 // must be done now...
 
                 // Guess what?
-                if (typeof(ICommand).IsAssignableFrom(nativeTargetProperty.PropertyType))
+                if (typeof(ICommand).IsAssignableFrom(GetTargetType()))
                 {
                     // Command targets get Default as it is, without any conversion.
                     value = Default;
                 }
-                else if (typeof(ImageSource).IsAssignableFrom(nativeTargetProperty.PropertyType))
+                else if (typeof(ImageSource).IsAssignableFrom(GetTargetType()))
                 {
                     // The DefaultValue is used, if we getting an empty image res-key here...
                     value = new BitmapImage(new Uri("pack://application:,,,/" + Default));
@@ -205,11 +205,11 @@ namespace Dorritix.SmartClient.Framework.Presentation.Localization
                     // target property does not change after ProvideValue.
                     if (typeConverter == null)
                     {
-                        typeConverter = TypeDescriptor.GetConverter(nativeTargetProperty.PropertyType);
+                        typeConverter = TypeDescriptor.GetConverter(GetTargetType());
                     }
 
                     // Finally, convert the default value into the needed type...
-                    value = typeConverter.ConvertTo(Default, nativeTargetProperty.PropertyType);
+                    value = typeConverter.ConvertFrom(Default);
                 }
             }
 
@@ -223,6 +223,15 @@ namespace Dorritix.SmartClient.Framework.Presentation.Localization
         internal bool CanResolve()
         {
             return nativeTargetObject != null && nativeTargetDependencyProperty != null;
+        }
+
+        private Type GetTargetType()
+        {
+            if (nativeTargetProperty != null)
+                return nativeTargetProperty.PropertyType;
+            if (nativeTargetDependencyProperty != null)
+                return nativeTargetDependencyProperty.PropertyType;
+            return typeof(object);
         }
 
         #endregion
@@ -250,7 +259,9 @@ namespace Dorritix.SmartClient.Framework.Presentation.Localization
             var value = cachedSet.GetObject(key);
 
             // Application.Current must exist when this runs, or this line throws.
+            System.Windows.Application.Current.Exit -= Application_Exit;
             System.Windows.Application.Current.Exit += Application_Exit;
+            MessageBroker.CultureChanged -= MessageBroker_CultureChanged;
             MessageBroker.CultureChanged += MessageBroker_CultureChanged;
 
             return value;
