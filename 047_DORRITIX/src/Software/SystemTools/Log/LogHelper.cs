@@ -483,6 +483,11 @@ namespace DORRITIX.Software.SystemTools.Log
     /// </summary>
     public class FrameworkLogHelper : LogHelper
     {
+        /// <summary>
+        /// Set once the leak report, statistics and base disposal have run.
+        /// </summary>
+        private bool frameworkDisposed;
+
         #region Initializing, Disposing
 
         /// <summary>
@@ -527,6 +532,14 @@ namespace DORRITIX.Software.SystemTools.Log
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            // The finalizer path and repeated calls only reach the base, which leaves the loggers untouched
+            if (!disposing || frameworkDisposed)
+            {
+                base.Dispose(disposing);
+                return;
+            }
+            frameworkDisposed = true;
+
             // Prior to any exception in the logging library, make sure that no logger has been forgotten
             if (MainLogger != null)
             {
