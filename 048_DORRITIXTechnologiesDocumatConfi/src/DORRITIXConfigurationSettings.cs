@@ -9,7 +9,8 @@ namespace DORRITIX.Technologies.Documat.Configuration
     public static class DORRITIXConfigurationSettings
     {
         #region Member
-        static ConfigurationDataSet configDataSet;
+        static volatile ConfigurationDataSet configDataSet;
+        static readonly object configLock = new object();
         #endregion
 
         #region Local properties
@@ -22,13 +23,22 @@ namespace DORRITIX.Technologies.Documat.Configuration
             // The parameter table is loaded on first access and kept until Refresh clears it.
             get
             {
-                if (configDataSet == null)
+                ConfigurationDataSet ds = configDataSet;
+                if (ds == null)
                 {
-                    configDataSet = new ConfigurationDataSet();
-                    ParamTableAdapter adapter = new ParamTableAdapter();
-                    adapter.Fill(configDataSet.Param);
+                    lock (configLock)
+                    {
+                        ds = configDataSet;
+                        if (ds == null)
+                        {
+                            ds = new ConfigurationDataSet();
+                            ParamTableAdapter adapter = new ParamTableAdapter();
+                            adapter.Fill(ds.Param);
+                            configDataSet = ds;
+                        }
+                    }
                 }
-                return configDataSet;
+                return ds;
             }
         }
         #endregion
