@@ -22,15 +22,17 @@ namespace DORRITIX.Technologies.Documat.Configuration
         {
             get
             {
-                if (dataSet == null)
+                ConfigurationDataSet result = dataSet;
+                if (result == null)
                 {
-                    dataSet = new ConfigurationDataSet();
+                    result = new ConfigurationDataSet();
                     using (CurrencyTableAdapter adapter = new CurrencyTableAdapter())
                     {
-                        adapter.Fill(dataSet.Currency);
+                        adapter.Fill(result.Currency);
                     }
+                    dataSet = result;
                 }
-                return dataSet;
+                return result;
             }
         }
         #endregion
