@@ -168,9 +168,9 @@ namespace DORRITIX.Technologies.Documat.User
             int passwordDurationValidity = -1;
             bool passwordHasToBeChanged = false;
 
-            DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.NumberOfConnexionTry, out numbreOfConnexionTry);
-            DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.AccountDurationValidity, out accountDurationValidity);
-            DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.PasswordDurationValidity, out passwordDurationValidity);
+            if (!DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.NumberOfConnexionTry, out numbreOfConnexionTry)) numbreOfConnexionTry = -1;
+            if (!DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.AccountDurationValidity, out accountDurationValidity)) accountDurationValidity = -1;
+            if (!DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.PasswordDurationValidity, out passwordDurationValidity)) passwordDurationValidity = -1;
             DORRITIXConfigurationSettings.TryGetValue(ConfigurationHelper.PasswordHasToBeChanged, out passwordHasToBeChanged);
 
             return this.Authenticate(name, password, numbreOfConnexionTry, accountDurationValidity, passwordDurationValidity,passwordHasToBeChanged);
