@@ -152,7 +152,11 @@ namespace DORRITIX.Technologies.SystemTools
                 {
                     using (CryptoStream cryptoStream = new CryptoStream(memoryStream, crypto, CryptoStreamMode.Read))
                     {
-                        cryptoStream.Read(data, 0, data.Length);
+                        int offset = 0, read;
+                        while (offset < data.Length && (read = cryptoStream.Read(data, offset, data.Length - offset)) > 0)
+                        {
+                            offset += read;
+                        }
                     }
                 }
             }
