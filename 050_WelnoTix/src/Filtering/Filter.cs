@@ -296,7 +296,14 @@ namespace WelnoTix.Filtering
             object value;
             foreach (object o in View)
             {
-                value = GetPropertyValue(o, PropertyName);
+                try
+                {
+                    value = GetPropertyValue(o, PropertyName);
+                }
+                catch (NullReferenceException)
+                {
+                    continue;
+                }
 
                 if (value != null && !existingValues.Contains(value))
                 {
@@ -344,8 +351,8 @@ namespace WelnoTix.Filtering
 
         /// <summary>
         /// Walks a dotted path such as "Customer.Name". A null owner or an empty path returns owner
-        /// itself. A missing property or a null step throws: Check catches this, but
-        /// LoadExistingValues does not.
+        /// itself. A missing property or a null step throws: Check catches this, and
+        /// LoadExistingValues skips that item.
         /// </summary>
         private object GetPropertyValue(object owner, string path)
         {
