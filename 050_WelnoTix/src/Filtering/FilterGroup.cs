@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Markup;
@@ -40,7 +41,18 @@ namespace WelnoTix.Filtering
                     return;
                 }
 
+                if (_filters != null)
+                {
+                    _filters.CollectionChanged -= FiltersCollectionChanged;
+                }
+
                 _filters = value;
+
+                if (_filters != null)
+                {
+                    _filters.CollectionChanged += FiltersCollectionChanged;
+                    HandlerFilter(_filters);
+                }
             }
         }
 
@@ -159,6 +171,11 @@ namespace WelnoTix.Filtering
             }
         }
 
+        private void FiltersCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            HandlerFilter(e.NewItems);
+        }
+
         private void LoadExistingValues(ICollectionView view)
         {
             if (_filters == null)
@@ -195,9 +212,9 @@ namespace WelnoTix.Filtering
 
         public FilterGroup()
         {
-            // Reading Filters creates the collection here, so filters added from XAML content are
+            // Filters is created here through its setter, so filters added from XAML content are
             // all hooked.
-            Filters.CollectionChanged += (sender, e) => HandlerFilter(e.NewItems);
+            Filters = new ObservableCollection<Filter>();
         }
 
         /// <summary>
