@@ -135,11 +135,11 @@ namespace WelnoTix.Filtering
                     }
                     else if (leftValue == null && rightValue != null)
                     {
-                        return comparableItem.CompareTo(rightValue) <= 0;
+                        return comparableItem.CompareTo(rightValue) < 0;
                     }
                     else
                     {
-                        return ((comparableItem.CompareTo(leftValue) >= 0) && (comparableItem.CompareTo(rightValue) <= 0));
+                        return ((comparableItem.CompareTo(leftValue) >= 0) && (comparableItem.CompareTo(rightValue) < 0));
                     }
                 }
                 catch
@@ -147,7 +147,7 @@ namespace WelnoTix.Filtering
                     return false;
                 }
             };
-            return new FilterOperator(Model.EnumFilterOperator.IsGreaterThanOrEqualTo, func);
+            return new FilterOperator(Model.EnumFilterOperator.Between, func);
         }
 
         /// <summary>
