@@ -95,18 +95,19 @@ namespace WelnoTix.Log.Log4net.Appender
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.Load(this.filename);
                 XmlElement root = xmlDoc.DocumentElement;
-                // A single Log element is added for the whole batch. Every event in the batch
-                // writes its parameter elements into this same element.
+                // A Log element is added for each event in the batch. Every event writes its
+                // parameter elements into its own element.
                 XmlElement child = xmlDoc.CreateElement("Log");
 
                 if (root != null)
                 {
-                    root.AppendChild(child);
-                    // After the append, root.LastChild is the new Log element. The loop below
-                    // relies on that to place each parameter element.
                     root = xmlDoc.DocumentElement;
                     foreach (var loggingEvent in events)
                     {
+                        child = xmlDoc.CreateElement("Log");
+                        root.AppendChild(child);
+                        // After the append, root.LastChild is the new Log element. The loop below
+                        // relies on that to place each parameter element.
                         // The error text is shown in a blocking message box only when
                         // StartConfig.IsDebug is set and the event level is Error. Each part of
                         // the text is added only when it differs from what is already shown.
