@@ -41,9 +41,9 @@ namespace WelnoTix.Log.Server
         /// <returns>A logger</returns>
         public static ILog GetLogger(Tinput entity, string userCode)
         {
-            // GlobalContext is process-wide. The user code set here applies to every logger in the
-            // process until another call overwrites it.
-            log4net.GlobalContext.Properties[CommonConst.CONTEXT_USER_CODE] = userCode;
+            // ThreadContext is per thread. The user code set here applies to every logger used on the
+            // calling thread until another call on that thread overwrites it.
+            log4net.ThreadContext.Properties[CommonConst.CONTEXT_USER_CODE] = userCode;
             return LogManager.GetLogger(entity.GetType().Name);
         }
 
