@@ -53,9 +53,9 @@ namespace WelnoTix.Log.Server
         /// <returns>A logger</returns>
         public static ILog GetLogger(Type type, string userCode)
         {
-            // Sets a process-wide property, so the most recent caller's user code applies to all
-            // later events from any thread.
-            log4net.GlobalContext.Properties[CommonConst.SERVER_CONTEXT_USER_CODE] = userCode;
+            // Sets a per-thread property, so the user code applies to later events from the
+            // calling thread only.
+            log4net.ThreadContext.Properties[CommonConst.SERVER_CONTEXT_USER_CODE] = userCode;
             return LogManager.GetLogger(type.Name);
         }
 
@@ -68,7 +68,7 @@ namespace WelnoTix.Log.Server
         /// <returns>A logger</returns>
         public static ILog GetLogger(string name, string userCode)
         {
-            log4net.GlobalContext.Properties[CommonConst.SERVER_CONTEXT_USER_CODE] = userCode;
+            log4net.ThreadContext.Properties[CommonConst.SERVER_CONTEXT_USER_CODE] = userCode;
             return LogManager.GetLogger(name);
         }
 
