@@ -44,7 +44,7 @@ namespace WelnoTix.Presentation.Wpf.Controls
 
         public bool IsCheckedReal
         {
-            get { return (bool)GetValue(IsCheckedRealProperty); }
+            get { return (bool?)GetValue(IsCheckedRealProperty) ?? false; }
             set { SetValue(IsCheckedRealProperty, value); }
         }
 
@@ -55,7 +55,7 @@ namespace WelnoTix.Presentation.Wpf.Controls
             _setting = true;
             var rcb = d as DorritixCheckBox;
             if (rcb != null)
-                rcb.IsChecked = (bool)e.NewValue;
+                rcb.IsChecked = (bool?)e.NewValue;
             _setting = false;
         }
     }
