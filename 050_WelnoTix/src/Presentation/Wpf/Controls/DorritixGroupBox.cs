@@ -35,6 +35,7 @@ namespace WelnoTix.Presentation.Wpf.Controls
 
         public DorritixGroupBox()
         {
+            this.Loaded += DorritixGroupBox_Loaded;
         }
         #endregion
 
