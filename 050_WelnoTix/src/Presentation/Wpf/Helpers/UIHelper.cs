@@ -23,8 +23,8 @@ namespace WelnoTix.Presentation.Wpf.Helpers
             var childrenCount = VisualTreeHelper.GetChildrenCount(parent);
             for (var i = 0; i < childrenCount; i++)
             {
-                // Only children that are not a T are searched further down. A T whose name differs
-                // is skipped along with its subtree. With no name given, the first T found is
+                // Children that are not a T are searched further down. A T whose name differs
+                // is searched further down as well. With no name given, the first T found is
                 // returned.
                 var child = VisualTreeHelper.GetChild(parent, i);
 
@@ -41,7 +41,12 @@ namespace WelnoTix.Presentation.Wpf.Helpers
                 {
                     // If the child's name is set for search
                     if (!(child is FrameworkElement frameworkElement) || frameworkElement.Name != childName)
+                    {
+                        foundChild = FindChild<T>(child, childName);
+                        if (foundChild != null)
+                            break;
                         continue;
+                    }
                     // if the child's name is of the request name
                     foundChild = (T)child;
                     break;
