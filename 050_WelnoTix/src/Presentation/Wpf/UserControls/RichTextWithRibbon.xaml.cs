@@ -113,11 +113,13 @@ namespace WelnoTix.Presentation.Wpf.UserControls
                 }
 
                 TextRange range = new TextRange(control._richTextBox.Document.ContentStart, control._richTextBox.Document.ContentEnd);
-                System.IO.FileStream fStream = new System.IO.FileStream(tempFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.None);
-                // Loading replaces the whole document; an exception here leaves the previous
-                // content in place.
-                range.Load(fStream, DataFormats.Rtf);
-                fStream.Close();
+                using (System.IO.FileStream fStream = new System.IO.FileStream(tempFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.None))
+                {
+                    // Loading replaces the whole document; an exception here leaves the previous
+                    // content in place.
+                    range.Load(fStream, DataFormats.Rtf);
+                    fStream.Close();
+                }
 
             }
             catch (Exception ex)
@@ -186,8 +188,12 @@ namespace WelnoTix.Presentation.Wpf.UserControls
 
         private void FontFamilyComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // This throws if AddedItems is empty, for example when the selection is cleared to
-            // null.
+            // Nothing is applied if AddedItems is empty, for example when the selection is cleared
+            // to null.
+            if (e.AddedItems == null || e.AddedItems.Count == 0)
+            {
+                return;
+            }
             FontFamily fontFamily = (FontFamily)e.AddedItems[0];
             SetSelectionPropertyValue(TextElement.FontFamilyProperty, fontFamily);
         }
@@ -410,9 +416,9 @@ namespace WelnoTix.Presentation.Wpf.UserControls
 
         private void InterlineList_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // The items are labels like "1.5倍行間", which double.Parse cannot read, so this throws
-            // as written; a null selection also throws.
-            double lineheight = double.Parse(InterlineList.SelectedItem?.ToString());  
+            // The items are labels like "1.5倍行間"; only the leading number is parsed. A null
+            // selection throws.
+            double lineheight = double.Parse(Regex.Match(InterlineList.SelectedItem?.ToString(), @"^\d+(\.\d+)?").Value, System.Globalization.CultureInfo.InvariantCulture);  
 
             // Ratio times 10 gives pixels, e.g. 1.5 becomes 15.
             _richTextBox.SetValue(Block.LineHeightProperty, lineheight * 10);
