@@ -10,10 +10,9 @@ namespace WelnoTix.Presentation.Wpf.UserControls
     public partial class ServicePartnerView : UserControl
     {
         /// <summary>
-        /// Static field: every instance shares one view model, and the most recently constructed
-        /// view replaces it for all of them.
+        /// Each view instance holds its own view model.
         /// </summary>
-        private static ServicePartnerViewModel _viewModelInstance;
+        private ServicePartnerViewModel _viewModelInstance;
 
         public static readonly DependencyProperty TitleTextProperty = DependencyProperty.Register
             ("TitleText", typeof(string), typeof(ServicePartnerView), 
@@ -21,9 +20,8 @@ namespace WelnoTix.Presentation.Wpf.UserControls
 
         private static void OnServiceTitleChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
-            // Sets the title on the shared view model, so it can update a different view than the
-            // one whose property changed.
-            _viewModelInstance.Title = (string)args.NewValue;
+            // Sets the title on the view model of the view whose property changed.
+            ((ServicePartnerView)obj)._viewModelInstance.Title = (string)args.NewValue;
         }
 
         public string TitleText
