@@ -127,7 +127,7 @@ namespace WelnoTix.Reflection
             // ObservableCollection<T> by CreateGeneric.
             if (objectType.IsGenericType)
             {
-                string name = String.Format("{0}.{1}", objectType.Namespace, objectType.Name);
+                string name = objectType.GetGenericTypeDefinition().AssemblyQualifiedName;
                 Type[] types = objectType.GetGenericArguments();
 
                 result = CreateGeneric(name, types);
@@ -288,9 +288,8 @@ namespace WelnoTix.Reflection
         /// <returns></returns>
         private static object ConvertList<TOutput>(object source) where TOutput : class, new()
         {
-            // For a List<T> target this makes an ObservableCollection, which still passes the
-            // IList check.
-            object destination = ObjectFactory(typeof(TOutput));
+            // The destination is made as TOutput itself, so a List<T> target stays a List<T>.
+            object destination = Create(typeof(TOutput));
 
             if (destination is IList && source is IList)
             {
@@ -363,7 +362,7 @@ namespace WelnoTix.Reflection
                                     // Uses the runtime type of the value, so a subclass value
                                     // counts as a different type and gets converted.
                                     Type sourcePropertyType = value.GetType();
-                                    Type destinationPropertyType = destinationPropertyInfo.PropertyType;
+                                    Type destinationPropertyType = Nullable.GetUnderlyingType(destinationPropertyInfo.PropertyType) ?? destinationPropertyInfo.PropertyType;
 
                                     // Adjust the type to the firstParameter when is generic
                                     if (IsTargetEntityTypeCorrect(destinationPropertyType))
@@ -377,7 +376,7 @@ namespace WelnoTix.Reflection
                                     else
                                     {
                                         // should be the recuring case if the proprety is an class.
-                                        object result = ObjectFactory(destinationPropertyInfo);
+                                        object result = Create(Nullable.GetUnderlyingType(destinationPropertyInfo.PropertyType) ?? destinationPropertyInfo.PropertyType);
 
                                         // The list is assigned only when the source value is also
                                         // a list; otherwise the property keeps its old value.
