@@ -231,9 +231,9 @@ namespace DORRITIX.Technologies.Security.RoleBased
                 throw new ArgumentNullException("role");
             }
 
-            // Rejects a name that already appears anywhere below this role, not just among direct
-            // children.
-            if (ContainsRole(role))
+            // Rejects the role itself, and a name that already appears anywhere below this role,
+            // not just among direct children.
+            if (role == this || ContainsRole(role))
             {
                 return false;
             }
