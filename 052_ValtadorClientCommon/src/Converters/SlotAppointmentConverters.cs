@@ -235,7 +235,7 @@ namespace Valtador.Client.Common.Converters
                 (objOccurrence.Appointment as SlotAppointment).Appointment = new Business.BusinessObject.Planning.SlotAppointmentBo();
             }
 
-            val = value.ToString();
+            val = value == null ? null : value.ToString();
             string strPropertyName = parameter.ToString();
 
             switch (strPropertyName)
