@@ -197,11 +197,12 @@ namespace Valtador.Client.Common.Scheduler
 
             if (other != null)
             {
-                // The resource check is one-way: every resource name of this item must appear in
-                // the other's, but not the reverse.
+                // The resource check runs both ways: every resource name of each item must appear
+                // in the other's.
                 isEquals = this.Start == other.Start &&
                            this.End == other.End &&
-                           AreIntersected(this.Resources, other.Resources);
+                           AreIntersected(this.Resources, other.Resources) &&
+                           AreIntersected(other.Resources, this.Resources);
             }
 
             return isEquals;
@@ -212,7 +213,10 @@ namespace Valtador.Client.Common.Scheduler
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                return (this.Start.GetHashCode() * 397) ^ this.End.GetHashCode();
+            }
         }
 
         /// <summary>
