@@ -388,6 +388,9 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         public void SearchAction()
         {
+            if (Countries == null)
+                return;
+
             Messenger.Default.Send(new OpenLoadingWindowMessage());
 
             // The same country entry is sent both as CountryCode and as the only item of
@@ -467,6 +470,8 @@ namespace Valtador.Client.Common.ViewModel.Admin
         /// </summary>
         private void UpdateItemCheckedStatus(bool allChecked)
         {
+            if (AccountInvoiceClients == null)
+                return;
             List<AccountInvoiceClientBo> accountInvoiceClientBos = AccountInvoiceClients.ToList();
             accountInvoiceClientBos.ForEach(f =>
             {
