@@ -136,7 +136,8 @@ namespace Valtador.Client.Common.ViewModel.Admin
         #region Methods
         public override void Init()
         {
-            // The loading window is closed in GetAccountInvoiceListCallBack.
+            // The loading window is closed in GetAccountInvoiceListCallBack, or by
+            // LoadManufacturers when there is no manufacturer to load.
             Messenger.Default.Send(new OpenLoadingWindowMessage());
             this.LoadManufacturers();
 
@@ -160,10 +161,18 @@ namespace Valtador.Client.Common.ViewModel.Admin
         private void LoadManufacturers()
         {
             var userPermManager = DorritixCommon.DorritixBaseFoundation.GetUserPermissionManager();
-            if (userPermManager == null) return;
+            if (userPermManager == null)
+            {
+                Messenger.Default.Send(new CloseLoadingWindowMessage());
+                return;
+            }
          
             var manufacturerList = userPermManager.GetManufacturersByPermission("AccountInvoice Access");
-            if (manufacturerList == null || manufacturerList.Count <= 0) return;
+            if (manufacturerList == null || manufacturerList.Count <= 0)
+            {
+                Messenger.Default.Send(new CloseLoadingWindowMessage());
+                return;
+            }
 
             // Keeps the first entry per ManufacturerId, then sorts by Label. For example, ids 5,
             // 3, 5 become 5, 3, ordered by their labels.
@@ -226,7 +235,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
             };
 
             if (DorritixCommon.SecurityService != null)
+            {
                 DorritixCommon.SecurityService.BeginUpdateAccountInvoice(paramAccount, UpdateAccountInvoiceCallBack, null);
+                AccountInvoicesToDelete.Clear();
+            }
 
             return true;
         }
