@@ -122,7 +122,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 selectedDelayWarrantyClaim = value;
                 // Each selection is written into subsidiaryDto at once, so subsidiaryDto must
                 // already be loaded when this setter runs.
-                subsidiaryDto.WarrantyFrequencyCode = selectedDelayWarrantyClaim.Code;
+                if (selectedDelayWarrantyClaim != null)
+                {
+                    subsidiaryDto.WarrantyFrequencyCode = selectedDelayWarrantyClaim.Code;
+                }
                 RaisePropertyChanged("SelectedDelayWarrantyClaim");
             }
         }
@@ -143,7 +146,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
             set
             {
                 selectedDelayWarrantyClaimManufacturerExchange = value;
-                subsidiaryDto.WarrantyExchangeFrequencyCode = selectedDelayWarrantyClaimManufacturerExchange.Code;
+                if (selectedDelayWarrantyClaimManufacturerExchange != null)
+                {
+                    subsidiaryDto.WarrantyExchangeFrequencyCode = selectedDelayWarrantyClaimManufacturerExchange.Code;
+                }
                 RaisePropertyChanged("SelectedDelayWarrantyClaimManufacturerExchange");
             }
         }
@@ -163,7 +169,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
             set
             {
                 selectedDelayCsg = value;
-                subsidiaryDto.CsgFrequencyCode = selectedDelayCsg.Code;
+                if (selectedDelayCsg != null)
+                {
+                    subsidiaryDto.CsgFrequencyCode = selectedDelayCsg.Code;
+                }
                 RaisePropertyChanged(() => SelectedDelayCsg);
             }
         }
@@ -194,7 +203,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
             set
             {
                 selectedDelayOrder = value;
-                subsidiaryDto.OrderFrequencyCode = selectedDelayOrder.Code;
+                if (selectedDelayOrder != null)
+                {
+                    subsidiaryDto.OrderFrequencyCode = selectedDelayOrder.Code;
+                }
                 RaisePropertyChanged("SelectedDelayOrder");
             }
         }
