@@ -1262,12 +1262,12 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void ActionDeleteCommand()
         {
-            int codeToDelete = SelectedDeliveryAdress.DeliveryCodeId;
+            DeliveryAdress rowToDelete = SelectedDeliveryAdress;
             // Selection moves away first so the delivery view models are rebuilt from a remaining
-            // row. Removal then goes by id, so every row sharing that id is removed. For example,
-            // all rows added in this session share -1.
-            SelectedDeliveryAdress = DeliveryAdresses.FirstOrDefault(f => f.DeliveryCodeId != codeToDelete);
-            DeliveryAdresses.RemoveAll(r => r.DeliveryCodeId == codeToDelete);
+            // row. Only the selected row itself is then removed, since rows added in this session
+            // all share -1.
+            SelectedDeliveryAdress = DeliveryAdresses.FirstOrDefault(f => f != rowToDelete);
+            DeliveryAdresses.Remove(rowToDelete);
         }
         #endregion Messages
     }
