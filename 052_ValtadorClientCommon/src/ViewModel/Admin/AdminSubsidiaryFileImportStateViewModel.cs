@@ -171,9 +171,9 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void ActionDownloadFileCommandExecute(ManuFilesState obj)
         {
-            // The clicked row is looked up by all four keys and selected. DownloadFileCallback
-            // takes the file name from this selection, so it must be set before the request
-            // starts. If no row matches, the selection becomes null.
+            // The clicked row is looked up by all four keys and selected. The selection goes
+            // with the request, and DownloadFileCallback takes the file name from it. If no row
+            // matches, the selection becomes null.
             SelectedManuFilesStateList = ManuFilesStateList.FirstOrDefault(
                 f =>
                     f.FileId == obj.FileId && f.ManufacturerId == obj.ManufacturerId &&
@@ -181,7 +181,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
             referentialService.BeginGetManuInternalFile(obj.ManufacturerId, obj.ManuFileId,
                 DorritixCommon.DorritixBaseFoundation.GetUserInformation().AtsCode,
-                DownloadFileCallback, null);
+                DownloadFileCallback, SelectedManuFilesStateList);
         }
 
         private void ActionSeeErrorCommandExecute(ManuFilesState obj)
@@ -220,7 +220,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
             var folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             // GetFileName drops any directory part, so "C:\x\report.xlsx" is written as
             // "report.xlsx" in the Personal folder.
-            var fileName = Path.GetFileName(SelectedManuFilesStateList.FileName);
+            var fileName = Path.GetFileName(((ManuFilesState) ar.AsyncState).FileName);
 
             // Names that are blank or made only of dots and spaces, such as "..", would resolve to
             // a folder rather than a file. They are rejected and nothing is written.
@@ -321,7 +321,11 @@ namespace Valtador.Client.Common.ViewModel.Admin
             {
                 // The old rows are cleared before the response is read. A null or empty response
                 // therefore leaves an empty grid instead of another manufacturer's files.
-                ManuFilesStateList.Clear();
+                var dispatcher = Dispatcher.FromThread(DorritixCommon.DorritixBaseFoundation.GetUiThread());
+                if (dispatcher != null)
+                    dispatcher.Invoke(() => ManuFilesStateList.Clear());
+                else
+                    ManuFilesStateList.Clear();
             }
             else
             {
@@ -346,6 +350,9 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void ImportGrid()
         {
+            if (SelectedManufacturer == null)
+                return;
+
             var fileDetails = InsertManuFileWithSelectorShowModalBox.Show(DorritixCommon.DorritixBaseFoundation.GetMainView(),
                 SelectedManufacturer.ManufacturerId.GetValueOrDefault(), "", false);
 
