@@ -196,7 +196,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
     private void EndGetSubsidiaries(IAsyncResult ar)
     {
-      // On a null or empty result the current list is left as it is and only NoResultFound is set.
+      // On a null or empty result the list is emptied and NoResultFound is set.
       // A non-empty result replaces the whole collection instead of merging into it.
       ObservableCollection<SubsidiaryDto> resultList = referentialService.EndGetSubsidiaries(ar);
 
@@ -204,9 +204,11 @@ namespace Valtador.Client.Common.ViewModel.Admin
       if (resultList != null && resultList.Count > 0)
       {
         SubsidiariesList = resultList;
+        NoResultFound = false;
       }
       else
       {
+        SubsidiariesList = new ObservableCollection<SubsidiaryDto>();
         NoResultFound = true;
       }
     }
