@@ -1034,6 +1034,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     }
                     else
                     {
+                        IsSaving = false;
                         NotificationBoxMessage message = new NotificationBoxMessage(ResourceCommon.Error, ResourceCommon.AlreadyExists);
                         Messenger.Default.Send(new ShowBoxActionMessage(this, message, ZenraRa.Messages.NotificationBoxManager.BoxType.Error));
                     }
@@ -1140,7 +1141,9 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 }
                 else
                 {
-                    Manufacturers = new ObservableCollection<ManufacturerDto>(allManufacturers);
+                    Manufacturers = allManufacturers != null
+                        ? new ObservableCollection<ManufacturerDto>(allManufacturers)
+                        : new ObservableCollection<ManufacturerDto>();
                 }
 
                 if (!permissionManager.CheckPermission("FullRightSubsidiary Access")
@@ -1172,7 +1175,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 if (!OpenForCreation)
                     SelectedManufacturer =
                         Manufacturers.FirstOrDefault(m => m.ManufacturerId.ToString() ==
-                                                    subsidiaryFromList.ManufacturerId.ToString().Substring(0, 2));
+                                                    subsidiaryFromList.ManufacturerId.ToString().Substring(0, Math.Min(2, subsidiaryFromList.ManufacturerId.ToString().Length)));
                 else
                     SelectedManufacturer = Manufacturers.FirstOrDefault();
             }
