@@ -365,8 +365,14 @@ namespace Valtador.Client.Common.ViewModel.Filter
                 // Refresh is paused while handlers fill the filter, so each field they set does
                 // not raise RefreshFilter.
                 Filter.DisableRefresh();
-                InitializeFilterEvent((T)Filter);
-                Filter.ActivateRefresh();
+                try
+                {
+                    InitializeFilterEvent((T)Filter);
+                }
+                finally
+                {
+                    Filter.ActivateRefresh();
+                }
             }
             catch (Exception ex)
             {
@@ -406,7 +412,10 @@ namespace Valtador.Client.Common.ViewModel.Filter
             disableItemChange = true;
             foreach (var myResearch in MyResearches.Where(t => !ReferenceEquals(t, myResearchSecleted)))
             {
-                myResearch.Filter.UnsubcriteRefreshFilterEvent();
+                if (myResearch.Filter != null)
+                {
+                    myResearch.Filter.UnsubcriteRefreshFilterEvent();
+                }
 
                 myResearch.IsFavorite = false;
             }
@@ -454,7 +463,7 @@ namespace Valtador.Client.Common.ViewModel.Filter
         {
             MyResearch myResearch = MyResearches.FirstOrDefault(m => m.IsFavorite);
 
-            if (myResearch != null)
+            if (myResearch != null && myResearch.Filter != null)
             {
                 Filter = (T)myResearch.Filter;
             }
