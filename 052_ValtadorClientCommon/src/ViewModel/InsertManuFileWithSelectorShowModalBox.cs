@@ -106,7 +106,10 @@ namespace Valtador.Client.Common.ViewModel
                     Manufacturers = new ObservableCollection<ManufacturerDto>(manufacturersFirst);
                 }
 
-                Manufacturers =new ObservableCollection<ManufacturerDto>(manufacturersByPermission);
+                else
+                {
+                    Manufacturers = new ObservableCollection<ManufacturerDto>();
+                }
                 // Users with middle rights but without full rights keep only manufacturers that
                 // one of their clients belongs to.
                 if (!userPermissionManager.CheckPermission("FullRightSubsidiary Access") && userPermissionManager.CheckPermission("MiddleRightSubsidiary Access"))
