@@ -224,7 +224,7 @@ namespace Valtador.Client.Common.Business.BusinessObject.Filter
                     if (selectedCountry?.CountryCode != null)
                     {
                         AccountInvoices = new ObservableCollection<AccountInvoiceBo>();
-                        foreach (AccountInvoiceBo item in comptesSource.Cast<AccountInvoiceBo>().Where(accountInvoice => accountInvoice?.ManufacturerId == SelectedManufacturer?.ManufacturerId && (accountInvoice.Countries?.Count == 0 || accountInvoice.Countries.Any(c => c.CountryCode == selectedCountry?.CountryCode))))
+                        foreach (AccountInvoiceBo item in comptesSource.Cast<AccountInvoiceBo>().Where(accountInvoice => accountInvoice?.ManufacturerId == SelectedManufacturer?.ManufacturerId && ((accountInvoice.Countries?.Count ?? 0) == 0 || accountInvoice.Countries.Any(c => c.CountryCode == selectedCountry?.CountryCode))))
                         {
                             AccountInvoices.Add(item);
                         }
