@@ -137,6 +137,10 @@ namespace Valtador.Client.Common.Business.Repositories
             // here.
             var fileName = $"{ System.IO.Path.GetTempPath()}Agora{Guid.NewGuid()}.pdf";
             var data = PrintingToPdf(paramDto);
+            if (data == null)
+            {
+                return;
+            }
             File.WriteAllBytes(fileName, data);
             Messenger.Default.Send(new MainWindowGoTopMost());
 
