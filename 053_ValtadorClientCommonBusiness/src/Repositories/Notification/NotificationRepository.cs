@@ -74,15 +74,15 @@ namespace Valtador.Client.Common.Business.Repositories.Notification
         /// <param name="userCode"></param>
         public ObservableCollection<ClientDataTransferObjects.Notification.Notification> GetNotificationTemplateByAtsCode(string atsCode, string userCode)
         {
-            // The key does not depend on the arguments. The cached list is whatever was last
-            // loaded or refreshed, until it expires.
-            var result = GetValueInCache(NotificationsListKeyCache) as ObservableCollection<ClientDataTransferObjects.Notification.Notification>;
+            // The key includes the ATS code and user code. The cached list is whatever was last
+            // loaded or refreshed for them, until it expires.
+            var result = GetValueInCache(NotificationsListKeyCache + atsCode + "|" + userCode) as ObservableCollection<ClientDataTransferObjects.Notification.Notification>;
             if (result == null)
             {
                 result = proxyNotification.GetNotificationTemplateByAtsCode(atsCode, userCode).Result.ToNotifications();
                 // The entry expires at an absolute time, eight hours after this load on the local
                 // clock.
-                SetValueInCache(NotificationsListKeyCache, result, new DateTimeOffset(DateTime.Now.AddHours(8)));
+                SetValueInCache(NotificationsListKeyCache + atsCode + "|" + userCode, result, new DateTimeOffset(DateTime.Now.AddHours(8)));
             }
             // Returns a copy for the same reason as the Balise getter: list changes stay out of
             // the cache, but the item objects are shared.
@@ -99,8 +99,8 @@ namespace Valtador.Client.Common.Business.Repositories.Notification
             ObservableCollection<ClientDataTransferObjects.Notification.Notification> result;
             // Always calls the server, even when a cached list exists.
             result = proxyNotification.GetNotificationTemplateByAtsCode(atsCode, userCode).Result.ToNotifications();
-            // Overwrites the shared entry and resets its eight-hour expiry.
-            SetValueInCache(NotificationsListKeyCache, result, new DateTimeOffset(DateTime.Now.AddHours(8)));
+            // Overwrites the entry for these arguments and resets its eight-hour expiry.
+            SetValueInCache(NotificationsListKeyCache + atsCode + "|" + userCode, result, new DateTimeOffset(DateTime.Now.AddHours(8)));
             // Returns the cached instance itself, not a copy. Changes made to this collection are
             // seen by later cached reads.
             return result;
