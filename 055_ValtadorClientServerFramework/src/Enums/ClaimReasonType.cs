@@ -9,36 +9,43 @@ namespace Valtador.ClientServer.Framework.Enums
         /// <summary>
         /// BREAKSTART.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         BREAKSTART,
 
         /// <summary>
         /// MULTINTER.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         MULTINTER,
 
         /// <summary>
         /// OTHER.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         OTHER,
 
         /// <summary>
         /// OTHERSOL.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         OTHERSOL,
 
         /// <summary>
         /// PARTNA.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         PARTNA,
 
         /// <summary>
         /// SOLUTION.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         SOLUTION,
 
         /// <summary>
         /// UNREPAIR.
         /// </summary>
+        [System.Runtime.Serialization.EnumMemberAttribute]
         UNREPAIR
     }
 }
