@@ -111,7 +111,7 @@ namespace Valtador.MaterialDesign.Componants.Cards
         private static void OnIsReadOnlyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             StopWatchDebug stopWatch = StopWatchDebug.StartNew(d.GetType().FullName, "OnIsReadOnlyChanged");
-            if (d is ValidatorCard valCard)
+            if (d is ValidatorCard valCard && e.NewValue is bool isReadOnly)
             {
                 var required = HelperValtadorDesign.GetChildrenOfType<IValidatorUserControl>((DependencyObject)valCard.Content);
                 if (required != null)
@@ -120,7 +120,7 @@ namespace Valtador.MaterialDesign.Componants.Cards
                     {
                         if (required[i] is IValidatorUserControl val)
                         {
-                            val.IsReadOnly = (bool)e.NewValue;
+                            val.IsReadOnly = isReadOnly;
                         }
                     }
                 }
@@ -140,7 +140,7 @@ namespace Valtador.MaterialDesign.Componants.Cards
         /// read-only state until this property is first set to a different value.
         /// </summary>
         public static readonly DependencyProperty IsReadOnlyProperty =
-            DependencyProperty.Register(nameof(IsReadOnly), typeof(bool), typeof(ValidatorCard), new UIPropertyMetadata(false, OnIsReadOnlyChanged));
+            DependencyProperty.Register(nameof(IsReadOnly), typeof(bool?), typeof(ValidatorCard), new UIPropertyMetadata(false, OnIsReadOnlyChanged));
         #endregion
         #region IsResponsiveView
         /// <summary>
