@@ -18,7 +18,7 @@ namespace Valtador.MaterialDesign.Componants.Forms
         /// The XAML sets no value for CheckBoxAllVisibility, so the popup shows the same whether or
         /// not a host sets it.
         /// </summary>
-        public static readonly DependencyProperty CheckBoxAllVisibilityProperty = DependencyProperty.Register("CheckBoxAllVisibility", typeof(Visibility), typeof(BaliseSelectorLinkPopup), new PropertyMetadata(null));
+        public static readonly DependencyProperty CheckBoxAllVisibilityProperty = DependencyProperty.Register("CheckBoxAllVisibility", typeof(Visibility), typeof(BaliseSelectorLinkPopup), new PropertyMetadata(Visibility.Visible));
 
 
         public Visibility CheckBoxAllVisibility
@@ -44,13 +44,14 @@ namespace Valtador.MaterialDesign.Componants.Forms
         }
 
         /// <summary>
-        /// Any change to SelectedItem closes the popup. The ListBox binds SelectedItem TwoWay, so
-        /// clicking an item in the list dismisses it.
+        /// Any change of SelectedItem to a non-null value closes the popup. The ListBox binds
+        /// SelectedItem TwoWay, so clicking an item in the list dismisses it.
         /// </summary>
         private static void OnSelectedItemPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             BaliseSelectorLinkPopup cc = d as BaliseSelectorLinkPopup;
-            cc.myPopup.IsOpen = false;
+            if (e.NewValue != null)
+                cc.myPopup.IsOpen = false;
         }
         public static readonly DependencyProperty DisplayMemberPathProperty = DependencyProperty.Register("DisplayMemberPath", typeof(string), typeof(BaliseSelectorLinkPopup), new UIPropertyMetadata(string.Empty));
 
