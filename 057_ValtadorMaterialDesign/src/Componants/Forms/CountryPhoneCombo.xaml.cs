@@ -151,7 +151,7 @@ namespace Valtador.MaterialDesign.Componants.Forms
                 CountryData cd = (CountryData)cc.SelectedItem;
                 if (!string.IsNullOrEmpty(cc.Number))
                 {
-                    cc.Phone = cd.PhoneCode + cc.Number;
+                    cc.Phone = cd?.PhoneCode + cc.Number;
                 }
                 else
                 {
