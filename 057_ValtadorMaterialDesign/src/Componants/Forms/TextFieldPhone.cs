@@ -114,7 +114,11 @@ namespace Valtador.MaterialDesign.Componants.Forms
                     }
                     else
                     {
-                        RegionInfo region = new RegionInfo(CultureInfo.CurrentCulture.Name);
+                        RegionInfo region = CultureInfo.CurrentCulture.IsNeutralCulture
+                                            || string.IsNullOrEmpty(CultureInfo.CurrentCulture.Name)
+                            ? RegionInfo.CurrentRegion
+                            : new RegionInfo(CultureInfo.CurrentCulture.Name);
+                        countryCode = region.TwoLetterISORegionName;
                     }
 
                     // With no region nothing is parsed, so the result stays false and PhoneNumber
