@@ -122,7 +122,9 @@ namespace Valtador.MaterialDesign.Componants.Forms
         /// </summary>
         private void Dot_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            Toggled = null;
+            if (SwitchButtonContentPosition == Telerik.Windows.Controls.SwitchButtonContentPosition.Both)
+                Toggled = null;
+            SetCurrentValue(SwitchButtonContentPositionProperty, Telerik.Windows.Controls.SwitchButtonContentPosition.Both);
             Dot.Margin = centerSide;
             SetBackground(Status);
         }
@@ -132,7 +134,9 @@ namespace Valtador.MaterialDesign.Componants.Forms
         /// </summary>
         private void Back_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            Toggled = false;
+            if (SwitchButtonContentPosition == Telerik.Windows.Controls.SwitchButtonContentPosition.Left)
+                Toggled = false;
+            SetCurrentValue(SwitchButtonContentPositionProperty, Telerik.Windows.Controls.SwitchButtonContentPosition.Left);
             Dot.Margin = leftSide;
             SetBackground(Status);
         }
@@ -142,7 +146,9 @@ namespace Valtador.MaterialDesign.Componants.Forms
         /// </summary>
         private void Back_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
         {
-            Toggled = true;
+            if (SwitchButtonContentPosition == Telerik.Windows.Controls.SwitchButtonContentPosition.Right)
+                Toggled = true;
+            SetCurrentValue(SwitchButtonContentPositionProperty, Telerik.Windows.Controls.SwitchButtonContentPosition.Right);
             Dot.Margin = rightSide;
             SetBackground(Status);
         }
