@@ -1642,6 +1642,7 @@ namespace Valtador.MaterialDesign.Componants.PresenterControl.ViewModel
         {
             // The list is shown only when there is at least one match. An empty result hides it.
             Cities = new ObservableCollection<HexaposteBo>(foundHexapostes);
+            CitySelectedIndex = -1;
             if (Cities != null && Cities.Count > 0)
                 CitiesIsVisible = Visibility.Visible;
             else
