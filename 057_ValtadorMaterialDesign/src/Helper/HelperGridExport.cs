@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Telerik.Windows.Controls;
 
 namespace Valtador.MaterialDesign.Helper
@@ -35,7 +36,7 @@ namespace Valtador.MaterialDesign.Helper
                          gridview = new GridViewColumn();
                         if (item.CanBeHidden)
                         {
-                            gridview = grid.Columns[item.DisplayIndex];
+                            gridview = grid.Columns.First(c => c.DisplayIndex == item.DisplayIndex);
                             // Only columns this method hides are recorded, so a column that was
                             // already hidden stays hidden afterwards.
                             if (gridview.IsVisible == true)
