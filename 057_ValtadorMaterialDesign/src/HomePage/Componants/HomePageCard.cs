@@ -134,7 +134,7 @@ namespace Valtador.MaterialDesign.HomePage.Componants
         /// Identifies the ExpandCommandProperty.
         /// </summary> 
 
-        public static readonly DependencyProperty ExpandCommandProperty = DependencyProperty.Register("Command",
+        public static readonly DependencyProperty ExpandCommandProperty = DependencyProperty.Register("ExpandCommand",
                                                                               typeof(ICommand),
                                                                               typeof(HomePageCard));
 
