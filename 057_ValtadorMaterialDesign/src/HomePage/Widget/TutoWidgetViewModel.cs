@@ -167,14 +167,14 @@ namespace Valtador.MaterialDesign.HomePage.Widget
         {
         }
         /// <summary>
-        /// Runs after the page loads and hides the body scroll bars through execScript, so the
+        /// Runs after the page loads and hides the body scroll bars through eval, so the
         /// player fills the window.
         /// </summary>
         void wb_LoadCompleted(object sender, NavigationEventArgs e)
         {
             string script = "document.body.style.overflow ='hidden'";
             WebBrowser wb = (WebBrowser)sender;
-            wb.InvokeScript("execScript", new Object[] { script, "JavaScript" });
+            wb.InvokeScript("eval", new Object[] { script });
         }
         void Escape_KeyDown(object sender, KeyEventArgs e)
         {
