@@ -33,7 +33,7 @@ namespace Valtador.MaterialDesign.ManageFilter.Business
                 if (value.HasValue && sortDirectionElement != value)
                 {
                     sortDirectionElement = value;
-                    FilterEvent(this);
+                    FilterEvent?.Invoke(this);
                 }
 
                 OnPropertyChanged(() => SortDirectionElement);
