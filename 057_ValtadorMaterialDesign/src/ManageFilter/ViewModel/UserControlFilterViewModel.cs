@@ -662,7 +662,8 @@ namespace Valtador.MaterialDesign.ManageFilter.ViewModel
             if (filterSelected != null)
             {
                 Filter = this.DeepClone(filterSelected);
-                MyResearcheSelected = MyResearches.FirstOrDefault(f => f.AgoSearchFilterId == Filter.AgoSearchFilterId);
+                myResearcheSelected = MyResearches.FirstOrDefault(f => f.AgoSearchFilterId == Filter.AgoSearchFilterId);
+                RaisePropertyChanged("MyResearcheSelected");
                 SelectedIndex = MyResearches.IndexOf(MyResearcheSelected);
             }
         }
@@ -794,11 +795,21 @@ namespace Valtador.MaterialDesign.ManageFilter.ViewModel
 
                 Task.Factory.StartNew(() =>
                 {
-                    Filter = DeepClone(myResearcheSelected.Filter);
-                    Filter.ReloadFirstPageFilter = true;
-                    SearchEvent(Filter as T);
-                    UpdateResultBar();
-                    MySearchIsInLoading = false;
+                    try
+                    {
+                        Filter = DeepClone(myResearcheSelected.Filter);
+                        Filter.ReloadFirstPageFilter = true;
+                        SearchEvent(Filter as T);
+                        UpdateResultBar();
+                    }
+                    catch (Exception ex)
+                    {
+                        LogHelper.LogError(ex);
+                    }
+                    finally
+                    {
+                        MySearchIsInLoading = false;
+                    }
                 });
             }
         }
@@ -833,9 +844,19 @@ namespace Valtador.MaterialDesign.ManageFilter.ViewModel
                 MySearchIsInLoading = true;
                 Task.Factory.StartNew(() =>
                     {
-                        Filter = DeepClone(myResearch.Filter);
-                        SearchEvent(Filter as T);
-                        MySearchIsInLoading = false;
+                        try
+                        {
+                            Filter = DeepClone(myResearch.Filter);
+                            SearchEvent(Filter as T);
+                        }
+                        catch (Exception ex)
+                        {
+                            LogHelper.LogError(ex);
+                        }
+                        finally
+                        {
+                            MySearchIsInLoading = false;
+                        }
                     });
             }
         }
