@@ -326,6 +326,8 @@ namespace Valtador.MaterialDesign.ManageListColumn
         /// </summary>
         private void OrganizeColumns(ColumnParam columnParam)
         {
+            if (this.radGridView?.Columns == null)
+                return;
             foreach (GridViewColumn column in this.radGridView.Columns)
             {
                 ColumnItem columnItem = columnParam.ColumnItems.FirstOrDefault(c => c.Name == column.Name);
