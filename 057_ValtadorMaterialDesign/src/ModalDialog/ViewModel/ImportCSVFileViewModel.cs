@@ -392,8 +392,14 @@ namespace Valtador.MaterialDesign.ModalDialog.ViewModel
                     }
                     ShowStep();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                    {
+                        NotificationBoxMessage notification = new NotificationBoxMessage(ex.Message, ZenraRaResources.DefaultErrorMessage);
+                        NotificationBoxManager notificationBoxManager = DorritixMaterialDesign.DorritixBaseFoundation.GetNotificationBoxManager();
+                        notificationBoxManager.ShowErrorBox(notification, DorritixMaterialDesign.DorritixBaseFoundation.GetMainView());
+                    }));
                 }
                 finally
                 {
