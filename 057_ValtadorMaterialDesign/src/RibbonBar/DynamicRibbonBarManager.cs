@@ -86,7 +86,7 @@ namespace Valtador.MaterialDesign.RibbonBar
 		        if (item != null && !ribbonGroups.Keys.Contains(item.GroupName) && item.TabName == TabName)
 		        {
 			        RadRibbonGroup group = new RadRibbonGroup { Header = item.GroupName, DefaultVariant = RibbonGroupVariant.Large };
-			        foreach (FrameworkElement radRibbonButton in GetRadRibbonButtons(workSpace, item.GroupName, abstractItemRibbonBars))
+			        foreach (FrameworkElement radRibbonButton in GetRadRibbonButtons(workSpace, item.GroupName, abstractItemRibbonBars.Where(i => i != null && i.TabName == TabName)))
 			        {
 				        group.Items.Add(radRibbonButton);
 			        }
@@ -110,8 +110,8 @@ namespace Valtador.MaterialDesign.RibbonBar
 	        FrameworkElement ribbonElement;
 	        foreach (AbstractItemRibbonBar item in abstractItemRibbonBars)
 	        {
-		        // Items are matched on GroupName alone, not TabName. A group name used in two tabs
-		        // therefore gathers the items of both tabs into each of those groups.
+		        // Items are matched on GroupName alone, not TabName. The caller passes only the
+		        // items of a single tab.
 		        if (item != null && item.GroupName == GroupName)
 		        {
 			        ribbonElement = null;
@@ -215,7 +215,7 @@ namespace Valtador.MaterialDesign.RibbonBar
                         radRibbonButton.ApplyTemplate();
                         if (radRibbonButton.Template.FindName("SVGImage", radRibbonButton) is SVGImage IconeImage3)
                         {
-                            IconeImage3.Source = new BitmapImage(new Uri(item.LargeIconUrl, UriKind.RelativeOrAbsolute)) ?? new BitmapImage(new Uri(item.SmallIconUrl, UriKind.RelativeOrAbsolute));
+                            IconeImage3.Source = new BitmapImage(new Uri(item.LargeIconUrl ?? item.SmallIconUrl, UriKind.RelativeOrAbsolute));
                         }
                     }
 
@@ -410,10 +410,13 @@ namespace Valtador.MaterialDesign.RibbonBar
                     menuItem.Click += RadRibbonButton_Click;
                 }
                 rcm.Items.Add(menuItem);
-                // Every entry is registered with the split button's close action, including
-                // separators. Each one's Uid comes from ActionName, so these names share the same
+                // Every entry except separators is registered with the split button's close
+                // action. Each one's Uid comes from ActionName, so these names share the same
                 // uniqueness rule as the buttons.
-                AddKeyButtonActions(workSpace, menuItem, item.Action, closeDropDownAction);
+                if (!item.IsSeparator)
+                {
+                    AddKeyButtonActions(workSpace, menuItem, item.Action, closeDropDownAction);
+                }
             }
             radRibbonSplitButton.DropDownContent = rcm;
             return radRibbonSplitButton;
@@ -644,13 +647,17 @@ namespace Valtador.MaterialDesign.RibbonBar
 				            }
 			            }
 		            }
-		            // This pass only ever collapses a tab. It never sets a tab with a visible
-		            // group back to Visible. Selecting index 0 moves the selection off the tab
+		            // A tab with no visible group is collapsed, and a tab with a visible group is
+		            // set back to Visible. Selecting index 0 moves the selection off the tab
 		            // that was just hidden.
 		            if (!hasVisibity)
 		            {
 			            RibbonTabs[i].Visibility = Visibility.Collapsed;
 			            RibbonBar.SelectedIndex = 0;
+		            }
+		            else
+		            {
+			            RibbonTabs[i].Visibility = Visibility.Visible;
 		            }
 	            }
 
@@ -847,6 +854,10 @@ namespace Valtador.MaterialDesign.RibbonBar
 				UrlSplit = item.LargeIconUrl.Split('/');
 			}
 
+			if (UrlSplit == null)
+			{
+				return null;
+			}
 			if (UrlSplit.Any())
 			{
 				// The style key is derived from the icon file name. LargeIconUrl wins over
@@ -896,7 +907,7 @@ namespace Valtador.MaterialDesign.RibbonBar
 		                // the notification template.
 		                if (radRibbonButton.Template.FindName("Image", radRibbonButton) is SVGImage IconeImage)
 		                {
-			                IconeImage.Source = new BitmapImage(new Uri(item.LargeIconUrl, UriKind.RelativeOrAbsolute)) ?? new BitmapImage(new Uri(item.SmallIconUrl, UriKind.RelativeOrAbsolute));
+			                IconeImage.Source = new BitmapImage(new Uri(item.LargeIconUrl ?? item.SmallIconUrl, UriKind.RelativeOrAbsolute));
 		                }
 	                }
 					
