@@ -192,6 +192,7 @@ namespace Valtador.MaterialDesign.Validators
                         if (dataColumn != null)
                         {
                             stackPanel.Visibility = dataColumn.IsDisplayInfoErrorInDataColumn() ? Visibility.Visible : Visibility.Collapsed;
+                            iValidatorUserControl.SetBorderBrush(Application.Current.FindResource("ExtendedSolidColor5") as Brush);
                         }
                         else
                         {
