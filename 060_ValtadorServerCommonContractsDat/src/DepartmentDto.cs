@@ -50,6 +50,11 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
                     return string.Format("{0} - {1}", this.Code, this.Name);
                 }
             }
+
+            private set
+            {
+                // Computed from Code and Name; a value read on deserialization is not kept.
+            }
         }
 
         /// <summary>
