@@ -118,10 +118,10 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
             // rely on -1 for received objects.
             UniqueId = -1;
             // The chained assignment runs right to left, and every listed property ends as
-            // string.Empty. TitleRight and Status are not in the chain and start as null. For
+            // string.Empty. TitleRight is not in the chain and starts as null. For
             // Status this matters: null means the result came from appcues and empty means no
-            // status, so a producer that never sets Status sends the appcues case.
-            TitleLeft = TitleMiddle = 
+            // status, so a producer that never sets Status sends the no-status case.
+            TitleLeft = TitleMiddle = Status =
             DescLeft = DescMiddle = DescRight =
             MainImage = SecondaryImage = 
             AddedInfoLeft = AddedInfoMiddle = AddedInfoRight = string.Empty;
