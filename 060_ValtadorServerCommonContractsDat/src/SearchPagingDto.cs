@@ -27,10 +27,11 @@ namespace Valtador.Server.Common.Contracts.DataTransferObjects
         {
             this.NumberRowSearch = numberRowSearch;
             this.PageNumberDisplay = pageNumber;
-            // A page size of 0 is treated as 1 to avoid division by zero. The result is always one
-            // more than the integer quotient, so 20 rows at 10 per page gives 3 and 0 rows gives
+            // A page size of 0 is treated as 1 to avoid division by zero. The result is the number
+            // of pages needed to hold the rows, so 20 rows at 10 per page gives 2 and 0 rows gives
             // 1.
-            this.PageNumberTotal = (numberRowSearch / (rowsNumberByPage == 0 ? 1 : rowsNumberByPage)) + 1;
+            int pageSize = rowsNumberByPage == 0 ? 1 : rowsNumberByPage;
+            this.PageNumberTotal = numberRowSearch == 0 ? 1 : (numberRowSearch + pageSize - 1) / pageSize;
         }
     }
 }
