@@ -74,7 +74,9 @@ namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
 
             return other.TechnicianId == TechnicianId
                    && other.OffDateStart.Equals(OffDateStart)
-                   && other.OffDateEnd.Equals(OffDateEnd);
+                   && other.OffDateEnd.Equals(OffDateEnd)
+                   && other.OffTimeStart.Equals(OffTimeStart)
+                   && other.OffTimeEnd.Equals(OffTimeEnd);
         }
 
         /// <summary>
