@@ -34,7 +34,7 @@ namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
         /// </summary>
         public override string ToString()
         {
-            return string.Format("StartDate : {0}| EndDate : {1}| Technician : {2}| InterventionsRoadMapCount : {3}", this.StartDate, this.EndDate, this.Technician, this.InterventionsRoadMap.Count);
+            return string.Format("StartDate : {0}| EndDate : {1}| Technician : {2}| InterventionsRoadMapCount : {3}", this.StartDate, this.EndDate, this.Technician, this.InterventionsRoadMap != null ? this.InterventionsRoadMap.Count : 0);
         }
     }
 }
