@@ -41,7 +41,7 @@ namespace ZenraRa.Converters
 
         void DebugToResourceConverter_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            // Both lookups walk the visual tree from the clicked paragraph; the row must be found
+            // Both lookups walk up the tree from the clicked paragraph; the row must be found
             // or the removal throws.
             var container = FindParent<DocumentTableCell>(sender as DependencyObject);
             var row = FindParent<DocumentTableRow>(sender as DependencyObject);
@@ -59,12 +59,19 @@ namespace ZenraRa.Converters
         /// </summary>
         public static T FindParent<T>(DependencyObject startingObject) where T : DependencyObject
         {
-            for (var parent = VisualTreeHelper.GetParent(startingObject);
+            for (var parent = GetParentObject(startingObject);
                 parent != null;
-                parent = VisualTreeHelper.GetParent(parent))
+                parent = GetParentObject(parent))
                 if (parent is T p)
                     return p;
             return null;
+        }
+
+        private static DependencyObject GetParentObject(DependencyObject child)
+        {
+            if (child is Visual || child is System.Windows.Media.Media3D.Visual3D)
+                return VisualTreeHelper.GetParent(child);
+            return LogicalTreeHelper.GetParent(child);
         }
     }
 }
