@@ -30,7 +30,10 @@ namespace ZenraRa.Presentation.Converters
             if (parameterString == null)
                 return null;
 
-            // Returns the parameter's member for any non-null value. TargetType must be the enum
+            if (value.Equals(false))
+                return System.Windows.Data.Binding.DoNothing;
+
+            // Returns the parameter's member for any non-null value other than false. TargetType must be the enum
             // type.
             return Enum.Parse(targetType, parameterString);
         }
