@@ -383,8 +383,8 @@ namespace ZenraRa.Presentation.Wpf.Controls.Cards
         [Category("PropertyValidationInfoSummaries")]
         public IEnumerable<PropertyValidationInfoSummary> PropertyValidationInfoSummaries
         {
-            // The value assigned must be an ObservableCollection, because the change callback
-            // casts it to that type.
+            // Any collection may be assigned; the change callback passes an ObservableCollection
+            // on, copying the items into one when needed.
             get { return (IEnumerable<PropertyValidationInfoSummary>)GetValue(PropertyValidationInfoSummariesProperty); }
             set { SetValue(PropertyValidationInfoSummariesProperty, value); }
         }
@@ -396,11 +396,12 @@ namespace ZenraRa.Presentation.Wpf.Controls.Cards
             // The property is registered with this class as owner, so d is always a
             // SearchValidatorCard here.
             var card = (SearchValidatorCard)d;
-            // The registered type is IEnumerable, but this cast requires the new value to be an
-            // ObservableCollection or null. Any other collection type throws InvalidCastException
-            // here while the property is being set. A null value (clearing the binding) passes
+            // The registered type is IEnumerable. An ObservableCollection is passed on as is, any
+            // other collection is copied into one. A null value (clearing the binding) passes
             // through as null.
-            card.SetIsRequired((ObservableCollection<PropertyValidationInfoSummary>)e.NewValue);
+            var summaries = e.NewValue as IEnumerable<PropertyValidationInfoSummary>;
+            card.SetIsRequired(summaries == null ? null
+                : summaries as ObservableCollection<PropertyValidationInfoSummary> ?? new ObservableCollection<PropertyValidationInfoSummary>(summaries));
         }
         /// <summary>
         /// Sets the IsRequired
