@@ -174,9 +174,8 @@ namespace ZenraRa.Presentation.Wpf.Controls.Cards
 
             StackPanel = (StackPanel)GetTemplateChild("StackPanel");
 
-            // The loop casts every child to Button, so the panel must hold only buttons or an
-            // InvalidCastException is thrown.
-            foreach(Button button in StackPanel.Children)
+            // The loop visits only the Button children, so other elements in the panel are skipped.
+            foreach(Button button in StackPanel.Children.OfType<Button>())
             {
                 if (button.Tag != null)
                 {
