@@ -36,8 +36,8 @@ namespace ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication
 
         public string SvgKeyResource
         {
-            get;
-            set;
+            get { return (string)GetValue(SvgKeyResourceProperty); }
+            set { SetValue(SvgKeyResourceProperty, value); }
         }
 
 
@@ -65,8 +65,8 @@ namespace ZenraRa.Presentation.Wpf.Controls.UIActionElements.MainApplication
 
         public ImageSource Source
         {
-            get;
-            set;
+            get { return (ImageSource)GetValue(DorritixLargeImageProperty); }
+            set { SetValue(DorritixLargeImageProperty, value); }
         }
 
         private static void OnSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
