@@ -114,7 +114,7 @@ namespace ZenraRa.Presentation.Wpf.Validators
 			foreach (var member in members)
 				foreach (var attr in member.GetCustomAttributes(true))
 				{
-					if (Attribute.IsDefined(member, typeof(NameValidationSummay)))
+					if (attr is NameValidationSummay)
 					{
 						var nameValidationSummay = (NameValidationSummay)attr;
 						switch (member.MemberType)
