@@ -28,6 +28,11 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 
 		public CountryHelperViewModel(ICountry country)
 		{
+			codeIsoA2 = country.CodeIsoA2;
+			codeIsoA3 = country.CodeIsoA3;
+			description = country.Description;
+			numericCode = country.NumericCode;
+			flagFileId = country.FlagFileId;
 		}
 
 
@@ -42,6 +47,7 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 				if (codeIsoA2 == value)
 					return;
 				codeIsoA2 = value;
+				RaisePropertyChanged("CodeIsoA2");
 			}
 		}
 
@@ -57,6 +63,7 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 				if (codeIsoA3 == value)
 					return;
 				codeIsoA3 = value;
+				RaisePropertyChanged("CodeIsoA3");
 			}
 		}
 
@@ -72,6 +79,7 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 				if (description == value)
 					return;
 				description = value;
+				RaisePropertyChanged("Description");
 			}
 		}
 
@@ -87,6 +95,7 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 				if (numericCode == value)
 					return;
 				numericCode = value;
+				RaisePropertyChanged("NumericCode");
 			}
 		}
 
@@ -104,6 +113,7 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 				if (flagFileId == value)
 					return;
 				flagFileId = value;
+				RaisePropertyChanged("FlagFileId");
 			}
 		}
 
@@ -128,7 +138,7 @@ namespace ZenraRa.Presentation.Wpf.ViewModel
 			if (items != null)
 				foreach (var item in items)
 				{
-					var viewModel = new CountryHelperViewModel();
+					var viewModel = new CountryHelperViewModel(item);
 					viewModels.Add(viewModel);
 				}
 
