@@ -113,8 +113,10 @@ namespace ZenraRa.Printing.Pdf
                 // is the final one, and it ends the job.
                 var isLastLoop =
                     (!e.PageSettings.PrinterSettings.PrintRange.HasFlag(PrintRange.SomePages))
-                    &&
+                    ?
                     (currentPrintedPageIndex == currentDocumentPageCount - 1)
+                    :
+                    (currentPrintedPageIndex >= Math.Min(e.PageSettings.PrinterSettings.ToPage, currentDocumentPageCount) - 1)
                     ;
 
                 ++currentPrintedPageIndex;
