@@ -131,8 +131,9 @@ namespace ZenraRa.Watchers
 
             //Call of MultiThread BackgroundWorker
             this.backgroundWorker.WorkerSupportsCancellation = true;
-            // The handler is added again on every start, so after n starts one worker run calls
-            // DoMonitoring n times.
+            // Any earlier subscription is removed first, so one worker run calls
+            // DoMonitoring once.
+            this.backgroundWorker.DoWork -= new DoWorkEventHandler(this.DoMonitoring);
             this.backgroundWorker.DoWork += new DoWorkEventHandler(this.DoMonitoring);
 
             //Call of DispatcherTimer to tick
