@@ -165,12 +165,15 @@ namespace ZenraRa.Watchers
             // of raising SessionInfosChangedEvent.
             if (AuthenticationToken == null || AuthenticationToken.IsExpired || !AuthenticationToken.IsAuthenticated)
             {
-                // A new grace timer is made on every failing tick; earlier ones are not stopped,
-                // so several may be running and DisonnectEvent can fire more than once.
-                _stopTimeTimer = new DispatcherTimer();
-                _stopTimeTimer.Tick += new EventHandler(OnDisconnectTimerTick);
-                _stopTimeTimer.Interval = new TimeSpan(0, 0, 0, 120);
-                _stopTimeTimer.Start();
+                // A grace timer is made only when none is already running, so a single timer
+                // raises DisonnectEvent.
+                if (_stopTimeTimer == null || !_stopTimeTimer.IsEnabled)
+                {
+                    _stopTimeTimer = new DispatcherTimer();
+                    _stopTimeTimer.Tick += new EventHandler(OnDisconnectTimerTick);
+                    _stopTimeTimer.Interval = new TimeSpan(0, 0, 0, 120);
+                    _stopTimeTimer.Start();
+                }
             }
             else
             {
