@@ -342,10 +342,28 @@ namespace TelteRix.Cache
             {
                 // Example: the next timeout is 10:00:05 and the time is now 10:00:00, so the
                 // interval is 5000 ms.
-                double interval = (nextPair.Timeout.ToUniversalTime() - DateTime.UtcNow).TotalMilliseconds;
+                double interval = IntervalUntil(nextPair, DateTime.UtcNow);
                 _interTimerChecks.Interval = interval;
                 _interTimerChecks.Start();
             }
+        }
+
+        /// <summary>
+        /// Milliseconds until the next check for the given pair. A pair already due is checked
+        /// again once its tolerance has elapsed. The result is always positive.
+        /// </summary>
+        /// <param name="nextPair">Next pair to check.</param>
+        /// <param name="utcNow">Current time in UTC Kind.</param>
+        /// <returns>Timer interval in milliseconds.</returns>
+        private double IntervalUntil(Pair nextPair, DateTime utcNow)
+        {
+            DateTime due = nextPair.Timeout.ToUniversalTime();
+            if (due <= utcNow)
+            {
+                due += CheckerSettings.TimeoutTolerance;
+            }
+
+            return Math.Max(1.0, (due - utcNow).TotalMilliseconds);
         }
 
         /// <summary>
@@ -387,7 +405,7 @@ namespace TelteRix.Cache
                 {
                     // The interval is measured from after the callback has run, so time spent
                     // inside the callback does not delay the next check.
-                    _interTimerChecks.Interval = (nextPair.Timeout.ToUniversalTime() - utcStoppedTime).TotalMilliseconds;
+                    _interTimerChecks.Interval = IntervalUntil(nextPair, utcStoppedTime);
                     _interTimerChecks.Start();
                 }
                 else
@@ -415,22 +433,10 @@ namespace TelteRix.Cache
                 return new Pair(DateTime.MaxValue, default(T));
             }
 
-            // The list stays in insertion order and only its head is inspected. Leading items that
-            // are due but still within tolerance are discarded, except the last item, which is
-            // kept so a Pair can always be returned.
-            while ((referenceTime - _uninitializedItems[0].Timeout) >= TimeSpan.Zero)
-            {
-                // If there is no more left, we will return the Default item.
-                if (_uninitializedItems.Count == 1)
-                {
-                    break;
-                }
-
-                _uninitializedItems.RemoveAt(0);
-            }
-
-            // Return the first uninitialized item available or the default element.
-            return _uninitializedItems[0];
+            // The list stays in insertion order, so the item with the earliest timeout is looked
+            // up. Items that are due but still within tolerance are kept until they are reported.
+            // Return the uninitialized item with the earliest timeout.
+            return _uninitializedItems.OrderBy(u => u.Timeout).First();
         }
     }
 }
