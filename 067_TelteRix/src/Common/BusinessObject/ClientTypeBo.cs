@@ -34,7 +34,7 @@ namespace TelteRix.Common.BusinessObject
         /// </summary>
         [RequiredField(CustomMessage = "Consumer.ClientType.Label.RequiredValidation")]
         [MaximumField(50, CustomMessage = "Consumer.ClientType.Label.MaximumValidation")] 
-        public string Label { get; }
+        public string Label { get { return ClientTypeLabel; } }
         #endregion
     }
 }
