@@ -244,14 +244,14 @@ namespace TelteRix.Helper
         {
             get
             {
-                // The backing field stores the inverse of the exposed value: with the default
-                // field value true, IsLineActive reads false.
-                return !isLineActive;
+                // The backing field stores the exposed value directly: with the default
+                // field value true, IsLineActive reads true.
+                return isLineActive;
             }
 
             set
             {
-                isLineActive = !value;
+                isLineActive = value;
                 // The expression overload also raises a change for State.
                 OnPropertyChanged(() => IsLineActive);
             }
