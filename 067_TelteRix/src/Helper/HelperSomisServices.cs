@@ -34,12 +34,12 @@ namespace TelteRix.Helper
 
             // For a Nullable member such as x.Amount.Value, the name of the nullable property is
             // returned rather than "Value".
-            if (!name.EndsWith(".Value"))
+            if (Nullable.GetUnderlyingType(me.Expression.Type) == null)
             {
                 return me.Member.Name;
             }
 
-            // Example: "this.Order.Amount.Value" becomes "this.Order.Amount", then "Amount".
+            // Example: for "this.Order.Amount.Value" the owner "this.Order.Amount" becomes "Amount".
             name = name.Replace(".Value", "").Replace("()", "");
             return name.Split('.')[name.Split('.').Length - 1];
         }
