@@ -66,11 +66,9 @@ namespace TelteRix.Helper
                 Task.Factory.StartNew(() => { ApiTypes.APIAfterSales.Log(s, false); });
 
 
-                // Taken when Content-Encoding says gzip, or when the request asked for gzip even
-                // if the response was not marked so.
+                // Taken only when Content-Encoding says gzip.
                 if (responsemessage.Content.Headers.ContentEncoding != null &&
-                      (responsemessage.Content.Headers.ContentEncoding.Contains("gzip") ||
-                       request.Headers.AcceptEncoding.Contains(new System.Net.Http.Headers.StringWithQualityHeaderValue("gzip"))))
+                      responsemessage.Content.Headers.ContentEncoding.Contains("gzip"))
                 {
                     // Rewinds so the compressed bytes can be read again after the text read above
                     // consumed the stream.
@@ -79,7 +77,7 @@ namespace TelteRix.Helper
 
                     using (var stream = await responsemessage.Content.ReadAsStreamAsync())
                     using (var gzipStream = new GZipStream(stream, CompressionMode.Decompress, leaveOpen: true))
-                    using (var reader = new StreamReader(gzipStream, Encoding.Default, true))
+                    using (var reader = new StreamReader(gzipStream, Encoding.UTF8, true))
                     {
                         // Read the decompressed content
                         var contentEncodedGzip = await reader.ReadToEndAsync();
