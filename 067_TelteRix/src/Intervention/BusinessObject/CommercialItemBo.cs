@@ -1174,7 +1174,7 @@ namespace TelteRix.Intervention.BusinessObject {
                 {
                     StockColor = new SolidColorBrush(Colors.DarkGreen);
                 }
-                else if (QuantityIsOutOfStock != Quantity && ((QuantityIsOutOfStock / Quantity) * 100) >= 50)
+                else if (QuantityIsOutOfStock != Quantity && Quantity != 0 && ((QuantityIsOutOfStock / Quantity) * 100) >= 50)
                 {
                     StockColor = new SolidColorBrush(Colors.DarkOrange);
                 }
