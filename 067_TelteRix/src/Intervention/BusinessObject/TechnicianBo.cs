@@ -351,8 +351,8 @@ namespace TelteRix.Intervention.BusinessObject
 
         /// <summary>
         /// Runs on any property change of a subscribed role, not only CenterDisplay. When this
-        /// role's CenterDisplay is true, every role in the collection is cleared, this one
-        /// included. It is set true again only when its AdministrativeEntityId is null. Each
+        /// role's CenterDisplay is true, every other role in the collection is cleared. This one
+        /// is cleared too unless its AdministrativeEntityId is null. Each
         /// assignment can raise that role's PropertyChanged and re-enter this method.
         /// </summary>
         private void OnMultiCenterRolesPropertyChanged(MultiCenterRolesBo multiCenterRolesBo)
@@ -361,12 +361,13 @@ namespace TelteRix.Intervention.BusinessObject
             {
                 foreach (var item in _multiCenterRoleByUserCode)
                 {
-                    item.CenterDisplay = false;
+                    if (!ReferenceEquals(item, multiCenterRolesBo))
+                        item.CenterDisplay = false;
 
                 }
-                if(multiCenterRolesBo.AdministrativeEntityId == null)
+                if(multiCenterRolesBo.AdministrativeEntityId != null)
                 {
-                    multiCenterRolesBo.CenterDisplay = true;
+                    multiCenterRolesBo.CenterDisplay = false;
                 }
             }
         }
