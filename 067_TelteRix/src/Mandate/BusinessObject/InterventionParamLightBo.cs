@@ -13,12 +13,14 @@ namespace TelteRix.Mandate.BusinessObject
         public string InterventionOptionLabel { get; set; }
         public bool Equals(InterventionParamLightBo x, InterventionParamLightBo y)
         {
-            return true;
+            if (ReferenceEquals(x, y)) return true;
+            if (x == null || y == null) return false;
+            return x.InterventionOptionCode == y.InterventionOptionCode;
         }
 
         public int GetHashCode(InterventionParamLightBo obj)
         {
-            return 0;
+            return obj == null || obj.InterventionOptionCode == null ? 0 : obj.InterventionOptionCode.GetHashCode();
         }
 
         public bool HasSameInformationsAs(InterventionParamLightBo obj)
