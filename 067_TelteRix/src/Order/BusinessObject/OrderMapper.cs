@@ -52,7 +52,7 @@ namespace TelteRix.Order.BusinessObject
 
 
             // Ignores SearchPartByRefResultDto on the business object and reverses the map. The
-            // same pair is registered again further down without the ignore. Changes to either map
+            // same pair is registered again further down with the same ignore. Changes to either map
             // must take the other into account.
             cfg.CreateMap<Valtador.Server.Order.Contracts.DataTransferObjects.CountSearchPartByRefResultDto, TelteRix.Order.BusinessObject.CountSearchPartByRefResultBo>()
             .ForMember(dest => dest.SearchPartByRefResultDto, opt => opt.Ignore())
@@ -70,9 +70,10 @@ namespace TelteRix.Order.BusinessObject
             .ReverseMap();
             cfg.CreateMap<Valtador.Server.Order.Contracts.DataTransferObjects.SmartPackageLightDto, TelteRix.Order.BusinessObject.SmartPackageBo>()
            .ReverseMap();
-            // Second registration of the CountSearchPartByRefResultDto pair, this time with no
+            // Second registration of the CountSearchPartByRefResultDto pair, with the same
             // member ignored.
             cfg.CreateMap<Valtador.Server.Order.Contracts.DataTransferObjects.CountSearchPartByRefResultDto, TelteRix.Order.BusinessObject.CountSearchPartByRefResultBo>()
+             .ForMember(dest => dest.SearchPartByRefResultDto, opt => opt.Ignore())
              .ReverseMap();
         }
     }
