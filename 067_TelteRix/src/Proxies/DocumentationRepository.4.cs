@@ -284,6 +284,7 @@ namespace TelteRix.Proxies
         {
             ObservableCollection<ItemTypeLocalizedBo> observableItemTypeLocalizedBo = new ObservableCollection<ItemTypeLocalizedBo>();
             List<ItemTypeLocalizedDto> lstitemTypeLocalizedDto = await ServiceLocator.DocumentationService.GetItemLayoutTypeLocalizedAsync(itemId, lngId).ConfigureAwait(false);            
+            observableItemTypeLocalizedBo = lstitemTypeLocalizedDto.MapObservableCollection<ItemTypeLocalizedDto, ItemTypeLocalizedBo>(ItemTypeLocalizedBo.DtoToBusinessObjectMapper, null);
             return observableItemTypeLocalizedBo;
         }
 
