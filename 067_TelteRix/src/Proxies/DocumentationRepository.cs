@@ -673,9 +673,13 @@ namespace TelteRix.Proxies
             // The stopwatch is started but never read or stopped in this method.
             var stopWatch = StopWatchDebug.StartNew();
             ObservableCollection<ItemResultLocalizedBo> DocuResultBoList = new ObservableCollection<ItemResultLocalizedBo>();
-            // The reply is awaited but discarded, so this method always returns an empty
-            // collection whatever the service finds.
-            await DocumentationClient.Search(docContext.ToDto(), text);
+            // A null reply gives an empty collection; otherwise the reply is mapped to business
+            // objects.
+            var resultDtoList = await DocumentationClient.Search(docContext.ToDto(), text);
+            if (resultDtoList != null)
+            {
+                DocuResultBoList = resultDtoList.Select(dto => dto.ToBo()).ToObservableCollection();
+            }
 
             return DocuResultBoList;
         }
