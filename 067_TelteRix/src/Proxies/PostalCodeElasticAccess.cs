@@ -95,6 +95,9 @@ namespace TelteRix.Proxies
                                                                                 .Terms(toSend))));
 
 
+                if (!searchResponse.IsValid)
+                    throw new SolmisWSCallException("Postal code search returned an invalid response");
+
                 foreach (var countryPostalCodes in searchResponse.Documents)
                 {
                     var departmentList = new List<DepartmentDto>();
