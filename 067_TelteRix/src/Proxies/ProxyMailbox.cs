@@ -6,8 +6,8 @@ namespace TelteRix.Proxies
     public class ProxyMailbox : System.ServiceModel.ClientBase<Valtador.Server.Mailbox.Contracts.IMailboxService>, Valtador.Server.Mailbox.Contracts.IMailboxService
     {
         /// <summary>
-        /// With no explicit base call, every constructor here runs the parameterless ClientBase
-        /// constructor, which resolves the endpoint from configuration.
+        /// Runs the parameterless ClientBase constructor, which resolves the endpoint from
+        /// configuration.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyMailbox()
@@ -15,44 +15,50 @@ namespace TelteRix.Proxies
         }
 
         /// <summary>
-        /// The configuration name is not forwarded to the base class.
+        /// The configuration name is forwarded to the base class.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyMailbox(string endpointConfigurationName)
+            : base(endpointConfigurationName)
         {
         }
 
         /// <summary>
-        /// Neither argument reaches the base class, so the remote address string has no effect.
+        /// Both arguments are forwarded to the base class.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyMailbox(string endpointConfigurationName, string remoteAddress)
+            : base(endpointConfigurationName, remoteAddress)
         {
         }
 
         /// <summary>
-        /// The EndpointAddress argument is ignored; the endpoint is the one the base constructor
-        /// resolves.
+        /// The configuration name and EndpointAddress are forwarded to the base class.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyMailbox(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress)
+            : base(endpointConfigurationName, remoteAddress)
         {
         }
 
         /// <summary>
-        /// The binding and address are ignored.
+        /// The binding and address are forwarded to the base class.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyMailbox(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
+            : base(binding, remoteAddress)
         {
         }
 
         /// <summary>
-        /// The ATS code and password are not stored or applied to the channel.
+        /// The ATS code and password are applied to the channel as user name credentials.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyMailbox(string endpointConfigurationName, string atsCode, string password)
+            : base(endpointConfigurationName)
         {
+            this.ClientCredentials.UserName.UserName = atsCode;
+            this.ClientCredentials.UserName.Password = password;
         }
 
         /// <summary>
