@@ -4099,7 +4099,7 @@ namespace TelteRix.Proxies
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static WarrantyAuthorizationCode IsWarrantyClientforProduct(string userCode, int itemId, int manufacturerId)
         {
-            return (WarrantyAuthorizationCode)(object)null;
+            return default(WarrantyAuthorizationCode);
         }
 
         /// <summary>
