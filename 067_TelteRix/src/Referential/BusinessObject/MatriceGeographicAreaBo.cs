@@ -10,9 +10,9 @@ namespace TelteRix.Referential.BusinessObject
 		public string ZipsNbre { get; set; }
 
 		/// <summary>
-		/// Get-only with no initializer, so it always stays false.
+		/// Whether the geographic area is enabled.
 		/// </summary>
-		public bool IsEnabled { get; }
+		public bool IsEnabled { get; set; }
 
 		public string CountryCode { get; set; }
 
