@@ -17,12 +17,14 @@ namespace TelteRix.Threading
         private readonly BackgroundWorker worker = new BackgroundWorker();
         private EventHandler internalWorkCompleted;
         private AsyncCompletedResultHandler<TResult> workCompleted;
+        private bool restartPending;
 
         /// <summary>
         /// Hooks the worker once, so each run raises exactly one completion.
         /// </summary>
         public SolmisAsyncTask()
         {
+            worker.WorkerSupportsCancellation = true;
             worker.DoWork += BackgroundWorker;
             worker.RunWorkerCompleted += OnRunWorkerCompleted;
         }
@@ -76,13 +78,18 @@ namespace TelteRix.Threading
         protected virtual void BeginTask()
         {
             // RunWorkerAsync throws while the worker is still busy, so any running work is asked
-            // to cancel first.
-            if (worker.IsBusy)
+            // to cancel and the run starts again once that work completes.
+            lock (this)
             {
-                worker.CancelAsync();
-            }
+                if (worker.IsBusy)
+                {
+                    worker.CancelAsync();
+                    restartPending = true;
+                    return;
+                }
 
-            worker.RunWorkerAsync();
+                worker.RunWorkerAsync();
+            }
         }
 
         protected virtual void EndTask(AsyncCompletedResult<TResult> result)
@@ -99,6 +106,13 @@ namespace TelteRix.Threading
             Thread.CurrentThread.CurrentCulture = ci;
             lock (this)
             {
+                if (restartPending)
+                {
+                    restartPending = false;
+                    worker.RunWorkerAsync();
+                    return;
+                }
+
                 AsyncCompletedResult<TResult> completedResult;
                 // Reading e.Result when an error is set throws, so the error path leaves
                 // TypedResult unset.
