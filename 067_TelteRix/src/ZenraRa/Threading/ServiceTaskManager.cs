@@ -107,17 +107,18 @@ namespace ZenraRa.Threading
             // lock object is static, which means every manager instance shares it. Only the
             // completion that brings the count to exactly zero sets the event. With three tasks,
             // the counts go 3, 2, 1, 0, and the third completion signals.
+            IAsyncTask finishedTask = sender as IAsyncTask;
+            if (finishedTask != null)
+            {
+                finishedTask.InternalWorkCompleted -= TaskCompleted;
+            }
             lock (locker)
             {
                 NumTasksToRun = NumTasksToRun - 1;
                 //If the collection of tasks to executed is empty, we notify that every tasks is completed
                 if (NumTasksToRun == 0)
                 {
-                    this.IsAllTasksFinished = true;
-                    lock (this)
-                    {
-                        _mAllFinishedEvent.Set(); // fire the event!
-                    }
+                    FireAllCompleted();
                 }
             }
         }
