@@ -543,13 +543,13 @@ namespace PluginOrder.ViewModel
             materialBo.OrderNumber = line?.OrderNumber;
 
             // Every ConfirmedQuantity must parse as an integer. An empty schedule list sums to 0.
-            var totalConfirmedQuantity = materialBo.MaterialSchedules.Sum(s => int.Parse(s.ConfirmedQuantity));
+            var totalConfirmedQuantity = materialBo.MaterialSchedules?.Sum(s => int.Parse(s.ConfirmedQuantity)) ?? 0;
 
             // One schedule confirming the full quantity means a single delivery. Several schedules
             // summing to the full quantity mean full delivery split over dates. Requested 10 with
             // schedules 4 + 6 gives AllConfirmedButAtDifferentDates; 4 alone gives
             // SomeConfirmedButNotAll; 0 gives NoConfirmedAtAll.
-            if (int.Parse(materialBo.QuantityRequested) == totalConfirmedQuantity && materialBo.MaterialSchedules.Count == 1)
+            if (int.Parse(materialBo.QuantityRequested) == totalConfirmedQuantity && materialBo.MaterialSchedules?.Count == 1)
             {
                 materialBo.PartDeliveryStatus = PartDeliveryStatus.IsAvailable;
             }
@@ -567,11 +567,11 @@ namespace PluginOrder.ViewModel
             }
             // A line is unavailable as soon as any schedule carries status "NA". With no schedules
             // it counts as available.
-            materialBo.IsAvailable = !materialBo.MaterialSchedules.Any(a => a.StatusCode.Equals("NA"));
+            materialBo.IsAvailable = !(materialBo.MaterialSchedules?.Any(a => a.StatusCode == "NA") ?? false);
             // A placeholder schedule with no date and zero quantity is added after the status is
             // worked out, so an empty schedule list still ends up as NoConfirmedAtAll, or as
             // NoPartDelivery when the requested quantity is 0.
-            if (!materialBo.MaterialSchedules.Any())
+            if (materialBo.MaterialSchedules != null && !materialBo.MaterialSchedules.Any())
             {
                 materialBo.MaterialSchedules.Add(new MaterialScheduleBo
                 {
