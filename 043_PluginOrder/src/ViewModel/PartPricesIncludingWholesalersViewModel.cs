@@ -889,8 +889,8 @@ namespace PluginOrder.ViewModel
 
                             // Any schedule with status "NA" marks the part unavailable; having no
                             // schedules at all means availability is unknown (null).
-                            if (material.MaterialSchedules.Count > 0)
-                                itemPrice.IsAvailable = !material.MaterialSchedules.Any(a => a.StatusCode.Equals("NA"));
+                            if (material.MaterialSchedules?.Count > 0)
+                                itemPrice.IsAvailable = !material.MaterialSchedules.Any(a => a.StatusCode == "NA");
                             else
                                 itemPrice.IsAvailable = null;
 
