@@ -878,6 +878,7 @@ namespace PluginOrder.ViewModel
             {
                 fs.Write(AttachmentFilesTableSelected.ContentFile, 0,
                     AttachmentFilesTableSelected.ContentFile.Length);
+                fs.Close();
                 Process proc = new Process();
                 proc.StartInfo.FileName = attachmentPath;
                 proc.StartInfo.UseShellExecute = true;
