@@ -502,7 +502,7 @@ namespace PluginOrder.ViewModel
                                             GenericTag1 = searchPartByRefResultMultiReplaceDtoList[0].Code
                                         });
                                     }
-                                    else if (searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity != 0 && (irDTO.Quantity % searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity != 0))
+                                    else if (searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity.HasValue && searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity != 0 && (irDTO.Quantity % searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity != 0))
                                     {
                                         irDTO.ErrorMessageVisibility = Visibility.Visible;
                                         irDTO.ErrorMessage = string.Format(ResourceOrder.ErrorMessageNoMultiple, searchPartByRefResultMultiReplaceDtoList[0].PackingQuantity);
