@@ -599,7 +599,7 @@ namespace PluginOrder
             {
                 string atsCode = DorritixOrder.DorritixBaseFoundation.GetUserInformation().AtsCode;
                 PartAvailabilityBo result = OrderRepository.GetPartAvailabilityWithUser(DorritixOrder.AgoraContext, message.ItemId, code, message.Manufacturer, atsCode, DorritixOrder.UserCode);
-                message.Execute(new AvailabilityResponseMessage(result.IsAvailable, message.Code, message.Code2, result.DelayCode, result.DateDispo, result.IsNotif, message.ItemId));                
+                message.Execute(new AvailabilityResponseMessage(result?.IsAvailable, message.Code, message.Code2, result?.DelayCode, result?.DateDispo, result?.IsNotif, message.ItemId));                
             }
         }
 
