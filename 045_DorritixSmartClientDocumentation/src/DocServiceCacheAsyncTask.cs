@@ -19,6 +19,7 @@ namespace Dorritix.SmartClient.Documentation.DocService
             docServiceCacheAsyncTask.m_cacheKey = cacheKey;
             docServiceCacheAsyncTask.m_cache = cache;
             docServiceCacheAsyncTask.m_cacheItemPolicy = cacheItemPolicy;
+            docServiceCacheAsyncTask.BeginTask();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
