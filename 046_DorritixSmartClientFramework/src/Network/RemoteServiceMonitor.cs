@@ -15,7 +15,7 @@ namespace Dorritix.SmartClient.Framework.Network
         private readonly static ILog _logger = LogManager.GetLogger(typeof(RemoteServiceMonitor));
 
         private Dictionary<string, IMonitoredService> _monitoredServices;
-        private Dictionary<string, RemoteServiceStatus> _servicesStatus;
+        private Dictionary<string, ZenraRa.Diagnostics.Network.RemoteServiceStatus> _servicesStatus;
         private BackgroundWorker _backgroundWorker;
         private RemoteServiceStatusProvider _statusProvider;
         private System.Timers.Timer _timer;
@@ -23,7 +23,7 @@ namespace Dorritix.SmartClient.Framework.Network
         private RemoteServiceStatusChangedEventHandler _statusChanged;
         private RemoteServiceStatusChangedEventHandler _globalStatusChanged;
         private int _retryNumber = 5;
-        private RemoteServiceStatus _globalStatus;
+        private ZenraRa.Diagnostics.Network.RemoteServiceStatus _globalStatus;
         private bool _isRunning;
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Dorritix.SmartClient.Framework.Network
         /// <summary>
         /// Gets the aggregated service status.
         /// </summary>
-        public RemoteServiceStatus GlobalStatus
+        public ZenraRa.Diagnostics.Network.RemoteServiceStatus GlobalStatus
         {
             get { return _globalStatus; }
         }
@@ -112,7 +112,7 @@ namespace Dorritix.SmartClient.Framework.Network
             _timer = new System.Timers.Timer();
             _timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
             _monitoredServices = new Dictionary<string, IMonitoredService>();
-            _servicesStatus = new Dictionary<string, RemoteServiceStatus>();
+            _servicesStatus = new Dictionary<string, ZenraRa.Diagnostics.Network.RemoteServiceStatus>();
             _backgroundWorker = new BackgroundWorker();
             _backgroundWorker.DoWork += new DoWorkEventHandler(BackgroundWorker_DoWork);
             _backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BackgroundWorker_RunWorkerCompleted);
@@ -192,14 +192,14 @@ namespace Dorritix.SmartClient.Framework.Network
 
             foreach (var monitoredService in services)
             {
-                RemoteServiceStatus status = RemoteServiceStatus.Unknown;
+                ZenraRa.Diagnostics.Network.RemoteServiceStatus status = ZenraRa.Diagnostics.Network.RemoteServiceStatus.Unknown;
 
                 for (int i = 0; i < _retryNumber; i++)
                 {
                     status = _statusProvider.GetServiceStatus(monitoredService);
 
-                    if (status == RemoteServiceStatus.Unreachable ||
-                        status == RemoteServiceStatus.Unavailable)
+                    if (status == ZenraRa.Diagnostics.Network.RemoteServiceStatus.Unreachable ||
+                        status == ZenraRa.Diagnostics.Network.RemoteServiceStatus.Unavailable)
                         Thread.Sleep(100);
                     else
                         break;
@@ -221,7 +221,7 @@ namespace Dorritix.SmartClient.Framework.Network
 
             foreach (var service in services)
             {
-                RemoteServiceStatus serviceStatus;
+                ZenraRa.Diagnostics.Network.RemoteServiceStatus serviceStatus;
                 lock (_monitoredServices)
                 {
                     if (!_servicesStatus.TryGetValue(service.ServiceName, out serviceStatus))
@@ -248,9 +248,9 @@ namespace Dorritix.SmartClient.Framework.Network
             }
         }
 
-        private RemoteServiceStatus GetGlobalStatus()
+        private ZenraRa.Diagnostics.Network.RemoteServiceStatus GetGlobalStatus()
         {
-            RemoteServiceStatus globalStatus = RemoteServiceStatus.OK;
+            ZenraRa.Diagnostics.Network.RemoteServiceStatus globalStatus = ZenraRa.Diagnostics.Network.RemoteServiceStatus.OK;
 
             lock (_monitoredServices)
             {
