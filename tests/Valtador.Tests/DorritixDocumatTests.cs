@@ -37,6 +37,16 @@ namespace Valtador.Tests
         }
 
         [Fact]
+        public void Role_RefusesItselfAsInnerRoleButTakesARoleNamedLikeIt()
+        {
+            DORRITIXRole admin = new DORRITIXRole("admin", true, true, null);
+
+            Assert.False(admin.AddInnerRole(admin));
+            Assert.True(admin.AddInnerRole(new DORRITIXRole("admin", true, true, null)));
+            Assert.Single(admin.GetRoles());
+        }
+
+        [Fact]
         public void CustomValidator_TurnsSignInFailuresIntoTokenMessages()
         {
             DocumatCustomValidator validator = new DocumatCustomValidator();
