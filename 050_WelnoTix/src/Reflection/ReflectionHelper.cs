@@ -29,7 +29,7 @@ namespace WelnoTix.Reflection
                 // through Type.GetType.
                 if (propertyInfo.PropertyType.IsGenericType)
                 {
-                    string name = String.Format("{0}.{1}", propertyInfo.PropertyType.Namespace, propertyInfo.PropertyType.Name);
+                    string name = propertyInfo.PropertyType.GetGenericTypeDefinition().AssemblyQualifiedName;
                     Type[] types = propertyInfo.PropertyType.GetGenericArguments();
 
                     result = CreateGeneric(name, types);
