@@ -99,7 +99,7 @@ namespace Valtador.MaterialDesign.Helper
 
         /// <summary>
         /// A null or empty childName returns the first T found. With a name given, a T whose name
-        /// does not match is skipped without searching inside it.
+        /// does not match is searched inside like any other child.
         /// </summary>
         public static T FindChild<T>(DependencyObject parent, string childName) where T : DependencyObject
         {
@@ -127,6 +127,10 @@ namespace Valtador.MaterialDesign.Helper
                         foundChild = (T)child;
                         break;
                     }
+
+                    foundChild = FindChild<T>(child, childName);
+
+                    if (foundChild != null) break;
                 }
                 else
                 {
