@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using WelnoTix.Barcodes;
 using WelnoTix.Cryptography;
 using WelnoTix.ImportFile;
+using WelnoTix.Reflection;
 using WelnoTix.Validation.Attributes;
 using Xunit;
 
@@ -70,6 +72,41 @@ namespace Valtador.Tests
 
             Assert.Equal("Property=p", property.Key + "=" + property.Value);
             Assert.Equal("Element=e", element.Key + "=" + element.Value);
+        }
+
+        private class SourceLine
+        {
+            public string Code { get; set; }
+        }
+
+        private class Source
+        {
+            public int? Count { get; set; }
+
+            public List<SourceLine> Lines { get; set; }
+        }
+
+        private class DestinationLine
+        {
+            public string Code { get; set; }
+        }
+
+        private class Destination
+        {
+            public int? Count { get; set; }
+
+            public List<DestinationLine> Lines { get; set; }
+        }
+
+        [Fact]
+        public void UltraGenericConverter_CopiesNullableAndListProperties()
+        {
+            var source = new Source { Count = 3, Lines = new List<SourceLine> { new SourceLine { Code = "A" } } };
+
+            Destination destination = UltraGenericConverter.Convert<Destination>(source);
+
+            Assert.Equal(3, destination.Count);
+            Assert.Equal("A", Assert.Single(destination.Lines).Code);
         }
     }
 }
