@@ -84,13 +84,13 @@ namespace Valtador.MaterialDesign.Componants.Forms
             CountryPhoneCombo cc = d as CountryPhoneCombo;
             if (cc != null)
             {
-                // Precondition: SelectedItem holds a CountryData, and it is set before Number
-                // becomes non-empty. A value of any other type throws InvalidCastException here.
-                // UserControl_Loaded selects the first country when the control loads.
+                // Precondition: SelectedItem holds a CountryData or null. A value of any other
+                // type throws InvalidCastException here. UserControl_Loaded selects the first
+                // country when the control loads.
                 CountryData cd = (CountryData)cc.SelectedItem;
                 if (!string.IsNullOrEmpty(cc.Number))
                 {
-                    cc.Phone = cd.PhoneCode + cc.Number;
+                    cc.Phone = cd?.PhoneCode + cc.Number;
                 }
                 else
                 {
