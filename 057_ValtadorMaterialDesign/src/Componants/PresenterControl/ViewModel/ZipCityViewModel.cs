@@ -1672,6 +1672,7 @@ namespace Valtador.MaterialDesign.Componants.PresenterControl.ViewModel
         {
             // The list is shown only when there is at least one match. An empty result hides it.
             ZipCodes = new ObservableCollection<HexaposteBo>(foundHexapostes);
+            ZipSelectedIndex = -1;
             if (ZipCodes != null && ZipCodes.Count > 0)
                 ZipCodesIsVisible = Visibility.Visible;
             else
