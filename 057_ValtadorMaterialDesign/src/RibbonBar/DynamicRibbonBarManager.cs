@@ -882,7 +882,7 @@ namespace Valtador.MaterialDesign.RibbonBar
                         // 24 by 24.
                         IconeImage2.Height = 32;
                         IconeImage2.Width = 32;
-                        IconeImage2.Source = new BitmapImage(new Uri(item.LargeIconUrl, UriKind.RelativeOrAbsolute)) ?? new BitmapImage(new Uri(item.SmallIconUrl, UriKind.RelativeOrAbsolute));
+                        IconeImage2.Source = new BitmapImage(new Uri(item.LargeIconUrl ?? item.SmallIconUrl, UriKind.RelativeOrAbsolute));
                     }
                 }
                 else
@@ -931,7 +931,7 @@ namespace Valtador.MaterialDesign.RibbonBar
                     {
                         buttonIcone.Height = 24;
                         buttonIcone.Width = 24;
-                        buttonIcone.Source = new BitmapImage(new Uri(item.LargeIconUrl, UriKind.RelativeOrAbsolute)) ?? new BitmapImage(new Uri(item.SmallIconUrl, UriKind.RelativeOrAbsolute));
+                        buttonIcone.Source = new BitmapImage(new Uri(item.LargeIconUrl ?? item.SmallIconUrl, UriKind.RelativeOrAbsolute));
                     }
                 }
             }
