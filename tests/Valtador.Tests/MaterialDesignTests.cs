@@ -41,5 +41,15 @@ namespace Valtador.Tests
             Assert.Equal(new ListSortDirection?[] { ListSortDirection.Ascending, ListSortDirection.Descending }, raised);
             Assert.Null(element.SortDirectionElement);
         }
+
+        [Fact]
+        public void FilterSortElement_TakesADirectionBeforeAnySubscriber()
+        {
+            var element = new FilterSortElement { NameElement = "CreateDate" };
+
+            element.SortDirectionElement = ListSortDirection.Descending;
+
+            Assert.Equal(ListSortDirection.Descending, element.SortDirectionElement);
+        }
     }
 }
