@@ -90,8 +90,9 @@ namespace ZenraRa.Watchers
 
             //Call of MultiThread BackgroundWorker
             this.backgroundWorker.WorkerSupportsCancellation = true;
-            // The handler is added on every start, so after a Restart each run calls DoMonitoring
-            // once per past start.
+            // Any earlier subscription is removed first, so one worker run calls
+            // DoMonitoring once.
+            this.backgroundWorker.DoWork -= new DoWorkEventHandler(this.DoMonitoring);
             this.backgroundWorker.DoWork += new DoWorkEventHandler(this.DoMonitoring);
 
             //Call of DispatcherTimer to tick
