@@ -94,8 +94,9 @@ namespace ZenraRa.Watchers
         {
             //Call of MultiThread BackgroundWorker
             this.backgroundWorker.WorkerSupportsCancellation = true;
-            // Calling StartMonitoring again adds the handler once more, so each run then calls
-            // DoMonitoring twice.
+            // Any earlier subscription is removed first, so one worker run calls
+            // DoMonitoring once.
+            this.backgroundWorker.DoWork -= new DoWorkEventHandler(this.DoMonitoring);
             this.backgroundWorker.DoWork += new DoWorkEventHandler(this.DoMonitoring);
 
             //Call of DispatcherTimer to tick
