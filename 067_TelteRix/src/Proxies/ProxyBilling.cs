@@ -33,6 +33,8 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyBilling(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName)
         {
+            this.ClientCredentials.UserName.UserName = atsCode;
+            this.ClientCredentials.UserName.Password = password;
         }
 
         /// <summary>
