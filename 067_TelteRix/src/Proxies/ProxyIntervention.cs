@@ -11,7 +11,7 @@ namespace TelteRix.Proxies
         public ProxyIntervention(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
         public ProxyIntervention(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
         public ProxyIntervention(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
-        public ProxyIntervention(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) { }
+        public ProxyIntervention(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) { this.ClientCredentials.UserName.UserName = atsCode; this.ClientCredentials.UserName.Password = password; }
         public bool AddDeliveryNote(Valtador.Server.Intervention.Contracts.DataTransferObjects.DeliveryNoteDto deliveryNoteDto) { return base.Channel.AddDeliveryNote(deliveryNoteDto); }
         public int AddGeographicalArea(Valtador.Server.Intervention.Contracts.DataTransferObjects.GeographicalAreaDto geographicalAreaDto) { return base.Channel.AddGeographicalArea(geographicalAreaDto); }
         public int AddIntervention(Valtador.Server.Intervention.Contracts.DataTransferObjects.InterventionDto interventionDto) { return base.Channel.AddIntervention(interventionDto); }
