@@ -54,7 +54,7 @@ namespace TelteRix.Proxies
         /// <param name="endpointConfigurationName">Name of the endpoint configuration.</param>
         /// <param name="atsCode">The ats code.</param>
         /// <param name="password">The password.</param>
-        public ProxyMandate(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) { }
+        public ProxyMandate(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) { this.ClientCredentials.UserName.UserName = atsCode; this.ClientCredentials.UserName.Password = password; }
 
 
 
