@@ -45,6 +45,8 @@ namespace TelteRix.Proxies
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyManufacturerOrchestrator(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName)
         {
+            this.ClientCredentials.UserName.UserName = atsCode;
+            this.ClientCredentials.UserName.Password = password;
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
