@@ -31,6 +31,8 @@ namespace TelteRix.Proxies {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ProxyOrchestrator(string endpointConfigurationName, string atsCode, string password) : base(endpointConfigurationName) {
+            this.ClientCredentials.UserName.UserName = atsCode;
+            this.ClientCredentials.UserName.Password = password;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
