@@ -43,7 +43,8 @@ namespace TelteRix.Proxies
         public ProxyPrinting(string endpointConfigurationName, string atsCode, string password)
             : base(endpointConfigurationName)
         {
-
+            this.ClientCredentials.UserName.UserName = atsCode;
+            this.ClientCredentials.UserName.Password = password;
         }
 
         public string PrintingToHtml(PrintingParameterDto paramDto)
