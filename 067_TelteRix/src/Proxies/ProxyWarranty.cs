@@ -61,6 +61,8 @@ namespace TelteRix.Proxies
         public ProxyWarranty(string endpointConfigurationName, string atsCode, string password)
             : base(endpointConfigurationName)
         {
+            this.ClientCredentials.UserName.UserName = atsCode;
+            this.ClientCredentials.UserName.Password = password;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
