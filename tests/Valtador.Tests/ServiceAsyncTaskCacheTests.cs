@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
 using AutoMapper;
 using CommonServiceLocator;
@@ -43,6 +44,22 @@ namespace Valtador.Tests
 
             Assert.Equal("down", Assert.IsType<InvalidOperationException>(result.Error).Message);
             Assert.Equal(0, result.Result);
+        }
+
+        [Fact]
+        public void ServiceAsyncTask_StartWhileBusy_RunsTheActionAgainAndHandsTheLastResultToTheCallback()
+        {
+            var gate = new ManualResetEventSlim();
+            int runs = 0;
+            var completed = new TaskCompletionSource<AsyncCompletedResult<int>>();
+            var task = ServiceAsyncTask<int>.CreateNew(() => { gate.Wait(TimeSpan.FromSeconds(10)); return Interlocked.Increment(ref runs); }, (sender, result) => completed.TrySetResult(result), null);
+
+            task.Start();
+            task.Start();
+            gate.Set();
+
+            Assert.True(completed.Task.Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(2, completed.Task.Result.Result);
         }
 
         /// <summary>
