@@ -13,6 +13,7 @@ using TelteRix.Threading;
 using Valtador.Server.Api.Referential.Contracts;
 using Valtador.Server.Common.Contracts.DataTransferObjects;
 using Xunit;
+using ZenraRa.Threading;
 
 namespace Valtador.Tests
 {
@@ -60,6 +61,25 @@ namespace Valtador.Tests
 
             Assert.True(completed.Task.Wait(TimeSpan.FromSeconds(10)));
             Assert.Equal(2, completed.Task.Result.Result);
+        }
+
+        [Fact]
+        public void ServiceTaskManager_RaisesAllTasksFinishedOnceEachStartedSetOfTasksHasCompleted()
+        {
+            var manager = new ServiceTaskManager();
+            int finished = 0;
+            manager.AllTasksFinished += (sender, e) => Interlocked.Increment(ref finished);
+
+            manager.Add(ServiceAsyncTask<int>.CreateNew(() => 1, (sender, result) => { }, null));
+            manager.Add(ServiceAsyncTask<int>.CreateNew(() => 2, (sender, result) => { }, null));
+            manager.Start();
+            Assert.True(manager.AllFinishedEvent.WaitOne(TimeSpan.FromSeconds(10)));
+            Assert.Equal(1, finished);
+
+            manager.Add(ServiceAsyncTask<int>.CreateNew(() => 3, (sender, result) => { }, null));
+            manager.Start();
+            Assert.True(manager.AllFinishedEvent.WaitOne(TimeSpan.FromSeconds(10)));
+            Assert.Equal(2, finished);
         }
 
         /// <summary>
