@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using AutoMapper;
 using CommonServiceLocator;
 using Dorritix.SmartClient.Framework.Threading;
+using TelteRix.Cache;
 using TelteRix.Common.BusinessObject.Extended;
 using TelteRix.Helper;
 using TelteRix.Proxies;
@@ -131,6 +133,26 @@ namespace Valtador.Tests
             Assert.Equal(7, setting.ManufacturerId);
             Assert.Equal(7, setting.AllSettings.ManufacturerId);
             Assert.True(setting.AllSettings.IsRestrictedPartOrderAllowed);
+        }
+
+        [Fact]
+        public void TimeoutChecker_ReportsATimeoutOfNowAndTheEarliestTimeoutFirst()
+        {
+            var expired = new BlockingCollection<string>();
+            using (var checker = new TimeoutChecker<string>(items => { foreach (var name in items) expired.Add(name); }))
+            {
+                checker.CheckerSettings = new TimeoutChecker<string>.Settings { TimeoutTolerance = TimeSpan.FromMilliseconds(200), DefaultTimeout = TimeSpan.FromMinutes(1), MaxTimeout = TimeSpan.FromDays(1) };
+                string item;
+
+                checker.Add(TimeSpan.Zero, "now");
+                Assert.True(expired.TryTake(out item, TimeSpan.FromSeconds(10)));
+                Assert.Equal("now", item);
+
+                checker.Add(TimeSpan.FromMinutes(10), "later");
+                checker.Add(TimeSpan.FromMilliseconds(50), "soon");
+                Assert.True(expired.TryTake(out item, TimeSpan.FromSeconds(10)));
+                Assert.Equal("soon", item);
+            }
         }
 
         private static void UseReferentialService(LoopbackServer server)
