@@ -224,7 +224,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
         /// </summary>
         public int? GetServicePartnerId(string atsCode)
 		{
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 		    return null;
 		}
 
@@ -328,16 +328,16 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		/// </summary>
 		public CompleteMandateState GetWorkOrderHistoryForRepairCenter(string ordermission, int manufacturerid, string atscode)
 		{
-            Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(ordermission), "ordermission cannot be null");
-            Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atscode), "atsCode cannot be null");
+            Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(ordermission), "ordermission cannot be null");
+            Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atscode), "atsCode cannot be null");
 
             return new CompleteMandateState();
         }
 
 		public CompleteMandateState GetWorkOrderHistoryLocalizedForRepairCenter(string ordermission, int manufacturerid, string atscode, int lngId)
 		{
-            Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(ordermission), "ordermission cannot be null");
-            Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atscode), "atsCode cannot be null");
+            Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(ordermission), "ordermission cannot be null");
+            Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atscode), "atsCode cannot be null");
 
             return new CompleteMandateState();
         }
@@ -408,7 +408,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
 		public List<NewMandateResponse> GetAcceptedMandates(string atsCode)
 		{
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 		    return new List<NewMandateResponse>();
 		}
 
@@ -477,29 +477,29 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
         public WarrantyClaimDto UpdateWarrantyClaimWithCheck(int warrantyClaimId, WarrantyClaim warrantyClaim, int lngId, bool transferIfValid, string atsCode)
         {
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atscode cannot be null");
-            Contract.Requires<ArgumentNullException>(warrantyClaimId == 0, "warrantyclaimid is mandatory");
-            Contract.Requires<ArgumentNullException>(warrantyClaim == null, "warrantyclaimid cannot be null");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atscode cannot be null");
+            Contract.Requires<ArgumentNullException>(warrantyClaimId != 0, "warrantyclaimid is mandatory");
+            Contract.Requires<ArgumentNullException>(warrantyClaim != null, "warrantyclaimid cannot be null");
             return new WarrantyClaimDto();
         }
 
 		public WarrantyClaimsResponse GetWarrantyClaims(WarrantyClaimFiltersAtsDto filters)
 		{
-		    Contract.Requires<ArgumentNullException>(filters == null, "filters cannot be null");
+		    Contract.Requires<ArgumentNullException>(filters != null, "filters cannot be null");
 		    return new WarrantyClaimsResponse();
 		}
 
 		public WarrantyClaimCostsResponse GetWarrantyClaimCosts(int warrantyClaimId, string atsCode)
 		{
-		    Contract.Requires<ArgumentNullException>(warrantyClaimId == 0, "warrantyclaimid is mandatory");
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atscode cannot be null");
+		    Contract.Requires<ArgumentNullException>(warrantyClaimId != 0, "warrantyclaimid is mandatory");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atscode cannot be null");
 		    return new WarrantyClaimCostsResponse();
 		}
 
 		public SYVOZOResponse CreateSYVOZO(ClaimDto syvozo, int lngId, string atsCode, bool transferIfValid)
 		{
-		    Contract.Requires<ArgumentNullException>(syvozo == null, "syvozo cannot be null");
-		    Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+		    Contract.Requires<ArgumentNullException>(syvozo != null, "syvozo cannot be null");
+		    Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atsCode), "atsCode cannot be null");
 		    return new SYVOZOResponse();
 		}
 
@@ -524,7 +524,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
 		public SYVOZORequestsResponse GetSYVOZORequests(ClaimFiltersDto filters, int lngid)
 		{
-		    Contract.Requires<ArgumentNullException>(filters == null, "filters cannot be null");
+		    Contract.Requires<ArgumentNullException>(filters != null, "filters cannot be null");
 		    return new SYVOZORequestsResponse();
 		}
 
@@ -533,8 +533,8 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		/// </summary>
 		public ConsumerOptInsResponse GetConsumerOptIns(int claimId, int manufacturerId)
 		{
-		    Contract.Requires<ArgumentNullException>(claimId == 0, "warrantyclaimid is mandatory");
-            Contract.Requires<ArgumentNullException>(manufacturerId == 0, "manufacturerId is mandatory");
+		    Contract.Requires<ArgumentNullException>(claimId != 0, "warrantyclaimid is mandatory");
+            Contract.Requires<ArgumentNullException>(manufacturerId != 0, "manufacturerId is mandatory");
 		    return new ConsumerOptInsResponse();
 		}
 
@@ -548,13 +548,13 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 
 		public UpdateMasterDataResponse UpdateSytavioMasterData(List<SytavioMasterData> masterData)
 		{
-            Contract.Requires<ArgumentNullException>(masterData == null, "masterData is mandatory");
+            Contract.Requires<ArgumentNullException>(masterData != null, "masterData is mandatory");
             return new UpdateMasterDataResponse();
 		}
 
         public RepairerInfoResponse GetRepairerInformations(string atscode)
 	    {
-            Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atscode), "atscode cannot be null");
+            Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atscode), "atscode cannot be null");
             // Repairer info uses the ResponseStatus "E" / IsValid false failure shape.
             return new RepairerInfoResponse
             {
@@ -598,37 +598,37 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 		/// </summary>
 		public WarrantyLabourCostResponse GetWarrantyLabourCost(int manufacturerId)
 		{
-		    Contract.Requires<ArgumentNullException>(manufacturerId == 0, "manufacturedId cannot ne null or empty");
+		    Contract.Requires<ArgumentNullException>(manufacturerId != 0, "manufacturedId cannot ne null or empty");
 			return null;
 		}
 
 		public WarrantyLabourCostResponse GetWarrantyLabourCostLocalized(int manufacturerId, int lngid)
 		{
-		    Contract.Requires<ArgumentNullException>(manufacturerId == 0, "manufacturedId cannot ne null or empty");
+		    Contract.Requires<ArgumentNullException>(manufacturerId != 0, "manufacturedId cannot ne null or empty");
             Contract.Requires<ArgumentNullException>(lngid != 0, "lngid cannot be null");
 		    return null;
 		}
 
 		public WarrantyLabourCostResponse GetWarrantyLabourCostGCPlusLocalized(int manufacturerId, int lngid, string atscode, string keyword, short? interventionType)
 		{
-        Contract.Requires<ArgumentNullException>(manufacturerId == 0, "manufacturedId cannot ne null or empty");
+        Contract.Requires<ArgumentNullException>(manufacturerId != 0, "manufacturedId cannot ne null or empty");
         Contract.Requires<ArgumentNullException>(lngid != 0, "lngid cannot be null");
-        Contract.Requires<ArgumentNullException>(string.IsNullOrEmpty(atscode), "atscode cannot be null");
+        Contract.Requires<ArgumentNullException>(!string.IsNullOrEmpty(atscode), "atscode cannot be null");
         return null;
     }
 
 		public InterventionInfoResponse GetInterventionInformationApi(string atsCode, string alphaCode)
 		{
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
-            Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(alphaCode), "lngid cannot be null");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+            Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(alphaCode), "lngid cannot be null");
 
 		    return new InterventionInfoResponse();
 		}
 
 		public InterventionInfoResponse GetInterventionInformationApiFromPreMandate(string atsCode, string alphaCode)
 		{
-		    Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
-            Contract.Requires<ArgumentNullException>(String.IsNullOrEmpty(alphaCode), "lngid cannot be null");
+		    Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(atsCode), "atsCode cannot be null");
+            Contract.Requires<ArgumentNullException>(!String.IsNullOrEmpty(alphaCode), "lngid cannot be null");
 
 		    return new InterventionInfoResponse();
 		}
