@@ -15,6 +15,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
 	using Valtador.Server.Warranty.Contracts.Dtos.WebAPI;
 	using Valtador.Server.ZASR.Contracts.Dtos;
 
+	[ContractClassFor(typeof(IManufacturerOrchestratorService))]
 	public abstract class ManufacturerOrchestratorServiceContract : IManufacturerOrchestratorService
 	{
 		#region IManufacturerOrchestratorService Members

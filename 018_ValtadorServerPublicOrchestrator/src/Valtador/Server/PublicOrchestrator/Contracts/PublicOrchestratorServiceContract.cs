@@ -14,6 +14,7 @@ namespace Valtador.Server.PublicOrchestrator.Contracts
     /// <summary>
     /// script appli mobile
     /// </summary>
+    [ContractClassFor(typeof(IPublicOrchestratorService))]
     public abstract class PublicOrchestratorServiceContract : IPublicOrchestratorService
     {
         /// <summary>
