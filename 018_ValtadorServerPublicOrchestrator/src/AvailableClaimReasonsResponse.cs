@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using Valtador.Server.Warranty.Contracts.Dtos;
 
 namespace Valtador.Server.PublicOrchestrator.Contracts.Dto
@@ -6,12 +7,10 @@ namespace Valtador.Server.PublicOrchestrator.Contracts.Dto
     /// <summary>
     /// script appli mobile
     /// </summary>
+    [DataContract]
     public class AvailableClaimReasonsResponse : AbstractResponse
     {      
-        /// <summary>
-        /// This has no DataMember attribute and the class has no DataContract, so the class is
-        /// serialized by the implicit public-member rules instead.
-        /// </summary>
+        [DataMember]
         public List<ClaimReasonTypeDto> AvailableClaimReasons { get; set; }
     }   
 }

@@ -5,9 +5,9 @@ using System.Runtime.Serialization;
 namespace Valtador.Server.PublicOrchestrator.Contracts.Dto
 {
     /// <summary>
-    /// Has no DataContract attribute, so the DataMember below does not opt in as usual, and
-    /// serialization of this type differs from the other responses.
+    /// Marked with DataContract like the other responses, so the DataMember below opts in.
     /// </summary>
+    [DataContract]
     public class InterventionInfoResponse : AbstractResponse
     {
         [DataMember]
