@@ -365,10 +365,7 @@ namespace Valtador.Server.Intervention.Contracts.DataTransferObjects
         public bool? ExcludedFromSerialNumberEditionRestriction { get; set; }
 
 
-        /// <summary>
-        /// Has no DataMember, so in this DataContract type it is never serialized and is lost
-        /// across the service boundary.
-        /// </summary>
+        [DataMember]
         public string MandateStatusCode { get; set; }
         /// <summary>
         /// For logging: id, order mission and the counter-offer flag.
