@@ -370,13 +370,12 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.Facade.Bulletins
         {
             try
             {
-                // Exceptions here are logged but not rethrown, so UpdateBulletin goes on to insert
-                // links even if the old ones were not removed.
                 dataContext.ps_BulletinItem_DeleteByBulletinId(bulletinID);
             }
             catch (Exception ex)
             {
                 LogHelper.GetLogger(LoggerName).Error(LogHelper.GetParams(MethodBase.GetCurrentMethod(), context.TrackInfo, ex.Message, ex));
+                throw;
             }
         }
 
