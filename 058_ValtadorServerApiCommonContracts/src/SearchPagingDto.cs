@@ -14,9 +14,10 @@ namespace Valtador.Server.Api.Common.Contracts.DataTransferObjects
         {
             NumberRowSearch = numberRowSearch;
             PageNumberDisplay = pageNumber;
-            // Integer division plus one, with a zero page size treated as 1. For example, 45 rows
-            // at 20 per page gives 3, and 40 rows also gives 3.
-            PageNumberTotal = (numberRowSearch / (rowsNumberByPage == 0 ? 1 : rowsNumberByPage)) + 1;
+            // The pages needed to hold the rows, with a zero page size treated as 1 and at least one
+            // page. For example, 45 rows at 20 per page gives 3, and 40 rows gives 2.
+            int pageSize = rowsNumberByPage == 0 ? 1 : rowsNumberByPage;
+            PageNumberTotal = numberRowSearch == 0 ? 1 : (numberRowSearch + pageSize - 1) / pageSize;
         }
     }
 
