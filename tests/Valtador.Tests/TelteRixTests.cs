@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using AutoMapper;
@@ -170,6 +172,20 @@ namespace Valtador.Tests
             // 75001 and 75002 lie in one department; 98000 names none.
             Assert.Equal("Paris", Assert.Single(first["FR"]).Name);
             Assert.Equal("BRU", Assert.Single(first["BE"]).Code);
+        }
+
+        [Fact]
+        public void DepartmentDto_TravelsAsDataContract_WithItsLabel()
+        {
+            var department = new Valtador.Server.Common.Contracts.DataTransferObjects.DepartmentDto { Code = "75", Name = "Paris", CountryCode = "FR" };
+            var serializer = new DataContractSerializer(department.GetType());
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, department);
+            stream.Position = 0;
+            var copy = (Valtador.Server.Common.Contracts.DataTransferObjects.DepartmentDto)serializer.ReadObject(stream);
+
+            Assert.Equal("FR", copy.CountryCode);
+            Assert.Equal("75 - Paris", copy.LabelDisplay);
         }
 
         [Fact]
