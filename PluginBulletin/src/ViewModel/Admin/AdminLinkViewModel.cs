@@ -38,7 +38,7 @@ using Telerik.Windows.Controls;
 using TelteRix.Validation.Helper;
 using SelectionMode = PluginBulletin.Model.SelectionMode;
 
-namespace Fa2yLNPWotAYHVrq0gT
+namespace PluginBulletin.ViewModel.Admin
 {
   /// <summary>
   /// Dialog view model that turns the chosen link types and targets into BulletinLinkBo records for
