@@ -1,70 +1,27 @@
-using ZenraRa.Framework;
-using TelteRix.WcfDataParams;
 using System;
-using ZenraRa.Framework.Agents;
-using Valtador.Server.Api.Common.Contracts.Requests;
-using Valtador.Server.Api.Printing.Contracts.Requests;
 
 namespace SelvaFen
 {
-    /// <summary>
-    /// modéle de données pour l'envoi au dymo d'une étiquette d'intervention
-    /// </summary>
     public class DymoInter
     {
-        #region Propriétés
-        /// <summary>
-        /// Numéro de dossier
-        /// </summary>
         public int InterventionNumber { get; set; }
-        /// <summary>
-        /// Nom du client chez lequel est installé le produit
-        /// </summary>
         public string ConsumerName { get; set; }
-        /// <summary>
-        /// numéro de téléphone du client
-        /// </summary>
         public string ConsumerPhone { get; set; }
-        /// <summary>
-        /// Symptome
-        /// </summary>
         public string Symptom { get; set; }
         /// <summary>
-        /// Date de vente
+        /// Not nullable, unlike StoreEntryDate: when left unset it holds DateTime.MinValue.
         /// </summary>
         public DateTime PurchaseDate { get; set; }
-        /// <summary>
-        /// Date du retour en magasin
-        /// </summary>
         public DateTime? StoreEntryDate { get; set; }
-        /// <summary>
-        /// Nom du Tecnicien
-        /// </summary>
         public string OrderMission { get; set; }
-        /// <summary>
-        /// Référence produit
-        /// </summary>
         public string ProductRef { get; set; }
-        /// <summary>
-        /// Référence commerciale
-        /// </summary>
         public string CommercialRef { get; set; }
-        /// <summary>
-        /// Designation du produit
-        /// </summary>
         public string ProductDesignation { get; set; }
         /// <summary>
-        /// Produit sous fvrantie
+        /// Defaults to 1 rather than 0 when left unset.
         /// </summary>
+        public int NbPrint { get; set; } = 1;
         public bool IsWarranty { get; set; }
-        /// <summary>
-        /// Commentaire
-        /// </summary>
         public string Comment { get; set; }
-        /// <summary>
-        /// nombre d'impressions
-        /// </summary>
-        public int NbPrint { get; set; }
-        #endregion
     }
 }

@@ -1,48 +1,91 @@
-using ZenraRa.Framework;
 using TelteRix.Helper;
-using System;
-using ZenraRa.Framework.Agents;
-using Valtador.Server.Api.Common.Contracts.Requests;
-using Valtador.Server.Api.Printing.Contracts.Requests;
 
 namespace SelvaFen
 {
     /// <summary>
-    /// Représente les données techniques de configuration de l'application dymo
+    /// Printer settings held for the user. Each setter stores the value first and then calls
+    /// OnPropertyChanged with the property's name, so a listener reading the property sees the new
+    /// value.
     /// </summary>
     public class DymoOptionBo : AbstractBusinessObject
     {
-        #region Propriétés
+        private string printerPath;
+        public string PrinterPath
+        {
+            get { return printerPath; }
+            // There is no equality check, so assigning the same value still raises a change
+            // notice. The string must stay equal to the property name if the property is renamed.
+            set
+            {
+                printerPath = value;
+                OnPropertyChanged("PrinterPath");
+            }
+        }
 
-        /// <summary>
-        /// chemin du dossier de sauvegarde des bons de retour usine
-        /// </summary>
-        public string PrinterPath { get; set; }
-        /// <summary>
-        /// chemin du dossier de sauvegarde des étiquettes de piéces détachées
-        /// </summary>
-        public string PrinterSparePartPath { get; set; }
-        /// <summary>
-        /// Chemin du dossier de sauvegarde des bons d'obteren
-        /// </summary>
-        public string PrinterObterenPath { get; set; }
-        /// <summary>
-        /// Type d'imprimante dymo
-        /// </summary>
-        public string PrinterModel { get; set; }
-        /// <summary>
-        /// Largeur de l'étiquette
-        /// </summary>
-        public double LabelWidthMM { get;  set; }
-        /// <summary>
-        /// Hauteur de l'étiquette
-        /// </summary>
-        public double LabelHeightMM { get; set; }
-        /// <summary>
-        /// Imprimer ou non les documents
-        /// </summary>
-        public bool IsPrintToHtml { get; set; }
+        private string printerSparePartPath;
+        public string PrinterSparePartPath
+        {
+            get { return printerSparePartPath; }
+            set
+            {
+                printerSparePartPath = value;
+                OnPropertyChanged("PrinterSparePartPath");
+            }
+        }
 
-        #endregion
+        private string printerObterenPath;
+        public string PrinterObterenPath
+        {
+            get { return printerObterenPath; }
+            set
+            {
+                printerObterenPath = value;
+                OnPropertyChanged("PrinterObterenPath");
+            }
+        }            
+
+        private string printerModel;
+        public string PrinterModel
+        {
+            get { return printerModel; }
+            set
+            {
+                printerModel = value;
+                OnPropertyChanged("PrinterModel");
+            }
+        }
+
+        private double labelWidthMM;
+        public double LabelWidthMM
+        {
+            get { return labelWidthMM; }
+            set
+            {
+                labelWidthMM = value;
+                OnPropertyChanged("LabelWidthMM");
+            }
+        }
+
+        private double labelHeightMM;
+        public double LabelHeightMM
+        {
+            get { return labelHeightMM; }
+            set
+            {
+                labelHeightMM = value;
+                OnPropertyChanged("LabelHeightMM");
+            }
+        }
+
+        private bool isPrintToHtml;
+        public bool IsPrintToHtml
+        {
+            get { return isPrintToHtml; }
+            set
+            {
+                isPrintToHtml = value;
+                OnPropertyChanged("IsPrintToHtml");
+            }
+        }                    
     }
 }
