@@ -106,11 +106,7 @@ namespace Valtador.Server.Security.Contracts.Dto
     [DataContract]
     public class AtsPlusBankruptcyDataDto : Ats2Dto
     {
-        #region For MED-11756
-
         [DataMember]
         public UserBankruptcyDataDto UserBankruptcyData { get; set; }
-
-        #endregion
     }
 }
