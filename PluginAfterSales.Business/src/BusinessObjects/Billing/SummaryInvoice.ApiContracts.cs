@@ -23,7 +23,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
             get
             {
                 // A missing payment sum shows as 0 rather than blank.
-                return this.PaymentLinesSum.HasValue ? (decimal)this.PaymentLinesSum.Value : (decimal)0;
+                return this.PaymentLinesSum.HasValue ? this.PaymentLinesSum.Value : (decimal)0;
             }
         }
 
@@ -35,7 +35,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Billing
                 // Otherwise it is Total minus payments, e.g. 120 - 45 = 75. Total must be set in
                 // every case.
                 return !Ticket.IsRefund(this.BillingTypeId) && this.Total != null && this.PaymentLinesSum != null ? this.Total.Value
-                    - (decimal)this.PaymentLinesSum.Value : this.Total.Value;
+                    - this.PaymentLinesSum.Value : this.Total.Value;
             }
         }
         #endregion

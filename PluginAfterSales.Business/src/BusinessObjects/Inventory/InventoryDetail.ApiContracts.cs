@@ -81,7 +81,7 @@ namespace PluginAfterSales.Business.BusinessObjects.Inventory
             {
                 // Looked up on every read. The cast throws InvalidCastException if the referential
                 // returns something other than an Item.
-                return ((Business.BusinessObjects.Items.Item)ItemReferential.Instance.GetReferenceByKey((int)ItemId)).ItemTypeLabel;
+                return ((Business.BusinessObjects.Items.Item)ItemReferential.Instance.GetReferenceByKey(ItemId)).ItemTypeLabel;
             }
         }
     }
