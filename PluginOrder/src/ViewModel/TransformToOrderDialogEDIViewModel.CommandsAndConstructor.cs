@@ -417,14 +417,14 @@ namespace PluginOrder.ViewModel
             PillReview = new PillViewModel
             {
                 TextHeaderPill = ResourceOrder.Review,
-                Color = (Brush)this.orderBasketProcessDataTemplate.GetSelectedColorPill(),
+                Color = this.orderBasketProcessDataTemplate.GetSelectedColorPill(),
                 BulletText = "1",
                 IsSelected = true
             };
             PillReceipt = new PillViewModel
             {
                 TextHeaderPill = ResourceOrder.Receipt,
-                Color = (Brush)this.orderBasketProcessDataTemplate.GetColorPill(),
+                Color = this.orderBasketProcessDataTemplate.GetColorPill(),
                 BulletText = "2"
             };
             AddressInfoViewModel = new AddressInfoViewModel

@@ -318,7 +318,7 @@ namespace PluginOrder.ViewModel
             PillReceipt.Color = orderBasketProcessDataTemplate.GetColorPill();
 
             // For this manufacturer the delivery address cannot be changed by the user.
-            if (ManufacturerId == (int)ManufacturerIdEnum.VARILUX)
+            if (ManufacturerId == ManufacturerIdEnum.VARILUX)
             {
                 AddressInfoViewModel.ChooseAddressEnable = false;
             }
@@ -354,9 +354,9 @@ namespace PluginOrder.ViewModel
 
             // Only these three manufacturers go through a quotation step. It runs on a worker
             // thread, with the loading indicator switched on first.
-            if (ManufacturerId != (int)ManufacturerIdEnum.MIKEL_OPTIQUE &&
-                ManufacturerId != (int)ManufacturerIdEnum.SAGEM_VISION &&
-                ManufacturerId != (int)ManufacturerIdEnum.ZEISS)
+            if (ManufacturerId != ManufacturerIdEnum.MIKEL_OPTIQUE &&
+                ManufacturerId != ManufacturerIdEnum.SAGEM_VISION &&
+                ManufacturerId != ManufacturerIdEnum.ZEISS)
             {
                 IsFromQutotation = false;
             }

@@ -441,7 +441,7 @@ namespace PluginOrder.ViewModel
 				list.Add(ClientValidationType.RequiredField);
 				// Only for this parent manufacturer, the client order number gets an extra format
 				// rule on top of being mandatory.
-				if ((int?)ManufacturerHelper.GetParentManufacturerId(ManufacturerId) == 15)
+				if (ManufacturerHelper.GetParentManufacturerId(ManufacturerId) == 15)
 				{
 					list.Add(ClientValidationType.ValtaDorOrderClientNumberFormat);
 				}
