@@ -61,8 +61,7 @@ namespace TelteRix.Threading
         {
             // The cache key is read from UserState, so UserState must be a string or the cast
             // throws; an already cached non-null value is never overwritten.
-            bool flag = this.GetCachedValue<object>((string)this.UserState) != null;
-            if (flag)
+            if (this.GetCachedValue<object>((string)this.UserState) != null)
             {
                 base.EndTask(completedResult);
             }
@@ -70,8 +69,7 @@ namespace TelteRix.Threading
             {
                 // Only results without an error are cached, so a failed call is retried next time
                 // instead of serving a cached default.
-                bool flag2 = completedResult.Error == null;
-                if (flag2)
+                if (completedResult.Error == null)
                 {
                     this.AddToCache((string)this.UserState, completedResult.Result);
                 }
