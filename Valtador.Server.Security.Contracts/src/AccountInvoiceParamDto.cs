@@ -17,14 +17,12 @@ namespace Valtador.Server.Security.Contracts.Dto
         [DataMember]
         public int? ManufacturerId { get; set; }
 
-        #region MED-4094
         /// <summary>
         /// Declared as a public field, not a property; DataContractSerializer still serializes it
         /// because it carries DataMember.
         /// </summary>
         [DataMember]
         public string UserCode;
-        #endregion
         /// <summary>
         /// Account code to be updated
         /// </summary>

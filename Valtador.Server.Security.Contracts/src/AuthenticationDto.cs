@@ -160,7 +160,6 @@ namespace Valtador.Server.Security.Contracts.Dto
         private bool withLicences=false;
         private bool isValidationPaidPackCodeToDisplay = false;
 
-        //MED-4142
         [DataMember]
         public string PackType { get; set; }
         
@@ -188,22 +187,18 @@ namespace Valtador.Server.Security.Contracts.Dto
         [DataMember]
         public DateTime? PackDeleteDate { get; set; }
 
-        //MED-9866
         [DataMember]
         public bool IsCentralizedBilling { get; set; }
 
         [DataMember]
         public bool IsBillingAccount { get; set; }
 
-        //MED-9939
         [DataMember]
         public bool SepaRequiredButNotAccepted { get; set; }
 
-        //MED-10205 
         [DataMember]
         public SoloAuthenticationDto SoloToken { get; set; }
 
-        //MED-10494
         [DataMember]
         public bool? IsSepaRequired { get; set; }
 
@@ -213,9 +208,6 @@ namespace Valtador.Server.Security.Contracts.Dto
         [DataMember]
         public bool? IsSepaAccepted { get; set; }
 
-        /// <summary>
-        /// MED-11242
-        /// </summary>
         [DataMember]
         public Dictionary<string, string> ValtadorAppSettings { get; set; }
     }

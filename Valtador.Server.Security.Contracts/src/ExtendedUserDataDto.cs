@@ -67,13 +67,10 @@ namespace Valtador.Server.Security.Contracts.Dto
         [DataMember]
         public Ats2Dto Ats { get; set; }
 
-        #region MED-11024
         /// <summary>
         /// Held as a single string; its format is defined by the producer and consumer.
         /// </summary>
         [DataMember]
         public string ManufacturerAccountsMap { get; set; }
-
-        #endregion
     }
 }

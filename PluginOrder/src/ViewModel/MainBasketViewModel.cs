@@ -147,9 +147,7 @@ namespace PluginOrder.ViewModel
             // earlier return if not valid line
             if (!validLineAvailibility)
             {
-                // Start : Issue ID 167 
                 AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, PluginOrder.Properties.ResourceOrder.AllInvalidTransformToCommand, PluginOrder.Properties.ResourceOrder.Warning, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
-                // End : Issue ID 167 
                 cancelCommand = true;
             }
 
@@ -173,9 +171,7 @@ namespace PluginOrder.ViewModel
                 // ordered.
                 if (inValidLineAvailibility)
                 {                  
-                    // Start : Issue ID 167 
                     var diagResult = AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, PluginOrder.Properties.ResourceOrder.CheckInvalidBeforeTransformToCommand, PluginOrder.Properties.ResourceOrder.Warning, DialogBoxEnum.Type.YesNo, DialogBoxEnum.Image.Warning);
-                    // End : Issue ID 167 
                     if (diagResult == DialogBoxEnum.Result.Yes)
                     {
                         dialogResult = true;
@@ -1671,7 +1667,7 @@ namespace PluginOrder.ViewModel
         {
             DialogViewModelBase.CleanViewModelHandlers(sender as DialogViewModelBase, ChangeDeliveryAccountViewModel_Confirmed, ChangeDeliveryAccountViewModel_Cancelled);
         }
-        // Issue ID 41: COpy lines selected in basket
+        // COpy lines selected in basket
         private void CopySelectionLines()
         {
             var listItemToCopy = SelectedItems;
@@ -1962,7 +1958,6 @@ namespace PluginOrder.ViewModel
                                     }
                                 }
 
-                                // Issue : ID 594 for manufacturer Test
                                 //R-03-033-02
                                 if (
                                     manufacturerSelectedDto.ManufacturerId == 33 ||
@@ -1981,7 +1976,6 @@ namespace PluginOrder.ViewModel
                     }
                 });
 
-                // Issue : ID 594 for manufacturer Test
                 //R-03-033-02
                 if (manufacturerSelectedDto.ManufacturerId == 33 || manufacturerSelectedDto.ManufacturerId == 38)
                 {

@@ -560,7 +560,7 @@ public class PartsRepository : AbstractAfterSalesRepository
     }
 
     /// <summary>
-    /// Ajout de messages pour report Issue39054
+    /// Ajout de messages pour report
     /// </summary>
     /// <param name="a"></param>
     private void Sentry(Part a)

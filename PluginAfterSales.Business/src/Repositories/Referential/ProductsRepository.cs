@@ -81,7 +81,7 @@ public class ProductsRepository : AbstractAfterSalesRepository
         };
 
         var filesList = new FileCollectorSearch().SearchFiles(param);
-        // Issue 44060. Effectuer un test clients pour vérifier que le dossier image principal soit différent et non valorisé sur "Hors ligne" pour un client d'essai.
+        // Effectuer un test clients pour vérifier que le dossier image principal soit différent et non valorisé sur "Hors ligne" pour un client d'essai.
         // on fait le click la dedans aussi donc je passe ce parametre pour filtrer le hors ligne 
         var picture = filesList.FirstOrDefault(f => f.ReferenceCode == ItemId.ToString() && (f.Keyword == KeywordFile.MAIN || f.Keyword == KeywordFile.THUMBNAIL) && !f.IsOffLine);
         // Returns 0 when no picture is found.

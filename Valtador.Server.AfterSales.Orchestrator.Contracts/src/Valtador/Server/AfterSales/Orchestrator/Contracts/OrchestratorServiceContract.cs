@@ -280,7 +280,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     }
 
     /// <summary>
-        /// PREF-9972 Quick search Technical report (folders retours cq & folders démontages)
+        /// Quick search Technical report (folders retours cq & folders démontages)
         /// Sélecteur trigramme => recherche sur les folders retours cq
         /// </summary>
         /// <param name="manufacturerId"></param>
@@ -1262,7 +1262,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     }
 
     /// <summary>
-    /// Ticket 5030 : Rechercher un ticket de caisse par client
+    /// Rechercher un ticket de caisse par client
     /// </summary>
     /// <param name="atsCode"></param>
     /// <param name="clientId"></param>
@@ -1307,7 +1307,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     #region Supplier Order
 
     /// <summary>
-    /// Prefacture PREF-5692
+    /// Prefacture
     /// Met à jour le currencycode suite à un changement de Tarif sur le fournisseur
     /// </summary>
     /// <param name="supplierId"></param>
@@ -1728,7 +1728,6 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     #region BillingSelector
 
     /// <summary>
-    /// TKT PREF-9013
     /// La méthode examine et dirige les paramètres de recherche des bons de livraisons
     /// </summary>
     /// <param name="searchParam"></param>
@@ -2004,7 +2003,6 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     }
 
     /// <summary>
-    /// PREF-11316
     /// </summary>
     /// <param name="PackagingCodeTexte">Le code trouvé dans le code barre</param>
     /// <param name="AtsCode">Le code du sem</param>
@@ -2278,7 +2276,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     }
 
     /// <summary>
-    /// PREF-11136 Batch Recalcul du Prix de Vente
+    /// Batch Recalcul du Prix de Vente
     /// </summary>
     /// <param name="atsCode"></param>
     /// <param name="supplierId"></param>
@@ -2290,7 +2288,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
       Contract.Requires<ArgumentNullException>(supplierId > 0);
     }
     /// <summary>
-    /// PREF-11363 mise à jour de l'état d'une pièce
+    /// mise à jour de l'état d'une pièce
     /// </summary>
     /// <param name="updateStatePartParamDto"></param>
     /// <returns></returns>
@@ -2641,7 +2639,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     }
 
     /// <summary>
-    /// PREF-11136 BATCH recalcul des prix (SMP et de Vente)
+    /// BATCH recalcul des prix (SMP et de Vente)
     /// </summary> 
     public void UpdateCoefAllPriceInternet(string atsCode)
     {
@@ -2765,7 +2763,6 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     #region OrderPreparing
 
     /// <summary>
-    /// PREF-5230
     /// Sauvegarde les commandes fournisseurs créé en filtrant par manufacturer
     /// </summary>
     /// <param name="atsCode"></param>
@@ -2778,7 +2775,6 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
     }
 
     /// <summary>
-    /// PREF-9201
     /// Updetaite quantity stock when an intervention Insert / Update /delete 
     /// </summary>
     /// <param name="atsCode"></param>
@@ -3051,7 +3047,7 @@ namespace Valtador.Server.AfterSales.Orchestrator.Contracts
       return null;
     }
     /// <summary>
-    /// PREF-11136 recalcul le prix professionnel des articles d'un fournisseur
+    /// recalcul le prix professionnel des articles d'un fournisseur
     /// </summary>
     /// <param name="supplierId"></param>
     /// <param name="atsCode"></param>

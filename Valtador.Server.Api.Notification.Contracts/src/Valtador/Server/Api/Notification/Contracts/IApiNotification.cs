@@ -382,7 +382,7 @@ namespace Valtador.Server.Api.Notification.Contracts
         Task<FailureSendEmail> SendNotificationMailParametersDto(SendNotificationParameterDto param);
 
         /// <summary>
-        /// 1.0.190.0 - BIT-114 : Ajout de l'envoi d'un mail en BCC
+        /// 1.0.190.0 - Ajout de l'envoi d'un mail en BCC
         /// </summary>
         /// <param name="paramDto"></param>
         /// <returns></returns>
