@@ -59,18 +59,18 @@ namespace PluginBulletin
 
       private void OnBulletinsCountRequest(BulletinsCountRequestMessage c)
       {
-         MessageManager.Jfin82f6y(Jfinrn8xp.I2Or10cl1());
+         MessageManager.Jfin82f6y(BulletinInfoUtils.I2Or10cl1());
          List<Bulletin> bulletins = c.Bulletins;
          // The count is stored on the message as well as tested. An empty list skips the
          // search-criteria lookup.
-         if ((long)(c._UkdkAsSXJ = bulletins.Count()) > 0L)
+         if ((long)(c.BulletinsCount = bulletins.Count()) > 0L)
          {
             SearchCriteria searchCriteria = (SearchCriteria)Messenger.Default.Request<object>(MSGS.GET_CURRENT_SEARCH_CRITERIA, null);
             // The page size matches the bulletin count, so five bulletins give a PageSize of 5.
-            searchCriteria.PageSize = c._UkdkAsSXJ;
+            searchCriteria.PageSize = c.BulletinsCount;
             foreach (Bulletin item in bulletins)
             {
-               MD4QdxP5p(item, Jfinrn8xp.Mu8TfGy4P(item.BulletinID), searchCriteria);
+               MD4QdxP5p(item, BulletinInfoUtils.GetBulletinInfo(item.BulletinID), searchCriteria);
             }
          }
       }
@@ -81,7 +81,7 @@ namespace PluginBulletin
          ObservableCollection<BulletinInfoObject> observableCollection = new ObservableCollection<BulletinInfoObject>();
          foreach (Bulletin item in bulletins)
          {
-            observableCollection.Add(Jfinrn8xp.Mu8TfGy4P(item.BulletinID));
+            observableCollection.Add(BulletinInfoUtils.GetBulletinInfo(item.BulletinID));
          }
          // This empties the caller's list, so the sender sees no Bulletins afterwards. The answer
          // travels back in SolmisQueryResult.
@@ -99,7 +99,7 @@ namespace PluginBulletin
          ObservableCollection<BulletinInfoObject> collection = new ObservableCollection<BulletinInfoObject>();
          foreach (Bulletin item in bulletins)
          {
-            collection.Add(Jfinrn8xp.Mu8TfGy4P(item.BulletinID));
+            collection.Add(BulletinInfoUtils.GetBulletinInfo(item.BulletinID));
          }
          // As with the viewer request, the caller's list is emptied once it has been converted.
          bulletins.Clear();
