@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using AutoMapper;
 using CommonServiceLocator;
+using TelteRix.Communication;
 using TelteRix.Helper;
 using TelteRix.Lib.Parameters;
 using TelteRix.Log;
@@ -20,6 +22,7 @@ using Valtador.Server.Order.Contracts.DataTransferObjects;
 using TelteRix.Validation.Client;
 using TelteRix.Validation.Helper;
 using InfoErrorsDto = Valtador.Server.Common.Contracts.DataTransferObjects.InfoErrorsDto;
+using ClientDto = Valtador.Server.Common.Contracts.DataTransferObjects.ClientDto;
 using Xunit;
 
 namespace Valtador.Tests
@@ -210,6 +213,19 @@ namespace Valtador.Tests
             errors = new InfoErrorsDto();
             ClientValidation.Validate(ref errors, new { ExpectedDate = DateTime.Today }, "ExpectedDate", expected);
             Assert.Equal("DateAfterTodayCheck", Assert.Single(errors.PropertyValidationInfo).ErrorTypeCode);
+        }
+
+        [Fact]
+        public void UserInformation_GrantsRightsAndSyvoZoAccessOnlyAsTheClientAccountsAndPermissionsSay()
+        {
+            var clients = new ObservableCollection<ClientDto> { new ClientDto { ManufacturerId = 15, DeliveryAllowed = true, RefundAllowed = true }, new ClientDto { ManufacturerId = 28, WarrantyAllowed = true } };
+            var user = new UserInformation(null, new AtsDto { ATSCode = "A1" }, clients, null);
+
+            Assert.True(user.HasDeliveryAllowed(15) && user.HasRefundAllowed(15) && user.HasWarrantyAllowed(28));
+            Assert.False(user.HasDeliveryAllowed(28) || user.HasRefundAllowed(28) || user.HasWarrantyAllowed(15) || user.HasDeliveryAllowed(99));
+            Assert.False(user.SyvoZoAccessAllowed);
+            user.SyvoZoAccessPermissions = new SyvoZoAccessPermissionsBo { PerManufacturerSyvoZoAccessPermissions = new ObservableCollection<PerManufacturerSyvoZoAccessPermissionsBo> { new PerManufacturerSyvoZoAccessPermissionsBo { ManufacturerId = 15 } } };
+            Assert.True(user.SyvoZoAccessAllowed);
         }
     }
 }

@@ -160,10 +160,10 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// Always true, whatever the permissions object holds, so callers gating access on it never
-        /// refuse.
+        /// True when the permissions object grants SyvoZo access for at least one manufacturer;
+        /// false without permissions.
         /// </summary>
-        public bool SyvoZoAccessAllowed => true;
+        public bool SyvoZoAccessAllowed => SyvoZoAccessPermissions?.PerManufacturerSyvoZoAccessPermissions?.Any() == true;
 
         /// <summary>
         /// The user and ATS codes come from the user and ATS given here.
@@ -214,14 +214,14 @@ namespace TelteRix.Communication
         }
 
         /// <summary>
-        /// The delivery, refund and warranty checks ignore manufacturerId and always return true,
-        /// so any manufacturer id passes, known or not.
+        /// The delivery, refund and warranty checks read the flags of the ATS's client account with
+        /// the manufacturer; without such an account they refuse.
         /// </summary>
-        public bool HasDeliveryAllowed(int manufacturerId) => true;
+        public bool HasDeliveryAllowed(int manufacturerId) => GetClientDto(manufacturerId)?.DeliveryAllowed == true;
 
-        public bool HasRefundAllowed(int manufacturerId) => true;
+        public bool HasRefundAllowed(int manufacturerId) => GetClientDto(manufacturerId)?.RefundAllowed == true;
 
-        public bool HasWarrantyAllowed(int manufacturerId) => true;
+        public bool HasWarrantyAllowed(int manufacturerId) => GetClientDto(manufacturerId)?.WarrantyAllowed == true;
 
         /// <summary>
         /// Reads the order flag of the ATS's client account with the manufacturer; without such an
