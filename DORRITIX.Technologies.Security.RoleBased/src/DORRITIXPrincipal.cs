@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Security.Principal;
 using System.Threading;
 
@@ -30,23 +31,29 @@ namespace DORRITIX.Technologies.Security.RoleBased
             // failure the maps stay empty and rootRole is whatever the manager returned.
             if (isAuthenticated = DORRITIXPrincipalManager.LoadPrincipal(name, password, out rootRole, out authenticationType))
             {
-                // GetRoles walks the nested tree depth first, so one role can appear more than
-                // once. Only the first enabled occurrence of each name is kept.
+                // GetRoles walks the nested tree depth first, each role before its inner roles, so
+                // one role can appear more than once. Only the first enabled occurrence of each name
+                // is kept.
+                var enabledRoles = new List<DORRITIXRole> { rootRole };
                 foreach (var role in rootRole.GetRoles())
                 {
-                    // A disabled role is skipped, but roles nested under it still come through the
-                    // walk and may be added.
-                    if (role.Enabled && !flatRoles.ContainsKey(role.Name))
+                    // As in DORRITIXRole.HasPermission, a disabled role hides the roles nested
+                    // under it: a role counts only when the role holding it counted.
+                    if (role.Enabled && enabledRoles.Exists(parent => parent.GetInnerRoles().Contains(role)))
                     {
-                        flatRoles.Add(role.Name, role);
+                        enabledRoles.Add(role);
+                        if (!flatRoles.ContainsKey(role.Name))
+                        {
+                            flatRoles.Add(role.Name, role);
+                        }
                     }
                 }
 
-                // Permissions are gathered from every set and nested role. Only the permission's
-                // own Enabled flag is checked here, not that of its set or role.
+                // Permissions are gathered from every set and nested role. One counts only when
+                // the root role's own check grants it, that is through enabled roles and sets.
                 foreach (var permssion in rootRole.GetPermissions())
                 {
-                    if (permssion.Enabled && !flatPermissions.ContainsKey(permssion.Name))
+                    if (permssion.Enabled && rootRole.HasPermission(permssion.Name) && !flatPermissions.ContainsKey(permssion.Name))
                     {
                         flatPermissions.Add(permssion.Name, permssion);
                     }

@@ -34,6 +34,8 @@ namespace Valtador.Tests
             Assert.True(principal.IsAuthenticated);
             Assert.Equal("'A','C'", principal.GetPermissionsString(",", "chap_", "'{0}'", true));
             Assert.Equal("0", principal.GetPermissionsString(",", "none_"));
+            Assert.False(principal.HasPermission("chap_D"));
+            Assert.False(principal.IsInRole("Nested"));
         }
 
         [Fact]
@@ -94,6 +96,13 @@ namespace Valtador.Tests
                 reader.AddPermissionSet(documents);
                 DORRITIXRole root = new DORRITIXRole(name, true, true, null);
                 root.AddInnerRole(reader);
+                // A disabled role: neither its permissions nor its enabled inner role are granted.
+                DORRITIXPermissionSet former = new DORRITIXPermissionSet("Former", true, true, null);
+                former.AddPermission(new DORRITIXPermission("chap_D", true, true, null));
+                DORRITIXRole formerRole = new DORRITIXRole("Former", false, true, null);
+                formerRole.AddPermissionSet(former);
+                formerRole.AddInnerRole(new DORRITIXRole("Nested", true, true, null));
+                root.AddInnerRole(formerRole);
                 return root;
             }
         }

@@ -5,7 +5,9 @@ using System.Text;
 using WelnoTix.Barcodes;
 using WelnoTix.Cryptography;
 using WelnoTix.ImportFile;
+using WelnoTix.Presentation.Wpf.Wizard;
 using WelnoTix.Reflection;
+using WelnoTix.Reporting;
 using WelnoTix.Validation.Attributes;
 using Xunit;
 
@@ -44,6 +46,20 @@ namespace Valtador.Tests
             Assert.Equal("Valtador", new Encryption(EncryptionMode.TripleDes).Decrypt(Convert.ToBase64String(tripleDes), "key"));
             Assert.Equal("Valtador", new Encryption(EncryptionMode.Aes).Decrypt(Convert.ToBase64String(aes), "key"));
             Assert.Equal(string.Empty, new Encryption(EncryptionMode.Aes).Decrypt(Convert.ToBase64String(aes), "other"));
+        }
+
+        [Fact]
+        public void CsvWriter_TakesTheColumnsOfALinqQuery()
+        {
+            var rows = new[] { "A", "B" }.Select(code => new SourceLine { Code = code });
+
+            Assert.Equal(string.Format("Code{0}A{0}B{0}", Environment.NewLine), new CsvWriter().WriteToString(rows));
+        }
+
+        [Fact]
+        public void WizardUiAction_NamesTheNextAction()
+        {
+            Assert.Equal("Next", new WizardUiAction((WizardAction)Enum.Parse(typeof(WizardAction), "Next"), true, true).ToString());
         }
 
         [Fact]

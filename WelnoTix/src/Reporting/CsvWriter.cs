@@ -241,8 +241,8 @@ namespace WelnoTix.Reporting
 
 
             var itemEnumerator = collection.GetEnumerator();
-            // Reset throws on enumerators that do not support it, such as iterator blocks.
-            itemEnumerator.Reset();
+            // A new enumerator already starts before the first item, so it takes no Reset, which
+            // iterator blocks and LINQ queries do not support.
 
             if (itemEnumerator.MoveNext())
             {

@@ -11,6 +11,7 @@ namespace WelnoTix.Presentation.Wpf.Wizard
         Custom,
 
         Cancel,
-        Previous
+        Previous,
+        Next
     }
 }
