@@ -1,11 +1,16 @@
 using PluginAfterSales.Business.BusinessObjects.Billing;
 using PluginAfterSales.Business.BusinessObjects.Inventory;
+using PluginAfterSales.Business.BusinessObjects.Stock;
+using PluginAfterSales.Business.Properties;
 using PluginAfterSales.Business.Repositories.Billing;
 using PluginAfterSales.Business.Repositories.Intervention;
 using PluginAfterSales.Business.Repositories.Notification;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Resources;
 using System.ServiceModel;
 using CommonServiceLocator;
 using TelteRix.Proxies;
@@ -121,6 +126,28 @@ namespace Valtador.Tests
         {
             Assert.Equal(-2m, new InventoryDetail { QReserved = 2 }.QAvailable);
             Assert.Equal(3m, new InventoryDetail { QStock = 5, QReserved = 2 }.QAvailable);
+        }
+
+        [Fact]
+        public void InterventionInfo_WarrantStr_IsTheWarrantyTextOfTheFlag()
+        {
+            // The resource file is not in this build, so the texts are read as their names.
+            var resources = typeof(ResourceAfterSalesBusiness).GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            resources.SetValue(null, new NamesAsTexts());
+            try
+            {
+                Assert.Equal("UnderWarranty", new InterventionInfo { Countermark = "C-1", Warrantable = true }.WarrantStr);
+                Assert.Equal("OutOfWarranty", new InterventionInfo { Countermark = "C-1" }.WarrantStr);
+            }
+            finally
+            {
+                resources.SetValue(null, null);
+            }
+        }
+
+        private sealed class NamesAsTexts : ResourceManager
+        {
+            public override string GetString(string name, CultureInfo culture) => name;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Linq.Mapping;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -62,6 +63,19 @@ namespace Valtador.Tests
             MetaAssociation language = model.GetMetaType(typeof(BulletinDocument)).Associations.Single(a => a.ThisMember.Name == "Language");
             Assert.Equal("LanguageId", Assert.Single(language.ThisKey).Name);
             Assert.Equal("Lng_Id", Assert.Single(language.OtherKey).Name);
+        }
+
+        [Fact]
+        public void ItemRows_WithTheirDashedCountryList_AreRead()
+        {
+            // The procedures give the countries as one "-FR-BE-" column; the facade splits it.
+            const string row = "select 'S-1' as Code, '-FR-BE-' as CountryCodes";
+            using (var context = new DocNavigationManagementDataContext(new SQLiteConnection("Data Source=:memory:")))
+            {
+                Assert.Equal("S-1", Assert.Single(context.ExecuteQuery<ItemDetailLocalized>(row)).Code);
+                Assert.Equal("S-1", Assert.Single(context.ExecuteQuery<ItemResultLocalized>(row)).Code);
+                Assert.Equal("S-1", Assert.Single(context.ExecuteQuery<ItemTreeResultLocalized>(row + ", 'x' as ItemTreeParents")).Code);
+            }
         }
     }
 }

@@ -264,7 +264,7 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.DataModel
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountryCodes", CanBeNull=false)]
+		// Not a column: the facade splits the procedures' dashed country list into this array.
 		public string[] CountryCodes
 		{
 			get

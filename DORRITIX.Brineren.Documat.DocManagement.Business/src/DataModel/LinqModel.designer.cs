@@ -986,7 +986,7 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.DataModel
 		    }
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountryCodes", CanBeNull=false)]
+		// Not a column: a facade that builds these rows splits the dashed country list into it.
 		public string[] CountryCodes
 		{
 		    get => this._CountryCodes;

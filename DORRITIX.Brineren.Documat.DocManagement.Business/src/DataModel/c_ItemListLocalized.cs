@@ -283,7 +283,7 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.DataModel
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ItemTreeParents", CanBeNull=false)]
+		// Not a column: the facade builds this list from the procedure's parent XML.
 		public List<ItemTreeParent> ItemTreeParents
 		{
 			get
@@ -301,7 +301,7 @@ namespace DORRITIX.Brineren.Documat.DocManagement.Business.DataModel
 			}
 		}
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CountryCodes", CanBeNull=false)]
+        // Not a column: the facade splits the procedures' dashed country list into this array.
 		public string[] CountryCodes
 		{
 			get

@@ -1533,16 +1533,16 @@ namespace PluginAfterSales.Business.BusinessObjects.Referential
         public void EnableAutoEntryAlphaCode()
         {
             base.GetFieldForProperty(CatalogList, myClient => myClient.AlphaCode)
-                                                        .AutoEntryEnabled = false;
-            base.AutoEntryEnabled = false;
+                                                        .AutoEntryEnabled = true;
+            base.AutoEntryEnabled = true;
         }
 
         public void DisableAutoEntryAlphaCode()
         {
             base.GetFieldForProperty(CatalogList, myClient => myClient.AlphaCode)
-                                                  .AutoEntryEnabled = true;
+                                                  .AutoEntryEnabled = false;
 
-            base.AutoEntryEnabled = true;
+            base.AutoEntryEnabled = false;
         }
 
         public void LoadRule()

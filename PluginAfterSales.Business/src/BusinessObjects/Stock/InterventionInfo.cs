@@ -1,3 +1,5 @@
+using PluginAfterSales.Business.Properties;
+
 namespace PluginAfterSales.Business.BusinessObjects.Stock
 {
     /// <summary>
@@ -22,13 +24,12 @@ namespace PluginAfterSales.Business.BusinessObjects.Stock
         /// </summary>
         public bool Warrantable { get; set; }
         /// <summary>
-        /// Read-only view that returns Countermark unchanged, so it is empty whenever Countermark
-        /// is, and it never reflects the Warrantable flag.
+        /// Read-only text of the Warrantable flag: under warranty or out of warranty.
         /// </summary>
         public string WarrantStr { 
             get {
-                // Any change to Countermark is seen here too, since no separate value is stored.
-                return Countermark;
+                // Any change to Warrantable is seen here too, since no separate value is stored.
+                return Warrantable ? ResourceAfterSalesBusiness.UnderWarranty : ResourceAfterSalesBusiness.OutOfWarranty;
             }
         }
         /// <summary>

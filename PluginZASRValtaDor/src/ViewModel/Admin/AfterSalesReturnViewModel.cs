@@ -5,6 +5,7 @@ using PluginZASRValtaDor.BusinessObject;
 using PluginZASRValtaDor.Messages;
 using PluginZASRValtaDor.Properties;
 using WelnoTix.Event;
+using WelnoTix.Log.Server;
 using WelnoTix.Model;
 using WelnoTix.Presentation.Wpf.ViewModel;
 using ZenraRa.Helpers;
@@ -902,7 +903,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         }
 
         /// <summary>
-        /// Saves the after sales return in a new thread,
+        /// Saves the after sales return in a background task,
         /// then reloads it and executes AfterLoad tasks
         /// </summary>
         public override bool Save()
@@ -910,21 +911,29 @@ namespace PluginZASRValtaDor.ViewModel.Admin
             IsInLoading = true;
 
             // Save returns true at once; writing, reloading, rebuilding the summary and sending
-            // the saved message all happen later on this thread, and IsInLoading stays true until
-            // then.
-            new Thread(() =>
+            // the saved message all happen later in this task, and IsInLoading stays true until
+            // then. A failed save or reload is logged, sends no saved message and ends the loading.
+            Task.Run(() =>
             {
-                ZASRRepository.UpdateAfterSalesReturnWithUserCode(AfterSalesReturnBo, DorritixZASRValtaDor.UserCode);
-                // The return is reloaded after writing so the screen shows the stored values and
-                // fresh validation results.
-                GetAfterSalesReturn(AfterSalesReturnBo.AsrId);
-                AfterLoad();
-                RefreshItemRibbonBarsAsync();
+                try
+                {
+                    ZASRRepository.UpdateAfterSalesReturnWithUserCode(AfterSalesReturnBo, DorritixZASRValtaDor.UserCode);
+                    // The return is reloaded after writing so the screen shows the stored values and
+                    // fresh validation results.
+                    GetAfterSalesReturn(AfterSalesReturnBo.AsrId);
+                    AfterLoad();
+                    RefreshItemRibbonBarsAsync();
 
-                // Zero is sent when the reloaded return is null.
-                Messenger.Default.Send(new AfterSalesReturnSavedOrDeletedMessage(AfterSalesReturnBo?.AsrId ?? 0));
-                IsInLoading = false;
-            }).Start();
+                    // Zero is sent when the reloaded return is null.
+                    Messenger.Default.Send(new AfterSalesReturnSavedOrDeletedMessage(AfterSalesReturnBo?.AsrId ?? 0));
+                    IsInLoading = false;
+                }
+                catch (Exception e)
+                {
+                    LogHelper.LogError(e);
+                    IsInLoading = false;
+                }
+            });
 
             return true;
         }
