@@ -52,7 +52,11 @@ namespace PluginOrder.ViewModel
                 transformToOrderIsProgress = true;
 
                 if (!this.IsOrderPossible)
+                {
+                    // The guard is released, so a later attempt is not ignored.
+                    transformToOrderIsProgress = false;
                     return;
+                }
 
                 // IsOrderPossible stays false while the work runs so the order action cannot be
                 // started again. It is set back to true at the end, after the try/catch.

@@ -241,9 +241,12 @@ namespace PluginBulletin.ViewModel.Admin
 
             #endregion filterViewModel
 
-            // Users with company access take countries and client types from Companies, others
-            // from UsersMarkets. DefaultIfEmpty adds one null for each entry with no match. For
+            // The full country and client-type lists are loaded first. Users with company access
+            // keep the countries and client types of their Companies, others those of their
+            // UsersMarkets. DefaultIfEmpty adds one null for each entry with no match. For
             // example, three companies with one unmatched give two countries and a null.
+            _countries = new ObservableCollection<CountryBo>(TelteRix.Common.ProxyGlobal.RequestUtility.GetCountries());
+            _clientsType = new ObservableCollection<ClientTypeBo>(TelteRix.Common.ProxyGlobal.RequestUtility.GetClientsType());
             if (BusinessServiceContext.CurrentContext.User.HaveCompanyAccess)
             {
                 this.Countries = new ObservableCollection<CountryBo>(BusinessServiceContext.CurrentContext.User.Companies.SelectMany(company => _countries.Where(country => country.Code.CompareTo(company.AbbreviationCountryCode) == 0).DefaultIfEmpty()));
