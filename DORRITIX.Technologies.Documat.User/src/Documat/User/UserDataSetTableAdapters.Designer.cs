@@ -121,15 +121,14 @@ namespace DORRITIX.Technologies.Documat.User.UserDataSetTableAdapters {
     public partial class UserPermTableAdapter : DocumatTableAdapter {
 
         /// <summary>
-        /// The permission, when enabled and granted to the user through one of its enabled roles.
+        /// The permission, when enabled and granted to the user through one of its roles.
         /// </summary>
         public UserDataSet.UserPermDataTable GetByUserPerm(int userId, string permName) {
             return Fill(new UserDataSet.UserPermDataTable(),
                 "SELECT DISTINCT pr.Perm_Name FROM UserRole ur " +
-                "INNER JOIN Role r ON r.Role_Name = ur.Role_Name " +
                 "INNER JOIN PermRole pr ON pr.Role_Name = ur.Role_Name " +
                 "INNER JOIN Permission p ON p.Perm_Name = pr.Perm_Name " +
-                "WHERE ur.User_Id = @User_Id AND pr.Perm_Name = @Perm_Name AND p.Enabled = 1 AND r.Enabled = 1",
+                "WHERE ur.User_Id = @User_Id AND pr.Perm_Name = @Perm_Name AND p.Enabled = 1",
                 "@User_Id", userId, "@Perm_Name", permName);
         }
     }

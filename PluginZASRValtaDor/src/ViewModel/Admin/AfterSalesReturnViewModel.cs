@@ -903,7 +903,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
         }
 
         /// <summary>
-        /// Saves the after sales return in a background task,
+        /// Saves the after sales return in a new thread,
         /// then reloads it and executes AfterLoad tasks
         /// </summary>
         public override bool Save()
@@ -911,9 +911,9 @@ namespace PluginZASRValtaDor.ViewModel.Admin
             IsInLoading = true;
 
             // Save returns true at once; writing, reloading, rebuilding the summary and sending
-            // the saved message all happen later in this task, and IsInLoading stays true until
+            // the saved message all happen later on this thread, and IsInLoading stays true until
             // then. A failed save or reload is logged, sends no saved message and ends the loading.
-            Task.Run(() =>
+            new Thread(() =>
             {
                 try
                 {
@@ -933,7 +933,7 @@ namespace PluginZASRValtaDor.ViewModel.Admin
                     LogHelper.LogError(e);
                     IsInLoading = false;
                 }
-            });
+            }).Start();
 
             return true;
         }
