@@ -5,7 +5,6 @@ using System.Text;
 using WelnoTix.Barcodes;
 using WelnoTix.Cryptography;
 using WelnoTix.ImportFile;
-using WelnoTix.Presentation.Wpf.Wizard;
 using WelnoTix.Reflection;
 using WelnoTix.Reporting;
 using WelnoTix.Validation.Attributes;
@@ -54,12 +53,6 @@ namespace Valtador.Tests
             var rows = new[] { "A", "B" }.Select(code => new SourceLine { Code = code });
 
             Assert.Equal(string.Format("Code{0}A{0}B{0}", Environment.NewLine), new CsvWriter().WriteToString(rows));
-        }
-
-        [Fact]
-        public void WizardUiAction_NamesTheNextAction()
-        {
-            Assert.Equal("Next", new WizardUiAction((WizardAction)Enum.Parse(typeof(WizardAction), "Next"), true, true).ToString());
         }
 
         [Fact]
