@@ -966,6 +966,7 @@ namespace PluginOrder.ViewModel
             if (result.Error == null)
             {
                 BasketDetailResult = new ObservableItemCollection<BasketResultDetailBo>();
+                DefaultDeliveryCode = null;
 
                 if (DeliveryCodesAllManufacturers != null && DeliveryCodesAllManufacturers.Count(c => c.ManufacturerId == SelectedBasketManufacturerResults?.ManufacturerId) > 0)
                 {

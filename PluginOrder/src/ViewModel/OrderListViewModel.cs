@@ -419,9 +419,10 @@ namespace PluginOrder.ViewModel
                     }
                     if (filter.SelectedDeliveryCode == null)
                     {
-                        // With no earlier choice the "All" entry is preselected. An earlier choice
-                        // is re-pointed to the entry with the same id in the rebuilt list.
-                        filter.SelectedDeliveryCode = filter.DeliveryCodes.FirstOrDefault(f => f.DeliveryCodeId == DeliveryCodeId_All);
+                        // With no earlier choice the "All" entry is preselected, when there is a
+                        // list. An earlier choice is re-pointed to the entry with the same id in
+                        // the rebuilt list.
+                        filter.SelectedDeliveryCode = filter.DeliveryCodes?.FirstOrDefault(f => f.DeliveryCodeId == DeliveryCodeId_All);
                     }
                     else
                     {

@@ -109,10 +109,10 @@ namespace PluginOrder.ViewModel
             get => selectedPriceIndex;
             set
             {
-                // The index can change only while the PDR index is set; the change then clears the
-                // PDR index to -1, and that inner call goes through because this index is no
-                // longer -1.
-                if (SelectedPDRPriceIndex == -1)
+                // A change clears the PDR index to -1. Clearing this index is refused while the PDR
+                // index is already -1: that is the inner call the PDR setter then makes, so this
+                // index keeps its new value.
+                if (value == -1 && SelectedPDRPriceIndex == -1)
                     return;
                 if (value == selectedPriceIndex) return;
                 selectedPriceIndex = value;
@@ -128,7 +128,7 @@ namespace PluginOrder.ViewModel
             set
             {
                 // This mirrors SelectedPriceIndex: setting one index clears the other to -1.
-                if (SelectedPriceIndex == -1)
+                if (value == -1 && SelectedPriceIndex == -1)
                     return;
                 if (value == selectedPDRPriceIndex) return;
                 selectedPDRPriceIndex = value;
@@ -384,8 +384,9 @@ namespace PluginOrder.ViewModel
             _manufacturerId = manufacturerId;
 
             this.browseForPDR = browseForPDR;
-            // Both indexes start at -1. Each setter refuses to change while the other one is -1,
-            // so from here on only one grid holds a selection index at a time.
+            // The PDR index starts at -1; the main index then keeps 0, its first row, because a
+            // clear is refused while the other index is -1. From here on only one grid holds a
+            // selection index at a time.
             SelectedPriceIndex = SelectedPDRPriceIndex = -1;
         }
 
@@ -658,8 +659,8 @@ namespace PluginOrder.ViewModel
             ProgressPDRBarVisibility = Visibility.Visible;
             PDRPrices = new ObservableCollection<ItemPriceIncludingWholesalersBo>();
             SupplierPDRBos = new ObservableCollection<SupplierPDRBo>();
-            // With no main prices, the PDR grid's index is set directly. This relies on
-            // SelectedPriceIndex not being -1, otherwise the setter ignores the value.
+            // With no main prices, the PDR grid's index is set directly, which clears the main
+            // index.
             if (Prices == null || !Prices.Any())
                 SelectedPDRPriceIndex = 0;
             Task.Factory.StartNew(() =>
