@@ -314,12 +314,15 @@ namespace Valtador.Client.Common.ViewModel.Admin
         public void AddRow()
         {
             // A new row takes its country from the first of the user's clients whose
-            // ManufacturerId matches the selection. Stock and Code are left empty, and a row still
-            // without a Code is skipped by Save.
+            // ManufacturerId matches the selection or, failing that, the selection's parent
+            // manufacturer, as the manufacturer list allows both. Stock and Code are left empty,
+            // and a row still without a Code is skipped by Save.
+            var clients = DorritixCommon.DorritixBaseFoundation.GetUserInformation().ClientDtos;
+            int? parentManufacturerId = Manufacturers.First(m => m.ManufacturerId == SelectedManufacturer).ParentManufacturerId;
             this.StockCountryDelays.Add(new StockDelayCountry
             {
                 State = PersistenceState.New,
-                CountryCode = DorritixCommon.DorritixBaseFoundation.GetUserInformation().ClientDtos.FirstOrDefault(f => f.ManufacturerId == SelectedManufacturer).CountryCode,
+                CountryCode = (clients.FirstOrDefault(f => f.ManufacturerId == SelectedManufacturer) ?? clients.FirstOrDefault(f => f.ManufacturerId == parentManufacturerId)).CountryCode,
                 ManufacturerId = SelectedManufacturer.GetValueOrDefault()
             });
             RaisePropertyChanged(() => StockCountryDelays);

@@ -167,6 +167,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void DeleteSubsidiaryClientCallback(IAsyncResult ar)
         {
+            bool deleted = referentialService.EndDeleteSubsidiaryClient(ar);
             Thread uiThread = null;
             if (DorritixCommon.DorritixBaseFoundation != null)
                 uiThread = DorritixCommon.DorritixBaseFoundation.GetUiThread();
@@ -176,7 +177,10 @@ namespace Valtador.Client.Common.ViewModel.Admin
             if (dispatcher != null) dispatcher.Invoke(new ThreadStart(() =>
             {
                 IsInLoading = false;
-                Clients.Remove(Clients.FirstOrDefault(f => f.ClientCode == SelectedClient.ClientCode));
+                if (deleted)
+                    Clients.Remove(Clients.FirstOrDefault(f => f.ClientCode == SelectedClient.ClientCode));
+                else if (DorritixCommon.DorritixBaseFoundation != null)
+                    DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager().ShowErrorBox(new NotificationBoxMessage(ResourceCommon.Error, ResourceCommon.ErrorOccuredWhileSavingText), DorritixCommon.DorritixBaseFoundation.GetMainView());
             }));
         }
 
@@ -244,6 +248,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void ImportGridCallback(IAsyncResult ar)
         {
+            bool imported = referentialService.EndInsertNewManuFile(ar);
             Thread uiThread = null;
             if (DorritixCommon.DorritixBaseFoundation != null)
                 uiThread = DorritixCommon.DorritixBaseFoundation.GetUiThread();
@@ -252,11 +257,15 @@ namespace Valtador.Client.Common.ViewModel.Admin
             var dispatcher = Dispatcher.FromThread(uiThread);
             if (dispatcher != null) dispatcher.Invoke(new ThreadStart(() =>
             {
-                var nb = new NotificationBoxMessage(ResourceCommon.SuccedText, ResourceCommon.SavingSuccess);
+                var nb = imported ? new NotificationBoxMessage(ResourceCommon.SuccedText, ResourceCommon.SavingSuccess)
+                                  : new NotificationBoxMessage(ResourceCommon.Error, ResourceCommon.ErrorOccuredWhileSavingText);
                 if (DorritixCommon.DorritixBaseFoundation != null)
                 {
                     var message = DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager();
-                    message.ShowInformationBox(nb, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                    if (imported)
+                        message.ShowInformationBox(nb, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                    else
+                        message.ShowErrorBox(nb, DorritixCommon.DorritixBaseFoundation.GetMainView());
                 }
             }));
         }

@@ -379,6 +379,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
 
         private void ImportGridCallback(IAsyncResult ar)
         {
+            bool imported = referentialService.EndInsertNewManuFile(ar);
             // The notification must be shown on the UI thread, so it goes through that thread's
             // dispatcher. Without a UI thread or dispatcher, no notification appears.
             Thread mainThread = null;
@@ -394,13 +395,18 @@ namespace Valtador.Client.Common.ViewModel.Admin
                 if (dispatcher != null)
                     dispatcher.Invoke(() =>
                     {
-                        var notification = new NotificationBoxMessage(Properties.ResourceCommon.SuccedText,
-                            Properties.ResourceCommon.SavingSuccess);
+                        var notification = imported ? new NotificationBoxMessage(Properties.ResourceCommon.SuccedText,
+                            Properties.ResourceCommon.SavingSuccess)
+                            : new NotificationBoxMessage(Properties.ResourceCommon.Error,
+                            Properties.ResourceCommon.ErrorOccuredWhileSavingText);
 
                         if (DorritixCommon.DorritixBaseFoundation != null)
                         {
                             var notifManager = DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager();
-                            notifManager.ShowInformationBox(notification, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                            if (imported)
+                                notifManager.ShowInformationBox(notification, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                            else
+                                notifManager.ShowErrorBox(notification, DorritixCommon.DorritixBaseFoundation.GetMainView());
                         }
                     });
             }

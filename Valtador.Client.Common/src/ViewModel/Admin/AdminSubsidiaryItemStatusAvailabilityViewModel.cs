@@ -1051,10 +1051,11 @@ namespace Valtador.Client.Common.ViewModel.Admin
         }
 
         /// <summary>
-        /// The success notification is shown through the dispatcher of the UI thread.
+        /// The success or failure notification is shown through the dispatcher of the UI thread.
         /// </summary>
         private void ImportGridCallback(IAsyncResult ar)
         {
+            bool imported = referentialService.EndInsertNewManuFile(ar);
             Thread thread = null;
 
             if (DorritixCommon.DorritixBaseFoundation != null)
@@ -1069,16 +1070,23 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     dispatcher.Invoke(
                     (ThreadStart) (() =>
                         {
-                            var notificationMessage = new NotificationBoxMessage(Properties.ResourceCommon.SuccedText,
+                            var notificationMessage = imported ? new NotificationBoxMessage(Properties.ResourceCommon.SuccedText,
                                                                                  Properties.ResourceCommon.
-                                                                                     SavingSuccess);
+                                                                                     SavingSuccess)
+                                                               : new NotificationBoxMessage(Properties.ResourceCommon.Error,
+                                                                                 Properties.ResourceCommon.
+                                                                                     ErrorOccuredWhileSavingText);
 
                             if (DorritixCommon.DorritixBaseFoundation != null)
                             {
                                 NotificationBoxManager notificationManager =
                                     DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager();
-                                notificationManager.ShowInformationBox(notificationMessage,
-                                                                       DorritixCommon.DorritixBaseFoundation.GetMainView());
+                                if (imported)
+                                    notificationManager.ShowInformationBox(notificationMessage,
+                                                                           DorritixCommon.DorritixBaseFoundation.GetMainView());
+                                else
+                                    notificationManager.ShowErrorBox(notificationMessage,
+                                                                     DorritixCommon.DorritixBaseFoundation.GetMainView());
                             }
                         }));
             }

@@ -382,6 +382,7 @@ namespace Valtador.Client.Common.ViewModel.Document
                                                   FileAccess.Write))
             {
                 fs.Write(DocumentSpaceSelected.ContentFile, 0, DocumentSpaceSelected.ContentFile.Length);
+                fs.Close();
                 var myProcess = new Process
                                     {
                                         StartInfo =

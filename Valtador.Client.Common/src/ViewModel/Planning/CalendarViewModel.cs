@@ -1004,7 +1004,7 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     }
                 }
             }
-            else
+            else if (CurrentAppointment != null)
             {
                 if (CurrentAppointment.Resources != null && CurrentAppointment.Resources.Any())
                 {
@@ -1515,6 +1515,10 @@ namespace Valtador.Client.Common.ViewModel.Planning
             if (ControlIsEnabled)
             {
                 TechnicianAppointment appointmentToDelete = SelectedAppointment as TechnicianAppointment;
+                if (appointmentToDelete == null || appointmentToDelete.Appointment == null)
+                {
+                    return;
+                }
 
                 bool deleteAppointmentConfirm = false;
                 if (appointmentToDelete.Appointment.InterventionId != null)
