@@ -15,9 +15,13 @@ namespace TelteRix.Intervention
     {
         public static void Configure(IMapperConfigurationExpression cfg)
         {
+            // One map for the pair: a second CreateMap for it would replace the first and drop its
+            // member rules, so every rule below is added to this one.
+            IMappingExpression<InterventionBo, InterventionDto> interventionMap = cfg.CreateMap<InterventionBo, InterventionDto>();
+
             // The processing window is null unless both DetailedState and its Sector are present,
             // so a partly loaded state never throws here.
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.ClientProcesingFrom,
                     opt => opt.MapFrom((src) =>
@@ -27,7 +31,7 @@ namespace TelteRix.Intervention
                 );
 
             // Same null rule as the start of the window, applied to the end.
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.ClientProcesingTo,
                     opt => opt.MapFrom((src) =>
@@ -36,80 +40,80 @@ namespace TelteRix.Intervention
                     (TimeSpan?)null)
                 );
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.RefTechnicians, opt => opt.MapFrom(src => src.DynAsignedTechnicians));
 
             // DateOfCreation and CreationDateTime both come from CreationDate.
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.DateOfCreation, opt => opt.MapFrom(src => src.CreationDate));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.CreationDateTime, opt => opt.MapFrom(src => src.CreationDate));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.LastInterventionStatusHistory, opt => opt.MapFrom(src => src.DynLastState));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.ElapsedTimeSinceLastAssignation, opt => opt.MapFrom(src => src.DynElapsedTime));
 
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.StatusDate, opt => opt.MapFrom(src => src.DynStateDate));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.InseurCost, opt => opt.MapFrom(src => src.DynInsurCost));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.PreCloseDate, opt => opt.MapFrom(src => src.DynPreCloseDate));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>()
+            interventionMap
                 .ForMember(
                     dest => dest.PreviousClosedByTypes, opt => opt.MapFrom(src => src.DynPreviousClosedByTypes));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                 dest => dest.HourOfProcess, opt => opt.MapFrom(src => src.DynHourOfProcess));
 
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                 dest => dest.DateOfProcess, opt => opt.MapFrom(src => src.DynDateOfProcess));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                 dest => dest.InterventionStatusHistoryId, opt => opt.MapFrom(src => src.DynInterventionStatusHistoryId));
 
             // Gives "first last" with one space, for example "Ann Roy"; it is null if the
             // technician or either name part is missing, never half a name.
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                     dest => dest.TechnicianName, opt => opt.MapFrom(
                         src => ((src.DynTechnician == null || src.DynTechnician.Firstname == null || src.DynTechnician.Lastname == null) ?
                         (string)null : src.DynTechnician.Firstname + " " + src.DynTechnician.Lastname)));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                     dest => dest.TechnicianCode, opt => opt.MapFrom(src => src.DynTechnicianCode));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                     dest => dest.TechnicalCenterCode, opt => opt.MapFrom(src => src.DynTechnicalCenterCode));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                     dest => dest.TechnicalCenterName, opt => opt.MapFrom(src => src.DynTechnicalCenterName));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                       dest => dest.FilesCount, opt => opt.MapFrom(src => src.DynFilesCount));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                     dest => dest.EstimatedArrivalDate, opt => opt.MapFrom(src => src.DynEstimationTime));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                 dest => dest.BillingValidationTime, opt => opt.MapFrom(src => src.DynBillingValidationTime));
 
-            cfg.CreateMap<InterventionBo, InterventionDto>().ForMember(
+            interventionMap.ForMember(
                     dest => dest.DynamicSector, opt => opt.MapFrom(src => src.DynDynamicSector));
 
             // The maps below are plain by-name maps between matching types.
