@@ -38,6 +38,15 @@ namespace TelteRix.Proxies
 
             List<ProductDocumentationChapterForWS> lstProductDocumentationChapterForWS;
             lstProductDocumentationChapterForWS = await ServiceLocator.DocumentationService.GetChapterOfItemAsync(itemId, lngId).ConfigureAwait(false);
+            foreach (var chapter in lstProductDocumentationChapterForWS)
+                productDocumentationChapterForWSBo.Add(new ProductDocumentationChapterForWSBo
+                {
+                    ProductEAN = chapter.ProductEAN,
+                    ChapterName = chapter.ChapterName,
+                    ChapterCode = chapter.ChapterCode,
+                    ChapterId = chapter.ChapterId,
+                    Documents = chapter.Documents == null ? null : new ObservableCollection<ProductDocumentForWSBo>(chapter.Documents.Select(d => new ProductDocumentForWSBo { DocumentName = d.DocumentName, DocumentCode = d.DocumentCode }))
+                });
             #region Log
             stopWatch.Stop();
             #endregion
@@ -251,6 +260,8 @@ namespace TelteRix.Proxies
             ObservableCollection<SearchUserBo> observableSearchUserBo = new ObservableCollection<SearchUserBo>();
             // count is forwarded to the service unchanged.
             List<SearchUserDto> lstSearchUserDto = await ServiceLocator.DocumentationService.GetSearchUserAsync(context.ContextDto, count).ConfigureAwait(false);
+            foreach (var search in lstSearchUserDto)
+                observableSearchUserBo.Add(new SearchUserBo { SearchId = search.SearchId, UserId = search.UserId, Code = search.Code, Url = search.Url, CreationDate = search.CreationDate });
             
             #region Log
             stopWatch.Stop();
