@@ -34,6 +34,11 @@ namespace Dorritix.SmartClient.Framework.Deployment
 		/// </summary>
 		private bool updateAvailable						= false;
         private IProxySettings proxySettings				= null;
+        /// <summary>
+        /// The workers of the last asynchronous check and update, which the cancel calls stop.
+        /// </summary>
+        private BackgroundWorker checkForUpdateWorker		= null;
+        private BackgroundWorker updateWorker				= null;
 
         public event EventHandler ApplicationRestartRequested;
 
@@ -246,13 +251,16 @@ namespace Dorritix.SmartClient.Framework.Deployment
         /// </summary>
         public void CheckForUpdateAsync()
         {
-            BackgroundWorker bw = new BackgroundWorker();
+            BackgroundWorker bw = this.checkForUpdateWorker = new BackgroundWorker();
             bw.WorkerReportsProgress = true;
             bw.WorkerSupportsCancellation = true;
             bw.DoWork += new DoWorkEventHandler(
                 delegate(object o, DoWorkEventArgs a)
                 {
                     a.Result = this.GetUpdateInfo();
+                    // The synchronous check cannot be stopped, so a cancel asked meanwhile drops its
+                    // result.
+                    a.Cancel = bw.CancellationPending;
                 });
             OnCheckForUpdateProgressChanged(this, new DeploymentProgressChangedEventArgs(DeploymentProgressState.DownloadingApplicationFiles, 0, 0));
             bw.ProgressChanged +=
@@ -266,9 +274,10 @@ namespace Dorritix.SmartClient.Framework.Deployment
                 new RunWorkerCompletedEventHandler(
                 delegate(object o, RunWorkerCompletedEventArgs a)
                 {
-                    // Result is null when GetUpdateInfo failed. The value is stored in the field
-                    // and passed to handlers together with the worker's Error and Cancelled flags.
-                    this.updateCheckInfo = (UpdateCheckInfo) a.Result;
+                    // Result is null when GetUpdateInfo failed or the check was cancelled. The value
+                    // is stored in the field and passed to handlers together with the worker's Error
+                    // and Cancelled flags.
+                    this.updateCheckInfo = a.Cancelled ? null : (UpdateCheckInfo) a.Result;
                     CheckForUpdateCompletedEventArgs args = new CheckForUpdateCompletedEventArgs(
                                         a.Error,
                                         a.Cancelled,
@@ -285,7 +294,8 @@ namespace Dorritix.SmartClient.Framework.Deployment
         public void CheckForUpdateAsyncCancel()
         {
             logger.Info("Cancelling update check...");
-            ApplicationDeployment.CurrentDeployment.CheckForUpdateAsyncCancel();
+            if (this.checkForUpdateWorker != null)
+                this.checkForUpdateWorker.CancelAsync();
         }
 
         public void UpdateApplication() 
@@ -310,18 +320,22 @@ namespace Dorritix.SmartClient.Framework.Deployment
 
         /// <summary>
         /// Runs UpdateApplication on a BackgroundWorker. Any exception it throws reaches
-        /// DeploymentCompleted through Error, with a null user state.
+        /// DeploymentCompleted through Error, with a null user state. A cancel asked before the
+        /// update begins skips it; the update itself cannot be stopped once begun.
         /// </summary>
         public void UpdateApplicationAsync()
         {
-            BackgroundWorker bw = new BackgroundWorker();
+            BackgroundWorker bw = this.updateWorker = new BackgroundWorker();
             bw.WorkerReportsProgress = true;
             bw.WorkerSupportsCancellation = true;
             bw.DoWork += 
                 new DoWorkEventHandler(
                 delegate(object o, DoWorkEventArgs a)
                 {
-                    UpdateApplication();
+                    if ((this.updateAvailable || this.CheckForUpdate()) && !bw.CancellationPending)
+                        UpdateApplication();
+                    else
+                        a.Cancel = bw.CancellationPending;
                 });
             OnDeploymentProgressChanged(this, new DeploymentProgressChangedEventArgs(DeploymentProgressState.DownloadingApplicationFiles, 0, 0));
             bw.ProgressChanged +=
@@ -345,7 +359,8 @@ namespace Dorritix.SmartClient.Framework.Deployment
         public void UpdateApplicationAsyncCancel()
         {
             logger.Info("Cancelling application update...");
-            ApplicationDeployment.CurrentDeployment.UpdateAsyncCancel();
+            if (this.updateWorker != null)
+                this.updateWorker.CancelAsync();
         }
 
         /// <summary>
