@@ -8,8 +8,8 @@ namespace ZenraRa.Converters
     {
         public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
-            // A null value throws; ConvertBack returns the text unchanged, not the source type.
-            return value.ToString();
+            // A null value gives null; ConvertBack returns the text unchanged, not the source type.
+            return value?.ToString();
         }
 
         public object ConvertBack(object value, System.Type targetType, object parameter, CultureInfo culture)

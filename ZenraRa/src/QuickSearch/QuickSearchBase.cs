@@ -87,7 +87,7 @@ namespace ZenraRa.QuickSearch
             if (result.Cancelled || result.Error != null)
             {
                 if (result.Error != null)
-                    UIServiceProvider.ReportError(result.Error, new MessageReporting() { Scope = "", Source = this.GetType().DeclaringType.Name });
+                    UIServiceProvider.ReportError(result.Error, new MessageReporting() { Scope = "", Source = this.GetType().Name });
                 ResultsViewModel.QuickSearchSortButtonsBar = null;
                 // Zero is passed here as the display limit, unlike the success path, which passes
                 // CountMaxItems.
@@ -101,10 +101,10 @@ namespace ZenraRa.QuickSearch
                 // RunQuickSearch was given 50.
                 ResultsList = new QuickSearchResults(UpdateResultsWithMainImageAndAvailableActionButtons(foundQuickSearchResults), CountMaxItems);
 
-                // The title check reads results through the sort bar of the view model, so it sees
-                // the bar still set from an earlier search, or null on the first one.
-                SetNoResultOnTitle();
+                // The title check reads results through the sort bar of the view model, so the bar
+                // of these results is set first.
                 ResultsViewModel.QuickSearchSortButtonsBar = GetQuickSearchSortButtonsBar();
+                SetNoResultOnTitle();
                 ResultsViewModel.SearchResultsMainImage = GetMainImage(GetResultsTitleImage());
             }
 

@@ -39,7 +39,7 @@ namespace PluginBulletin.ViewModel.Admin2
         private AdminDocumentView _view;
         private bool _dialogResult = false;
         private BulletinDocumentBo _document;
-        private bool _isSaved = true;
+        private bool _isSaved = false;
 
         #region Properties
 
@@ -221,6 +221,7 @@ namespace PluginBulletin.ViewModel.Admin2
             {
                 // The list is rebuilt on every save, so the document always carries exactly one
                 // language entry and repeated saves do not add to it.
+                Document.DocumentTypeCU = _selectedType?.CU;
                 Document.Languages = new ObservableCollection<BulletinDocumentLanguageBo>();
                 Document.Languages.Add(
                         new BulletinDocumentLanguageBo

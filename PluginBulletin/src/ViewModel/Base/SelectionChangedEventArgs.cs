@@ -16,15 +16,14 @@ namespace PluginBulletin.ViewModel.Base
         /// <param name="selectedItem"></param>
         public SelectionChangedEventArgs(T selectedItem)
         {
-            // Stores the item given by whoever raises the event. SelectedItem is private, so only
-            // this class can read it back.
+            // Stores the item given by whoever raises the event; handlers read it through SelectedItem.
             _originalSelectedItem = selectedItem;
         }
 
         /// <summary>
         /// Gets original Selected Item
         /// </summary>
-        private T SelectedItem
+        public T SelectedItem
         {
             get { return _originalSelectedItem; }
 

@@ -11,13 +11,12 @@ namespace ZenraRa.Presentation.Converters
     {
         public object Convert(object value, System.Type targetType, object parameter, CultureInfo culture)
         {
-            // Reads the text as base 2, so "101" gives 5. Characters other than 0 and 1 throw
-            // FormatException. A 32-digit string starting with 1 gives a negative number.
+            // Reads the text as a resource key of the application; a key that is not found gives null.
             if (value is string)
-                return System.Convert.ToInt32((string)value, 2);
+                return Application.Current.TryFindResource((string)value);
 
             else if (value is StringBuilder)
-                return System.Convert.ToInt32(value.ToString(), 2);
+                return Application.Current.TryFindResource(value.ToString());
 
             return null;
         }
