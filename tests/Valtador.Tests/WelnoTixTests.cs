@@ -56,6 +56,14 @@ namespace Valtador.Tests
         }
 
         [Fact]
+        public void CsvWriter_QuotesAValueHoldingTheSeparator()
+        {
+            var rows = new[] { new SourceLine { Code = "A;B" } };
+
+            Assert.Equal(string.Format("Code{0}\"A;B\"{0}", Environment.NewLine), new CsvWriter().WriteToString(rows));
+        }
+
+        [Fact]
         public void BarcodeConverterCode128_AddsStartChecksumAndStop()
         {
             // Start B (204), "A", checksum (104 + 1 * 33) % 103 = 34 written as 'B', stop (206).
@@ -116,6 +124,16 @@ namespace Valtador.Tests
 
             Assert.Equal(3, destination.Count);
             Assert.Equal("A", Assert.Single(destination.Lines).Code);
+        }
+
+        [Fact]
+        public void UltraGenericConverter_CopiesTheSameSourceAfreshEachTime()
+        {
+            var source = new Source { Count = 3 };
+            UltraGenericConverter.Convert<Destination>(source);
+            source.Count = 4;
+
+            Assert.Equal(4, UltraGenericConverter.Convert<Destination>(source).Count);
         }
     }
 }

@@ -175,6 +175,10 @@ namespace WelnoTix.Reflection
 
         #region ConvertedAttribute
 
+        // The sources marked on this thread with the provider of each mark, removed when Convert ends.
+        [ThreadStatic]
+        private static List<KeyValuePair<object, TypeDescriptionProvider>> mConvertedMarks;
+
         /// <summary>
         /// Adds the converted attribute.
         /// </summary>
@@ -182,10 +186,14 @@ namespace WelnoTix.Reflection
         /// <param name="destination">The destination.</param>
         public static void AddConvertedAttribute(object source, ref object destination)
         {
-            // TypeDescriptor attributes attach to this instance only and stay in place after the
+            // TypeDescriptor attributes attach to this instance only; Convert removes them when the
             // conversion ends.
             if (source != null)
-                TypeDescriptor.AddAttributes(source, new ConvertedAttribute(ref destination));
+            {
+                if (mConvertedMarks == null)
+                    mConvertedMarks = new List<KeyValuePair<object, TypeDescriptionProvider>>();
+                mConvertedMarks.Add(new KeyValuePair<object, TypeDescriptionProvider>(source, TypeDescriptor.AddAttributes(source, new ConvertedAttribute(ref destination))));
+            }
         }
 
         /// <summary>
@@ -218,8 +226,8 @@ namespace WelnoTix.Reflection
                                                                         .OfType<ConvertedAttribute>()
                                                                         .FirstOrDefault();
 
-                // Gives back the object made the first time this source was converted, so shared
-                // or circular references map to one destination.
+                // Gives back the object made for this source earlier in the same conversion, so
+                // shared or circular references map to one destination.
                 if (convertedAttribute != null && convertedAttribute.Destination != null)
                     destination = convertedAttribute.Destination;
             }
@@ -268,6 +276,15 @@ namespace WelnoTix.Reflection
                 result = ConvertList<TOutput>(source);
             else
                 result = ConvertObject(source, output);
+
+            // The marks hold for this conversion only, so converting a source again, or to another
+            // type, copies it afresh.
+            if (mConvertedMarks != null)
+            {
+                foreach (KeyValuePair<object, TypeDescriptionProvider> mark in mConvertedMarks)
+                    TypeDescriptor.RemoveProvider(mark.Value, mark.Key);
+                mConvertedMarks.Clear();
+            }
 
             // If the result is not a TOutput, the fresh empty instance is returned instead.
             if (result is TOutput)

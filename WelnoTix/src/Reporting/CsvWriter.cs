@@ -207,9 +207,9 @@ namespace WelnoTix.Reporting
                         if (value.StartsWith("0"))
                             value = "'" + value;
 
-                        // Quoting applies only to commas, double quotes and line breaks; a value
-                        // holding ';' is written bare and splits into an extra column.
-                        if (value.Contains(',') || value.Contains('"') || value.Contains('\n') || value.Contains('\r'))
+                        // Values holding the ';' separator, commas, double quotes or line breaks are
+                        // quoted, with inner double quotes doubled.
+                        if (value.Contains(';') || value.Contains(',') || value.Contains('"') || value.Contains('\n') || value.Contains('\r'))
                             value = "\"" + value.Replace("\"", "\"\"") + "\"";
 
                         builder.Append(value);

@@ -68,8 +68,9 @@ namespace WelnoTix.Presentation.Wpf.Controls
             if (data == null)
                 throw new ArgumentNullException("data", "No foi possível obter os dados para exportação");
 
+            // A new enumerator already starts before the first item, so it takes no Reset, which
+            // iterator blocks and LINQ queries do not support.
             IEnumerator enumerator = data.GetEnumerator();
-            enumerator.Reset();
 
             if (!enumerator.MoveNext())
                 throw new ArgumentException("Não foi possível obter os dados para exportação", "DataSource");
@@ -126,8 +127,11 @@ namespace WelnoTix.Presentation.Wpf.Controls
                 {
                     Object value = property.GetValue(item, null);
 
-                    // A null value leaves the field empty, but its separator is still written.
-                    if (value != null)
+                    // A null value leaves the field empty, but its separator is still written. A
+                    // value holding the separator is quoted, with inner double quotes doubled.
+                    if (value != null && value.ToString().Contains(_listSeparator))
+                        data2.Append("\"" + value.ToString().Replace("\"", "\"\"") + "\"");
+                    else if (value != null)
                         data2.Append(value.ToString());
 
                     if (i < properties.Count - 1)
@@ -151,8 +155,8 @@ namespace WelnoTix.Presentation.Wpf.Controls
             // column, named and aliased by the property name.
             if (Columns.Count == 0)
             {
+                // A new enumerator needs no Reset, which LINQ queries do not support.
                 IEnumerator enumerator = DataSource.GetEnumerator();
-                enumerator.Reset();
 
                 columns = new List<ExportColumn>();
 
