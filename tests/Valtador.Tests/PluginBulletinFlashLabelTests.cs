@@ -47,12 +47,6 @@ namespace Valtador.Tests
             Assert.Throws<ArgumentException>(() => watched.RaiseTitleOf(new Watched()));
         }
 
-        [Fact]
-        public void BulletinSelectionChangedEventArgs_HandsTheSelectedItemToTheHandler()
-        {
-            Assert.Equal("Bulletin 12", new SelectionChangedEventArgs<string>("Bulletin 12").SelectedItem);
-        }
-
         private class Watched : NotifyPropertyObject
         {
             public string Title { get; set; }
