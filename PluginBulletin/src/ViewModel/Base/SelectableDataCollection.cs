@@ -68,7 +68,7 @@ namespace PluginBulletin.ViewModel.Base
         #region internal METHODS
         /// <summary>
         /// Setting SelectedItems does not raise SelectionChanged, so derived types call this after
-        /// changing the selection. The args carry SelectedItems, not SelectedItem.
+        /// changing the selection. The args carry SelectedItem.
         /// </summary>
         protected void RaiseSelectionChanged()
         {
