@@ -848,9 +848,9 @@ namespace Dorritix.SmartClient.Documentation.DocService
                             context.Node = node;
                         }
                         // If readService was null, Node and ItemModelBo are whatever an earlier
-                        // request left on the shared context. The fallback runs only when that
-                        // Node is a LinkNextLevelBo.
-                        if (context.Node != null && context.Node is LinkNextLevelBo && context.ItemModelBo != null)
+                        // request left on the shared context, so the fallback is skipped. It runs
+                        // only when the Node just read is a LinkNextLevelBo.
+                        if (readService != null && context.Node != null && context.Node is LinkNextLevelBo && context.ItemModelBo != null)
                             itemDocId = LinkNextLevelService.GetSnDToItemDoc(context.ItemModelBo.ModelId, DocConstant.DEF_INT, context.Node.Id, context.ItemModelBo.ModelId, itemPartId, locateNb, context);
                     }
 

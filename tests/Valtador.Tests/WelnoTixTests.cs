@@ -64,6 +64,14 @@ namespace Valtador.Tests
         }
 
         [Fact]
+        public void CsvWriter_WritesZeroAndADecimalBelowOneAsTheyAre()
+        {
+            var rows = new[] { "0", "0.5" }.Select(code => new SourceLine { Code = code });
+
+            Assert.Equal(string.Format("Code{0}0{0}0.5{0}", Environment.NewLine), new CsvWriter().WriteToString(rows));
+        }
+
+        [Fact]
         public void BarcodeConverterCode128_AddsStartChecksumAndStop()
         {
             // Start B (204), "A", checksum (104 + 1 * 33) % 103 = 34 written as 'B', stop (206).

@@ -202,9 +202,9 @@ namespace WelnoTix.Reporting
                     if (value != null)
                     {
 
-                        // Values with a leading zero get a leading apostrophe, so "007" is written
-                        // as '007; this also hits "0" itself and "0.5".
-                        if (value.StartsWith("0"))
+                        // Values with a leading zero before another digit get a leading apostrophe,
+                        // so "007" is written as '007, while "0" and "0.5" stay as they are.
+                        if (value.StartsWith("0") && value.Length > 1 && char.IsDigit(value[1]))
                             value = "'" + value;
 
                         // Values holding the ';' separator, commas, double quotes or line breaks are

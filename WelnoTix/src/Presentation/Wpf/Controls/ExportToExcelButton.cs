@@ -34,7 +34,7 @@ namespace WelnoTix.Presentation.Wpf.Controls
             _listSeparator = System.Globalization.CultureInfo.CurrentCulture.TextInfo.ListSeparator;
 
             // The default is an empty list, so DataSource starts non-null. Exporting it as it
-            // stands still throws, because an empty source has no first item.
+            // stands still fails with a message, because an empty source has no first item.
             this.SetValue(DataSourceProperty, new List<string>());
         }
 
@@ -51,11 +51,20 @@ namespace WelnoTix.Presentation.Wpf.Controls
             {
                 String fileName = saveFileDialog.FileName;
 
-                ExportData(DataSource, fileName);
+                try
+                {
+                    ExportData(DataSource, fileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
             }
 
             // Runs only after the dialog closes and any export finishes, so Click handlers and
-            // commands see the file already written. If the export throws, it never runs.
+            // commands see the file already written. If the export fails, its message is shown
+            // and it never runs.
             base.OnClick();
         }
 
