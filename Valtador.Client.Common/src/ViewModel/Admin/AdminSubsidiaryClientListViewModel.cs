@@ -217,11 +217,20 @@ namespace Valtador.Client.Common.ViewModel.Admin
         private void ExportDeliveriesCallback(IAsyncResult ar)
         {
             AdressesList = referentialService.EndGetSubsidiaryClientsDeliveriesList(ar);
-            if (AdressesList == null || AdressesList.Count < 1)
-                AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.Warning);
-            else
-                FileHelper.OnExportToExcel(DorritixCommon.DorritixBaseFoundation, this, "ExportDeliveries", true);
-            ExportDeliveriesRequested = false;
+            Thread uiThread = null;
+            if (DorritixCommon.DorritixBaseFoundation != null)
+                uiThread = DorritixCommon.DorritixBaseFoundation.GetUiThread();
+            if (uiThread == null) return;
+
+            var dispatcher = Dispatcher.FromThread(uiThread);
+            if (dispatcher != null) dispatcher.Invoke(new ThreadStart(() =>
+            {
+                if (AdressesList == null || AdressesList.Count < 1)
+                    AgoraDialogBox.Show(DorritixCommon.DorritixBaseFoundation, ResourceCommon.NothingToExport, ResourceCommon.WarningText, DialogBoxEnum.Type.OkCancel, DialogBoxEnum.Image.Warning);
+                else
+                    FileHelper.OnExportToExcel(DorritixCommon.DorritixBaseFoundation, this, "ExportDeliveries", true);
+                ExportDeliveriesRequested = false;
+            }));
         }
 
         private void ImportGrid(string importType="")

@@ -903,51 +903,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
         }
 
         /// <summary>
-        /// Only a true answer shows the notification and clears IsContentChanged. Both happen
-        /// through the dispatcher of the UI thread, so the notification box is created on that
-        /// thread. Without a UI thread or dispatcher, nothing is shown.
+        /// A true answer shows the success notification and clears IsContentChanged; a false one
+        /// shows the error box and marks the tab as changed again. Both happen through the
+        /// dispatcher of the UI thread, so the notification box is created on that thread. Without
+        /// a UI thread or dispatcher, nothing is shown.
         /// </summary>
         private void saveItemPricesAvailabilityCallback(IAsyncResult ar)
         {
             bool resp = referentialService.EndSaveItemPricesAvailability(ar);
-            if (resp)
-            {
-                Thread thread = null;
-
-                if (DorritixCommon.DorritixBaseFoundation != null)
-                {
-                    thread = DorritixCommon.DorritixBaseFoundation.GetUiThread();
-                }
-
-                if (thread != null)
-                {
-                    Dispatcher dispatcher = System.Windows.Threading.Dispatcher.FromThread(thread);
-                    if (dispatcher != null)
-                        dispatcher.Invoke(
-                        (ThreadStart) (() =>
-                            {
-                                var notificationMessage = new NotificationBoxMessage(Properties.ResourceCommon.SavingText, Properties.ResourceCommon.SuccessfulyRegistered);
-
-                                if (DorritixCommon.DorritixBaseFoundation != null)
-                                {
-                                    NotificationBoxManager notificationManager = DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager();
-                                    notificationManager.ShowInformationBox(notificationMessage, DorritixCommon.DorritixBaseFoundation.GetMainView());
-                                }
-
-                                IsContentChanged = false;
-                            }));
-                }
-            }
-
-        }
-
-
-        /// <summary>
-        /// After the logistic update, the queued removals are discarded and every row is set back
-        /// to Load, so the next save sends only later edits.
-        /// </summary>
-        private void UpdateItemLogisticInfoCallback(IAsyncResult ar)
-        {
             Thread thread = null;
 
             if (DorritixCommon.DorritixBaseFoundation != null)
@@ -962,12 +925,63 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     dispatcher.Invoke(
                     (ThreadStart) (() =>
                         {
-                            var notificationMessage = new NotificationBoxMessage(Properties.ResourceCommon.SavingText, Properties.ResourceCommon.SuccessfulyRegistered);
+                            var notificationMessage = resp ? new NotificationBoxMessage(Properties.ResourceCommon.SavingText, Properties.ResourceCommon.SuccessfulyRegistered)
+                                                           : new NotificationBoxMessage(Properties.ResourceCommon.Error, Properties.ResourceCommon.ErrorOccuredWhileSavingText);
 
                             if (DorritixCommon.DorritixBaseFoundation != null)
                             {
                                 NotificationBoxManager notificationManager = DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager();
-                                notificationManager.ShowInformationBox(notificationMessage, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                                if (resp)
+                                    notificationManager.ShowInformationBox(notificationMessage, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                                else
+                                    notificationManager.ShowErrorBox(notificationMessage, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                            }
+
+                            IsContentChanged = !resp;
+                        }));
+            }
+
+        }
+
+
+        /// <summary>
+        /// After a successful logistic update, the queued removals are discarded and every row is set
+        /// back to Load, so the next save sends only later edits. A failed one shows the error box and
+        /// keeps them, and the tab stays marked as changed.
+        /// </summary>
+        private void UpdateItemLogisticInfoCallback(IAsyncResult ar)
+        {
+            bool updated = referentialService.EndUpdateItemLogisticInfo(ar);
+            Thread thread = null;
+
+            if (DorritixCommon.DorritixBaseFoundation != null)
+            {
+                thread = DorritixCommon.DorritixBaseFoundation.GetUiThread();
+            }
+
+            if (thread != null)
+            {
+                Dispatcher dispatcher = System.Windows.Threading.Dispatcher.FromThread(thread);
+                if (dispatcher != null)
+                    dispatcher.Invoke(
+                    (ThreadStart) (() =>
+                        {
+                            var notificationMessage = updated ? new NotificationBoxMessage(Properties.ResourceCommon.SavingText, Properties.ResourceCommon.SuccessfulyRegistered)
+                                                              : new NotificationBoxMessage(Properties.ResourceCommon.Error, Properties.ResourceCommon.ErrorOccuredWhileSavingText);
+
+                            if (DorritixCommon.DorritixBaseFoundation != null)
+                            {
+                                NotificationBoxManager notificationManager = DorritixCommon.DorritixBaseFoundation.GetNotificationBoxManager();
+                                if (updated)
+                                    notificationManager.ShowInformationBox(notificationMessage, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                                else
+                                    notificationManager.ShowErrorBox(notificationMessage, DorritixCommon.DorritixBaseFoundation.GetMainView());
+                            }
+
+                            if (!updated)
+                            {
+                                IsContentChanged = true;
+                                return;
                             }
 
                             itemsStatusAvailabilityToRemove.Clear();
