@@ -651,7 +651,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         if (itemStatusAvailabilityDeleted != null)
                         {
                             itemStatusAvailabilityDeleted.Mode = DtoEditMode.New;
-                            ItemsStatusAvailability.Add(itemStatusAvailabilityDeleted);
+                            Application.Current.Dispatcher.Invoke(() => ItemsStatusAvailability.Add(itemStatusAvailabilityDeleted));
                         }
 
                         itemsStatusAvailabilityToRemove.RemoveAll(r => r.ItemCode == ItemStatusAvailabilityToAdd.ItemCode);
@@ -660,7 +660,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     {
                         // New rows go to the top with Mode New, no replacement, and FromItemCode
                         // equal to ItemCode.
-                        ItemsStatusAvailability.Insert(0, new ItemStatusAvailability
+                        Application.Current.Dispatcher.Invoke(() => ItemsStatusAvailability.Insert(0, new ItemStatusAvailability
                         {
                             ManufacturerId = SelectedManufacturer.ManufacturerId.GetValueOrDefault(),
                             ItemId = res.FirstOrDefault().ItemId,
@@ -673,7 +673,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                             StatusCode = ItemStatusAvailabilityToAdd.StatusCode,
                             CanBeOrdered = ItemStatusAvailabilityToAdd.CanBeOrdered,
                             Mode = DtoEditMode.New
-                        });
+                        }));
                     }
 
                     RaisePropertyChanged("ItemsStatusAvailability");
@@ -707,14 +707,14 @@ namespace Valtador.Client.Common.ViewModel.Admin
                     if (itemStatusAvailabilityDeleted != null)
                     {
                         itemStatusAvailabilityDeleted.Mode = DtoEditMode.New;
-                        ItemsStatusAvailability.Add(itemStatusAvailabilityDeleted);
+                        Application.Current.Dispatcher.Invoke(() => ItemsStatusAvailability.Add(itemStatusAvailabilityDeleted));
                     }
 
                     itemsStatusAvailabilityToRemove.RemoveAll(r => r.ItemCode == ItemStatusAvailabilityToAdd.ItemCode);
                 }
                 else
                 {
-                    ItemsStatusAvailability.Insert(0, new ItemStatusAvailability
+                    Application.Current.Dispatcher.Invoke(() => ItemsStatusAvailability.Insert(0, new ItemStatusAvailability
                     {
                         ManufacturerId = SelectedManufacturer.ManufacturerId.GetValueOrDefault(),
                         ItemId = ItemStatusAvailabilityToAdd.ItemId,
@@ -727,7 +727,7 @@ namespace Valtador.Client.Common.ViewModel.Admin
                         StatusCode = ItemStatusAvailabilityToAdd.StatusCode,
                         CanBeOrdered = ItemStatusAvailabilityToAdd.CanBeOrdered,
                         Mode = DtoEditMode.New
-                    });
+                    }));
                 }
 
                 RaisePropertyChanged("ItemsStatusAvailability");
