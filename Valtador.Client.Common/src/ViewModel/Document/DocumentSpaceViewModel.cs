@@ -356,32 +356,35 @@ namespace Valtador.Client.Common.ViewModel.Document
         private void ExecuteOpenFileCommand()
         {
             IsInLoading = true;
+            // The document is captured now, so a selection change during the download does not
+            // send its content to another document.
+            var document = DocumentSpaceSelected;
             
             // Content is kept on the selected document once downloaded, so later opens skip the
             // server call.
-            if (DocumentSpaceSelected.ContentFile == null)
+            if (document.ContentFile == null)
             {
                 // The download runs asynchronously; IsInLoading is reset either in OpenFile or in
-                // the completion handler on failure.
+                // the completion handler on failure. The document travels as the user state.
                 TelteRix.Threading.ServiceAsyncTask<byte[]>.StartNew(
-                    () => DorritixCommon.FileService.GetAttachmentFile(DocumentSpaceSelected.stream_id),
+                    () => DorritixCommon.FileService.GetAttachmentFile(document.stream_id),
                     GetAttachmentFileCompleted,
-                    null);
+                    document);
             }
             else
             {
-                OpenFile();
+                OpenFile(document);
             }
         }
 
-        private void OpenFile()
+        private void OpenFile(DocumentSpaceBo document)
         {
-            var tempFilePath = GetTempFilePath(DocumentSpaceSelected.Name);
+            var tempFilePath = GetTempFilePath(document.Name);
             // FileMode.Create overwrites any earlier temp file with the same name.
             using (FileStream fs = new FileStream(tempFilePath, FileMode.Create,
                                                   FileAccess.Write))
             {
-                fs.Write(DocumentSpaceSelected.ContentFile, 0, DocumentSpaceSelected.ContentFile.Length);
+                fs.Write(document.ContentFile, 0, document.ContentFile.Length);
                 fs.Close();
                 var myProcess = new Process
                                     {
@@ -419,11 +422,13 @@ namespace Valtador.Client.Common.ViewModel.Document
         /// <param name="result">the result</param>
         private void GetAttachmentFileCompleted(object sender, AsyncCompletedResult<byte[]> result)
         {
-            // On success the downloaded bytes are stored on the document before it is opened.
+            // On success the downloaded bytes are stored on the document the download was started
+            // for, before it is opened.
             if (result != null && result.Error == null)
             {
-                DocumentSpaceSelected.ContentFile = result.Result;
-                OpenFile();
+                var document = (DocumentSpaceBo)result.UserState;
+                document.ContentFile = result.Result;
+                OpenFile(document);
             }
             else
             {

@@ -1399,9 +1399,9 @@ namespace Valtador.Client.Common.ViewModel.Planning
                                         w =>
                                         w.InterventionWorkflowStatusId ==
                                         CurrentAppointment.Appointment.InterventionWorkflowStatusId)
-                                             .ContourSlotColor;
-                                // The lookup above requires the status to be in the list; it
-                                // throws when the status is absent.
+                                             ?.ContourSlotColor;
+                                // A status absent from the list gives no colour, and the location
+                                // is left as it is.
                                 if (colorInterventionWorkFlow != null)
                                 {
                                     CurrentAppointment.Location = colorInterventionWorkFlow;
@@ -1449,15 +1449,15 @@ namespace Valtador.Client.Common.ViewModel.Planning
         /// <summary>
         /// Refreshes the planned dates on the intervention screen only, for status codes 110 or
         /// 102. The end date is the service's planned end when present, otherwise this
-        /// appointment's end. The rank defaults to 0. The status id must be in the list, or the
-        /// lookup throws.
+        /// appointment's end. The rank defaults to 0. A status id absent from the list refreshes
+        /// nothing.
         /// </summary>
         private void ActionAddStartAndEndInterventionIHMOnly(int interventionWorkflowStatusId, DateTime dtStartAppointment,
             DateTime dtEndAppointment, int interventionId, int technicianId )
         {
             string interventionWorkflowStatus =
                DorritixCommon.WorkflowStatusesBookInterventionAppointment
-               .FirstOrDefault(f => f.InterventionWorkflowStatusId == interventionWorkflowStatusId).InterventionWorkflowStatusCode;
+               .FirstOrDefault(f => f.InterventionWorkflowStatusId == interventionWorkflowStatusId)?.InterventionWorkflowStatusCode;
 
             if ((interventionWorkflowStatus == "110") ||
                 (interventionWorkflowStatus == "102"))
@@ -2268,7 +2268,15 @@ namespace Valtador.Client.Common.ViewModel.Planning
         {
             if (interventionService != null)
             {
-                TechniciansWorkScheduleDto technicianWorkScheduleDtos = interventionService.EndGetTechnicianWorkSchedule(ar);
+                TechniciansWorkScheduleDto technicianWorkScheduleDtos = null;
+                try
+                {
+                    technicianWorkScheduleDtos = interventionService.EndGetTechnicianWorkSchedule(ar);
+                }
+                catch (Exception ex)
+                {
+                    LogHelper.LogError(ex);
+                }
 
                 if (technicianWorkScheduleDtos != null)
                 {
@@ -2310,7 +2318,15 @@ namespace Valtador.Client.Common.ViewModel.Planning
                     {
                         if (counter == operationCounter)
                         {
-                            TechniciansWorkScheduleDto technicianWorkScheduleDtos = interventionService.EndGetTechniciansWorkSchedule(ar);
+                            TechniciansWorkScheduleDto technicianWorkScheduleDtos = null;
+                            try
+                            {
+                                technicianWorkScheduleDtos = interventionService.EndGetTechniciansWorkSchedule(ar);
+                            }
+                            catch (Exception ex)
+                            {
+                                LogHelper.LogError(ex);
+                            }
 
                             if (technicianWorkScheduleDtos != null)
                             {
