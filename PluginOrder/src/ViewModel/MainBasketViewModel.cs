@@ -237,7 +237,7 @@ namespace PluginOrder.ViewModel
                     // each line's delivery code is replaced by an account chosen from its
                     // OriginCode: "N", "Z" or anything else. The dialog is then told to keep
                     // orders separate.
-                    if (canSeparateOrderByClientFreeTaxeOrder == true && clientDto.FreeTaxeOrderCode == "N")
+                    if (canSeparateOrderByClientFreeTaxeOrder == true && clientDto != null && clientDto.FreeTaxeOrderCode == "N")
                     {
                         SeparateOrder = true;
                         
@@ -1393,7 +1393,7 @@ namespace PluginOrder.ViewModel
 
                 // await
                 ServiceAsyncTask<bool>.StartNew(() => OrderRepository.DeleteListBasketDetail(DorritixOrder.AgoraContext, listItemToRemove),
-                                                DeleteBasketDetailCompleted, null);
+                                                DeleteBasketDetailCompleted, new DeleteBasketInformations() { BasketDetailResult = new ObservableCollection<BasketResultDetailBo>(listItemToRemove), WithConfirmation = true });
             }
         }
 
@@ -1409,8 +1409,8 @@ namespace PluginOrder.ViewModel
                 if (result.Result)
                 {
                     // Lines are removed locally only after the server reports success. When no
-                    // list travelled with the call, as with "delete all", the whole list is
-                    // cleared unless multi-select is active.
+                    // list travelled with the call, the whole list is cleared unless multi-select
+                    // is active.
                     if (result.UserState != null && result.UserState is DeleteBasketInformations && (result.UserState as DeleteBasketInformations).BasketDetailResult != null)
                     {
                         ObservableCollection<BasketResultDetailBo> listOfToDelete = (result.UserState as DeleteBasketInformations).BasketDetailResult;
@@ -1790,7 +1790,11 @@ namespace PluginOrder.ViewModel
         {
             ObservableItemCollection<BasketResultDetailBo> objects = this.BasketDetailResult;
             // The export file is named after the first line's manufacturer label with slashes
-            // removed; for example "A/B" becomes "AB". The basket must not be empty.
+            // removed; for example "A/B" becomes "AB". An empty basket exports nothing.
+            if (objects == null || !objects.Any())
+            {
+                return;
+            }
             string basicName = objects[0].ManufacturerLabel;
             if (basicName.Contains("/"))
             {
@@ -1999,7 +2003,7 @@ namespace PluginOrder.ViewModel
             else
             {
                 // For maintenance messages, only the text after the first "#;" separator is shown.
-                if (result.Error.Message.StartsWith("MaintenanceMessageKey"))
+                if (result.Error != null && result.Error.Message.StartsWith("MaintenanceMessageKey"))
                 {
                     string messageToDisplay = result.Error.Message.Split(new string[] { "#;" }, StringSplitOptions.None)[1];
                     AgoraDialogBox.Show(DorritixOrder.DorritixBaseFoundation, messageToDisplay, ResourceOrder.Warning, DialogBoxEnum.Type.Ok, DialogBoxEnum.Image.Warning);
@@ -2035,7 +2039,7 @@ namespace PluginOrder.ViewModel
                 transformToOrderDialogTradeXmlViewModel = null;
             }
 
-            ObservableCollection<ShippingToPartyBo> defaultshippingToPart = new ObservableCollection<ShippingToPartyBo>(OrderHelper.ListshippingToPart?.Where(w => w.ManufacturerId == SelectedBasketManufacturerResults.ManufacturerId));
+            ObservableCollection<ShippingToPartyBo> defaultshippingToPart = new ObservableCollection<ShippingToPartyBo>(OrderHelper.ListshippingToPart?.Where(w => w.ManufacturerId == SelectedBasketManufacturerResults.ManufacturerId) ?? Enumerable.Empty<ShippingToPartyBo>());
 
             ObservableItemCollection<AddressInfoBo> addressInfoBos = OrderMap.ServiceMapper.Map<ObservableCollection<ShippingToPartyBo>, ObservableItemCollection<AddressInfoBo>>(defaultshippingToPart);
 
