@@ -227,5 +227,12 @@ namespace Valtador.Tests
             user.SyvoZoAccessPermissions = new SyvoZoAccessPermissionsBo { PerManufacturerSyvoZoAccessPermissions = new ObservableCollection<PerManufacturerSyvoZoAccessPermissionsBo> { new PerManufacturerSyvoZoAccessPermissionsBo { ManufacturerId = 15 } } };
             Assert.True(user.SyvoZoAccessAllowed);
         }
+
+        [Fact]
+        public async Task SafeSystemTextJsonContentSerializer_ParsesAPrimitiveBody()
+        {
+            var serializer = new SafeSystemTextJsonContentSerializer(new System.Text.Json.JsonSerializerOptions());
+            Assert.Equal(42, await serializer.DeserializeAsync<int>(new System.Net.Http.StringContent("42")));
+        }
     }
 }

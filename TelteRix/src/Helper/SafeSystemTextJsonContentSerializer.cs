@@ -25,25 +25,19 @@ namespace TelteRix.Helper
 
         public async Task<T> DeserializeAsync<T>(HttpContent content)
         {
-            // Only class and struct types are parsed; primitives, strings, decimals and DateTime
-            // fall through and come back as default(T), whatever the body holds.
-            if (Type.GetTypeCode(typeof(T)) == TypeCode.Object)
+            try
             {
-                try
-                {
-                    var contentString = await content.ReadAsStringAsync();
+                var contentString = await content.ReadAsStringAsync();
 
-                    // we are only interested in handling null/empty result values, nothing else should deviate from the original
-                    if (string.IsNullOrWhiteSpace(contentString))
-                    {
-                        return default(T);
-                    }
-                    return JsonSerializer.Deserialize<T>(contentString, _options);
-                }
-                catch (Exception)
+                // we are only interested in handling null/empty result values, nothing else should deviate from the original
+                if (string.IsNullOrWhiteSpace(contentString))
                 {
+                    return default(T);
                 }
-
+                return JsonSerializer.Deserialize<T>(contentString, _options);
+            }
+            catch (Exception)
+            {
             }
 
             return default(T);

@@ -222,7 +222,7 @@ namespace TelteRix.Order.BusinessObject
             // construction the delivery code is still null, so YourPrice comes from the direct
             // assignment on the next line.
             ItemPricesDto = new ItemPricesBo(price, false);
-            YourPrice = price.UserPrice;
+            YourPrice = price?.UserPrice;
             Code = part.Code;
             CommercialItemId = part.CommercialItemId;
             Quantity = part.Quantity;
@@ -233,7 +233,7 @@ namespace TelteRix.Order.BusinessObject
             SelectedDeliveryCode = deliveryAddress;
             ManufacturerId = manufacturerId;
             //Si nous sommes dans le cas d'une pièce produite, le magasin PDInf doit être sélectionné
-            if (price.PublicPrice != null && price.SourceManufacturerId != ((ItemPriceNoWholesalersBo)price.UserPrice).ManufacturerId)
+            if (price?.PublicPrice != null && price.SourceManufacturerId != ((ItemPriceNoWholesalersBo)price.UserPrice).ManufacturerId)
             {
                 DetailManufacturerId = 20;
             }
@@ -256,16 +256,18 @@ namespace TelteRix.Order.BusinessObject
             PartStatusCode = partAvailabilityAndLogistics != null ? partAvailabilityAndLogistics.PartStatusCode : string.Empty;
             OriginCode = part.OriginPartCode;
             // A positive quantity marks the part as available. Zero or a negative quantity becomes
-            // a single unit marked as not available.
+            // a single unit marked as not available. The field is written, because the delivery
+            // code is set by now and the Quantity setter would choose the price again, replacing
+            // the price and the PDInf store chosen above.
             if (part.Quantity > 0)
             {
                 IsAvailable = true;
-                Quantity = part.Quantity;
+                quantity = part.Quantity;
                 AvailableStatus = AvailableStatus.Available;
             }
             else
             {
-                Quantity = 1;
+                quantity = 1;
                 IsAvailable = false;
                 // Without logistics data, AvailableStatus keeps its default enum value.
                 if (partAvailabilityAndLogistics != null && partAvailabilityAndLogistics.PartStatusCode == PartStatusCodes.NOT_REFERENCED_TO_BE_RESTUDIED.Value)
